@@ -1,0 +1,38 @@
+using System.Collections.Concurrent;
+using MediatR;
+using Microsoft.Extensions.Caching.Memory;
+using RestSharp;
+using ZalmeMex.Common.Logging;
+using ZalmeMex.DataModel.Warehouse.ArticleManagement;
+using ZalmeMex.Infrastructure.DataAccess.Hibernate;
+using ZalmeMex.Logic.Commands.Ecommerce.Asyst;
+using ZalmeMex.Logic.Helpers.Ecommerce.Shoper;
+using ZalmeMex.Logic.Mediator;
+using ZalmeMex.Logic.Queries.Ecommerce.Asyst;
+using ZalmeMex.Logic.Queries.Ecommerce.Shoper;
+using ZalmeMex.Logic.Repositories.ContainerManagement;
+using ZalmeMex.Resources;
+using ZalmeMex.ServiceInterfaces.Ecommerce;
+using ZalmeMex.ServiceInterfaces.Ecommerce.Shoper;
+
+namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
+{
+    /// <summary>
+    /// This request carries the shop configuration and an optional reporter for sending stock.
+    /// </summary>
+    public class ShoperSendStockCommand : UserRequest<Unit>
+    {
+        /// <summary>
+        /// A null processReporter is allowed.
+        /// </summary>
+        public ShoperSendStockCommand(ShoperConfigDto config, IProcessReporter processReporter = null)
+        {
+            Config = config;
+            ProcessReporter = processReporter;
+        }
+
+        public ShoperConfigDto Config { get; set; }
+
+        public IProcessReporter ProcessReporter { get; set; }
+    }
+}

@@ -1,0 +1,53 @@
+using MediatR;
+using Newtonsoft.Json;
+using ZalmeMex.Common.Enums.Document;
+using ZalmeMex.Common.Enums.ManualChange;
+using ZalmeMex.Common.Enums.Position;
+using ZalmeMex.Common.Enums.Shipment;
+using ZalmeMex.Common.Exceptions;
+using ZalmeMex.DataModel.Common;
+using ZalmeMex.DataModel.ContainerManagement;
+using ZalmeMex.DataModel.Documents;
+using ZalmeMex.DataModel.Integration;
+using ZalmeMex.DataModel.Materials;
+using ZalmeMex.DataModel.Organization;
+using ZalmeMex.DataModel.ShippingOrders;
+using ZalmeMex.DataModel.Topology;
+using ZalmeMex.Infrastructure.DataAccess.Hibernate;
+using ZalmeMex.Logic.Commands.Storage.ShippingOrders;
+using ZalmeMex.Logic.Commands.Storage.TransferOrder;
+using ZalmeMex.Logic.Events.Shipment;
+using ZalmeMex.Logic.Helpers.Documents;
+using ZalmeMex.Logic.Mediator;
+using ZalmeMex.Logic.Models.AcceptedModels;
+using ZalmeMex.Logic.Repositories.ClassificationSymbols;
+using ZalmeMex.Logic.Repositories.ContainerManagement;
+using ZalmeMex.Logic.Repositories.Customers;
+using ZalmeMex.Logic.Repositories.Documents;
+using ZalmeMex.Logic.Repositories.Inventory;
+using ZalmeMex.Logic.Repositories.Materials;
+using ZalmeMex.Logic.Repositories.Organization;
+using ZalmeMex.Logic.Repositories.ShippingOrders;
+using ZalmeMex.Logic.Validators;
+using ZalmeMex.SharedLic.Common.Extensions;
+using ZalmeMex.Logic.Helpers;
+using ZalmeMex.ServiceInterfaces.Integrations;
+
+namespace ZalmeMex.Logic.Commands.Integrations
+{
+  /// <summary>
+  /// Request carrying an integration document for a shipping order; the handler returns a long
+  /// result, and the type shares DocumentDto with the delivery command, so changes to that DTO
+  /// affect both.
+  /// </summary>
+  public class CreateIntegrationShippingOrderCommand : UserRequest<long>
+  {
+    public DocumentDto Document { get; set; }
+
+    public CreateIntegrationShippingOrderCommand(DocumentDto document)
+    {
+      Document = document;
+    }
+  }
+
+}

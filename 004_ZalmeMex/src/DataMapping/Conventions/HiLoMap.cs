@@ -1,0 +1,16 @@
+using FluentNHibernate.Mapping;
+
+namespace ZalmeMex.DataMapping.Conventions
+{
+    public static class HiLoMap
+    {
+        /// <summary>
+        /// Builds a hi/lo generator whose table is "_HiLo" plus tableName, column NextHi; for
+        /// tableName "Projects" that is "_HiLoProjects".
+        /// </summary>
+        public static T HiLoOwn<T>(this IdentityGenerationStrategyBuilder<T> parent, string tableName, long loValue)
+        {
+            return parent.HiLo("_HiLo" + tableName, "NextHi", loValue.ToString());
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace ZalmeMex.Reporting.WarehouseStock
+{
+    /// <summary>
+    /// Layout variants of the warehouse stock report.
+    /// </summary>
+    public enum WarehouseStockReportType
+    {
+        Full,
+        Medium,
+        Small,
+        MinMaxQuantity
+    }
+}

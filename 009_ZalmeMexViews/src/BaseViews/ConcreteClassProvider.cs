@@ -1,0 +1,26 @@
+using System;
+using System.ComponentModel;
+
+namespace ZalmeMex.Views.BaseViews
+{
+    /// <summary>
+    /// Lets the designer open screens derived from the generic BaseEditView&lt;&gt; by substituting
+    /// ConcreteUserControl.
+    /// </summary>
+    internal class ConcreteClassProvider : TypeDescriptionProvider
+    {
+        public ConcreteClassProvider() : base( TypeDescriptor.GetProvider( typeof( BaseEditView<> ) ) ) { }
+        public override Type GetReflectionType( Type objectType, object instance )
+        {
+            // Only the open generic definition is swapped. Closed types such as BaseEditView<X> go
+            // to the base provider.
+            if( objectType == typeof( BaseEditView<> ) ) { return typeof( ConcreteUserControl ); }
+            return base.GetReflectionType( objectType, instance );
+        }
+        public override object CreateInstance( IServiceProvider provider, Type objectType, Type[ ] argTypes, object[ ] args )
+        {
+            if( objectType == typeof( BaseEditView<> ) ) { objectType = typeof( ConcreteUserControl ); }
+            return base.CreateInstance( provider, objectType, argTypes, args );
+        }
+    }
+}

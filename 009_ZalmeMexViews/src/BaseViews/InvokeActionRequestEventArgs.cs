@@ -1,0 +1,22 @@
+using System;
+
+namespace ZalmeMex.Views.BaseViews
+{
+    public class InvokeActionRequestEventArgs : EventArgs
+    {
+        public Type BaseViewType { get; set; }
+        public string ActionName { get; set; }
+        public object[] Parameters { get; set; }
+
+        /// <summary>
+        /// When parameters are omitted, Parameters is null rather than an empty array.
+        /// </summary>
+        public InvokeActionRequestEventArgs( Type baseViewType, string actionName, object[] parameters = null )
+        {
+            BaseViewType = baseViewType;
+            ActionName = actionName;
+            Parameters = parameters;
+        }
+
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace ZalmeMex.Views.Common.Ribbon
+{
+    /// <summary>
+    /// A marker attribute with no data. Inherited is false, so a derived class must repeat it.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+    public class RibbonReportsCommandAttribute : Attribute
+    {
+        public RibbonReportsCommandAttribute()
+        {
+
+        }
+    }
+}

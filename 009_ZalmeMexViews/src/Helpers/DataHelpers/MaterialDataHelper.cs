@@ -1,0 +1,66 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Common.Enums;
+using ZalmeMex.ServiceInterfaces;
+using ZalmeMex.ServiceInterfaces.MaterialService;
+
+namespace ZalmeMex.Views.Helpers.DataHelpers
+{
+    public class MaterialDataHelper :
+        DataHelper<MaterialFilterDto, MaterialDto>
+    {
+        public MaterialDataHelper(Control owner, FilterType filterType, GridView gridView, BindingSource bindingSource,
+            Action<long?, long?, bool> setPositionCount) : base(filterType, gridView, bindingSource, setPositionCount)
+        {
+        }
+
+        protected override async Task FindAllAsync(MaterialFilterDto filter, CancellationToken token)
+        {
+            // Page 1 gives the page count; later pages are fetched one after another, so the rows
+            // keep their order.
+            filter.Page = 1;
+            var allCourierDocuments = await ClientProvider.Provide<IMaterialClient>().List(filter);
+
+            // A newer load may have cancelled this one while it waited; the check stops stale rows
+            // from reaching the reset list.
+            if (token.IsCancellationRequested)
+                return;
+
+            AddItemsToGrid(allCourierDocuments.Items, allCourierDocuments.Count);
+
+            // Pages are numbered from 1: with Pages 4 the loop requests pages 2, 3 and 4.
+            for (var i = 2; i < allCourierDocuments.Pages + 1; i++)
+            {
+                if (token.IsCancellationRequested)
+                    return;
+                var filter1 = filter.Clone();
+                filter1.Page = i;
+                var list = await ClientProvider.Provide<IMaterialClient>().List(filter1);
+
+                if (token.IsCancellationRequested)
+                    return;
+                AddItemsToGrid(list.Items, list.Count);
+            }
+        }
+
+        protected override async Task<ICollection<MaterialDto>> FindFewAsync(MaterialFilterDto filter, List<long> idList,
+            CancellationToken token = default)
+        {
+            var filter1 = filter.Clone();
+            filter1.Page = 1;
+            // A single maximum-size page returns every requested Id at once.
+            filter1.PageSize = int.MaxValue;
+            filter1.IdList = idList;
+            // Limits the result to IdList so only the requested materials come back.
+            filter1.IncludeAllId = false;
+
+            var list = await ClientProvider.Provide<IMaterialClient>().List(filter1);
+            return list.Items;
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Common.Enums;
+using ZalmeMex.ServiceInterfaces.Production;
+
+namespace ZalmeMex.Views.Helpers.DataHelpers
+{
+    /// <summary>
+    /// Loads production documents page by page and reloads chosen documents by id.
+    /// </summary>
+    public class ProductionDataHelper : DataHelper<ProductionDocumentFilterDto, ProductionDocumentDto>
+    {
+        public ProductionDataHelper(Control owner, FilterType filterType, GridView gridView, BindingSource bindingSource, Action<long?, long?, bool> setPositionCount) :
+            base(filterType, gridView, bindingSource, setPositionCount) { }
+
+        protected override async Task FindAllAsync(ProductionDocumentFilterDto filter, CancellationToken token)
+        {
+            filter.Page = 1;
+
+            // Page one uses the caller's filter, which is left pointing at page one.
+            var allProductionDocuments = await ClientProvider.Provide<IProductionDocumentClient>().List(filter);
+
+            // A cancel during the request drops the page so it never reaches the grid.
+            if (token.IsCancellationRequested) return;
+
+            AddItemsToGrid(allProductionDocuments.Items, allProductionDocuments.Count);
+
+            // Pages run from 2 to Pages inclusive; with Pages of 1 or 0 the loop body never runs.
+            for (int i = 2; i < allProductionDocuments.Pages + 1; i++)
+            {
+                if (token.IsCancellationRequested) return;
+
+                // A clone per page keeps the caller's filter at page one.
+                var localFilter = filter.Clone();
+
+                localFilter.Page = i;
+
+                var productionDocuments = await ClientProvider.Provide<IProductionDocumentClient>().List(localFilter);
+
+                if (token.IsCancellationRequested) return;
+
+                AddItemsToGrid(productionDocuments.Items, productionDocuments.Count);
+            }
+        }
+
+        protected override async Task<ICollection<ProductionDocumentDto>> FindFewAsync(ProductionDocumentFilterDto filter, List<Int64> idList,
+            CancellationToken token = default(CancellationToken))
+        {
+            ProductionDocumentFilterDto filterCopy = filter.Clone();
+            filterCopy.Page = 1;
+            // Int32.MaxValue as PageSize returns all the listed ids in one page.
+            filterCopy.PageSize = Int32.MaxValue;
+            filterCopy.IdList = idList;
+            // With IncludeAllId false the request asks only for the ids in idList.
+            filterCopy.IncludeAllId = false;
+            return (await ClientProvider.Provide<IProductionDocumentClient>().List(filterCopy)).Items;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System.Threading.Tasks;
+using Refit;
+using ZalmeMex.ServiceInterfaces.Common;
+
+namespace ZalmeMex.Api.Client.Interfaces
+{
+    /// <summary>
+    /// Client for helper endpoints that let a caller preview a custom line function.
+    /// </summary>
+    public interface IHelperClient
+    {
+        /// <summary>
+        /// Both the function definition and type are sent as query values, because a GET carries no
+        /// body here.
+        /// </summary>
+        [Get("/helpers/sample-custom-line-function")]
+        Task<CustomLineDto> SampleCustomLineFunction(CustomLineFunctionDto customLineFunctionDto, string type);
+    }
+}

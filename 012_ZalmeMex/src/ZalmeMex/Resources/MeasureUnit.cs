@@ -1,0 +1,20 @@
+namespace ZalmeMex.Resources
+{
+    public static class MeasureUnit
+    {
+        /// <summary>
+        /// Unit codes stored as strings. Piece and Palette share "PCE", so a value read back cannot
+        /// tell them apart.
+        /// </summary>
+        public const string Kilogram = "KGM";
+        public const string Centimeter = "MTR";
+        public const string Gram = "GRM";
+        public const string Meter = "MTS";
+        public const string Piece = "PCE";
+        public const string Package = "PKG";
+        public const string Unit = "NUM";
+        public const string Palette = "PCE";
+        public const string Box = "BX";
+        public const string Pieces = "PIECE";
+    }
+}

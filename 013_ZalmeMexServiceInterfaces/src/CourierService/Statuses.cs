@@ -1,0 +1,61 @@
+namespace ZalmeMex.ServiceInterfaces.CourierService
+{
+    /// <summary>
+    /// There is no DataContract. The lowercase names look like literal status strings, so renaming
+    /// a member breaks matching on that string. Values are positional, so new statuses belong at
+    /// the end to keep the existing numbers. created is 0.
+    /// </summary>
+    public enum Statuses
+    {
+        created,
+        offers_prepared,
+        offer_selected,
+        confirmed,
+        dispatched_by_sender,
+        collected_from_sender,
+        taken_by_courier,
+        adopted_at_source_branch,
+        sent_from_source_branch,
+        ready_to_pickup_from_pok,
+        ready_to_pickup_from_pok_registered,
+        oversized,
+        adopted_at_sorting_center,
+        sent_from_sorting_center,
+        adopted_at_target_branch,
+        out_for_delivery,
+        ready_to_pickup,
+        pickup_reminder_sent,
+        delivered,
+        pickup_time_expired,
+        avizo,
+        claimed,
+        returned_to_sender,
+        canceled,
+        other,
+        dispatched_by_sender_to_pok,
+        out_for_delivery_to_address,
+        pickup_reminder_sent_address,
+        rejected_by_receiver,
+        undelivered_wrong_address,
+        undelivered_incomplete_address,
+        undelivered_unknown_receiver,
+        undelivered_cod_cash_receiver,
+        taken_by_courier_from_pok,
+        undelivered,
+        return_pickup_confirmation_to_sender,
+        ready_to_pickup_from_branch,
+        delay_in_delivery,
+        redirect_to_box,
+        canceled_redirect_to_box,
+        readdressed,
+        undelivered_no_mailbox,
+        undelivered_not_live_address,
+        undelivered_lack_of_access_letterbox,
+        missing,
+        stack_in_customer_service_point,
+        stack_parcel_pickup_time_expired,
+        unstack_from_customer_service_point,
+        courier_avizo_in_customer_service_point,
+        taken_by_courier_from_customer_service_point,
+    }
+}

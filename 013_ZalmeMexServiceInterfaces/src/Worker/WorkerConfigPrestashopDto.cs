@@ -1,0 +1,24 @@
+using System.Runtime.Serialization;
+using ZalmeMex.Common;
+
+namespace ZalmeMex.ServiceInterfaces.Worker
+{
+    /// <summary>
+    /// Serialized by data contract; holds only a name and two job flags.
+    /// </summary>
+    [DataContract]
+    public class WorkerConfigPrestashopDto : EntityDto<WorkerConfigPrestashopDto>
+    {
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public bool DownloadOrders { get; set; }
+
+        /// <summary>
+        /// Independent of DownloadOrders.
+        /// </summary>
+        [DataMember]
+        public bool SendOrderStatuses { get; set; }
+    }
+}
