@@ -28,7 +28,7 @@ namespace ZalmeMex.DataModel.Attributes
             set;
         }
 
-        public virtual Common.Enums.Document.DocumentType DocumentType
+        public virtual ZalmeMex.Common.Enums.Document.DocumentType DocumentType
         {
             get;
             set;

@@ -8,7 +8,6 @@ using ZalmeMex.Common.Enums.Correction;
 using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.Common.Enums.Invoice;
 using ZalmeMex.Common.Enums;
-using ZalmeMex.DataModel.SalesOrders;
 using ZalmeMex.DataModel.Users;
 using ZalmeMex.DataModel.Documents;
 

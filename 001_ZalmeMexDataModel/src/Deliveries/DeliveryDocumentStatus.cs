@@ -40,7 +40,38 @@ namespace ZalmeMex.DataModel.Deliveries
         [Description("Korekta - W trakcie realizacji")]
         CorrectionInProgress = 13,
         [Description("Korekta - Zrealizowana")]
-        CorrectionFinished = 14
+        CorrectionFinished = 14,
+        /// <summary>
+        /// Statuses of the earlier status model, read by the data updaters that move documents to
+        /// DocumentType and DocumentStatus; numbered after the values above.
+        /// </summary>
+        Undefined = 15,
+        Reserved = 16,
+        ReadyToIntake = 17,
+        Completed = 18,
+        PendingDraft = 19,
+        PendingReady = 20,
+        PendingCompleted = 21,
+        PendingCancelled = 22,
+        ReturnDraft = 23,
+        ReturnReady = 24,
+        ReturnCompleted = 25,
+        InStoreDraft = 26,
+        InStoreReady = 27,
+        InStoreCompleted = 28,
+        New = 29,
+        DocumentsPrinted = 30,
+        Accepted = 31,
+        Error = 32,
+        ErrorDocumentCreated = 33,
+        ErrorAccepted = 34,
+        ErrorRejected = 35,
+        ZCompleted = 36,
+        ZAccepted = 37,
+        ZInProgress = 38,
+        InternalMovementForShift = 39,
+        InternalMovementForShiftCompleted = 40,
+        InternalMovementForShiftNotConsumed = 41
 
     }
 }

@@ -1,4 +1,3 @@
-using ZalmeMex.Common.Enums.Renratia.Logging;
 using ZalmeMex.DataModel.Deliveries;
 using ZalmeMex.DataModel.Materials;
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using ZalmeMex.Common.Enums.Material;
-using ZalmeMex.Common.Enums.Renratia.Logging;
 using ZalmeMex.DataModel.Deliveries;
 using ZalmeMex.DataModel.Materials;
 

@@ -33,14 +33,26 @@ namespace ZalmeMex.Logic.Events
         }
 
         /// <summary>
+        /// PostgreSQL when the Database:Provider setting says so, otherwise SQL Server.
+        /// </summary>
+        private static IDbProvider CreateDbProvider(string eventConnString, string databaseProvider)
+        {
+            if (string.Equals(databaseProvider, "PostgreSQL", StringComparison.OrdinalIgnoreCase))
+            {
+                return new PostgreSqlDbProvider(eventConnString);
+            }
+            return new SqlServerDbProvider(eventConnString);
+        }
+
+        /// <summary>
         /// Registers the event store only, against an existing schema, without a processor.
         /// </summary>
-        public void ConfigureClient(ContainerBuilder builder, string eventConnString)
+        public void ConfigureClient(ContainerBuilder builder, string eventConnString, string databaseProvider = null)
         {
             var eventStore = EventStore.Build(
                configuration =>
                {
-                   configuration.DbProvider = new SqlServerDbProvider(eventConnString);
+                   configuration.DbProvider = CreateDbProvider(eventConnString, databaseProvider);
                    configuration.CreateSchema = false;
                    configuration.UpdateSchema = false;
 
@@ -55,14 +67,14 @@ namespace ZalmeMex.Logic.Events
                .SingleInstance();
         }
 
-        public void Configure(ContainerBuilder builder, Func<ILifetimeScope> getLifetimeScope, string eventConnString, IEventProcessorLogger eventLogger, EventProcessorSettings eventProcessorSettings = null)
+        public void Configure(ContainerBuilder builder, Func<ILifetimeScope> getLifetimeScope, string eventConnString, IEventProcessorLogger eventLogger, EventProcessorSettings eventProcessorSettings = null, string databaseProvider = null)
         {
             // Blocks on the async build because container registration is synchronous. It creates
             // or updates the schema, so it needs DDL rights.
             var eventStore = EventStore.BuildAsync(
                configuration =>
                {
-                   configuration.DbProvider = new SqlServerDbProvider(eventConnString);
+                   configuration.DbProvider = CreateDbProvider(eventConnString, databaseProvider);
 
                    configuration.CreateSchema = true;
                    configuration.UpdateSchema = true;
@@ -95,7 +107,7 @@ namespace ZalmeMex.Logic.Events
 
             var eventsProcessor = EventProcessor.Build(configuration =>
             {
-                configuration.DbProvider = new SqlServerDbProvider(eventConnString);
+                configuration.DbProvider = CreateDbProvider(eventConnString, databaseProvider);
 
                 configuration.RegisterEventTypes(eventTypes);
 

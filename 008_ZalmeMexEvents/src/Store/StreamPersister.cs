@@ -1,7 +1,6 @@
 using System.Data;
 using System.Threading;
 using System.Threading.Tasks;
-using ZalmeMex.Events.Dapper;
 using ZalmeMex.Events.Db;
 
 namespace ZalmeMex.Events.Store

@@ -55,7 +55,7 @@ namespace ZalmeMex.Views.Production
             InitializeComponent();
             // The data helper fills the binding source and the documents grid for the production
             // document filter, and calls SetPositionCount when it does.
-            DataHelper = new Helpers.DataHelpers.ProductionDataHelper(this, Wms.Common.Enums.FilterType.ProductionDocument, documentsGridView, productionDocumentDtoBindingSource, SetPositionCount);
+            DataHelper = new Helpers.DataHelpers.ProductionDataHelper(this, ZalmeMex.Common.Enums.FilterType.ProductionDocument, documentsGridView, productionDocumentDtoBindingSource, SetPositionCount);
             // Templates of both the production document and the production order data types are
             // offered for the documents listed here.
             _reportTemplateHelper = new ReportTemplates.ReportTemplateHelper(new List<ReportDataType>()

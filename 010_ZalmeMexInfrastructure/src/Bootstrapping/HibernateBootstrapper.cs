@@ -5,8 +5,10 @@ using NHibernate.Caches.CoreMemoryCache;
 using NHibernate.Cfg;
 using NHibernate.SqlCommand;
 using NHibernate.Tool.hbm2ddl;
+using NHibernate.Type;
 using System;
 using System.Data;
+using System.Linq;
 using ZalmeMex.DataMapping.Conventions;
 using ZalmeMex.Logic.Mappings.Common;
 
@@ -21,13 +23,19 @@ namespace ZalmeMex.Infrastructure.Bootstrapping
         private readonly bool _useCache;
         private readonly bool _logSql;
         private readonly string _connString;
+        private readonly bool _postgreSql;
         private FluentConfiguration _fluentConfiguration;
 
-        public HibernateBootstrapper(string connString, bool useCache, bool logSql)
+        /// <summary>
+        /// provider is the Database:Provider setting; "PostgreSQL" selects PostgreSQL, anything
+        /// else (or none) SQL Server.
+        /// </summary>
+        public HibernateBootstrapper(string connString, bool useCache, bool logSql, string provider = null)
         {
             _connString = connString;
             _useCache = useCache;
             _logSql = logSql;
+            _postgreSql = string.Equals(provider, "PostgreSQL", StringComparison.OrdinalIgnoreCase);
         }
 
         public ISessionFactory BuildSessionFactory(bool exportSchema)
@@ -39,17 +47,35 @@ namespace ZalmeMex.Infrastructure.Bootstrapping
                     .Conventions.Add(new EnumConvention(), new PrimaryKeyIdentityConvention(), new CacheInsertUpdateConvention())
                     .AddFromAssemblyOf<AddressMap>());
 
-            _fluentConfiguration.Database(
-                MsSqlConfiguration.MsSql2012
-                    .DefaultSchema("dbo")
-                    .ConnectionString(_connString)
-                    .IsolationLevel(IsolationLevel.ReadCommitted)
-                );
+            if (_postgreSql)
+            {
+                // No default schema: the tables go to the database's search path (public), where
+                // the hand-written SQL finds them unqualified.
+                _fluentConfiguration.Database(
+                    PostgreSQLConfiguration.PostgreSQL83
+                        .ConnectionString(_connString)
+                        .IsolationLevel(IsolationLevel.ReadCommitted)
+                    );
+            }
+            else
+            {
+                _fluentConfiguration.Database(
+                    MsSqlConfiguration.MsSql2012
+                        .DefaultSchema("dbo")
+                        .ConnectionString(_connString)
+                        .IsolationLevel(IsolationLevel.ReadCommitted)
+                    );
+            }
 
             // Runs against the final NHibernate configuration before the factory is built, so the
             // schema export sees every mapping and convention.
             _fluentConfiguration.ExposeConfiguration(x => 
             {
+                if (_postgreSql)
+                {
+                    AdaptMappingsToPostgreSql(x);
+                }
+
                 // Destructive: drops every mapped table, then recreates it, losing all data; the
                 // true flags print the DDL to the console and execute it on the database.
                 if (exportSchema)
@@ -77,6 +103,32 @@ namespace ZalmeMex.Infrastructure.Bootstrapping
             }
 
             return _fluentConfiguration.BuildSessionFactory();
+        }
+
+        /// <summary>
+        /// The mappings are written for SQL Server; this rewrites the three column settings that
+        /// PostgreSQL rejects: bool defaults 0/1, nvarchar(max) and the DateTimeOffset type.
+        /// </summary>
+        private static void AdaptMappingsToPostgreSql(Configuration configuration)
+        {
+            foreach (var property in configuration.ClassMappings.SelectMany(c => c.PropertyIterator))
+            {
+                foreach (var column in property.ColumnIterator.OfType<NHibernate.Mapping.Column>())
+                {
+                    if (property.Type is BooleanType && (column.DefaultValue == "0" || column.DefaultValue == "1"))
+                    {
+                        column.DefaultValue = column.DefaultValue == "1" ? "true" : "false";
+                    }
+                    if (property.Type is DateTimeOffsetType)
+                    {
+                        column.SqlType = "timestamptz";
+                    }
+                    if (column.SqlType == "nvarchar(max)")
+                    {
+                        column.SqlType = "text";
+                    }
+                }
+            }
         }
 
         public class SqlStatementInterceptor : EmptyInterceptor

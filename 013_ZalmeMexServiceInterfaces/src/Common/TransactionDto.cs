@@ -29,6 +29,9 @@ namespace ZalmeMex.ServiceInterfaces.Common
         public decimal? NetUnitPriceInCurrency { get; set; }
 
         [DataMember]
+        public decimal? NetUnitPrice { get; set; }
+
+        [DataMember]
         public CurrencyDto Currency { get; set; }
 
         [DataMember]

@@ -17,6 +17,9 @@ using ZalmeMex.ServiceInterfaces.ShipmentService;
 using ZalmeMex.ServiceInterfaces.SupplierService;
 using ZalmeMex.ServiceInterfaces.TopologyService;
 using ZalmeMex.ServiceInterfaces.UserService;
+using ZalmeMex.Common.Enums;
+using ZalmeMex.Common.Enums.Document;
+using ZalmeMex.Common.Enums.Invoice;
 
 namespace ZalmeMex.ServiceInterfaces.CorrectionService
 {
@@ -168,6 +171,110 @@ namespace ZalmeMex.ServiceInterfaces.CorrectionService
 
         [DataMember]
         public SupplierDto Owner { get; set; }
+
+        [DataMember]
+        public decimal? GrossValue { get; set; }
+
+        [DataMember]
+        public decimal? NetValue { get; set; }
+
+        [DataMember]
+        public decimal? PlannedGrossValue { get; set; }
+
+        [DataMember]
+        public decimal? PlannedNetValue { get; set; }
+
+        [DataMember]
+        public decimal ShippedUnitsValue { get; set; }
+
+        [DataMember]
+        public decimal ShippedUnitsValueBefore { get; set; }
+
+        [DataMember]
+        public decimal GrossValueBefore { get; set; }
+
+        [DataMember]
+        public decimal NetValueBefore { get; set; }
+
+        [DataMember]
+        public decimal? NetValueInCurrency { get; set; }
+
+        [DataMember]
+        public decimal? NetValueBeforeInCurrency { get; set; }
+
+        [DataMember]
+        public decimal? GrossValueInCurrency { get; set; }
+
+        [DataMember]
+        public decimal? GrossValueBeforeInCurrency { get; set; }
+
+        [DataMember]
+        public decimal? PlannedNetValueInCurrency { get; set; }
+
+        [DataMember]
+        public decimal? PlannedGrossValueInCurrency { get; set; }
+
+        [DataMember]
+        public decimal CurrencyExchangeRate { get; set; }
+
+        [DataMember]
+        public DateTime? CurrencyExchangeRateDate { get; set; }
+
+        [DataMember]
+        public bool SplitPayment { get; set; }
+
+        [DataMember]
+        public decimal? AmountPaid { get; set; }
+
+        [DataMember]
+        public DateTime? PaymentTime { get; set; }
+
+        [DataMember]
+        public PaymentWay PaymentWay { get; set; }
+
+        [DataMember]
+        public string PaymentWayDescription { get; set; }
+
+        [DataMember]
+        public TaxProcedure TaxProcedures { get; set; }
+
+        [DataMember]
+        public DocumentSumCalculationType DocumentSumCalculationType { get; set; }
+
+        [DataMember]
+        public PositionAmountCalculationType PositionAmountCalculationType { get; set; }
+
+        [DataMember]
+        public decimal? TaxValueInCurrency { get; set; }
+
+        [DataMember]
+        public decimal? TaxValue { get; set; }
+
+        [Fetch(nameof(CorrectionDocumentFilterDto.FetchCurrency))]
+        [DataMember]
+        public CurrencyDto Currency { get; set; }
+
+        [Fetch(nameof(CorrectionDocumentFilterDto.FetchInvoice))]
+        [DataMember]
+        public InvoiceDto Invoice { get; set; }
+
+        [DataMember]
+        public CorrectionDocumentDto InvoiceCorrection { get; set; }
+
+        [DataMember]
+        public string AmountInWords { get; set; }
+
+        [ReportCollection]
+        [DataMember]
+        public ICollection<InvoiceTaxRateDto> TaxRates { get; set; }
+
+        [ReportCollection]
+        [DataMember]
+        public IList<InvoiceDto> PreviousAdvances { get; set; }
+
+        [ReportCollection]
+        [DataMember]
+        public ICollection<InvoiceTaxRateDto> BasicTaxRates { get; set; }
     }
 
     /// <summary>
@@ -184,7 +291,7 @@ namespace ZalmeMex.ServiceInterfaces.CorrectionService
         public bool OnlyAvailableOnMobile { get; set; }
 
         /// <summary>
-        /// Setting FetchAll switches six Fetch flags together. FetchOwner is not among them, so it
+        /// Setting FetchAll switches eight Fetch flags together. FetchOwner is not among them, so it
         /// keeps its own value. The base getter is not overridden, so reading FetchAll returns the
         /// stored base value, which this setter never writes.
         /// </summary>
@@ -198,6 +305,8 @@ namespace ZalmeMex.ServiceInterfaces.CorrectionService
                 FetchDeliveryDocument = value;
                 FetchCreator = value;
                 FetchReceiver = value;
+                FetchCurrency = value;
+                FetchInvoice = value;
             }
         }
 
@@ -230,6 +339,12 @@ namespace ZalmeMex.ServiceInterfaces.CorrectionService
         /// </summary>
         [DataMember]
         public bool FetchReceiver { get; set; }
+
+        [DataMember]
+        public bool FetchCurrency { get; set; }
+
+        [DataMember]
+        public bool FetchInvoice { get; set; }
 
         /// <summary>
         /// Double dispatch, so the visitor receives the concrete correction filter type.
@@ -380,5 +495,62 @@ namespace ZalmeMex.ServiceInterfaces.CorrectionService
 
         [DataMember]
         public virtual ServiceItemDto ServiceItem { get; set; }
+
+        [DataMember]
+        public decimal NetUnitPriceBefore { get; set; }
+
+        [DataMember]
+        public decimal NetUnitPriceBeforeInCurrency { get; set; }
+
+        [DataMember]
+        public decimal? NetUnitPrice { get; set; }
+
+        [DataMember]
+        public decimal? NetUnitPriceInCurrency { get; set; }
+
+        [DataMember]
+        public decimal DiscountPercent { get; set; }
+
+        [DataMember]
+        public decimal NetUnitPriceBeforeDiscount { get; set; }
+
+        [DataMember]
+        public decimal ShippedUnitsValueBefore { get; set; }
+
+        [DataMember]
+        public decimal GrossValueInCurrency { get; set; }
+
+        [DataMember]
+        public decimal GrossValue { get; set; }
+
+        [DataMember]
+        public decimal NetValueInCurrency { get; set; }
+
+        [DataMember]
+        public decimal NetValue { get; set; }
+
+        [DataMember]
+        public decimal TaxValueInCurrency { get; set; }
+
+        [DataMember]
+        public decimal TaxValue { get; set; }
+
+        [DataMember]
+        public decimal GrossUnitPriceInCurrency { get; set; }
+
+        [DataMember]
+        public decimal GrossUnitPriceInCurrencyBefore { get; set; }
+
+        [DataMember]
+        public decimal GrossUnitPriceBefore { get; set; }
+
+        [DataMember]
+        public decimal GrossUnitPrice { get; set; }
+
+        [DataMember]
+        public TaxRateDto TaxRate { get; set; }
+
+        [DataMember]
+        public TaxRateDto TaxRateBefore { get; set; }
     }
 }

@@ -1,7 +1,6 @@
 using System.Linq.Expressions;
 using Destructurama.Attributed;
 using ZalmeMex.Common;
-using ZalmeMex.ServiceInterfaces.Mapping;
 using System.Runtime.Serialization;
 
 namespace ZalmeMex.ServiceInterfaces.CourierService

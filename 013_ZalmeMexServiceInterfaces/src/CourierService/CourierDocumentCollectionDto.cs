@@ -3,7 +3,6 @@ using System.Linq.Expressions;
 using ZalmeMex.Common;
 using ZalmeMex.Common.Attributes;
 using ZalmeMex.ServiceInterfaces.AttributeService;
-using ZalmeMex.ServiceInterfaces.Mapping;
 using ZalmeMex.ServiceInterfaces.TopologyService;
 using System.Runtime.Serialization;
 

@@ -6,13 +6,11 @@ using ZalmeMex.Common.Attributes;
 using ZalmeMex.Common.Enums.Courier;
 using ZalmeMex.ServiceInterfaces.AttributeService;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
-using ZalmeMex.ServiceInterfaces.Mapping;
 using ZalmeMex.ServiceInterfaces.RecipientService;
 using ZalmeMex.ServiceInterfaces.SequenceService;
 using ZalmeMex.ServiceInterfaces.ShipmentService;
 using ZalmeMex.ServiceInterfaces.TopologyService;
 using ZalmeMex.ServiceInterfaces.UserService;
-using ZalmeMex.ServiceInterfaces.WarehouseService;
 using System.Runtime.Serialization;
 using ZalmeMex.ServiceInterfaces.Common;
 

@@ -9,7 +9,6 @@ using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.CourierService;
 using System.Runtime.Serialization;
 using ZalmeMex.ServiceInterfaces.Filter;
-using ZalmeMex.ServiceInterfaces.Mapping;
 using ZalmeMex.ServiceInterfaces.RecipientService;
 using ZalmeMex.ServiceInterfaces.TopologyService;
 using ZalmeMex.ServiceInterfaces.UserService;

@@ -4,7 +4,6 @@ using ZalmeMex.Common;
 using ZalmeMex.Common.Attributes;
 using ZalmeMex.ServiceInterfaces.AttributeService;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
-using ZalmeMex.ServiceInterfaces.Mapping;
 using ZalmeMex.ServiceInterfaces.RecipientService;
 using ZalmeMex.ServiceInterfaces.SequenceService;
 using ZalmeMex.ServiceInterfaces.ShipmentService;

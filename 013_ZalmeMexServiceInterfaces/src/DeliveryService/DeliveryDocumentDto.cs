@@ -16,6 +16,7 @@ using ZalmeMex.ServiceInterfaces.SequenceService;
 using ZalmeMex.ServiceInterfaces.UserService;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
 using ZalmeMex.ServiceInterfaces.TopologyService;
+using ZalmeMex.ServiceInterfaces.PurchaseService;
 
 namespace ZalmeMex.ServiceInterfaces.DeliveryService
 {
@@ -152,6 +153,40 @@ namespace ZalmeMex.ServiceInterfaces.DeliveryService
         [Fetch(nameof(DeliveryDocumentFilterDto.FetchCurrency))]
         [DataMember]
         public CurrencyDto Currency { get; set; }
+
+        [DataMember]
+        public decimal? GrossValue { get; set; }
+
+        [DataMember]
+        public decimal? NetValue { get; set; }
+
+        [DataMember]
+        public decimal? PlannedGrossValue { get; set; }
+
+        [DataMember]
+        public decimal? PlannedNetValue { get; set; }
+
+        [DataMember]
+        public decimal? NetValueInCurrency { get; set; }
+
+        [DataMember]
+        public decimal? GrossValueInCurrency { get; set; }
+
+        [DataMember]
+        public decimal? PlannedNetValueInCurrency { get; set; }
+
+        [DataMember]
+        public decimal? PlannedGrossValueInCurrency { get; set; }
+
+        [DataMember]
+        public decimal CurrencyExchangeRate { get; set; }
+
+        [DataMember]
+        public DateTime? CurrencyExchangeRateDate { get; set; }
+
+        [Fetch(nameof(DeliveryDocumentFilterDto.FetchPurchaseDocument))]
+        [DataMember]
+        public PurchaseDocumentDto PurchaseDocument { get; set; }
 
         [DataMember]
         public string Waybill { get; set; }

@@ -3,7 +3,6 @@ using System.Linq.Expressions;
 using System.Collections;
 using ZalmeMex.Common;
 using ZalmeMex.Common.Enums.Document;
-using ZalmeMex.ServiceInterfaces.Mapping;
 using System.Runtime.Serialization;
 
 namespace ZalmeMex.ServiceInterfaces.DeliveryService

@@ -67,6 +67,9 @@ namespace ZalmeMex.ServiceInterfaces.DeliveryService
         public bool FetchProductionDocumentPosition { get; set; }
         [DataMember]
         public bool FetchCorrectionDocument { get; set; }
+
+        [DataMember]
+        public bool FetchPurchaseDocument { get; set; }
         /// <summary>
         /// The setter sets every fetch flag to the same value, both the default-on and the opt-in
         /// ones. A new fetch flag has to be added here too, or FetchAll will skip it.
@@ -86,6 +89,7 @@ namespace ZalmeMex.ServiceInterfaces.DeliveryService
                 FetchCorrectionDocument = value;
                 FetchCreator = value;
                 FetchCurrency = value;
+                FetchPurchaseDocument = value;
             }
         }
         /// <summary>

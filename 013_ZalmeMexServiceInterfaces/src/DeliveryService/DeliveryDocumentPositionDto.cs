@@ -25,6 +25,9 @@ namespace ZalmeMex.ServiceInterfaces.DeliveryService
         /// </summary>
         [DataMember]
         public decimal? Quantity { get; set; }
+
+        [DataMember]
+        public decimal? NetUnitPrice { get; set; }
         [DataMember]
         public decimal? PlannedQuantity { get; set; }
         [DataMember]

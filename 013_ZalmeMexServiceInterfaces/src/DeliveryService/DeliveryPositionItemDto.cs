@@ -8,7 +8,6 @@ using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.DeliveryService;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
-using ZalmeMex.ServiceInterfaces.Mapping;
 using ZalmeMex.ServiceInterfaces.SupplierService;
 using ZalmeMex.ServiceInterfaces.UserService;
 using System.Runtime.Serialization;

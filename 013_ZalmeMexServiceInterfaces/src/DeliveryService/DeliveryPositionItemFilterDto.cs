@@ -8,7 +8,6 @@ using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.DeliveryService;
 using ZalmeMex.ServiceInterfaces.Filter;
-using ZalmeMex.ServiceInterfaces.Mapping;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using ZalmeMex.Common.Attributes;
-using ZalmeMex.ServiceInterfaces.Mapping;
 using System.Runtime.Serialization;
 
 namespace ZalmeMex.ServiceInterfaces.DeliveryService

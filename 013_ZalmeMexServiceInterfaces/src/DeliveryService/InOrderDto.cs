@@ -1,7 +1,6 @@
 using System.Linq.Expressions;
 using System.Runtime.Serialization;
 using ZalmeMex.Common;
-using ZalmeMex.ServiceInterfaces.Mapping;
 
 namespace ZalmeMex.ServiceInterfaces.DeliveryService
 {

@@ -29,6 +29,9 @@ namespace ZalmeMex.ServiceInterfaces.EventService
         public virtual EventType EventType { get; set; }
 
         [DataMember]
+        public EventSource EventSource { get; set; }
+
+        [DataMember]
         public decimal? QuantityBefore { get; set; }
 
         [DataMember]

@@ -33,6 +33,10 @@ namespace ZalmeMex.ServiceInterfaces.EventService
         [DataMember]
         public List<EventType> EventTypes { get; set; } = new List<EventType>();
         [DataMember]
+        public bool IncludeAllEventSources { get; set; } = true;
+        [DataMember]
+        public List<EventSource> EventSources { get; set; } = new List<EventSource>();
+        [DataMember]
         public bool IncludeAllDocumentNumbers { get; set; } = true;
         [DataMember]
         public List<string> DocumentNumbers { get; set; } = new List<string>();

@@ -19,6 +19,18 @@ namespace ZalmeMex.ServiceInterfaces.InvoiceService
         [DataMember]
         public InvoiceListItemType Type { get; set; }
 
+        [DataMember]
+        public decimal SingleUnitPrice { get; set; }
+
+        [DataMember]
+        public TaxRateDto TaxRate { get; set; }
+
+        [DataMember]
+        public Gtu Gtu { get; set; }
+
+        [DataMember]
+        public TaxProcedure TaxProcedures { get; set; }
+
         public override string ToString()
         {
             return this.Name;

@@ -22,6 +22,9 @@ namespace ZalmeMex.ServiceInterfaces.LogisticUnitService
         public decimal? Quantity { get; set; }
 
         [DataMember]
+        public decimal? NetUnitPrice { get; set; }
+
+        [DataMember]
         public decimal? Weight { get; set; }
 
 		[DataMember]

@@ -19,6 +19,8 @@ namespace ZalmeMex.ServiceInterfaces.LogisticUnitService
 
         [DataMember] public decimal? Quantity { get; set; }
 
+        [DataMember] public decimal? NetUnitPrice { get; set; }
+
         [DataMember] public decimal? Weight { get; set; }
 
         /// <summary>

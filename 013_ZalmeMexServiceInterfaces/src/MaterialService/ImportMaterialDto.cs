@@ -475,5 +475,23 @@ namespace ZalmeMex.ServiceInterfaces.MaterialService
 
         [DataMember]
         public string SuggestedPlace { get; set; }
+
+        [DataMember]
+        public decimal NetUnitPrice { get; set; }
+
+        [DataMember]
+        public bool NetUnitPriceChanged { get; set; }
+
+        [DataMember]
+        public string TaxRate { get; set; }
+
+        [DataMember]
+        public decimal PercantageProfit { get; set; }
+
+        [DataMember]
+        public string GtuClass { get; set; }
+
+        [DataMember]
+        public bool GtuChanged { get; set; }
     }
 }

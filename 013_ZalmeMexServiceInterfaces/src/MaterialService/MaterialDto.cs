@@ -13,6 +13,7 @@ using ZalmeMex.ServiceInterfaces.TopologyService;
 using ZalmeMex.Common.Attributes;
 using ZalmeMex.Common.Types;
 using ZalmeMex.ServiceInterfaces.Attributes;
+using ZalmeMex.Common.Enums.Invoice;
 
 namespace ZalmeMex.ServiceInterfaces.MaterialService
 {
@@ -187,6 +188,28 @@ namespace ZalmeMex.ServiceInterfaces.MaterialService
         public MaterialSizeStrategy WidthStrategy { get; set; }
         [DataMember]
         public MaterialSizeStrategy HeightStrategy { get; set; }
+
+        [DataMember]
+        public decimal? AreaToWeightRatio { get; set; }
+
+        [DataMember]
+        public decimal? VolumeToWeightRatio { get; set; }
+
+        [DataMember]
+        public decimal NetUnitPrice { get; set; }
+
+        [DataMember]
+        public decimal PercantageProfit { get; set; }
+
+        [DataMember]
+        public Gtu Gtu { get; set; }
+
+        [DataMember]
+        public TaxProcedure TaxProcedures { get; set; }
+
+        [Fetch("FetchTaxRate")]
+        [DataMember]
+        public TaxRateDto TaxRate { get; set; }
         [DataMember]
         [Fetch("FetchDocumentNumber")]
         public DocumentNumberDto DocumentNumber { get; set; }

@@ -36,6 +36,7 @@ namespace ZalmeMex.ServiceInterfaces.MaterialService
                 FetchOwner = value;
                 FetchDocumentNumber = value;
                 FetchShippingPending = value;
+                FetchTaxRate = value;
             }
         }
 
@@ -113,6 +114,9 @@ namespace ZalmeMex.ServiceInterfaces.MaterialService
         public bool FetchMeasurementUnit { get; set; } = true;
         [DataMember]
         public bool FetchExternalWarehouse { get; set; } = true;
+
+        [DataMember]
+        public bool FetchTaxRate { get; set; }
         [DataMember]
         public bool FetchMaterialTradeInfo { get; set; } = true;
         [DataMember]

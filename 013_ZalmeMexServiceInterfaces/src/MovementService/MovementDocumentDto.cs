@@ -22,6 +22,9 @@ namespace ZalmeMex.ServiceInterfaces.MovementService
         [DataMember]
         public string Number { get; set; }
 
+        [DataMember]
+        public decimal? NetValue { get; set; }
+
         /// <summary>
         /// Positions is marked as a report collection. DerivedPositions, which has the same element
         /// type, does not carry that mark.

@@ -21,6 +21,9 @@ namespace ZalmeMex.ServiceInterfaces.MovementService
         public decimal Quantity { get; set; }
 
         [DataMember]
+        public decimal? NetUnitPrice { get; set; }
+
+        [DataMember]
         public MaterialDto Material { get; set; }
 
         [DataMember]

@@ -5,13 +5,11 @@ using ZalmeMex.Common.Attributes;
 using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.Common.Enums.Production;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
-using ZalmeMex.ServiceInterfaces.Operations;
 using ZalmeMex.ServiceInterfaces.RecipientService;
 using ZalmeMex.ServiceInterfaces.SequenceService;
 using ZalmeMex.ServiceInterfaces.ShipmentService;
 using ZalmeMex.ServiceInterfaces.TopologyService;
 using ZalmeMex.ServiceInterfaces.UserService;
-using ZalmeMex.ServiceInterfaces.WarehouseService;
 using DocumentNumberDto = ZalmeMex.ServiceInterfaces.SequenceService.DocumentNumberDto;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.PriorityService;
@@ -109,6 +107,41 @@ namespace ZalmeMex.ServiceInterfaces.Production
 
         [DataMember]
         public string ExternalPriceGroup { get; set; }
+
+        [DataMember]
+        public bool ExportToExternal { get; set; }
+
+        [DataMember]
+        public PriceStrategy ExternalProductionPriceStrategy { get; set; }
+
+        [DataMember]
+        public bool ExternalConfirmInDocument { get; set; }
+
+        [DataMember]
+        public bool ExternalConfirmOutDocument { get; set; }
+
+        [DataMember]
+        public string ExternalInDocumentDefinition { get; set; }
+
+        [DataMember]
+        public string ExternalOutDocumentDefinition { get; set; }
+
+        [Fetch(nameof(ProductionDocumentFilterDto.FetchExternalWarehouseIn))]
+        [DataMember]
+        public ExternalWarehouseDto ExternalWarehouseIn { get; set; }
+
+        [Fetch(nameof(ProductionDocumentFilterDto.FetchExternalWarehouseOut))]
+        [DataMember]
+        public ExternalWarehouseDto ExternalWarehouseOut { get; set; }
+
+        [DataMember]
+        public decimal? GrossValue { get; set; }
+
+        [DataMember]
+        public decimal? NetValue { get; set; }
+
+        [DataMember]
+        public decimal ShippedUnitsValue { get; set; }
 
         [DataMember]
         public ProductionDocumentType DocumentType { get; set; }

@@ -62,7 +62,7 @@ namespace ZalmeMex.ServiceInterfaces.Production
         public bool FetchRecipient { get; set; } = true;
 
         /// <summary>
-        /// Setter only: writes one value to all six fetch flags. A new Fetch flag must be added
+        /// Setter only: writes one value to all eight fetch flags. A new Fetch flag must be added
         /// here, or FetchAll will skip it.
         /// </summary>
         public override bool FetchAll
@@ -75,6 +75,8 @@ namespace ZalmeMex.ServiceInterfaces.Production
                 FetchOrder                 = value;
                 FetchChildDefinition       = value;
                 FetchShippingDocument      = value;
+                FetchExternalWarehouseIn   = value;
+                FetchExternalWarehouseOut  = value;
             }
         }
         /// <summary>
@@ -111,6 +113,12 @@ namespace ZalmeMex.ServiceInterfaces.Production
         public bool FetchShippingDocument { get; set; }
 
         #endregion       
+
+        [DataMember]
+        public bool FetchExternalWarehouseIn { get; set; }
+
+        [DataMember]
+        public bool FetchExternalWarehouseOut { get; set; }
 
         /// <summary>
         /// Visitor hook so definition filtering can be handled outside this class.

@@ -3,7 +3,6 @@ using ZalmeMex.Common.Attributes;
 using ZalmeMex.Common.Enums.Production;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.MaterialService;
-using ZalmeMex.ServiceInterfaces.WarehouseService;
 using System.Runtime.Serialization;
 
 namespace ZalmeMex.ServiceInterfaces.Production
@@ -101,5 +100,8 @@ namespace ZalmeMex.ServiceInterfaces.Production
 
         [DataMember]
         public string FinishedProduct { get; set; }
+
+        [DataMember]
+        public decimal ShippedUnitsValue { get; set; }
     }
 }

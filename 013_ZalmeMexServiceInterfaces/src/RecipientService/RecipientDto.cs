@@ -4,10 +4,13 @@ using System.Runtime.Serialization;
 using ZalmeMex.Common;
 using ZalmeMex.Common.Attributes;
 using ZalmeMex.ServiceInterfaces.Common;
-using ZalmeMex.ServiceInterfaces.DocumentService;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
 using ZalmeMex.ServiceInterfaces.ShipmentService;
 using ZalmeMex.ServiceInterfaces.SupplierService;
+using ZalmeMex.Common.Enums;
+using ZalmeMex.Common.Enums.Invoice;
+using ZalmeMex.ServiceInterfaces.MaterialService;
+using ZalmeMex.ServiceInterfaces.CrmService;
 
 namespace ZalmeMex.ServiceInterfaces.RecipientService
 {
@@ -77,6 +80,36 @@ namespace ZalmeMex.ServiceInterfaces.RecipientService
         /// </summary>
         [DataMember]
         public long PrestaB2BId { set; get; }
+
+        [DataMember]
+        public bool MultiplyQuantityWhileImportEdi { set; get; }
+
+        [DataMember]
+        public PaymentWay PaymentWay { set; get; }
+
+        [DataMember]
+        public int PaymentDays { set; get; }
+
+        [DataMember]
+        public bool SalesBlockade { set; get; }
+
+        [DataMember]
+        public bool CreditLimit { set; get; }
+
+        [DataMember]
+        public decimal CreditLimitAmout { set; get; }
+
+        [DataMember]
+        public TaxProcedure TaxProcedures { set; get; }
+
+        [DataMember, FetchAttribute("FetchPriceGroup")]
+        public PriceGroupDto PriceGroup { set; get; }
+
+        [DataMember, FetchAttribute("FetchCurrency")]
+        public CurrencyDto Currency { set; get; }
+
+        [DataMember, FetchAttribute("FetchLastCrm")]
+        public CrmEntryDto LastCrmEntry { set; get; }
 
         /// <summary>
         /// Read-only and not a DataMember, so it is not serialized; it returns an empty string when

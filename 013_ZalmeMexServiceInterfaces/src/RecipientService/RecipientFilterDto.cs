@@ -50,6 +50,15 @@ namespace ZalmeMex.ServiceInterfaces.RecipientService
         [DataMember]
         public bool FetchOwner { get; set; } = true;
 
+        [DataMember]
+        public bool FetchPriceGroup { get; set; }
+
+        [DataMember]
+        public bool FetchCurrency { get; set; }
+
+        [DataMember]
+        public bool FetchLastCrm { get; set; }
+
         /// <summary>
         /// Compared against the normalized tax number, in the form CleanNip produces.
         /// </summary>

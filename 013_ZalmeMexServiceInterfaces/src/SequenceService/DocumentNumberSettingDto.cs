@@ -8,6 +8,7 @@ using ZalmeMex.ServiceInterfaces.Common.Reports;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
 using ZalmeMex.ServiceInterfaces.MailService;
 using ZalmeMex.ServiceInterfaces.TopologyService;
+using ZalmeMex.ServiceInterfaces.MaterialService;
 
 namespace ZalmeMex.ServiceInterfaces.SequenceService
 {
@@ -22,6 +23,36 @@ namespace ZalmeMex.ServiceInterfaces.SequenceService
 
         [DataMember]
         public string ExternalPriceGroup { get; set; }
+
+        [DataMember]
+        public bool ExportToExternal { get; set; }
+
+        [DataMember]
+        public PriceStrategy ExternalProductionPriceStrategy { get; set; }
+
+        [DataMember]
+        public bool ExternalConfirmInDocument { get; set; }
+
+        [DataMember]
+        public bool ExternalConfirmOutDocument { get; set; }
+
+        [DataMember]
+        public string ExternalInDocumentDefinition { get; set; }
+
+        [DataMember]
+        public string ExternalOutDocumentDefinition { get; set; }
+
+        [DataMember]
+        public ExternalWarehouseDto ExternalWarehouseIn { get; set; }
+
+        [DataMember]
+        public ExternalWarehouseDto ExternalWarehouseOut { get; set; }
+
+        [DataMember]
+        public PriceStrategy ProductionPriceStrategy { get; set; }
+
+        [DataMember]
+        public PriceGroupDto ProductionPriceGroup { get; set; }
 
         /// <summary>
         /// Definition used for documents derived from this one.
@@ -102,6 +133,18 @@ namespace ZalmeMex.ServiceInterfaces.SequenceService
 
         [DataMember]
         public bool OverrideIssueDateWithClosingDate { get; set; }
+
+        [DataMember]
+        public bool UpdatePricesWithShippedUnitsValue { get; set; }
+
+        [DataMember]
+        public PositionAmountCalculationType PositionAmountCalculationType { get; set; }
+
+        [DataMember]
+        public DocumentSumCalculationType DocumentSumCalculationType { get; set; }
+
+        [DataMember]
+        public bool AutomaticallySelectMpp { get; set; }
 
         [DataMember]
         public ReportTemplateDto DefaultReportTemplate { get; set; }

@@ -2,6 +2,7 @@ using System.Runtime.Serialization;
 using ZalmeMex.Common;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.MaterialService;
+using ZalmeMex.Common.Enums.Invoice;
 
 namespace ZalmeMex.ServiceInterfaces.ServiceItemService
 {
@@ -32,6 +33,9 @@ namespace ZalmeMex.ServiceInterfaces.ServiceItemService
 
         [DataMember]
         public TaxRateDto TaxRate { get; set; }
+
+        [DataMember]
+        public Gtu Gtu { get; set; }
 
         [DataMember]
         public MaterialTradeInfoDto MaterialTradeInfo { get; set; }

@@ -386,5 +386,63 @@ namespace ZalmeMex.ServiceInterfaces.ShipmentService
         #endregion
 
         #endregion
+
+        [DataMember]
+        public decimal? GrossValue { get; set; }
+
+        [DataMember]
+        public decimal? NetValue { get; set; }
+
+        [DataMember]
+        public decimal? PlannedGrossValue { get; set; }
+
+        [DataMember]
+        public decimal? PlannedNetValue { get; set; }
+
+        [DataMember]
+        public decimal? AmountPaid { get; set; }
+
+        [DataMember]
+        public decimal? NetValueInCurrency { get; set; }
+
+        [DataMember]
+        public decimal? GrossValueInCurrency { get; set; }
+
+        [DataMember]
+        public decimal? PlannedNetValueInCurrency { get; set; }
+
+        [DataMember]
+        public decimal? PlannedGrossValueInCurrency { get; set; }
+
+        [DataMember]
+        public decimal CurrencyExchangeRate { get; set; }
+
+        [DataMember]
+        public DateTime? CurrencyExchangeRateDate { get; set; }
+
+        [DataMember]
+        public bool Discounted { get; set; }
+
+        [DataMember]
+        public decimal DocumentDiscount { get; set; }
+
+        [DataMember]
+        public decimal ShippedUnitsValue { get; set; }
+
+        [DataMember]
+        public bool UpdatePricesWithShippedUnitsValue { get; set; }
+
+        [DataMember]
+        public string InvoiceNumber { get; set; }
+
+        [DataMember]
+        public long InvoiceId { get; set; }
+
+        [DataMember]
+        public string OfferNumber { get; set; }
+
+        [Fetch("FetchDocumentExport")]
+        [DataMember]
+        public ShippingDocumentExportDto ShippingDocumentExport { get; set; }
     }
 }

@@ -147,6 +147,21 @@ namespace ZalmeMex.ServiceInterfaces.ShipmentService
         [DataMember]
         public bool FetchReferenceType { get; set; }
 
+        [DataMember]
+        public bool FetchInvoice { get; set; }
+
+        [DataMember]
+        public bool FetchOrder { get; set; }
+
+        [DataMember]
+        public bool FetchOffer { get; set; }
+
+        [DataMember]
+        public bool FetchDocumentExport { get; set; }
+
+        [DataMember]
+        public bool? IncludeOnlyInvoiced { get; set; }
+
         /// <summary>
         /// When this is null, no condition is placed on mobile availability. True or false
         /// restricts the results to that value.
@@ -182,6 +197,10 @@ namespace ZalmeMex.ServiceInterfaces.ShipmentService
                 FetchAdvisedUserPacking = value;
                 FetchLastDeliveryOrder = value;
                 FetchReferenceType = value;
+                FetchInvoice = value;
+                FetchOrder = value;
+                FetchOffer = value;
+                FetchDocumentExport = value;
             }
         }
 

@@ -25,6 +25,18 @@ namespace ZalmeMex.ServiceInterfaces.ShipmentService
         public decimal? Quantity { get; set; }
 
         [DataMember]
+        public decimal? NetUnitPrice { get; set; }
+
+        [DataMember]
+        public decimal DiscountPercent { get; set; }
+
+        [DataMember]
+        public decimal NetUnitPriceBeforeDiscount { get; set; }
+
+        [DataMember]
+        public decimal ShippedUnitsValue { get; set; }
+
+        [DataMember]
         public decimal? PlannedQuantity { get; set; }
 
         [Fetch("FetchMaterial")]

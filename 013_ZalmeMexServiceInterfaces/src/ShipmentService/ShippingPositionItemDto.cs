@@ -33,6 +33,9 @@ namespace ZalmeMex.ServiceInterfaces.ShipmentService
         public decimal Quantity { get; set; }
 
         [DataMember]
+        public decimal? NetUnitPrice { get; set; }
+
+        [DataMember]
         public string PlaceReference { get; set; }
         [DataMember]
         public int NestedPlace { get; set; }

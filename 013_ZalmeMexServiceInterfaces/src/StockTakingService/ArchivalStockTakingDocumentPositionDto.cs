@@ -29,6 +29,12 @@ namespace ZalmeMex.ServiceInterfaces.StockTakingService
         [DataMember]
         public decimal? QuantityAfter { get; set; }
 
+        [DataMember]
+        public decimal? PriceBefore { get; set; }
+
+        [DataMember]
+        public decimal? PriceAfter { get; set; }
+
         /// <summary>
         /// Place, material and size are held as reference text rather than linked objects, so the
         /// archive does not depend on live records.

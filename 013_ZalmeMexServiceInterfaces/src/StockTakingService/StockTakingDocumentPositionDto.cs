@@ -30,6 +30,12 @@ namespace ZalmeMex.ServiceInterfaces.StockTakingService
         public decimal? QuantityAfter { get; set; }
 
         [DataMember]
+        public decimal? PriceBefore { get; set; }
+
+        [DataMember]
+        public decimal? PriceAfter { get; set; }
+
+        [DataMember]
         public string PlaceBeforeReference { get; set; }
 
         [DataMember]

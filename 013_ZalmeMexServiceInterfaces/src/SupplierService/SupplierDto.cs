@@ -6,6 +6,7 @@ using ZalmeMex.Common;
 using ZalmeMex.Common.Attributes;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.MaterialService;
+using ZalmeMex.Common.Enums.Delivery;
 
 namespace ZalmeMex.ServiceInterfaces.SupplierService
 {
@@ -89,6 +90,9 @@ namespace ZalmeMex.ServiceInterfaces.SupplierService
 
         [DataMember]
         public bool PackingInWms { get; set; }
+
+        [DataMember]
+        public PurchaseTaxProcedures PurchaseTaxProcedures { get; set; }
 
         /// <summary>
         /// Builds four lines: name, street with house number, postal code with city, then the Nip.

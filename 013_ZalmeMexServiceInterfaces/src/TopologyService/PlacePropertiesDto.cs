@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using ZalmeMex.Common;
 using ZalmeMex.Common.Enums.Material;
-using ZalmeMex.ServiceInterfaces.WorkflowService;
 
 namespace ZalmeMex.ServiceInterfaces.TopologyService
 {

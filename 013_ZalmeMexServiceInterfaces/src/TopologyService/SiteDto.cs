@@ -16,6 +16,12 @@ namespace ZalmeMex.ServiceInterfaces.TopologyService
 		public string Name { get; set; }
 
 		[DataMember]
+		public string NameLine1 { get; set; }
+
+		[DataMember]
+		public string NameLine2 { get; set; }
+
+		[DataMember]
 		public string Nip { get; set; }
 
 		[DataMember]

@@ -417,6 +417,72 @@ namespace ZalmeMex.ServiceInterfaces.UserService
         public bool DeliveryNonStandardNumberingOfLogisticUnit { get; set; }
         [DataMember]
         public bool DeliveryAutomaticallyCalculateTheExpiryDate { get; set; }
+
+        [DataMember]
+        public MobileSettingShippingPackageVisibilityEnum ShippingPackageVisibility { get; set; }
+
+        [DataMember]
+        public MobileSettingShippingPositionVisibilityEnum ShippingPositionVisibility { get; set; }
+
+        [DataMember]
+        public bool MaterialShippingRequireMaterial { get; set; }
+
+        [DataMember]
+        public bool MaterialShippingRequirePlace { get; set; }
+
+        [DataMember]
+        public bool MaterialShippingRequireQuantity { get; set; }
+
+        [DataMember]
+        public bool MaterialShippingFillQuantity { get; set; }
+
+        [DataMember]
+        public bool ShippingAskIfDocumentShouldBePrinted { get; set; }
+
+        [DataMember]
+        public bool ShippingShowComment { get; set; }
+
+        [DataMember]
+        public bool ShippingOpenPackageContentAfterAdd { get; set; }
+
+        [DataMember]
+        public bool ShippingPrintPackageLabelAfterAdd { get; set; }
+
+        [DataMember]
+        public ShippingOrder AutomaticShipOrder { get; set; }
+
+        [DataMember]
+        public bool ShippingBlockClosingDocumentWithInconsistentQuantities { get; set; }
+
+        [DataMember]
+        public ShippingOrder ShippingSuggestionOrder { get; set; }
+
+        [DataMember]
+        public bool ShippingSuggestionShowQuantity { get; set; }
+
+        [DataMember]
+        public int ShippingSuggestionNumberOfItems { get; set; }
+
+        [DataMember]
+        public bool ShippingSuggestionShowNestedPlace { get; set; }
+
+        [DataMember]
+        public bool ShippingShowMaterialEan { get; set; }
+
+        [DataMember]
+        public bool ShippingDocumentListShowEmptyWhenNoFilter { get; set; }
+
+        [DataMember]
+        public bool ShippingSuggestionShowMixUnit { get; set; }
+
+        [DataMember]
+        public bool ShippingPositionShowExternalReference { get; set; }
+
+        [DataMember]
+        public UnitSearchScope ShippingSuggestionUnitSearchScope { get; set; }
+
+        [DataMember]
+        public UnitShippingPackageStrategy UnitShippingPackageStrategy { get; set; }
     }
 
     /// <summary>

@@ -5,6 +5,7 @@ using ZalmeMex.Common.Enums.Users;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.RecipientService;
 using ZalmeMex.ServiceInterfaces.SupplierService;
+using ZalmeMex.ServiceInterfaces.MaterialService;
 
 namespace ZalmeMex.ServiceInterfaces.UserService
 {
@@ -71,6 +72,36 @@ namespace ZalmeMex.ServiceInterfaces.UserService
 
         [DataMember]
         public bool IsMobileWebUser { get; set; }
+
+        [DataMember]
+        public bool SuperPassword { get; set; }
+
+        [DataMember]
+        public bool B2BShowRealQuantities { get; set; }
+
+        [DataMember]
+        public B2BUserVisibleOrdersEnum B2BVisibleOrder { get; set; }
+
+        [DataMember]
+        public bool IsB2BUser { get; set; }
+
+        [DataMember]
+        public bool B2BShowDiscountPercentColumn { get; set; }
+
+        [DataMember]
+        public bool B2BShowExternalReference { get; set; }
+
+        [DataMember]
+        public bool B2BShowProductsWithoutPrice { get; set; }
+
+        [DataMember]
+        public bool B2BSuperPassword { get; set; }
+
+        [DataMember]
+        public bool B2BShowPhotos { get; set; }
+
+        [DataMember]
+        public PriceGroupDto RetailPriceGroup { get; set; }
 
         [DataMember]
         public bool AllMachinesVisible { get; set; }

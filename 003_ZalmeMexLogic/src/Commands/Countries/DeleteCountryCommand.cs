@@ -42,7 +42,7 @@ namespace ZalmeMex.Logic.Commands.Countries
             // to other objects.
             try
             {
-                using (var worker = _factory.Create(needTransaction: true))
+                using (var worker = _factory.Create(inTransaction: true))
                 {
                     var model = await _countryRepository.GetAsync(request.Id, cancellationToken);
 

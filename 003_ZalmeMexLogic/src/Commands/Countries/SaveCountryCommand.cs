@@ -41,7 +41,7 @@ namespace ZalmeMex.Logic.Commands.Countries
         }
         public async Task<long> Handle(SaveCountryCommand request, CancellationToken cancellationToken)
         {
-            using (var worker = _factory.Create(needTransaction: true))
+            using (var worker = _factory.Create(inTransaction: true))
             {
                 
                 // Only one country may be default, so the current default is cleared first. This

@@ -62,7 +62,7 @@ namespace ZalmeMex.Logic.Commands.Courier
             // a bad format.
             if (!Enum.TryParse(labelDto.Format, true, out Common.Enums.PrintSpoolerExtension extension))
             {
-                throw new WmsException(Resources.ErrorMessages.Wrong_label_format_for_print_server);
+                throw new WmsException(ZalmeMex.Resources.ErrorMessages.Wrong_label_format_for_print_server);
             }
 
             var listGuids = new List<string>();
@@ -147,7 +147,7 @@ namespace ZalmeMex.Logic.Commands.Courier
                 // A blocked document is rejected before any courier command is sent.
                 if (document.Blocked)
                 {
-                    throw new WmsException(Resources.ErrorMessages.DocumentBlocked);
+                    throw new WmsException(ZalmeMex.Resources.ErrorMessages.DocumentBlocked);
                 }
 
                 switch (document.CourierType)
@@ -155,7 +155,7 @@ namespace ZalmeMex.Logic.Commands.Courier
                     // Zero means no courier type was set. It gets its own message rather than
                     // falling into the default branch.
                     case 0:
-                        throw new WmsException(Resources.ErrorMessages.ThereIsNoCourierDocumentTypeDefined);
+                        throw new WmsException(ZalmeMex.Resources.ErrorMessages.ThereIsNoCourierDocumentTypeDefined);
                     case Common.Enums.Courier.CourierTypeEnum.Gls:
                         labelBase64 = await _mediator.Send(new GenerateGlsLabelCommand(document), cancellationToken);
                         break;
@@ -211,9 +211,9 @@ namespace ZalmeMex.Logic.Commands.Courier
             switch (dto.CourierType)
             {
                 case 0:
-                    throw new WmsException(Resources.ErrorMessages.ThereIsNoCourierDocumentTypeDefined);
+                    throw new WmsException(ZalmeMex.Resources.ErrorMessages.ThereIsNoCourierDocumentTypeDefined);
                 case Common.Enums.Courier.CourierTypeEnum.Error:
-                    throw new WmsException(Resources.ErrorMessages.Incorrect_type);
+                    throw new WmsException(ZalmeMex.Resources.ErrorMessages.Incorrect_type);
                 case Common.Enums.Courier.CourierTypeEnum.Gls:
                     return "pdf";
                 case Common.Enums.Courier.CourierTypeEnum.Dpd:
@@ -356,15 +356,15 @@ namespace ZalmeMex.Logic.Commands.Courier
                 document = await _courierDocumentRepository.FindByIdAsync(request.Id);
                 if (document.Blocked)
                 {
-                    throw new WmsException(Resources.ErrorMessages.DocumentBlocked);
+                    throw new WmsException(ZalmeMex.Resources.ErrorMessages.DocumentBlocked);
                 }
 
                 switch (document.CourierType)
                 {
                     case 0:
-                        throw new WmsException(Resources.ErrorMessages.ThereIsNoCourierDocumentTypeDefined);
+                        throw new WmsException(ZalmeMex.Resources.ErrorMessages.ThereIsNoCourierDocumentTypeDefined);
                     case Common.Enums.Courier.CourierTypeEnum.Error:
-                        throw new WmsException(Resources.ErrorMessages.Incorrect_type);
+                        throw new WmsException(ZalmeMex.Resources.ErrorMessages.Incorrect_type);
                     case Common.Enums.Courier.CourierTypeEnum.Gls:
                         await _mediator.Send(new PrepareGlsBoxCommand(document), cancellationToken);
                         break;

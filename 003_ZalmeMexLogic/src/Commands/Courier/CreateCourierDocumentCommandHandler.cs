@@ -95,7 +95,7 @@ namespace ZalmeMex.Logic.Commands.Courier
                     throw new WmsException(string.Format(ErrorMessages.DocumentWithNumber0AlreadyExists, request.CourierDocumentDto.Number));
                 }
 
-                var document = new Wms.DataModel.Courier.CourierDocument();
+                var document = new ZalmeMex.DataModel.Courier.CourierDocument();
                 CourierDocumentMapper.MapToDomain(request.CourierDocumentDto, document);
 
                 document.Creator = await _userRepository.LoadAsync(request.User.Id, cancellationToken);
@@ -115,7 +115,7 @@ namespace ZalmeMex.Logic.Commands.Courier
 
                 // The address is always created new and saved before the document, so the document
                 // can reference a persisted address.
-                var shippingAddress = new Wms.DataModel.Common.ShippingAddress();
+                var shippingAddress = new ZalmeMex.DataModel.Common.ShippingAddress();
                 ShippingAddressMapper.MapToDomain(request.CourierDocumentDto.ShippingAddress, shippingAddress);
                 shippingAddress.Region = request.CourierDocumentDto.ShippingAddress.Region != null ? await _regionRepository.LoadAsync(request.CourierDocumentDto.ShippingAddress.Region.Id, cancellationToken) : null;
                 shippingAddress.Country = request.CourierDocumentDto.ShippingAddress.Country != null ? await _countryRepository.LoadAsync(request.CourierDocumentDto.ShippingAddress.Country.Id, cancellationToken) : null;
@@ -154,7 +154,7 @@ namespace ZalmeMex.Logic.Commands.Courier
                 {
                     foreach (var packageDto in request.CourierDocumentDto.Packages)
                     {
-                        var package = new Wms.DataModel.Courier.CourierPackage();
+                        var package = new ZalmeMex.DataModel.Courier.CourierPackage();
                         CourierPackageMapper.MapToDomain(packageDto, package);
                         package.CourierDocument = document;
                         await _courierPackageRepository.SaveAsync(package, cancellationToken);

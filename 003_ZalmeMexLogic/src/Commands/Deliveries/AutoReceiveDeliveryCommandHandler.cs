@@ -69,14 +69,14 @@ namespace ZalmeMex.Logic.Commands.Deliveries
                     // logistic units below are all placed on this one place.
                     if (site?.OnlyPlace == null)
                     {
-                        throw new WmsException(Resources.ErrorMessages.AutomaticReceiptOfGoodsIsPossibleOnlyInTheModeWithoutWarehousePlan);
+                        throw new WmsException(ZalmeMex.Resources.ErrorMessages.AutomaticReceiptOfGoodsIsPossibleOnlyInTheModeWithoutWarehousePlan);
                     }
 
                     var document = await _deliveryDocumentRepository.FindByIdOrFailAsync(request.Id, cancellationToken);
 
                     if (document.DocumentStatus == DocumentStatus.Closed)
                     {
-                        throw new WmsException(Resources.ErrorMessages.Document0HasBeenAlreadyClosed, document.Number);
+                        throw new WmsException(ZalmeMex.Resources.ErrorMessages.Document0HasBeenAlreadyClosed, document.Number);
                     }
 
                     // These dates are set before the document type check. When that check throws,
@@ -86,7 +86,7 @@ namespace ZalmeMex.Logic.Commands.Deliveries
 
                     if (document.DocumentType == DeliveryDocumentType.StockTakingTransfer)
                     {
-                        throw new WmsException(Resources.ErrorMessages.InvalidDocumentTypeCannotAcceptGoodsBasedOnSuchDocument);
+                        throw new WmsException(ZalmeMex.Resources.ErrorMessages.InvalidDocumentTypeCannotAcceptGoodsBasedOnSuchDocument);
                     }
 
                     // The event must be appended before the status is overwritten, because it

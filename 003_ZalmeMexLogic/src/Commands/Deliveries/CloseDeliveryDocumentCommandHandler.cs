@@ -72,7 +72,7 @@ namespace ZalmeMex.Logic.Commands.Deliveries
                 {
                     if (document.Positions.Any(x => x.Quantity != x.PlannedQuantity))
                     {
-                        throw new WmsException(Resources.ErrorMessages.YouCannotCloseADocumentWithDiscrepanciesInQuantities);
+                        throw new WmsException(ZalmeMex.Resources.ErrorMessages.YouCannotCloseADocumentWithDiscrepanciesInQuantities);
                     }
                 }
 
@@ -95,7 +95,7 @@ namespace ZalmeMex.Logic.Commands.Deliveries
                     var packagePlace = worker.Session.Query<Place>().FirstOrDefault(x => x.Properties.IsPackageContainer);
                     if (packagePlace is null)
                     {
-                        throw new WmsException(Resources.ErrorMessages.ThereIsNoStorageSpaceForThePackaging);
+                        throw new WmsException(ZalmeMex.Resources.ErrorMessages.ThereIsNoStorageSpaceForThePackaging);
                     }
 
                     // One logistic unit is kept per place, material and owner; later closings add
@@ -109,7 +109,7 @@ namespace ZalmeMex.Logic.Commands.Deliveries
                         // A new unit needs its own lot, saved first so the unit can reference it.
                         var lot = new Lot
                         {
-                            Description = Resources.Captions.Packaging,
+                            Description = ZalmeMex.Resources.Captions.Packaging,
                             Time = DateTime.Now
                         };
 

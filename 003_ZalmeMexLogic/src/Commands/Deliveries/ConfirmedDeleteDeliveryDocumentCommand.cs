@@ -78,7 +78,7 @@ namespace ZalmeMex.Logic.Commands.Deliveries
                         .Any(x => x.DeliveryDocument == document);
                     if (correctionDocument)
                     {
-                        throw new WmsException(Resources.ErrorMessages
+                        throw new WmsException(ZalmeMex.Resources.ErrorMessages
                             .ACorrectionDocumentIsPinnedToThisDocumentItShouldBeRemovedFirst);
                     }
 
@@ -155,10 +155,10 @@ namespace ZalmeMex.Logic.Commands.Deliveries
             // the same message.
             var site = await _siteRepository.FindFirstWithAddressAsync();
             if (site is null)
-                throw new WmsException(Resources.ErrorMessages.AutomaticUndoOfInventoryIsOnlyPossibleInTheModeWithoutWarehousePlan);
+                throw new WmsException(ZalmeMex.Resources.ErrorMessages.AutomaticUndoOfInventoryIsOnlyPossibleInTheModeWithoutWarehousePlan);
 
             if (site.OnlyPlace is null)
-                throw new WmsException(Resources.ErrorMessages.AutomaticUndoOfInventoryIsOnlyPossibleInTheModeWithoutWarehousePlan);
+                throw new WmsException(ZalmeMex.Resources.ErrorMessages.AutomaticUndoOfInventoryIsOnlyPossibleInTheModeWithoutWarehousePlan);
 
             foreach (var position in document.Positions)
             {
@@ -167,7 +167,7 @@ namespace ZalmeMex.Logic.Commands.Deliveries
                 // Checks the total for the material first so an obvious shortage fails before any
                 // unit is modified.
                 if (position.Quantity > quantityInStock)
-                    throw new WmsException(Resources.ErrorMessages.QuantityOfTheItemInTheWarehouseislessThanTheQuantitySpentForTheMaterial0YouCannotUndoInventoryYouCanDeleteADocumentWithoutUndoingTheStatesAndThenManuallyChangeTheStatesInTheSettingsStocksMenu, position.Material.Reference);
+                    throw new WmsException(ZalmeMex.Resources.ErrorMessages.QuantityOfTheItemInTheWarehouseislessThanTheQuantitySpentForTheMaterial0YouCannotUndoInventoryYouCanDeleteADocumentWithoutUndoingTheStatesAndThenManuallyChangeTheStatesInTheSettingsStocksMenu, position.Material.Reference);
 
                 var filter = new LogisticUnitFilterDto
                 {
@@ -202,7 +202,7 @@ namespace ZalmeMex.Logic.Commands.Deliveries
                 // changed stay changed, since the worker is never completed.
                 if (quantityToShip > 0)
                     throw new WmsException(
-                        Resources.ErrorMessages
+                        ZalmeMex.Resources.ErrorMessages
                             .QuantityOfTheItemInTheWarehouseislessThanTheQuantitySpentForTheMaterial0YouCannotUndoInventoryYouCanDeleteADocumentWithoutUndoingTheStatesAndThenManuallyChangeTheStatesInTheSettingsStocksMenu,
                         position.Material.Reference);
             }

@@ -91,7 +91,7 @@ namespace ZalmeMex.Logic.Commands.Deliveries
 
                 if (material.Removed || material.Inactive)
                 {
-                    throw new WmsException(Resources.ErrorMessages.Material__0__is_removed_or_inactive, material.Reference);
+                    throw new WmsException(ZalmeMex.Resources.ErrorMessages.Material__0__is_removed_or_inactive, material.Reference);
                 }
 
                 deliveryPositionItemId = await CreateDeliveryPositionItem(user, position, request.LogisticUnit, material);
@@ -133,26 +133,26 @@ namespace ZalmeMex.Logic.Commands.Deliveries
 
                 // A unit reference must be unique across both logistic units and mix units.
                 if (worker.Session.Query<LogisticUnit>().Any(x => x.Reference == logisticUnitDto.Reference))
-                    throw new WmsException(Resources.ErrorMessages.TheUnitWithTheGivenCodeAlreadyExists);
+                    throw new WmsException(ZalmeMex.Resources.ErrorMessages.TheUnitWithTheGivenCodeAlreadyExists);
 
                 if (worker.Session.Query<MixUnit>().Any(x => x.Reference == logisticUnitDto.Reference))
-                    throw new WmsException(Resources.ErrorMessages.AmixUnitWithTheGivenCodeAlreadyExists);
+                    throw new WmsException(ZalmeMex.Resources.ErrorMessages.AmixUnitWithTheGivenCodeAlreadyExists);
 
                 if (logisticUnitDto.Quantity <= 0)
-                    throw new WmsException(Resources.ErrorMessages.TheQuantityMustBeGreaterThanZero);
+                    throw new WmsException(ZalmeMex.Resources.ErrorMessages.TheQuantityMustBeGreaterThanZero);
 
                 if (material == null)
-                    throw new WmsException(Resources.ErrorMessages.MaterialWithTheGivenCodeDoesNotExist);
+                    throw new WmsException(ZalmeMex.Resources.ErrorMessages.MaterialWithTheGivenCodeDoesNotExist);
 
                 // When the setting is on, a material measured by length needs a positive length; a
                 // null length fails the same as zero or a negative one.
                 if (mobileSettings.DeliveryRequireLenghtForUnitLenght && material.MeasurementUnit.IsLenght && !(logisticUnitDto.Lenght > 0))
-                    throw new WmsException(Resources.ErrorMessages.UnitLengthIsRequired);
+                    throw new WmsException(ZalmeMex.Resources.ErrorMessages.UnitLengthIsRequired);
 
                 var place = worker.Session.Query<Place>().FirstOrDefault(x => x.Reference == logisticUnitDto.PlaceReference);
 
                 if (place == null)
-                    throw new WmsException(Resources.ErrorMessages.PlaceWithTheGivenCodeDoesNotExist);
+                    throw new WmsException(ZalmeMex.Resources.ErrorMessages.PlaceWithTheGivenCodeDoesNotExist);
 
                 MobileSetting mobileSetting = await _userHelper.GetSettingsAsync(user.Id);
                 // Added weight is material weight times quantity, e.g. 2.5 per piece times 4
@@ -173,13 +173,13 @@ namespace ZalmeMex.Logic.Commands.Deliveries
                     mixUnit = worker.Session.Get<MixUnit>(logisticUnitDto.MixUnit.Id);
 
                     if (mixUnit == null)
-                        throw new WmsException(string.Format(Resources.ErrorMessages.ThereIsNoSummaryUnitWithCode0, logisticUnitDto.MixUnit.Reference));
+                        throw new WmsException(string.Format(ZalmeMex.Resources.ErrorMessages.ThereIsNoSummaryUnitWithCode0, logisticUnitDto.MixUnit.Reference));
 
                     if (mixUnit.Removed)
-                        throw new WmsException(string.Format(Resources.ErrorMessages.TheCollectiveUnitWithCode0hasBeenRemoved, logisticUnitDto.MixUnit.Reference));
+                        throw new WmsException(string.Format(ZalmeMex.Resources.ErrorMessages.TheCollectiveUnitWithCode0hasBeenRemoved, logisticUnitDto.MixUnit.Reference));
 
                     if ((mixUnit.Place != null) && (mixUnit.Place != place))
-                        throw new WmsException(string.Format(Resources.ErrorMessages.PlacesMatchErrorTheCollectionUnitIsLocatedOn0, mixUnit.Place.Reference));
+                        throw new WmsException(string.Format(ZalmeMex.Resources.ErrorMessages.PlacesMatchErrorTheCollectionUnitIsLocatedOn0, mixUnit.Place.Reference));
                 }
 
                 // Lot data defaults to the position's lot and the document supplier; lot values
@@ -271,10 +271,10 @@ namespace ZalmeMex.Logic.Commands.Deliveries
                     Material package = worker.Session.Query<Material>().FirstOrDefault(x => x.Reference == logisticUnitDto.Package.Reference);
 
                     if (package == null)
-                        throw new WmsException(Resources.ErrorMessages.ThePackagingWithTheGivenCodeDoesNotExist);
+                        throw new WmsException(ZalmeMex.Resources.ErrorMessages.ThePackagingWithTheGivenCodeDoesNotExist);
 
                     if (package.Type != MaterialType.Package)
-                        throw new WmsException(Resources.ErrorMessages.ThePackagingWithTheGivenCodeDoesNotExistHaSaDifferentType);
+                        throw new WmsException(ZalmeMex.Resources.ErrorMessages.ThePackagingWithTheGivenCodeDoesNotExistHaSaDifferentType);
 
                     unit.Package = package;
                     await _logisticUnitRepository.UpdateAsync(unit);
@@ -332,7 +332,7 @@ namespace ZalmeMex.Logic.Commands.Deliveries
                     if ((weight + sumWeight) > place.Properties.MaxWeight.Value)
                     {
                         if (throwsException)
-                            throw new WmsException(Resources.Messages.TheWeightOfTheUnitDoesNotAllowToPutInThisPlace);
+                            throw new WmsException(ZalmeMex.Resources.Messages.TheWeightOfTheUnitDoesNotAllowToPutInThisPlace);
                     }
                 }
             }
@@ -349,7 +349,7 @@ namespace ZalmeMex.Logic.Commands.Deliveries
                 if (length > place.Properties.MaxContainerLength.Value)
                 {
                     if (throwsException)
-                        throw new WmsException(Resources.Messages.TheLenghtOfTheUnitDoesNotAllowToPutInThisPlace);
+                        throw new WmsException(ZalmeMex.Resources.Messages.TheLenghtOfTheUnitDoesNotAllowToPutInThisPlace);
                 }
             }
         }

@@ -59,7 +59,7 @@ namespace ZalmeMex.Logic.Commands.Deliveries
                 // Only New documents can be deleted; any other status throws before anything is
                 // changed.
                 if (document.DocumentStatus != DocumentStatus.New)
-                    throw new WmsException(Resources.ErrorMessages.CannotDeleteDocumentWithStatus0, document.DocumentStatus.ToDescription());
+                    throw new WmsException(ZalmeMex.Resources.ErrorMessages.CannotDeleteDocumentWithStatus0, document.DocumentStatus.ToDescription());
 
                 await _deliveryDocumentHelper.RemoveInOrders(document);
                 

@@ -32,7 +32,7 @@ namespace ZalmeMex.Logic.Commands.Invoices
                 var invoice = await _invoiceRepository.FindByIdAsync(request.Id);
                 if (String.IsNullOrEmpty(invoice.EmailSendHangfireId))
                 {
-                    throw new WmsException(String.Format(Resources.ErrorMessages.No_email_is_scheduled_to_be_sent_for_the_invoice0, invoice.Number));
+                    throw new WmsException(String.Format(ZalmeMex.Resources.ErrorMessages.No_email_is_scheduled_to_be_sent_for_the_invoice0, invoice.Number));
                 }
                 // The job is removed before the id is cleared; if the update then fails, the
                 // stored id points at a deleted job.

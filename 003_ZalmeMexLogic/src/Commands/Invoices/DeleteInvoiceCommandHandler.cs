@@ -54,7 +54,7 @@ namespace ZalmeMex.Logic.Commands.Invoices
                 // exists.
                 if (invoice.IsCorrected)
                 {
-                    throw new WmsException(Resources.Messages.CorrectionInvoiceHasToBeRemovedPriorToRemovingInvoice);
+                    throw new WmsException(ZalmeMex.Resources.Messages.CorrectionInvoiceHasToBeRemovedPriorToRemovingInvoice);
                 }
 
                 // The scheduled e-mail job is removed so it cannot fire for an invoice that no

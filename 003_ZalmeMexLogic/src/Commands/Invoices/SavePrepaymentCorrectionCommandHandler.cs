@@ -85,7 +85,7 @@ namespace ZalmeMex.Logic.Commands.Invoices
                     // Uniqueness is checked only for new documents and only against the number as
                     // requested.
                     var document = await _correctionDocumentRepository.FindByNumberAsync(request.CorrectionDocumentDto.Number);
-                    if (document != null) throw new WmsException(string.Format(Resources.ErrorMessages.DocumentWithNumber0AlreadyExists, request.CorrectionDocumentDto.Number));
+                    if (document != null) throw new WmsException(string.Format(ZalmeMex.Resources.ErrorMessages.DocumentWithNumber0AlreadyExists, request.CorrectionDocumentDto.Number));
                     var correctionDocument = new DataModel.Correction.CorrectionDocument();
                     CorrectionDocumentMapper.MapToDomain(request.CorrectionDocumentDto, correctionDocument);
                     var prepaymentInvoice = await worker.Session.Query<Invoice>().FirstOrDefaultAsync(x => x.Id == request.Id, cancellationToken);
@@ -101,7 +101,7 @@ namespace ZalmeMex.Logic.Commands.Invoices
                     // whose invoice is itself a final invoice may still be saved.
                     if (previousInvoices.Any(x => x.InvoiceType == InvoiceType.FINAL_INVOICE) && request.CorrectionDocumentDto.Invoice.InvoiceType != InvoiceType.FINAL_INVOICE)
                     {
-                        throw new WmsException(string.Format(Resources.ErrorMessages.A_final_invoice_has_already_been_issued_for_the_invoice_0, previousInvoices.FirstOrDefault(x => x.InvoiceType == InvoiceType.FINAL_INVOICE)?.Number));
+                        throw new WmsException(string.Format(ZalmeMex.Resources.ErrorMessages.A_final_invoice_has_already_been_issued_for_the_invoice_0, previousInvoices.FirstOrDefault(x => x.InvoiceType == InvoiceType.FINAL_INVOICE)?.Number));
                     }
                     await _eventRecorderOld.RegisterEventOccurrence(EventTransactionType.Add, EventType.Correction, request.CorrectionDocumentDto.Number, recipient: correctionDocument.Recipient);
                     var previousTaxRates = previousInvoices.SelectMany(x => x.TaxRates).ToList();
@@ -115,7 +115,7 @@ namespace ZalmeMex.Logic.Commands.Invoices
                     // a payment of 400 and accepts 300.
                     if (finalInvoiceValue > proformaValue)
                     {
-                        throw new WmsException(Resources.ErrorMessages.The_amount_of_the_payment_is_higher_than_the_value_of_the_proforma_invoice_or_after_adding_this_amount_the_sum_would_exceed_the_value_of_the_proforma_invoice);
+                        throw new WmsException(ZalmeMex.Resources.ErrorMessages.The_amount_of_the_payment_is_higher_than_the_value_of_the_proforma_invoice_or_after_adding_this_amount_the_sum_would_exceed_the_value_of_the_proforma_invoice);
                     }
                     // The "before" values come from the prepayment invoice. A missing
                     // home-currency value is stored as 0.

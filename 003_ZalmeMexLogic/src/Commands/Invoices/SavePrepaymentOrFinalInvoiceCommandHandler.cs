@@ -200,7 +200,7 @@ namespace ZalmeMex.Logic.Commands.Invoices
                         // message names the number of the existing final invoice.
                         if (previousPrepayments.Any(x => x.InvoiceType == InvoiceType.FinalInvoice))
                             throw new WmsException(string.Format(
-                                Resources.ErrorMessages
+                                ZalmeMex.Resources.ErrorMessages
                                     .A_final_invoice_has_already_been_issued_for_the_invoice_0,
                                 previousPrepayments.FirstOrDefault(x => x.InvoiceType == InvoiceType.FinalInvoice)
                                     ?.Number));

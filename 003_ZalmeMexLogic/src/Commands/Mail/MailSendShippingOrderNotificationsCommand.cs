@@ -70,10 +70,10 @@ namespace ZalmeMex.Logic.Commands.Mail
                     // the template as raw HTML.
                     positions += "<table style='border-collapse: collapse; width: 100%'>";
                     positions += @"<tr>
-                            <th style='border: 1px solid #dddddd;  text-align: left;'><strong>" + Resources.Captions.Material + " (" + Resources.Captions.Reference + @")</strong></th>
-                            <th style='border: 1px solid #dddddd;  text-align: left;'><strong>" + Resources.Captions.Material + " (" + Resources.Captions.ExternalReference + @")</strong></th>
-                            <th style='border: 1px solid #dddddd;  text-align: left;'><strong>" + Resources.Captions.Material + " (" + Resources.Captions.Name + @")</strong></th>
-                            <th style='border: 1px solid #dddddd;  text-align: left;'><strong>" + Resources.Captions.Quantity + @"</strong></th>
+                            <th style='border: 1px solid #dddddd;  text-align: left;'><strong>" + ZalmeMex.Resources.Captions.Material + " (" + ZalmeMex.Resources.Captions.Reference + @")</strong></th>
+                            <th style='border: 1px solid #dddddd;  text-align: left;'><strong>" + ZalmeMex.Resources.Captions.Material + " (" + ZalmeMex.Resources.Captions.ExternalReference + @")</strong></th>
+                            <th style='border: 1px solid #dddddd;  text-align: left;'><strong>" + ZalmeMex.Resources.Captions.Material + " (" + ZalmeMex.Resources.Captions.Name + @")</strong></th>
+                            <th style='border: 1px solid #dddddd;  text-align: left;'><strong>" + ZalmeMex.Resources.Captions.Quantity + @"</strong></th>
                             </tr>";
 
                     foreach (ShippingDocumentPosition position in shippingOrderDocument.Positions)

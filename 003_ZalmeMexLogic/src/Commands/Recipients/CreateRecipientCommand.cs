@@ -83,7 +83,7 @@ namespace ZalmeMex.Logic.Commands.Recipients
                     Recipient model = _recipientRepository.FindByReference(request.RecipientDto.Reference);
                     if (model != null)
                     {
-                        throw new WmsException(Resources.ErrorMessages.ItemWithReferenceExist);
+                        throw new WmsException(ZalmeMex.Resources.ErrorMessages.ItemWithReferenceExist);
                     }
 
                     // A recipient always gets its own address, company detail and notification

@@ -56,7 +56,7 @@ namespace ZalmeMex.Logic.Commands.Recipients
                 // SQL Server error 2627 is a unique-constraint violation and maps to the
                 // name-exists message; any other ADO error is rethrown unchanged.
                 if (e.InnerException is System.Data.SqlClient.SqlException {Number: 2627})
-                    throw new WmsException(Resources.ErrorMessages.Item_with_name_exist);
+                    throw new WmsException(ZalmeMex.Resources.ErrorMessages.Item_with_name_exist);
                 throw;
             }
         }

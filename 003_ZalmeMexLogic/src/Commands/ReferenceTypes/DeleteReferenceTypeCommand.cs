@@ -48,7 +48,7 @@ namespace ZalmeMex.Logic.Commands.ReferenceTypes
             }
             catch (GenericADOException)
             {
-                throw new WmsException(Resources.ErrorMessages.Item_cannot_be_removed_);
+                throw new WmsException(ZalmeMex.Resources.ErrorMessages.Item_cannot_be_removed_);
             }
 
             return Unit.Value;

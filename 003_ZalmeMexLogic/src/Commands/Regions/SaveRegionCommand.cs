@@ -48,7 +48,7 @@ namespace ZalmeMex.Logic.Commands.Regions
                     // duplicate throws and nothing is saved.
                     if (await _regionRepository.FindByReferenceAsync(request.RegionDto.Reference) != null)
                     {
-                        throw new WmsException(string.Format(Resources.ErrorMessages.ItemWithReference0AlreadyExists, request.RegionDto.Reference));
+                        throw new WmsException(string.Format(ZalmeMex.Resources.ErrorMessages.ItemWithReference0AlreadyExists, request.RegionDto.Reference));
                     }
 
                     // The new entity takes its id from request.Id, not from the DTO.
@@ -69,7 +69,7 @@ namespace ZalmeMex.Logic.Commands.Regions
                     {
                         if (await _regionRepository.FindByReferenceAsync(request.RegionDto.Reference) != null)
                         {
-                            throw new WmsException(string.Format(Resources.ErrorMessages.ItemWithReference0AlreadyExists, request.RegionDto.Reference));
+                            throw new WmsException(string.Format(ZalmeMex.Resources.ErrorMessages.ItemWithReference0AlreadyExists, request.RegionDto.Reference));
                         }
                     }
 

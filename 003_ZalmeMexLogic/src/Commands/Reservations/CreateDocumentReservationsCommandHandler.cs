@@ -15,12 +15,12 @@ namespace ZalmeMex.Logic.Commands.Reservations
 {
     public class CreateDocumentReservationsCommandHandler : IRequestHandler<CreateDocumentReservationsCommand, Unit>
     {
-        private readonly Wms.Infrastructure.DataAccess.Hibernate.UnitOfWorkFactory _factory;
+        private readonly ZalmeMex.Infrastructure.DataAccess.Hibernate.UnitOfWorkFactory _factory;
         private readonly ShippingDocumentRepository _shippingDocumentRepository;
         private readonly ReservationRepository _reservationRepository;
         private readonly ShippingDocumentPositionRepository _shippingDocumentPositionRepository;
 
-        public CreateDocumentReservationsCommandHandler(Wms.Infrastructure.DataAccess.Hibernate.UnitOfWorkFactory factory,
+        public CreateDocumentReservationsCommandHandler(ZalmeMex.Infrastructure.DataAccess.Hibernate.UnitOfWorkFactory factory,
             ShippingDocumentRepository shippingDocumentRepository,
             ReservationRepository reservationRepository,
             ShippingDocumentPositionRepository shippingDocumentPositionRepository)

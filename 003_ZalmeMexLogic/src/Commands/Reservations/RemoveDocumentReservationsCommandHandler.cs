@@ -15,11 +15,11 @@ namespace ZalmeMex.Logic.Commands.Reservations
 {
     public class RemoveDocumentReservationsCommandHandler : IRequestHandler<RemoveDocumentReservationsCommand, Unit>
     {
-        private readonly Wms.Infrastructure.DataAccess.Hibernate.UnitOfWorkFactory _factory;
+        private readonly ZalmeMex.Infrastructure.DataAccess.Hibernate.UnitOfWorkFactory _factory;
         private readonly ShippingDocumentRepository _shippingDocumentRepository;
         private readonly ReservationHelper _reservationHelper;
 
-        public RemoveDocumentReservationsCommandHandler(Wms.Infrastructure.DataAccess.Hibernate.UnitOfWorkFactory factory,
+        public RemoveDocumentReservationsCommandHandler(ZalmeMex.Infrastructure.DataAccess.Hibernate.UnitOfWorkFactory factory,
             ShippingDocumentRepository shippingDocumentRepository,
             ReservationHelper reservationHelper)
         {

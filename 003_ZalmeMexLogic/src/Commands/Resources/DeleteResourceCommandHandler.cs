@@ -11,7 +11,7 @@ namespace ZalmeMex.Logic.Commands.Resources
     {
         private readonly ZalmeMex.Infrastructure.DataAccess.Hibernate.UnitOfWorkFactory _factory;
         private readonly ResourceRepository _resourceRepository;
-        public DeleteResourceCommandHandler(Wms.Infrastructure.DataAccess.Hibernate.UnitOfWorkFactory factory,
+        public DeleteResourceCommandHandler(ZalmeMex.Infrastructure.DataAccess.Hibernate.UnitOfWorkFactory factory,
             ResourceRepository resourceRepository)
         {
             this._factory = factory;

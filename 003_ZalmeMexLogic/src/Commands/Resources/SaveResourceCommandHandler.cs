@@ -11,10 +11,10 @@ namespace ZalmeMex.Logic.Commands.Resources
 {
     public class SaveResourceCommandHandler : IRequestHandler<SaveResourceCommand, long>
     {
-        private readonly Wms.Infrastructure.DataAccess.Hibernate.UnitOfWorkFactory _factory;
+        private readonly ZalmeMex.Infrastructure.DataAccess.Hibernate.UnitOfWorkFactory _factory;
         private readonly ResourceRepository _resourceRepository;
 
-        public SaveResourceCommandHandler(Wms.Infrastructure.DataAccess.Hibernate.UnitOfWorkFactory factory,
+        public SaveResourceCommandHandler(ZalmeMex.Infrastructure.DataAccess.Hibernate.UnitOfWorkFactory factory,
             ResourceRepository resourceRepository)
         {
             this._factory = factory;

@@ -63,7 +63,7 @@ namespace ZalmeMex.Logic.Commands.Scheduler
                 PrestaShopConfigDto prestashopConfig;
                 // The PrestaShop configuration is read in a read-only unit of work that closes
                 // before any sync step runs.
-                using (var worker = _factory.Create(readonlyTransaction:true))
+                using (var worker = _factory.Create(readOnly: true))
                 {
                     var prestashopSettings = _jsonSettingRepository.FindByType(JsonSettingType.PrestaShop);
                 
@@ -79,7 +79,7 @@ namespace ZalmeMex.Logic.Commands.Scheduler
                 // does not retry it.
                 if (prestashopConfig == null)
                 {
-                    prestaLogger.Error(string.Format(Wms.Resources.ErrorMessages.No0ConfigurationWithTheName1, "Prestashop", workerConfig.Name));
+                    prestaLogger.Error(string.Format(ZalmeMex.Resources.ErrorMessages.No0ConfigurationWithTheName1, "Prestashop", workerConfig.Name));
                     return;
                 }
 
@@ -87,30 +87,30 @@ namespace ZalmeMex.Logic.Commands.Scheduler
                 // then orders, then stock, then B2B prices.
                 if (workerConfig.SendOrderStatuses)
                 {
-                    prestaLogger.Information(string.Format(Wms.Resources.Messages._0SendingOrdersStatus1,"Prestashop "+prestashopConfig.Name, "Start"));
+                    prestaLogger.Information(string.Format(ZalmeMex.Resources.Messages._0SendingOrdersStatus1,"Prestashop "+prestashopConfig.Name, "Start"));
                     await _mediator.Send(new PrestaShopSendOrderStatusCommand(prestashopConfig));
-                    prestaLogger.Information(string.Format(Wms.Resources.Messages._0SendingOrdersStatus1,"Prestashop "+prestashopConfig.Name, "Stop"));
+                    prestaLogger.Information(string.Format(ZalmeMex.Resources.Messages._0SendingOrdersStatus1,"Prestashop "+prestashopConfig.Name, "Stop"));
                     
                 }
                 if (workerConfig.DownloadOrders)
                 {
-                    prestaLogger.Information(string.Format(Wms.Resources.Messages._0DownloadOrders1, "Prestashop "+prestashopConfig.Name, "Start"));
+                    prestaLogger.Information(string.Format(ZalmeMex.Resources.Messages._0DownloadOrders1, "Prestashop "+prestashopConfig.Name, "Start"));
                     await _mediator.Send(new PrestaShopDownloadOrdersCommand(prestashopConfig));
-                    prestaLogger.Information(string.Format(Wms.Resources.Messages._0DownloadOrders1,"Prestashop "+prestashopConfig.Name, "Stop"));
+                    prestaLogger.Information(string.Format(ZalmeMex.Resources.Messages._0DownloadOrders1,"Prestashop "+prestashopConfig.Name, "Stop"));
                 }
                 if (workerConfig.SendStock)
                 {
-                    prestaLogger.Information(string.Format(Wms.Resources.Messages._0SendingWarehouseStates1, "Prestashop "+prestashopConfig.Name, "Start"));
+                    prestaLogger.Information(string.Format(ZalmeMex.Resources.Messages._0SendingWarehouseStates1, "Prestashop "+prestashopConfig.Name, "Start"));
                     await _mediator.Send(new PrestaShopSendStockCommand(prestashopConfig));
-                    prestaLogger.Information(string.Format(Wms.Resources.Messages._0SendingWarehouseStates1,"Prestashop "+prestashopConfig.Name, "Stop"));
+                    prestaLogger.Information(string.Format(ZalmeMex.Resources.Messages._0SendingWarehouseStates1,"Prestashop "+prestashopConfig.Name, "Stop"));
                 }
                 // B2B prices are sent only when both the job asks for them and the shop
                 // configuration has B2B enabled.
                 if ((workerConfig.SendPriceForB2B && prestashopConfig.UseB2B))
                 {
-                    prestaLogger.Information(string.Format(Wms.Resources.Messages._0SendingPricesToB2BSustomers1, "Prestashop "+prestashopConfig.Name, "Start"));
+                    prestaLogger.Information(string.Format(ZalmeMex.Resources.Messages._0SendingPricesToB2BSustomers1, "Prestashop "+prestashopConfig.Name, "Start"));
                     await _mediator.Send(new PrestaShopSendB2BPriceMaterialCommand(prestashopConfig));
-                    prestaLogger.Information(string.Format(Wms.Resources.Messages._0SendingPricesToB2BSustomers1,"Prestashop "+prestashopConfig.Name, "Stop"));
+                    prestaLogger.Information(string.Format(ZalmeMex.Resources.Messages._0SendingPricesToB2BSustomers1,"Prestashop "+prestashopConfig.Name, "Stop"));
                 }
             }
             

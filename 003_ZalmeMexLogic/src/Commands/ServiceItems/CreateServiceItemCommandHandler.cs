@@ -66,7 +66,7 @@ namespace ZalmeMex.Logic.Commands.ServiceItems
                     // reused.
                     if (!serviceItem.Removed)
                     {
-                        throw new WmsException(string.Format(Resources.ErrorMessages.AServiceWithTheGivenReference0Exists, request.ServiceItemDto.Reference));
+                        throw new WmsException(string.Format(ZalmeMex.Resources.ErrorMessages.AServiceWithTheGivenReference0Exists, request.ServiceItemDto.Reference));
                     }
 
                     // Reviving an item keeps its existing identifier and its trade info. The DTO's

@@ -64,7 +64,7 @@ namespace ZalmeMex.Logic.Commands.Shipping
                     // nothing shipped.
                     if (!mixUnit.LogisticUnits.Any())
                     {
-                        throw new WmsException(Resources.ErrorMessages.AmixUnitIsEmpty);
+                        throw new WmsException(ZalmeMex.Resources.ErrorMessages.AmixUnitIsEmpty);
                     }
 
                     foreach (LogisticUnit logisticUnit in mixUnit.LogisticUnits)
@@ -74,12 +74,12 @@ namespace ZalmeMex.Logic.Commands.Shipping
                         // Complete is not reached.
                         if (logisticUnit.Removed)
                         {
-                            throw new WmsException(Resources.ErrorMessages.LogisticUnitWithReference0DoesNotExistOrRemoved, logisticUnit.Reference);
+                            throw new WmsException(ZalmeMex.Resources.ErrorMessages.LogisticUnitWithReference0DoesNotExistOrRemoved, logisticUnit.Reference);
                         }
 
                         if (!logisticUnit.Quantity.HasValue || logisticUnit.Quantity.Value == decimal.Zero)
                         {
-                            throw new WmsException(Resources.ErrorMessages.LogisticUnitHasZeroQuantity, logisticUnit.Reference);
+                            throw new WmsException(ZalmeMex.Resources.ErrorMessages.LogisticUnitHasZeroQuantity, logisticUnit.Reference);
                         }
 
                         var posDto = new ShippingDocumentPositionDto()

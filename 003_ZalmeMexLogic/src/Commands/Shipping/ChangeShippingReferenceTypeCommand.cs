@@ -38,7 +38,7 @@ namespace ZalmeMex.Logic.Commands.Shipping
 
         public async Task<Unit> Handle(ChangeShippingReferenceTypeCommand request, CancellationToken cancellationToken)
         {
-            using (var worker = _factory.Create(includeInTransaction: false, startTransaction: true))
+            using (var worker = _factory.Create(inTransaction: true))
             {
                 var document = await _shippingDocumentRepository.FindByIdOrFailAsync(request.Id, cancellationToken);
 

@@ -44,7 +44,7 @@ namespace ZalmeMex.Logic.Commands.Shipping
 		{
 			ShippingDocumentPosition position;
 
-			using (var worker = _factory.Create(includeInTransaction: true, startTransaction: true))
+			using (var worker = _factory.Create(inTransaction: true))
 			{
 				position = await _shippingDocumentPositionRepository.FindByIdAsync(request.PositionId);
 				// Eviction detaches the loaded position so changing its Id below does not alter
@@ -52,7 +52,7 @@ namespace ZalmeMex.Logic.Commands.Shipping
 				await worker.Session.EvictAsync(position, cancellationToken);
 			}
 
-			using (var worker2 = _factory.Create(includeInTransaction: false, startTransaction: true))
+			using (var worker2 = _factory.Create(inTransaction: true))
 			{
 				// Id zero makes the save insert a new row; quantities are reset and status set to
 				// waiting so the copy starts unshipped.

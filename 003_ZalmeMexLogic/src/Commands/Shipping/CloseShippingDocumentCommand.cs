@@ -71,7 +71,7 @@ namespace ZalmeMex.Logic.Commands.Shipping
             // Events are gathered in a scope and submitted only after the database work completes,
             // so a failed close publishes no status change.
             using var scope = _eventStore.CreateScope();
-            using (var worker = _factory.Create(includeInTransaction: false, startTransaction: true))
+            using (var worker = _factory.Create(inTransaction: true))
             {
                 var document = await _shippingDocumentRepository.GetAsync(request.DocumentId, cancellationToken);
                     

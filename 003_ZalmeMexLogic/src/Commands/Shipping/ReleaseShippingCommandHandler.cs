@@ -64,7 +64,7 @@ namespace ZalmeMex.Logic.Commands.Shipping
             // completed, so none are published for a rolled-back release.
             using var scope = _eventStore.CreateScope();
 
-            using (var worker = _factory.Create(isolationLevelRequired: true))
+            using (var worker = _factory.Create())
             {
                 var document = await _shippingDocumentRepository.FindByIdOrFailAsync(request.ShippingDocumentDto.Id,
                     cancellationToken);

@@ -34,7 +34,7 @@ namespace ZalmeMex.Logic.Commands.Shipping
         /// </summary>
         public async Task<Unit> Handle(ServiceUpdateShippingDocumentCommand request, CancellationToken cancellationToken)
         {
-            using (var worker = _factory.Create(isolationLevelRequired: true))
+            using (var worker = _factory.Create())
             {
                 var document = await _shippingDocumentRepository.GetAsync(request.Id, cancellationToken);
                 document.Number = request.ShippingDocumentDto.Number;

@@ -51,7 +51,7 @@ namespace ZalmeMex.Logic.Commands.Shipping
             var warehouses = new List<Warehouse>();
             
             List<ShippingDocument> unrealizedOrders;
-            using (UnitOfWorkItem worker = _factory.Create(forReadOnly: true))
+            using (UnitOfWorkItem worker = _factory.Create(readOnly: true))
             {
                 // Warehouses are loaded only when the configuration limits them; an empty list
                 // later means no warehouse filter.
@@ -77,7 +77,7 @@ namespace ZalmeMex.Logic.Commands.Shipping
             // fewest such lines.
             foreach (var listOrder in unrealizedOrders.OrderBy(x => x.NotOnStockPositionCount ?? -1))
             {
-                using (var worker = _factory.Create(isolationLevelRequired: true))
+                using (var worker = _factory.Create())
                 {
                     // Reloaded by number inside the new unit so changes are tracked by this
                     // session, not the read-only one.

@@ -37,7 +37,7 @@ namespace ZalmeMex.Logic.Commands.Shipping
         {
             using var scope = _eventStore.CreateScope();
             ShippingDocumentPositionStatus statusBefore;
-            using (var worker = _factory.Create(isolationLevelRequired: true))
+            using (var worker = _factory.Create())
             {
                 var position =
                     await _shippingDocumentPositionRepository.GetAsync(request.PositionId, cancellationToken);

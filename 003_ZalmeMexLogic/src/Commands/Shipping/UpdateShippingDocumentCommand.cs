@@ -121,7 +121,7 @@ namespace ZalmeMex.Logic.Commands.Shipping
                     // rejected before anything is mapped.
                     if (document.DocumentStatus != DocumentStatus.New)
                     {
-                        throw new WmsException(Resources.ErrorMessages.CannotChangeShippingDocumentWithStatus0, document.DocumentStatus.ToDescription());
+                        throw new WmsException(ZalmeMex.Resources.ErrorMessages.CannotChangeShippingDocumentWithStatus0, document.DocumentStatus.ToDescription());
                     }
 
                     ShippingDocumentMapper.MapToDomain(request.ShippingDocumentDto, document);
@@ -159,7 +159,7 @@ namespace ZalmeMex.Logic.Commands.Shipping
                     {
                         if (position.Material.Removed || position.Material.Inactive)
                         {
-                            throw new WmsException(Resources.ErrorMessages.Material__0__is_removed_or_inactive, position.Material.Reference);
+                            throw new WmsException(ZalmeMex.Resources.ErrorMessages.Material__0__is_removed_or_inactive, position.Material.Reference);
                         }
                 
                         // Positions whose id no longer appears in the request are deleted. This

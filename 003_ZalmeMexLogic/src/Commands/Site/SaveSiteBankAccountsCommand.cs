@@ -67,16 +67,16 @@ namespace ZalmeMex.Logic.Commands.Site
                 foreach (var siteBankAcccountDto in request.Accounts)
                 {
                     if (string.IsNullOrEmpty(siteBankAcccountDto.AccountName))
-                        throw new WmsException(Resources.ErrorMessages.EachAccountMustHaveANameDefined);
+                        throw new WmsException(ZalmeMex.Resources.ErrorMessages.EachAccountMustHaveANameDefined);
 
                     if (string.IsNullOrEmpty(siteBankAcccountDto.BankAccount))
-                        throw new WmsException(Resources.ErrorMessages.EachAccountMustHaveADefinedNumber);
+                        throw new WmsException(ZalmeMex.Resources.ErrorMessages.EachAccountMustHaveADefinedNumber);
 
                     if (string.IsNullOrEmpty(siteBankAcccountDto.BankName))
-                        throw new WmsException(Resources.ErrorMessages.EachAccountMustHaveABankNameDefined);
+                        throw new WmsException(ZalmeMex.Resources.ErrorMessages.EachAccountMustHaveABankNameDefined);
 
                     if (siteBankAcccountDto.Currency == null)
-                        throw new WmsException(Resources.ErrorMessages.CurrencyCannotBeNull);
+                        throw new WmsException(ZalmeMex.Resources.ErrorMessages.CurrencyCannotBeNull);
 
                     await worker.Session.SaveAsync(new SiteBankAccount()
                     {

@@ -28,7 +28,7 @@ namespace ZalmeMex.Logic.Commands.Sql
 
         public async Task<Unit> Handle(SynchronizePredefinedDatabaseQueriesCommand request, CancellationToken cancellationToken)
         {
-            request.ProgressChannel.OnNext(new BaseProgressNotification() { Text = Resources.Messages.Downloading });
+            request.ProgressChannel.OnNext(new BaseProgressNotification() { Text = ZalmeMex.Resources.Messages.Downloading });
 
             var client = new RestSharp.RestClient("https://manager.example");
             var restRequest = new RestSharp.RestRequest("api/v1/sql-queries");
@@ -56,7 +56,7 @@ namespace ZalmeMex.Logic.Commands.Sql
 
                     DatabaseQueryMapper.MapToDomain(queryDto, dbQuery);
 
-                    request.ProgressChannel.OnNext(new BaseProgressNotification() { Text = string.Format(Resources.Messages.Update0, queryDto.Reference) });
+                    request.ProgressChannel.OnNext(new BaseProgressNotification() { Text = string.Format(ZalmeMex.Resources.Messages.Update0, queryDto.Reference) });
                     await worker.Session.SaveOrUpdateAsync(dbQuery, cancellationToken);
                 }
 
@@ -69,7 +69,7 @@ namespace ZalmeMex.Logic.Commands.Sql
                     // the list and kept.
                     if (apiResultList.Data.All(x => x.Reference != databaseQuery.Reference))
                     {
-                        request.ProgressChannel.OnNext(new BaseProgressNotification() { Text = string.Format(Resources.Messages.Deleted0, databaseQuery.Reference) });
+                        request.ProgressChannel.OnNext(new BaseProgressNotification() { Text = string.Format(ZalmeMex.Resources.Messages.Deleted0, databaseQuery.Reference) });
                         await worker.Session.DeleteAsync(databaseQuery, cancellationToken);
                     }
                 }

@@ -101,7 +101,7 @@ namespace ZalmeMex.Logic.Commands.StockTaking
                 // The status is checked only after the positions have been loaded; any other
                 // status than Completed aborts before anything is changed.
                 if (document.Status != StockTakingElementStatus.Completed)
-                    throw new WmsException(string.Format(Resources.ErrorMessages.ADocumentWithAStatusOtherThan0CannotBeCopiedToTheArchive, StockTakingElementStatus.Completed.ToDescription()));
+                    throw new WmsException(string.Format(ZalmeMex.Resources.ErrorMessages.ADocumentWithAStatusOtherThan0CannotBeCopiedToTheArchive, StockTakingElementStatus.Completed.ToDescription()));
 
                 document.Status = StockTakingElementStatus.Archived;
                 await worker.Session.UpdateAsync(document, cancellationToken);
@@ -145,7 +145,7 @@ namespace ZalmeMex.Logic.Commands.StockTaking
                             string text = "";
                             if (counter % 10 == 0)
                             {
-                                text = string.Format(Resources.Messages._0LogisticUnitsAlreadyProcessed, counter, currentProgress);
+                                text = string.Format(ZalmeMex.Resources.Messages._0LogisticUnitsAlreadyProcessed, counter, currentProgress);
                             }
                             request.ProgressChannel.OnNext(new BaseProgressNotification(text, currentProgress));
                         }

@@ -47,7 +47,7 @@ namespace ZalmeMex.Logic.Commands.StockTaking
 
                 //check document status == Confirmed
                 if (document.Status != StockTakingElementStatus.Confirmed)
-                    throw new WmsException(Resources.ErrorMessages.CannotBookDocumentWithStatus, document.Status.ToDescription());
+                    throw new WmsException(ZalmeMex.Resources.ErrorMessages.CannotBookDocumentWithStatus, document.Status.ToDescription());
 
                 // The start date is saved before any position is booked, so an interrupted run
                 // still shows that booking began.
@@ -154,7 +154,7 @@ namespace ZalmeMex.Logic.Commands.StockTaking
 
                     if (counter % 10 == 0)
                     {
-                        progressNotification.Text = string.Format(Resources.Messages._0LogisticUnitsBooked, counter, currentProgress);
+                        progressNotification.Text = string.Format(ZalmeMex.Resources.Messages._0LogisticUnitsBooked, counter, currentProgress);
                     }
 
                     request.ProgressChannel.OnNext(progressNotification);
@@ -194,7 +194,7 @@ namespace ZalmeMex.Logic.Commands.StockTaking
 
                 // This is sent before the unit of work is disposed, so "complete" is reported
                 // before the commit finishes.
-                request.ProgressChannel.OnNext(new BaseProgressNotification(string.Format(Resources.Messages._0LogisticUnitsBooked, counter, 100), 100));
+                request.ProgressChannel.OnNext(new BaseProgressNotification(string.Format(ZalmeMex.Resources.Messages._0LogisticUnitsBooked, counter, 100), 100));
                 request.ProgressChannel.OnCompleted();
             }
 

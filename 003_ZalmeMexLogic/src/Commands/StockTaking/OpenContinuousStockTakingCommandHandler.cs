@@ -87,7 +87,7 @@ namespace ZalmeMex.Logic.Commands.StockTaking
         {
             using (var worker = _factory.Create(false, true))
             {
-                request.ProgressChannel.OnNext(new BaseProgressNotification(Resources.Messages.SearchingForLogisticUnitMeetingCriteria, _progress));
+                request.ProgressChannel.OnNext(new BaseProgressNotification(ZalmeMex.Resources.Messages.SearchingForLogisticUnitMeetingCriteria, _progress));
 
                 // Gather all materials
                 IList<Material> materials;
@@ -172,7 +172,7 @@ namespace ZalmeMex.Logic.Commands.StockTaking
 
                 var logisticUnits = await _logisticUnitRepository.FindAllAsync(lufilter);
 
-                request.ProgressChannel.OnNext(new BaseProgressNotification(string.Format(Resources.Messages.Found0LogisticUnitsMeetingCriteria, logisticUnits.Count), _progress));
+                request.ProgressChannel.OnNext(new BaseProgressNotification(string.Format(ZalmeMex.Resources.Messages.Found0LogisticUnitsMeetingCriteria, logisticUnits.Count), _progress));
 
                 // Add corresponding materials into material count and assign logistic units to material count
                 int counter = 0;
@@ -238,7 +238,7 @@ namespace ZalmeMex.Logic.Commands.StockTaking
                                 var log = "";
                                 if (counter % 10 == 0)
                                 {
-                                    log = string.Format(Resources.Messages._0LogisticUnitsAlreadyProcessed, counter, localProgress);
+                                    log = string.Format(ZalmeMex.Resources.Messages._0LogisticUnitsAlreadyProcessed, counter, localProgress);
                                 }
 
                                 request.ProgressChannel.OnNext(new BaseProgressNotification(log, localProgress));
@@ -253,7 +253,7 @@ namespace ZalmeMex.Logic.Commands.StockTaking
                 worker.Complete();
 
                 // Always reports 100 at the end, whatever the last percentage from the loop was.
-                request.ProgressChannel.OnNext(new BaseProgressNotification(string.Format(Resources.Messages._0LogisticUnitsAlreadyProcessed, counter, 100), 100));
+                request.ProgressChannel.OnNext(new BaseProgressNotification(string.Format(ZalmeMex.Resources.Messages._0LogisticUnitsAlreadyProcessed, counter, 100), 100));
                 request.ProgressChannel.OnCompleted();
 
                 return document.Id;

@@ -73,7 +73,7 @@ namespace ZalmeMex.Logic.Commands.StockTaking
             // One unit of work wraps the whole opening, so criteria, the document, every lock and
             // every position commit together or not at all; any throw below leaves nothing saved.
             using var worker = _factory.Create(false, true);
-            request.ProgressChannel.OnNext(new BaseProgressNotification(Resources.Messages.SearchingForLogisticUnitMeetingCriteria));
+            request.ProgressChannel.OnNext(new BaseProgressNotification(ZalmeMex.Resources.Messages.SearchingForLogisticUnitMeetingCriteria));
             List<Material>? materials = null;
             if (!request.Parameters.AllMaterials)
             {
@@ -192,10 +192,10 @@ namespace ZalmeMex.Logic.Commands.StockTaking
                 logisticUnits = logisticUnits.Where(x => x.Owner == null).ToList();
             request.ProgressChannel.OnNext(
                 new BaseProgressNotification(
-                    string.Format(Resources.Messages.Found0LogisticUnitsMeetingCriteria,
+                    string.Format(ZalmeMex.Resources.Messages.Found0LogisticUnitsMeetingCriteria,
                         logisticUnits.Count)));
             request.ProgressChannel.OnNext(
-                new BaseProgressNotification(Resources.Messages.StartBlockingLogisticUnits));
+                new BaseProgressNotification(ZalmeMex.Resources.Messages.StartBlockingLogisticUnits));
             int counter = 0;
             foreach (var logisticUnit in logisticUnits)
             {
@@ -206,18 +206,18 @@ namespace ZalmeMex.Logic.Commands.StockTaking
                 if (logisticUnit.Blocked)
                 {
                     request.ProgressChannel.OnNext(
-                        new BaseProgressNotification(string.Format(Resources.ErrorMessages.LogisticUnitIsBlocked, logisticUnit.Reference)));
+                        new BaseProgressNotification(string.Format(ZalmeMex.Resources.ErrorMessages.LogisticUnitIsBlocked, logisticUnit.Reference)));
                     request.ProgressChannel.OnNext(
-                        new BaseProgressNotification(Resources.Messages.OperationFailed));
+                        new BaseProgressNotification(ZalmeMex.Resources.Messages.OperationFailed));
                     throw new Common.Exceptions.WmsException(
-                        Resources.ErrorMessages.LogisticUnitIsBlocked, logisticUnit.Reference);
+                        ZalmeMex.Resources.ErrorMessages.LogisticUnitIsBlocked, logisticUnit.Reference);
                 }
 
                 // Units with no or zero quantity are rejected because QuantityBefore needs a value
                 // and an empty unit cannot be counted.
                 if (logisticUnit.Quantity == null || logisticUnit.Quantity == 0)
                     throw new Common.Exceptions.WmsException(
-                        Resources.ErrorMessages.LogisticUnitHasZeroQuantity, logisticUnit.Reference);
+                        ZalmeMex.Resources.ErrorMessages.LogisticUnitHasZeroQuantity, logisticUnit.Reference);
 
                 // Blocking the unit freezes it for the duration of the count so the recorded
                 // before-values stay valid.
@@ -270,7 +270,7 @@ namespace ZalmeMex.Logic.Commands.StockTaking
                 if (counter % 10 == 0)
                 {
                     request.ProgressChannel.OnNext(
-                        new BaseProgressNotification(string.Format(Resources.Messages._0LogisticUnitsAlreadyProcessed,
+                        new BaseProgressNotification(string.Format(ZalmeMex.Resources.Messages._0LogisticUnitsAlreadyProcessed,
                             counter, percent), progressInPercent: percent));
                 }
             }
@@ -279,9 +279,9 @@ namespace ZalmeMex.Logic.Commands.StockTaking
             // after the data is stored.
             worker.Complete();
             request.ProgressChannel.OnNext(
-                new BaseProgressNotification(string.Format(Resources.Messages._0LogisticUnitsAlreadyProcessed,
+                new BaseProgressNotification(string.Format(ZalmeMex.Resources.Messages._0LogisticUnitsAlreadyProcessed,
                     counter, 100), progressInPercent: 100));
-            request.ProgressChannel.OnNext(new BaseProgressNotification(Resources.Messages.StopBlockingLogisticUnits, progressInPercent: 100));
+            request.ProgressChannel.OnNext(new BaseProgressNotification(ZalmeMex.Resources.Messages.StopBlockingLogisticUnits, progressInPercent: 100));
             request.ProgressChannel.OnCompleted();
             worker.Complete();
             return document.Id;

@@ -43,14 +43,14 @@ namespace ZalmeMex.Logic.Commands.StockTaking
             {
                 throw new Common.Exceptions.WmsException(
                     string.Format(
-                        Resources.ErrorMessages.OperationIsPossibleOnlyForTheItemWithStatus0,
+                        ZalmeMex.Resources.ErrorMessages.OperationIsPossibleOnlyForTheItemWithStatus0,
                         StockTakingElementStatus.Done.ToDescription()));
             }
 
             // Each item can be rechecked once; the new item created below carries its own flag.
             if (item.Rechecked)
             {
-                throw new Common.Exceptions.WmsException(Resources.ErrorMessages.ARe_checkHasAlreadyBeenRequestedForTheSelectedItem);
+                throw new Common.Exceptions.WmsException(ZalmeMex.Resources.ErrorMessages.ARe_checkHasAlreadyBeenRequestedForTheSelectedItem);
             }
 
             item.Rechecked = true;

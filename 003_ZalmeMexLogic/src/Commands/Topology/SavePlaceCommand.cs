@@ -55,7 +55,7 @@ namespace ZalmeMex.Logic.Commands.Topology
                     // WmsException with the sector id.
                     var sector = await _sectorRepository.FindByIdAsync(request.SectorId, new SectorFilterDto(), cancellationToken);
                     if (sector == null)
-                        throw new WmsException(string.Format(Resources.ErrorMessages.Sector_with_id_0_does_not_exist, request.SectorId));
+                        throw new WmsException(string.Format(ZalmeMex.Resources.ErrorMessages.Sector_with_id_0_does_not_exist, request.SectorId));
 
                     var newPlace = new Place();
                     PlaceMapper.MapToDomain(request.PlaceDto, newPlace);

@@ -61,7 +61,7 @@ namespace ZalmeMex.Logic.Commands.Topology
                     var sectorExists = await _sectorRepository.FindByReferenceAsync(request.SectorDto.Reference, cancellationToken);
                     if (sectorExists != null)
                     {
-                        throw new WmsException(string.Format(Resources.ErrorMessages.Sector_with_reference_0_already_exist, request.SectorDto.Reference));
+                        throw new WmsException(string.Format(ZalmeMex.Resources.ErrorMessages.Sector_with_reference_0_already_exist, request.SectorDto.Reference));
                     }
 
                     var newSector = new Sector

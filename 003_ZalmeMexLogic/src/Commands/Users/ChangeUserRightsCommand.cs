@@ -47,7 +47,7 @@ namespace ZalmeMex.Logic.Commands.Users
 
         public async Task<Unit> Handle(ChangeUserRightsCommand request, CancellationToken cancellationToken)
         {
-            using (var worker = _factory.Create(readOnly: false, useTransaction: true))
+            using (var worker = _factory.Create(readOnly: false, inTransaction: true))
             {
                 var user = await _userRepository.FindByIdAsync(request.Id);
                 var userRights = await _userRightRepository.FindByUserAsync(request.Id, includeRemoved: false);

@@ -55,7 +55,7 @@ namespace ZalmeMex.Logic.Commands.Users
             {
                 UserDtoValidator.Validate(request.UserDto);
 
-                using (var worker = _factory.Create(readOnly: false, useTransaction: true))
+                using (var worker = _factory.Create(readOnly: false, inTransaction: true))
                 {
                     var loginExistsUser = await worker.Session.Query<DataModel.Users.User>()
                         .FirstOrDefaultAsync(
@@ -99,7 +99,7 @@ namespace ZalmeMex.Logic.Commands.Users
 
             UserDtoValidator.Validate(request.UserDto);
 
-            using (var worker = _factory.Create(readOnly: false, useTransaction: true))
+            using (var worker = _factory.Create(readOnly: false, inTransaction: true))
             {
                 var user = await _userRepository.FindByIdAsync(request.Id);
 

@@ -69,7 +69,7 @@ namespace ZalmeMex.Logic.Commands.Users
 
         public async Task<Unit> Handle(UpdateEffectiveVisibleMaterialsCommand request, CancellationToken cancellationToken)
         {
-            using var worker = _factory.Create(withoutTransaction: false, ignoreAcl: true);
+            using var worker = _factory.Create(inTransaction: true);
 
             var user = await _userRepository.GetAsync(request.UserId, cancellationToken);
             var userOrRole = user.InheritVisibleMaterialsFromRole && user.Role != null ? user.Role : user;

@@ -102,7 +102,7 @@ namespace ZalmeMex.Logic.Commands.Worker
         {
             // The Start and Stop entries are written even when a step fails, because the outer
             // catch below stops the exception before the Stop entry.
-            await ReportProgress(Resources.Messages.TaskCycle + ": Start");
+            await ReportProgress(ZalmeMex.Resources.Messages.TaskCycle + ": Start");
 
             try
             {
@@ -186,7 +186,7 @@ namespace ZalmeMex.Logic.Commands.Worker
                 await ReportError(e.ToString());
             }
 
-            await ReportProgress(Resources.Messages.TaskCycle + ": Stop");
+            await ReportProgress(ZalmeMex.Resources.Messages.TaskCycle + ": Stop");
         }
 
         /// <summary>
@@ -260,7 +260,7 @@ namespace ZalmeMex.Logic.Commands.Worker
                 // entries are still processed.
                 if (shoperConfig == null)
                 {
-                    await ReportError(string.Format(Resources.ErrorMessages.No0ConfigurationWithTheName1,
+                    await ReportError(string.Format(ZalmeMex.Resources.ErrorMessages.No0ConfigurationWithTheName1,
                         "Shoper", worker.Name));
                     continue;
                 }
@@ -349,7 +349,7 @@ namespace ZalmeMex.Logic.Commands.Worker
 
                 if (shoploConfig == null)
                 {
-                    await ReportError(string.Format(Resources.ErrorMessages.No0ConfigurationWithTheName1,
+                    await ReportError(string.Format(ZalmeMex.Resources.ErrorMessages.No0ConfigurationWithTheName1,
                         "Shoplo", worker.Name));
                     continue;
                 }
@@ -428,7 +428,7 @@ namespace ZalmeMex.Logic.Commands.Worker
 
                 if (baselinkerConfig == null)
                 {
-                    await ReportError(string.Format(Resources.ErrorMessages.No0ConfigurationWithTheName1,
+                    await ReportError(string.Format(ZalmeMex.Resources.ErrorMessages.No0ConfigurationWithTheName1,
                         "Baselinker", worker.Name));
                     continue;
                 }
@@ -486,7 +486,7 @@ namespace ZalmeMex.Logic.Commands.Worker
 
                 if (allegroConfig == null)
                 {
-                    await ReportError(string.Format(Resources.ErrorMessages.No0ConfigurationWithTheName1,
+                    await ReportError(string.Format(ZalmeMex.Resources.ErrorMessages.No0ConfigurationWithTheName1,
                         "Allegro", worker.Name));
                     continue;
                 }
@@ -538,7 +538,7 @@ namespace ZalmeMex.Logic.Commands.Worker
                 var magentoConfigDto = magentoConfigList.FirstOrDefault(x => x.Name == worker.Name);
                 if (magentoConfigDto == null)
                 {
-                    await ReportError(string.Format(Resources.ErrorMessages.No0ConfigurationWithTheName1,
+                    await ReportError(string.Format(ZalmeMex.Resources.ErrorMessages.No0ConfigurationWithTheName1,
                         "Magento", worker.Name));
                     continue;
                 }
@@ -636,7 +636,7 @@ namespace ZalmeMex.Logic.Commands.Worker
                 var magentoConfigDto = magentoConfigList.FirstOrDefault(x => x.Name == worker.Name);
                 if (magentoConfigDto == null)
                 {
-                    await ReportError(string.Format(Resources.ErrorMessages.No0ConfigurationWithTheName1,
+                    await ReportError(string.Format(ZalmeMex.Resources.ErrorMessages.No0ConfigurationWithTheName1,
                         "Magento v1", worker.Name));
                     continue;
                 }

@@ -81,7 +81,7 @@ namespace ZalmeMex.Logic.Helpers.Stocktakings
 
         private void PerformContinuousStockTakingOnItem(ContinuousStockTaking continuousStockTaking, User user, decimal quantityBefore, decimal quantity, string documentNumber)
         {
-            using (var uow = this._factory.Create(setFlush: false, transactional: true))
+            using (var uow = this._factory.Create(inTransaction: true))
             {
                 continuousStockTaking.UserLogin = user.Login;
                 continuousStockTaking.QuantityBefore = quantityBefore;

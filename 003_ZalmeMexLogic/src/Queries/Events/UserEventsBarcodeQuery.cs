@@ -52,7 +52,7 @@ namespace ZalmeMex.Logic.Queries.Events
                 {
                     // An unknown shortcut is reported as a WmsException with a localized message,
                     // not as a null result.
-                    throw new Common.Exceptions.WmsException(string.Format(Resources.ErrorMessages.Event_with_Shortcut__0__dont_exist_, barcodePasser.Item1));
+                    throw new Common.Exceptions.WmsException(string.Format(ZalmeMex.Resources.ErrorMessages.Event_with_Shortcut__0__dont_exist_, barcodePasser.Item1));
                 }
 
                 var parameters = worker.Session.Query<UserEventParameter>().Where(x => x.UserEvent == userEvent);

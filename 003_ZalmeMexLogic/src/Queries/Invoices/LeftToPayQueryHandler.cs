@@ -28,7 +28,7 @@ namespace ZalmeMex.Logic.Queries.Invoices
             LeftToPayQuery request,
             CancellationToken cancellationToken)
         {
-            using (_factory.Create(true, autoCommit:false))
+            using (_factory.Create(true))
             {
                 decimal previousPrepayments = 0;
                 decimal totaValue = 0;

@@ -56,7 +56,7 @@ namespace ZalmeMex.Logic.Queries.Invoices
             PreviousPrepaymentsQuery request,
             CancellationToken cancellationToken)
         {
-            using (var work = _factory.Create(true, autoCommit:false))
+            using (var work = _factory.Create(true))
             {
 
                 var result = new List<InvoiceDto>();

@@ -43,7 +43,7 @@ namespace ZalmeMex.Logic.Queries.Invoices
             SalesHistoryQuery request,
             CancellationToken cancellationToken)
         {
-            using (var work = _factory.Create(true, autoCommit:false))
+            using (var work = _factory.Create(true))
             {
                 // The filter is cloned so that removing Correction only affects the
                 // invoice-position filter and leaves the caller's filter intact.

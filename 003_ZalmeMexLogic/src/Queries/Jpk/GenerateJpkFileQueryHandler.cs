@@ -80,7 +80,7 @@ namespace ZalmeMex.Logic.Queries.Jpk
             var startTime = DateTime.Now;
 
             // _percent is 0 on a fresh handler, so this reports zero.
-            _observer.OnNext(new JpkProgressNotification(Resources.Messages.GeneratingJpkFile ?? "", -_percent, JpkProgressNotification.NotificationType.Execute));
+            _observer.OnNext(new JpkProgressNotification(ZalmeMex.Resources.Messages.GeneratingJpkFile ?? "", -_percent, JpkProgressNotification.NotificationType.Execute));
 
             using var uow = _factory.Create();
             var site = await _siteRepository.FindFirstWithAddressAsync();
@@ -93,7 +93,7 @@ namespace ZalmeMex.Logic.Queries.Jpk
                     // document; the rest is left for the exporter, which receives count and
                     // _countExecute.
                     var count = request.JpkCriteria.DocumentsNumber.Count * 2;
-                    _observer.OnNext(new JpkProgressNotification(Resources.Messages.DownloadingInvoices, _percent, JpkProgressNotification.NotificationType.Execute));
+                    _observer.OnNext(new JpkProgressNotification(ZalmeMex.Resources.Messages.DownloadingInvoices, _percent, JpkProgressNotification.NotificationType.Execute));
 
                     IList <Invoice > invoiceList = new List<Invoice>();
                     IList<CorrectionDocument> correctionList = new List<CorrectionDocument>();
@@ -146,7 +146,7 @@ namespace ZalmeMex.Logic.Queries.Jpk
                     // Warehouse documents report fixed steps of 10, 20, 30 and 40 percent instead
                     // of a computed ratio.
                     _observer.OnNext(
-                        new JpkProgressNotification(Resources.Messages.DownloadingDocuments, _percent,
+                        new JpkProgressNotification(ZalmeMex.Resources.Messages.DownloadingDocuments, _percent,
                             JpkProgressNotification.NotificationType.Execute));
 
                     var shippingDocuments = new List<ShippingDocument>();
@@ -161,7 +161,7 @@ namespace ZalmeMex.Logic.Queries.Jpk
                     }
 
                     _observer.OnNext(
-                        new JpkProgressNotification(Resources.Messages.DownloadingDocuments, 10,
+                        new JpkProgressNotification(ZalmeMex.Resources.Messages.DownloadingDocuments, 10,
                             JpkProgressNotification.NotificationType.Execute));
 
                     var deliveryDocuments = new List<DeliveryDocument>();
@@ -174,7 +174,7 @@ namespace ZalmeMex.Logic.Queries.Jpk
                     }
 
                     _observer.OnNext(
-                        new JpkProgressNotification(Resources.Messages.DownloadingDocuments, 20,
+                        new JpkProgressNotification(ZalmeMex.Resources.Messages.DownloadingDocuments, 20,
                             JpkProgressNotification.NotificationType.Execute));
 
                     var outcomeDocuments = new List<ShippingDocument>();
@@ -189,7 +189,7 @@ namespace ZalmeMex.Logic.Queries.Jpk
                     }
 
                     _observer.OnNext(
-                        new JpkProgressNotification(Resources.Messages.DownloadingDocuments, 30,
+                        new JpkProgressNotification(ZalmeMex.Resources.Messages.DownloadingDocuments, 30,
                             JpkProgressNotification.NotificationType.Execute));
 
                     var movementsDocuments = new List<MovementDocument>();
@@ -202,7 +202,7 @@ namespace ZalmeMex.Logic.Queries.Jpk
                     }
 
                     _observer.OnNext(
-                        new JpkProgressNotification(Resources.Messages.DownloadingDocuments, 40,
+                        new JpkProgressNotification(ZalmeMex.Resources.Messages.DownloadingDocuments, 40,
                             JpkProgressNotification.NotificationType.Execute));
 
                     return _warehouseJpk.ExportWarehouseJpk(request, site, shippingDocuments, deliveryDocuments,
@@ -211,7 +211,7 @@ namespace ZalmeMex.Logic.Queries.Jpk
                     // Same loading and progress scheme as the InvoiceJpk case, with its own total;
                     // _countExecute and _percent are shared fields.
                     var count2 = request.JpkCriteria.DocumentsNumber.Count * 2;
-                    _observer.OnNext(new JpkProgressNotification(Resources.Messages.DownloadingInvoices, _percent, JpkProgressNotification.NotificationType.Execute));
+                    _observer.OnNext(new JpkProgressNotification(ZalmeMex.Resources.Messages.DownloadingInvoices, _percent, JpkProgressNotification.NotificationType.Execute));
 
                     IList<Invoice> invoiceList2 = new List<Invoice>();
                     IList<CorrectionDocument> correctionList2 = new List<CorrectionDocument>();

@@ -35,7 +35,7 @@ namespace ZalmeMex.Logic.Queries.PlaceMaterialProperties
                 var place = await worker.Session.GetAsync<Place>(request.PlaceId, cancellationToken);
                 if (place == null)
                 {
-                    throw new Common.Exceptions.WmsException(Resources.ErrorMessages.PlaceWithTheGivenCodeDoesNotExist);
+                    throw new Common.Exceptions.WmsException(ZalmeMex.Resources.ErrorMessages.PlaceWithTheGivenCodeDoesNotExist);
                 }
 
                 if (place.Properties == null)

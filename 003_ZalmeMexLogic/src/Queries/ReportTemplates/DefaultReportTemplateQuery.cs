@@ -39,7 +39,7 @@ namespace ZalmeMex.Logic.Queries.ReportTemplates
 
         public async Task<ReportTemplateDto> Handle(DefaultReportTemplateQuery request, CancellationToken cancellationToken)
         {
-            using (_factory.Create(isReadOnly: true))
+            using (_factory.Create(readOnly: true))
             {
                 var reportTemplates = await _reportTemplateRepository.FindAllAsync(request.Filter);
 

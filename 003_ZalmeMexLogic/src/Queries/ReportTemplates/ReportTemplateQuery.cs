@@ -36,7 +36,7 @@ namespace ZalmeMex.Logic.Queries.ReportTemplates
 
         public async Task<ReportTemplateDto> Handle(ReportTemplateQuery request, CancellationToken cancellationToken)
         {
-            using (_factory.Create(isReadOnly: true))
+            using (_factory.Create(readOnly: true))
             {
                 var reportTemplates = await _reportTemplateRepository.GetAsync(request.Id, cancellationToken);
 

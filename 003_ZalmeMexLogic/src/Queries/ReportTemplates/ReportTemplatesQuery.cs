@@ -38,7 +38,7 @@ namespace ZalmeMex.Logic.Queries.ReportTemplates
 
         public async Task<ICollection<ReportTemplateDto>> Handle(ReportTemplatesQuery request, CancellationToken cancellationToken)
         {
-            using (_factory.Create(isReadOnly: true))
+            using (_factory.Create(readOnly: true))
             {
                 var reportTemplates = await _reportTemplateRepository.FindAllAsync(request.Filter);
 

@@ -55,7 +55,7 @@ namespace ZalmeMex.Logic.Queries.Reports
 
         public async Task<ICollection<TransactionDto>> Handle(DeliveryMaterialTransactionsQuery request, CancellationToken cancellationToken)
         {
-            using (_factory.Create(isReadOnly: true))
+            using (_factory.Create(readOnly: true))
             {
                 var result = new List<TransactionDto>();
                 // The filter turns off every include-all switch, so only the given statuses, types

@@ -51,7 +51,7 @@ namespace ZalmeMex.Logic.Queries.Reports
 
         public async Task<string> Handle(ExportMalaKsiegowoscQuery request, CancellationToken cancellationToken)
         {
-            using (_factory.Create(isReadOnly: true))
+            using (_factory.Create(readOnly: true))
             {
                 // Each setting must exist; FindByName returning null would throw here before any
                 // invoice is read.

@@ -38,7 +38,7 @@ namespace ZalmeMex.Logic.Queries.Reservations
 
         public async Task<ICollection<ReservationDto>> Handle(ReservationsQuery request, CancellationToken cancellationToken)
         {
-            using (_factory.Create(isReadOnly: true))
+            using (_factory.Create(readOnly: true))
             {
                 // The entities are mapped inside the using block so any lazy loading still has an
                 // open session.

@@ -39,7 +39,7 @@ namespace ZalmeMex.Logic.Queries.Resources
 
         public async Task<ICollection<ResourceDto>> Handle(ResourcesQuery request, CancellationToken cancellationToken)
         {
-            using (var worker = _factory.Create(isReadOnly: true))
+            using (var worker = _factory.Create(readOnly: true))
             {
                 // Both item and target kind must match; a null Item in the request only matches
                 // resources whose Item is also null.

@@ -37,7 +37,7 @@ namespace ZalmeMex.Logic.Queries.Scheduler
 
         public async Task<ICollection<SchedulerItemDto>> Handle(SchedulerItemsQuery request, CancellationToken cancellationToken)
         {
-            using (_factory.Create(isReadOnly: true))
+            using (_factory.Create(readOnly: true))
             {
                 IList<JsonSetting> settings = await _jsonSettingRepository.FindByTypeAsync(JsonSettingType.Scheduler);
 

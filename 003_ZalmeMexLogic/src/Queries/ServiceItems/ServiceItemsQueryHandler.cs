@@ -36,7 +36,7 @@ namespace ZalmeMex.Logic.Queries.ServiceItems
 
             // Count and page are read in the same read-only unit of work, so both come from one
             // session.
-            using (_factory.Create(isReadOnly: true))
+            using (_factory.Create(readOnly: true))
             {
                 result.Count = await _serviceItemRepository.CountAllAsync(request.Filter);
                 // Ceiling division, so a partial last page still counts: 25 items at page size 10

@@ -187,7 +187,7 @@ namespace ZalmeMex.Logic.Repositories.Materials
 
             // The projection replaces the entity result with one object[] per row, laid out as
             // FetchList lists it.
-            var projectionList = BuildProjectionList(query, filter.FetchList, memberPathMapper);
+            var projectionList = BuildProjectionList(query, filter.SelectFields, memberPathMapper);
             query.Select(projectionList);
 
             return await query.ListAsync<object[]>(cancellationToken);

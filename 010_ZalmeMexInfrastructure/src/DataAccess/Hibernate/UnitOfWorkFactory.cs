@@ -19,7 +19,7 @@ namespace ZalmeMex.Infrastructure.DataAccess.Hibernate
         }
 
 
-        public UnitOfWorkItem Create(bool readOnly,bool inTransaction = true,IsolationLevel? isolationLevel = null)
+        public UnitOfWorkItem Create(bool readOnly = false,bool inTransaction = true,IsolationLevel? isolationLevel = null)
         {
             // Writable work always runs in a transaction.
             if (!inTransaction && !readOnly)

@@ -23,6 +23,12 @@ namespace ZalmeMex.ServiceInterfaces.AnalysisService.LogisticUnit
         /// </summary>
         [DataMember]
         public decimal? Quantity { get; set; }
+
+        [DataMember]
+        public decimal? NetUnitPrice { get; set; }
+
+        [DataMember]
+        public decimal? Value { get; set; }
         /// <summary>
         /// Masa towaru na jednostce logistycznej (w tym w podjednostkach)
         /// </summary>
@@ -119,6 +125,9 @@ namespace ZalmeMex.ServiceInterfaces.AnalysisService.LogisticUnit
         /// </summary>
         [DataMember]
         public decimal? Quantity { get; set; }
+
+        [DataMember]
+        public decimal? NetUnitPrice { get; set; }
         /// <summary>
         /// Non-nullable, so it carries the enum default when the row comes from a production
         /// document.
@@ -204,6 +213,9 @@ namespace ZalmeMex.ServiceInterfaces.AnalysisService.LogisticUnit
         /// </summary>
         [DataMember]
         public decimal? Quantity { get; set; }
+
+        [DataMember]
+        public decimal? NetUnitPrice { get; set; }
         [DataMember]
         public DeliveryDocumentPositionStatus Status { get; set; }
         [DataMember]
@@ -261,6 +273,9 @@ namespace ZalmeMex.ServiceInterfaces.AnalysisService.LogisticUnit
         /// </summary>
         [DataMember]
         public decimal? Quantity { get; set; }
+
+        [DataMember]
+        public decimal? NetUnitPrice { get; set; }
         /// <summary>
         /// Non-nullable, so it carries the enum default when only production fields apply.
         /// </summary>
@@ -332,6 +347,9 @@ namespace ZalmeMex.ServiceInterfaces.AnalysisService.LogisticUnit
         /// </summary>
         [DataMember]
         public decimal? Quantity { get; set; }
+
+        [DataMember]
+        public decimal? NetUnitPrice { get; set; }
         /// <summary>
         /// Non-nullable, so it carries the enum default when no status is set.
         /// </summary>

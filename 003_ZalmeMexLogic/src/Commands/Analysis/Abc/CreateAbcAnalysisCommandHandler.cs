@@ -186,7 +186,7 @@ internal class CreateAbcAnalysisCommandHandler : IRequestHandler<CreateAbcAnalys
             Report = JsonConvert.SerializeObject(positions),
         };
 
-        using (var item = _factory.Create(saveChanges: true))
+        using (var item = _factory.Create())
         {
             await item.Session.SaveAsync(document, cancellationToken);
             item.Complete();

@@ -56,7 +56,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.LogisticUnits
 			long countExecute = 0;
 			var startTime = DateTime.Now;
 			var result = new List<LogisticUnitModificationAnalysisDto>();
-			request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(Resources.Messages.CreatingAnalysisInProgress ?? string.Empty, 0, AnalysisCreationProgressNotification.NotificationType.Normal));
+			request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(ZalmeMex.Resources.Messages.CreatingAnalysisInProgress ?? string.Empty, 0, AnalysisCreationProgressNotification.NotificationType.Normal));
 			using (_factory.Create(true))
 			{
 				// Removed units are included so their changes still appear. ArchivalTime bounds
@@ -134,11 +134,11 @@ namespace ZalmeMex.Logic.Commands.Analysis.LogisticUnits
 					if (previousReportProgress != Math.Round(countExecute * 70 / (decimal)count, 1))
 					{
 						previousReportProgress = Math.Round(countExecute * 70 / (decimal)count, 1);
-						request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification($"{Resources.Messages.Progress}: {previousReportProgress + 30}%", Convert.ToInt32(30 + previousReportProgress), AnalysisCreationProgressNotification.NotificationType.Normal));
+						request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification($"{ZalmeMex.Resources.Messages.Progress}: {previousReportProgress + 30}%", Convert.ToInt32(30 + previousReportProgress), AnalysisCreationProgressNotification.NotificationType.Normal));
 					}
 				}
 			}
-			request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(Resources.Messages.SavingAnalysis ?? string.Empty, 100, AnalysisCreationProgressNotification.NotificationType.Normal));
+			request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(ZalmeMex.Resources.Messages.SavingAnalysis ?? string.Empty, 100, AnalysisCreationProgressNotification.NotificationType.Normal));
 
 			var document = new AnalysisDocument
 			{
@@ -155,7 +155,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.LogisticUnits
 				await worker.Session.SaveAsync(document, cancellationToken);
 				worker.Complete();
 			}
-			request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(string.Format(Resources.Messages.AnalysisSavingCompletedExecutionTime0, (DateTime.Now - startTime)), 100, AnalysisCreationProgressNotification.NotificationType.Normal));
+			request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(string.Format(ZalmeMex.Resources.Messages.AnalysisSavingCompletedExecutionTime0, (DateTime.Now - startTime)), 100, AnalysisCreationProgressNotification.NotificationType.Normal));
 			request.ProgressChannel.OnCompleted();
 			return document.Id;
 		}

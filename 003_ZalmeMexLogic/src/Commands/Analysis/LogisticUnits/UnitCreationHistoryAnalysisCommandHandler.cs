@@ -57,7 +57,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.LogisticUnits
             _progressChannel = request.ProgressChannel;
             // Local time, used only to report elapsed execution time at the end.
             var startTime = System.DateTime.Now;
-            request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(Resources.Messages.CreatingAnalysisInProgress ?? "", 0));
+            request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(ZalmeMex.Resources.Messages.CreatingAnalysisInProgress ?? "", 0));
             var result = new List<UnitCreationHistoryAnalysisDto>();
             // This unit of work stays open for the whole gathering loop; each helper opens its own
             // nested one.
@@ -107,7 +107,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.LogisticUnits
             result = result.OrderBy(x => x.Reference).OrderByDescending(x => x.Selected).ToList();
 
             //Persist
-            request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(Resources.Messages.SavingAnalysis ?? "", 100));
+            request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(ZalmeMex.Resources.Messages.SavingAnalysis ?? "", 100));
             var document = new AnalysisDocument
             {
                 Number = System.Guid.NewGuid().ToString(),
@@ -124,7 +124,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.LogisticUnits
                 await worker.Session.SaveAsync(document, cancellationToken);
                 worker.Complete();
             }
-            request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(string.Format(Resources.Messages.AnalysisSavingCompletedExecutionTime0, System.DateTime.Now - startTime), 100));
+            request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(string.Format(ZalmeMex.Resources.Messages.AnalysisSavingCompletedExecutionTime0, System.DateTime.Now - startTime), 100));
             request.ProgressChannel.OnCompleted();
             return document.Id;
         }
@@ -262,7 +262,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.LogisticUnits
                             logisticUnits.AddRange(await DownloadLogisticUnits(new List<string> { item.LogisticUnitReference }, cancellationToken));
                             // Reports the current percentage unchanged, only announcing the added
                             // unit.
-                            _progressChannel.OnNext(new AnalysisCreationProgressNotification(Resources.Messages.AddedLogisticUnitToAnalysis + " " + item.LogisticUnitReference, _percent));
+                            _progressChannel.OnNext(new AnalysisCreationProgressNotification(ZalmeMex.Resources.Messages.AddedLogisticUnitToAnalysis + " " + item.LogisticUnitReference, _percent));
                         }
                     }
                     list.Add(temp);
@@ -298,7 +298,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.LogisticUnits
                         if (!logisticUnitsDtoReferences.Contains(item.LogisticUnitReference))
                         {
                             logisticUnits.AddRange(await DownloadLogisticUnits(new List<string> { item.LogisticUnitReference }, cancellationToken));
-                            _progressChannel.OnNext(new AnalysisCreationProgressNotification(Resources.Messages.AddedLogisticUnitToAnalysis + " " + item.LogisticUnitReference, _percent));
+                            _progressChannel.OnNext(new AnalysisCreationProgressNotification(ZalmeMex.Resources.Messages.AddedLogisticUnitToAnalysis + " " + item.LogisticUnitReference, _percent));
                         }
                     }
                     list.Add(temp);

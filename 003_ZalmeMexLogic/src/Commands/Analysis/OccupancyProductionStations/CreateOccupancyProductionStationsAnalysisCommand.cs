@@ -69,7 +69,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.OccupancyProductionStations {
 			_count = request.Parameters.ProductionDocuments.Count * request.Parameters.Machines.Count;
 			// Read-only session for gathering data; the result is saved later in a separate unit
 			// of work.
-			using (UnitOfWorkItem worker = _factory.Create(useSession: true, isReadOnly: true)) {
+			using (UnitOfWorkItem worker = _factory.Create(readOnly: true)) {
 				foreach (long machineId in request.Parameters.Machines) {
 					var machine = await worker.Session.GetAsync<Machine>(machineId, cancellationToken);
 					var analysis = new OccupancyProductionStationsDto() {
@@ -208,7 +208,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.OccupancyProductionStations {
 		/// </summary>
 		private ProductionDocument GetProductionDocument(long id) {
 			if (!_productionDocuments.TryGetValue(id, out ProductionDocument doc)) {
-				using (UnitOfWorkItem worker = _factory.Create(useSession: true, isReadOnly: true)) {
+				using (UnitOfWorkItem worker = _factory.Create(readOnly: true)) {
 					doc = worker.Session.Query<ProductionDocument>().FirstOrDefault(x => x.Id == id);
 				}
 				_productionDocuments.Add(id, doc);

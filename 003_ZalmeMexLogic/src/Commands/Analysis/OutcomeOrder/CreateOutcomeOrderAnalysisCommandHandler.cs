@@ -67,24 +67,24 @@ namespace ZalmeMex.Logic.Commands.Analysis.OutcomeOrder
 
                 parameters.ReferencialWarehouses = new List<string>();
 
-                request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(Resources.Messages.StartingTheAnalysisCreation));
+                request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(ZalmeMex.Resources.Messages.StartingTheAnalysisCreation));
 
-                request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(Resources.Messages.DownloadingLogisticUnits));
+                request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(ZalmeMex.Resources.Messages.DownloadingLogisticUnits));
                 var allUnits = (await _logisticUnitRepository.FindAllAsync(new LogisticUnitFilterDto() { PageSize = int.MaxValue })).ToList();
 
-                request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(Resources.Messages.DownloadingMaterials));
+                request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(ZalmeMex.Resources.Messages.DownloadingMaterials));
                 var allMaterials = await _materialRepository.FindAllAsync(new MaterialFilterDto() { PageSize = int.MaxValue }, cancellationToken);
 
-                request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(Resources.Messages.DownloadingLength));
+                request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(ZalmeMex.Resources.Messages.DownloadingLength));
                 var allAvailableLengths = await _materialAvailableSizeRepository.FindAllAsync(new MaterialAvailableSizeFilterDto(), cancellationToken);
 
-                request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(Resources.Messages.DownloadingOrderMaterial));
+                request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(ZalmeMex.Resources.Messages.DownloadingOrderMaterial));
                 var allInOrders = _inOrderRepository.FindAllWithDetails().ToList();
                 // Cancellation is checked here because the in-order load is synchronous and takes
                 // no token.
                 cancellationToken.ThrowIfCancellationRequested();
 
-                request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(Resources.Messages.DownloadingDocuments));
+                request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(ZalmeMex.Resources.Messages.DownloadingDocuments));
                 var allDocuments = await _shippingDocumentRepository.FindAllAsync(new ShippingDocumentFilterDto()
                 {
                     FetchAll = false,
@@ -95,7 +95,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.OutcomeOrder
                     IssueDate = null,
                     PageSize = int.MaxValue,
                 });
-                request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(Resources.Messages.DownloadingDocumentPositions));
+                request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(ZalmeMex.Resources.Messages.DownloadingDocumentPositions));
                 var allPositions = await _shippingDocumentPositionRepository.FindAllAsync(new ShippingDocumentPositionFilterDto
                 {
                     FetchAll = false,
@@ -107,7 +107,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.OutcomeOrder
                     PageSize = int.MaxValue,
                 }, cancellationToken);
 
-                request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(Resources.Messages.DownloadingSupplierPrices));
+                request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(ZalmeMex.Resources.Messages.DownloadingSupplierPrices));
 
                 var allMaterialSupplierPrices = await _materialSupplierPriceRepository.FindAllAsync(new MaterialSupplierPriceFilterDto(), cancellationToken);
 
@@ -321,7 +321,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.OutcomeOrder
                 request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(Messages.SavingAnalysis??"", 100));
                 await worker.Session.SaveAsync(document, cancellationToken);
                 await _analysisHelper.UpdateOrderOutcomeAnalysis(document, cancellationToken);
-                request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(string.Format(Resources.Messages.AnalysisSavingCompletedExecutionTime0,(DateTime.Now - startTime)), 100));
+                request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(string.Format(ZalmeMex.Resources.Messages.AnalysisSavingCompletedExecutionTime0,(DateTime.Now - startTime)), 100));
                 worker.Complete();
             }
 

@@ -85,7 +85,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.Shipping
                         PageSize = int.MaxValue
                     });
 
-                request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(Resources.Messages.StartingTheAnalysisCreation));
+                request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(ZalmeMex.Resources.Messages.StartingTheAnalysisCreation));
                 // With zero materials the loop never runs, so there is no division by zero. The
                 // report is then an empty list.
                 var count = request.Parameters.MaterialIds.Count;
@@ -125,12 +125,12 @@ namespace ZalmeMex.Logic.Commands.Analysis.Shipping
                     // The percent uses i before it is incremented, so the first material reports 0
                     // and the last reports (count - 1) * 100 / count. Only the save step reports
                     // 100.
-                    request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(string.Format(Resources.Messages.MaterialAdded0, material.Reference),
+                    request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(string.Format(ZalmeMex.Resources.Messages.MaterialAdded0, material.Reference),
                         100 * i++ / count));
                 }
             }
 
-            request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(Resources.Messages.SavingAnalysis ?? "", 100));
+            request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(ZalmeMex.Resources.Messages.SavingAnalysis ?? "", 100));
             // The last cancellation check before anything is written. Once the save starts, only
             // the token passed to the calls can stop it.
             cancellationToken.ThrowIfCancellationRequested();
@@ -147,7 +147,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.Shipping
 
             // The document save and the update through the helper share one unit of work, so both
             // commit together on Complete, or neither does.
-            using (var worker = _factory.Create(concurrent: true))
+            using (var worker = _factory.Create())
             {
                 await worker.Session.SaveAsync(document, cancellationToken);
                 //aggiorno le proiezioni
@@ -156,7 +156,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.Shipping
                 worker.Complete();
             }
 
-            request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(string.Format(Resources.Messages.AnalysisSavingCompletedExecutionTime0,
+            request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(string.Format(ZalmeMex.Resources.Messages.AnalysisSavingCompletedExecutionTime0,
                 DateTime.Now - startTime), 100));
             request.ProgressChannel.OnCompleted();
             return document.Id;
@@ -202,7 +202,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.Shipping
         public async Task<Unit> Handle(UpdateShippingParametersAndAnalysisCommand request,
             CancellationToken cancellationToken)
         {
-            using (var worker = _factory.Create(concurrent:true))
+            using (var worker = _factory.Create())
             {
                 var document = await _analysisDocumentRepository.GetAsync(request.Id, cancellationToken);
                 document.Parameters = JsonConvert.SerializeObject(request.Parameters);

@@ -75,14 +75,14 @@ namespace ZalmeMex.Logic.Commands.Analysis.Stock
             // with a 6-hour interval gives ceil(1440 / 360) + 1 = 5 steps (0, 6, 12, 18, 24 h).
             var countAll = (int) Math.Ceiling((request.Parameters.DateTo - request.Parameters.DateFrom).TotalMinutes / request.Parameters.Interval.TotalMinutes) + 1;
             var count = 0;
-            request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(Resources.Messages.CreatingAnalysisInProgress ?? "", 0));
+            request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(ZalmeMex.Resources.Messages.CreatingAnalysisInProgress ?? "", 0));
 
             var startTime = DateTime.Now;
 
             var list = new Dictionary<long, WarehouseStockTimesAnalysisDto>();
             // One unit of work is kept open for every archival query and material lookup. The save
             // uses a separate one.
-            using (var worker = _factory.Create(true, concurrent: true))
+            using (var worker = _factory.Create(true))
             {
                 for (var day = request.Parameters.DateFrom; day <= request.Parameters.DateTo; day = day.Add(request.Parameters.Interval))
                 {
@@ -133,7 +133,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.Stock
                         else
                         {
                             request.ProgressChannel.OnCompleted();
-                            throw new WmsException(Resources.ErrorMessages.InvalidDateFormatForTheTimeRangeRepeatingColumnNames);
+                            throw new WmsException(ZalmeMex.Resources.ErrorMessages.InvalidDateFormatForTheTimeRangeRepeatingColumnNames);
                         }
                     }
                     count++;
@@ -179,7 +179,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.Stock
                 }
             }
 
-            request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(Resources.Messages.SavingAnalysis ?? "", 100));
+            request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(ZalmeMex.Resources.Messages.SavingAnalysis ?? "", 100));
 
             // The report rows are ordered by material id. The parameters are stored as they were
             // clamped above, not as they were sent.
@@ -194,13 +194,13 @@ namespace ZalmeMex.Logic.Commands.Analysis.Stock
             };
 
             // Complete must be called before dispose, or the save is not committed.
-            using (var worker = _factory.Create(concurrent: true))
+            using (var worker = _factory.Create())
             {
                 await worker.Session.SaveAsync(document, cancellationToken);
                 worker.Complete();
             }
 
-            request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(string.Format(Resources.Messages.AnalysisSavingCompletedExecutionTime0, DateTime.Now - startTime), 100));
+            request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification(string.Format(ZalmeMex.Resources.Messages.AnalysisSavingCompletedExecutionTime0, DateTime.Now - startTime), 100));
             request.ProgressChannel.OnCompleted();
             return document.Id;
         }

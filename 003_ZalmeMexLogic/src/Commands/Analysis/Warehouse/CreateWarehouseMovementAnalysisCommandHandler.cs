@@ -110,50 +110,50 @@ namespace ZalmeMex.Logic.Commands.Analysis.Warehouse
                 {
                     IssueDateFilter = new DateFilterDto { DateFrom = request.Parameters.DateFrom, DateFromAvailable = true, DateTo = request.Parameters.DateTo, DateToAvailable = true },
                     IncludeAllStatuses = false,
-                    Statuses = new List<Wms.Common.Enums.Document.DocumentStatus>
+                    Statuses = new List<ZalmeMex.Common.Enums.Document.DocumentStatus>
                     {
-                        Wms.Common.Enums.Document.DocumentStatus.Completed
+                        ZalmeMex.Common.Enums.Document.DocumentStatus.Completed
                     },
                     IncludeAllTypes = false,
-                    Types = new List<Wms.Common.Enums.Shipping.ShippingDocumentType>
+                    Types = new List<ZalmeMex.Common.Enums.Shipping.ShippingDocumentType>
                     {
-                        Wms.Common.Enums.Shipping.ShippingDocumentType.ExternalShipping
+                        ZalmeMex.Common.Enums.Shipping.ShippingDocumentType.ExternalShipping
                     }, PageSize = int.MaxValue
                 }, cancellationToken);
                 var externalShippingCorrectionPositions = await _shippingDocumentPositionRepository.FindAllAsync(new ShippingDocumentPositionFilterDto
                 {
                     IssueDateFilter = new DateFilterDto { DateFrom = request.Parameters.DateFrom, DateFromAvailable = true, DateTo = request.Parameters.DateTo, DateToAvailable = true },
                     IncludeAllStatuses = false,
-                    Statuses = new List<Wms.Common.Enums.Document.DocumentStatus>
+                    Statuses = new List<ZalmeMex.Common.Enums.Document.DocumentStatus>
                     {
-                        Wms.Common.Enums.Document.DocumentStatus.Completed
+                        ZalmeMex.Common.Enums.Document.DocumentStatus.Completed
                     },
                     IncludeAllTypes = false,
-                    Types = new List<Wms.Common.Enums.Shipping.ShippingDocumentType>
+                    Types = new List<ZalmeMex.Common.Enums.Shipping.ShippingDocumentType>
                     {
-                        Wms.Common.Enums.Shipping.ShippingDocumentType.ExternalShippingCorrection
+                        ZalmeMex.Common.Enums.Shipping.ShippingDocumentType.ExternalShippingCorrection
                     }, PageSize = int.MaxValue
                 }, cancellationToken);
                 var internalShippingPositions = await _shippingDocumentPositionRepository.FindAllAsync(new ShippingDocumentPositionFilterDto
                 {
                     IssueDateFilter = new DateFilterDto { DateFrom = request.Parameters.DateFrom, DateFromAvailable = true, DateTo = request.Parameters.DateTo, DateToAvailable = true },
                     IncludeAllStatuses = false,
-                    Statuses = new List<Wms.Common.Enums.Document.DocumentStatus>
+                    Statuses = new List<ZalmeMex.Common.Enums.Document.DocumentStatus>
                     {
-                        Wms.Common.Enums.Document.DocumentStatus.Completed
+                        ZalmeMex.Common.Enums.Document.DocumentStatus.Completed
                     },
                     IncludeAllTypes = false,
-                    Types = new List<Wms.Common.Enums.Shipping.ShippingDocumentType>
+                    Types = new List<ZalmeMex.Common.Enums.Shipping.ShippingDocumentType>
                     {
-                        Wms.Common.Enums.Shipping.ShippingDocumentType.InternalShipping
+                        ZalmeMex.Common.Enums.Shipping.ShippingDocumentType.InternalShipping
                     }, PageSize = int.MaxValue
                 }, cancellationToken);
                 var externalDeliveryPositions = await _deliveryDocumentPositionRepository.FindAllAsync(new DeliveryDocumentPositionFilterDto
                 {
                     IncludeAllStatuses = false,
-                    Statuses = new List<Wms.Common.Enums.Document.DocumentStatus> { Wms.Common.Enums.Document.DocumentStatus.Completed },
+                    Statuses = new List<ZalmeMex.Common.Enums.Document.DocumentStatus> { ZalmeMex.Common.Enums.Document.DocumentStatus.Completed },
                     IncludeAllTypes = false,
-                    Types = new List<Wms.Common.Enums.Delivery.DeliveryDocumentType> { Wms.Common.Enums.Delivery.DeliveryDocumentType.ExternalDelivery },
+                    Types = new List<ZalmeMex.Common.Enums.Delivery.DeliveryDocumentType> { ZalmeMex.Common.Enums.Delivery.DeliveryDocumentType.ExternalDelivery },
                     IssueDateFilter = new DateFilterDto { DateFrom = request.Parameters.DateFrom, DateFromAvailable = true, DateTo = request.Parameters.DateTo, DateToAvailable = true },
                     FetchAll = false,
                     PageSize = int.MaxValue
@@ -161,9 +161,9 @@ namespace ZalmeMex.Logic.Commands.Analysis.Warehouse
                 var internalDeliveryPositions = await _deliveryDocumentPositionRepository.FindAllAsync(new DeliveryDocumentPositionFilterDto
                 {
                     IncludeAllStatuses = false,
-                    Statuses = new List<Wms.Common.Enums.Document.DocumentStatus> { Wms.Common.Enums.Document.DocumentStatus.Completed },
+                    Statuses = new List<ZalmeMex.Common.Enums.Document.DocumentStatus> { ZalmeMex.Common.Enums.Document.DocumentStatus.Completed },
                     IncludeAllTypes = false,
-                    Types = new List<Wms.Common.Enums.Delivery.DeliveryDocumentType> { Wms.Common.Enums.Delivery.DeliveryDocumentType.InternalDelivery },
+                    Types = new List<ZalmeMex.Common.Enums.Delivery.DeliveryDocumentType> { ZalmeMex.Common.Enums.Delivery.DeliveryDocumentType.InternalDelivery },
                     IssueDateFilter = new DateFilterDto { DateFrom = request.Parameters.DateFrom, DateFromAvailable = true, DateTo = request.Parameters.DateTo, DateToAvailable = true },
                     FetchAll = false,
                     PageSize = int.MaxValue
@@ -171,9 +171,9 @@ namespace ZalmeMex.Logic.Commands.Analysis.Warehouse
                 var externalDeliveryCorrectionPositions = await _deliveryDocumentPositionRepository.FindAllAsync(new DeliveryDocumentPositionFilterDto
                 {
                     IncludeAllStatuses = false,
-                    Statuses = new List<Wms.Common.Enums.Document.DocumentStatus> { Wms.Common.Enums.Document.DocumentStatus.Completed },
+                    Statuses = new List<ZalmeMex.Common.Enums.Document.DocumentStatus> { ZalmeMex.Common.Enums.Document.DocumentStatus.Completed },
                     IncludeAllTypes = false,
-                    Types = new List<Wms.Common.Enums.Delivery.DeliveryDocumentType> { Wms.Common.Enums.Delivery.DeliveryDocumentType.ExternalDeliveryCorrection },
+                    Types = new List<ZalmeMex.Common.Enums.Delivery.DeliveryDocumentType> { ZalmeMex.Common.Enums.Delivery.DeliveryDocumentType.ExternalDeliveryCorrection },
                     IssueDateFilter = new DateFilterDto { DateFrom = request.Parameters.DateFrom, DateFromAvailable = true, DateTo = request.Parameters.DateTo, DateToAvailable = true },
                     PageSize = int.MaxValue
                 }, cancellationToken);
@@ -258,7 +258,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.Warehouse
                         // The correction document's type decides whether a correction position
                         // counts on the income side or the outcome side. A position whose type is
                         // neither CorrectionIn nor CorrectionOut changes no totals.
-                        if (externalShippingCorrectionPosition.CorrectionDocumentPosition.CorrectionDocument.DocumentType == Wms.Common.Enums.Correction.CorrectionDocumentType.CorrectionIn)
+                        if (externalShippingCorrectionPosition.CorrectionDocumentPosition.CorrectionDocument.DocumentType == ZalmeMex.Common.Enums.Correction.CorrectionDocumentType.CorrectionIn)
                         {
                             movement.ExternalIncomeCorrectionMinusQuantity += externalShippingCorrectionPosition.Quantity ?? 0;
                             movement.ExternalIncomeCorrectionMinusValue += (externalShippingCorrectionPosition.Quantity ?? 0) * (externalShippingCorrectionPosition.NetUnitPrice ?? 0);
@@ -268,7 +268,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.Warehouse
                             movement.IncomeValue -= (externalShippingCorrectionPosition.Quantity ?? 0) * (externalShippingCorrectionPosition.NetUnitPrice ?? 0);
                             movement.FinalQuantity -= externalShippingCorrectionPosition.Quantity ?? 0;
                         }
-                        if (externalShippingCorrectionPosition.CorrectionDocumentPosition.CorrectionDocument.DocumentType == Wms.Common.Enums.Correction.CorrectionDocumentType.CorrectionOut)
+                        if (externalShippingCorrectionPosition.CorrectionDocumentPosition.CorrectionDocument.DocumentType == ZalmeMex.Common.Enums.Correction.CorrectionDocumentType.CorrectionOut)
                         {
                             movement.ExternalOutcomeCorrectionMinusQuantity += externalShippingCorrectionPosition.Quantity ?? 0;
                             movement.ExternalOutcomeCorrectionMinusValue += externalShippingCorrectionPosition.ShippedUnitsValue;
@@ -282,7 +282,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.Warehouse
 
                     foreach (var externalDeliveryCorrectionPosition in externalDeliveryCorrectionPositions.Where(x => x.Material == material))
                     {
-                        if (externalDeliveryCorrectionPosition.CorrectionDocumentPosition.CorrectionDocument.DocumentType == Wms.Common.Enums.Correction.CorrectionDocumentType.CorrectionIn)
+                        if (externalDeliveryCorrectionPosition.CorrectionDocumentPosition.CorrectionDocument.DocumentType == ZalmeMex.Common.Enums.Correction.CorrectionDocumentType.CorrectionIn)
                         {
                             movement.ExternalIncomeCorrectionPlusQuantity += externalDeliveryCorrectionPosition.Quantity ?? 0;
                             movement.ExternalIncomeCorrectionPlusValue += (externalDeliveryCorrectionPosition.Quantity ?? 0) * (externalDeliveryCorrectionPosition.NetUnitPrice ?? 0);
@@ -290,7 +290,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.Warehouse
                             movement.IncomeValue += (externalDeliveryCorrectionPosition.Quantity ?? 0) * (externalDeliveryCorrectionPosition.NetUnitPrice ?? 0);
                             movement.FinalQuantity += externalDeliveryCorrectionPosition.Quantity ?? 0;
                         }
-                        if (externalDeliveryCorrectionPosition.CorrectionDocumentPosition.CorrectionDocument.DocumentType == Wms.Common.Enums.Correction.CorrectionDocumentType.CorrectionOut)
+                        if (externalDeliveryCorrectionPosition.CorrectionDocumentPosition.CorrectionDocument.DocumentType == ZalmeMex.Common.Enums.Correction.CorrectionDocumentType.CorrectionOut)
                         {
                             movement.ExternalOutcomeCorrectionPlusQuantity += externalDeliveryCorrectionPosition.Quantity ?? 0;
                             movement.ExternalOutcomeCorrectionPlusValue += (externalDeliveryCorrectionPosition.Quantity ?? 0) * (externalDeliveryCorrectionPosition.NetUnitPrice ?? 0);
@@ -328,7 +328,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.Warehouse
                 FriendlyName = request.FriendlyName,
                 Parameters = JsonConvert.SerializeObject(request.Parameters),
                 CreateDate = System.DateTime.Now,
-                Type = Wms.Common.Enums.AnalysisDocumentTypeEnum.WarehouseMovement,
+                Type = ZalmeMex.Common.Enums.AnalysisDocumentTypeEnum.WarehouseMovement,
                 Report = JsonConvert.SerializeObject(result)
             };
 

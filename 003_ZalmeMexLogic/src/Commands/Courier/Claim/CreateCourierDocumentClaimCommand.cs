@@ -36,7 +36,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Claim
 
         public async Task<long> Handle(CreateCourierDocumentClaimCommand request, CancellationToken cancellationToken)
         {
-            using (var worker = _factory.Create(needTransaction: true))
+            using (var worker = _factory.Create(inTransaction: true))
             {
 
                 // A new entity is filled by the mapper, so any id carried in the DTO is not used

@@ -34,7 +34,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Claim
 
         public async Task<Unit> Handle(DeleteCourierDocumentClaimCommand request, CancellationToken cancellationToken)
         {
-            using (var worker = _factory.Create(needTransaction: true))
+            using (var worker = _factory.Create(inTransaction: true))
             {
                 // Load returns a reference without querying first, so a missing id shows up only
                 // when the delete runs.

@@ -35,7 +35,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Claim
 
         public async Task<Unit> Handle(UpdateCourierDocumentClaimCommand request, CancellationToken cancellationToken)
         {
-            using (var worker = _factory.Create(needTransaction: true))
+            using (var worker = _factory.Create(inTransaction: true))
             {
                 // The claim is looked up by the id in the DTO and changed inside the transaction,
                 // so the mapped values are saved together on completion.

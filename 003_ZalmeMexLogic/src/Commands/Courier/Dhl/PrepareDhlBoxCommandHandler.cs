@@ -223,7 +223,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Dhl
 
             // Written in a fresh transaction by reloading the document by id, because the
             // request's copy is not attached to this session.
-            using (var worker = _factory.Create(needTransaction: true))
+            using (var worker = _factory.Create(inTransaction: true))
             {
                 var courierDocument = await _courierDocumentRepository.FindByIdAsync(request.CourierDocument.Id);
                 courierDocument.TrackingNumbers = res.shipmentTrackingNumber;

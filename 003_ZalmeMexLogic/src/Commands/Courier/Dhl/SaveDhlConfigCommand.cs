@@ -44,7 +44,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Dhl
         public async Task<Unit> Handle(SaveDhlConfigCommand request,
             CancellationToken cancellationToken)
         {
-            using (var worker = _factory.Create(needTransaction: true))
+            using (var worker = _factory.Create(inTransaction: true))
             {
                 // Only one DHL configuration row is kept; the first found is overwritten,
                 // otherwise a new one is created.

@@ -53,7 +53,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Dhl
             var response = await client.getTrackAndTraceInfoAsync(authData, request.CourierDocument.TrackingNumbers);
             var track = response.getTrackAndTraceInfoResult;
 
-            using (var worker = _factory.Create(needTransaction: true))
+            using (var worker = _factory.Create(inTransaction: true))
             {
                 var courierDocument = await _courierDocumentRepository.FindByIdAsync(request.CourierDocument.Id);
                 

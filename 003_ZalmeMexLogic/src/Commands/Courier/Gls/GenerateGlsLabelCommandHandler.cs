@@ -26,7 +26,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Gls
 			// Config is read before the transaction opens, because the query opens its own unit of
 			// work.
 			var config = await _mediator.Send(new GlsConfigQuery(), cancellationToken);
-	        using (var worker = _factory.Create(isTransactional: true))
+	        using (var worker = _factory.Create(inTransaction: true))
 	        {
                 //we get the documents
 	            var document = request.CourierDocument;

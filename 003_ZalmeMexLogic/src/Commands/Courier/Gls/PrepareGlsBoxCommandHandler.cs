@@ -33,7 +33,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Gls
         public async Task<Unit> Handle(PrepareGlsBoxCommand request, CancellationToken cancellationToken)
         {
 			var config = await _mediator.Send(new GlsConfigQuery(), cancellationToken);
-	        using (var worker = _factory.Create(isTransactional: true))
+	        using (var worker = _factory.Create(inTransaction: true))
 	        {
                 //we get the documents
 	            var document = request.CourierDocument;

@@ -23,7 +23,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Gls
 
         public async Task<Unit> Handle(SaveGlsConfigCommand request, CancellationToken cancellationToken)
         {
-            using (var worker = _factory.Create(isTransactional: true))
+            using (var worker = _factory.Create(inTransaction: true))
             {
                 // Only one setting of this type is kept: the first one found is overwritten, and a
                 // new one is created if none exists.

@@ -23,7 +23,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Info
         {
             // Nothing is persisted unless Complete is reached, so a failure in mapping or saving
             // leaves no partial row.
-            using (var worker = _factory.Create(isTransactional: true))
+            using (var worker = _factory.Create(inTransaction: true))
             {
                 var model = new CourierDocumentInfo();
                 // The mapper fills a fresh entity, so any id carried by the dto does not select an

@@ -19,7 +19,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Info
 
         public async Task<Unit> Handle(DeleteCourierDocumentInfoCommand request, CancellationToken cancellationToken)
         {
-            using (var worker = _factory.Create(isTransactional: true))
+            using (var worker = _factory.Create(inTransaction: true))
             {
                 // LoadAsync is used rather than GetAsync, so the row is not checked for existence
                 // before the delete.

@@ -20,7 +20,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Info
 
         public async Task<Unit> Handle(UpdateCourierDocumentInfoCommand request, CancellationToken cancellationToken)
         {
-            using (var worker = _factory.Create(isTransactional: true))
+            using (var worker = _factory.Create(inTransaction: true))
             {
                 // The entity is loaded first so the mapper changes the tracked instance instead of
                 // a detached copy.

@@ -512,7 +512,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Torritor
 
             // A new committing unit of work reloads the document, so the update uses a fresh
             // session instead of the entity passed in the request.
-            using (var worker = _factory.Create(commit: true))
+            using (var worker = _factory.Create())
             {
                 var courierDocument = await _courierDocumentRepository.FindByIdAsync(request.CourierDocument.Id);
 

@@ -56,7 +56,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Allegro
 
             if (response2.StatusCode != System.Net.HttpStatusCode.OK)
             {
-                throw new WmsException(Resources.Captions.Error + " User Code");
+                throw new WmsException(ZalmeMex.Resources.Captions.Error + " User Code");
             }
 
             // The device code is returned as DriveId; the second command needs it to poll for the

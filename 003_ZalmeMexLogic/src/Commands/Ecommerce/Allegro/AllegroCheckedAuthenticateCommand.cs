@@ -78,7 +78,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Allegro
                 // The refresh token's lifetime is not read from the response; it is set to three
                 // months from now, less a minute.
                 allegroConfigAutorization.TokenRefreshExpires = d.AddMinutes(-1);
-                allegroConfigAutorization.Message = Resources.Messages.AuthorizationConfirmed;
+                allegroConfigAutorization.Message = ZalmeMex.Resources.Messages.AuthorizationConfirmed;
 
                 return allegroConfigAutorization;
             }
@@ -88,7 +88,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Allegro
             // polling can continue.
             if (error == "authorization_pending" || error == "slow_down")
             {
-                allegroConfigAutorization.Message = Resources.Messages.NoConfirmationOfAuthorization;
+                allegroConfigAutorization.Message = ZalmeMex.Resources.Messages.NoConfirmationOfAuthorization;
                 return allegroConfigAutorization;
                 
             }
@@ -97,7 +97,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Allegro
             // step.
             allegroConfigAutorization.DriveId = null;
             allegroConfigAutorization.UrlVerification = null;
-            allegroConfigAutorization.Message = Resources.Messages.ConfirmationErrorRetryAuthorizations;
+            allegroConfigAutorization.Message = ZalmeMex.Resources.Messages.ConfirmationErrorRetryAuthorizations;
 
             return allegroConfigAutorization;
         }

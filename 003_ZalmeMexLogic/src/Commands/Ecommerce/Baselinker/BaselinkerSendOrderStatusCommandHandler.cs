@@ -40,7 +40,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Baselinker
         {
             if (request.ProcessReporter != null)
             {
-                await request.ProcessReporter?.ReportProgress(string.Format(Resources.Messages.IStartSendingOrderStatusesTo0NumberOfDays1, "Baselinker", request.Config.OrderStatusUpdateDays));
+                await request.ProcessReporter?.ReportProgress(string.Format(ZalmeMex.Resources.Messages.IStartSendingOrderStatusesTo0NumberOfDays1, "Baselinker", request.Config.OrderStatusUpdateDays));
             }
 
 
@@ -63,7 +63,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Baselinker
 
                         if (order == null)
                         {
-                            request.ProcessReporter?.ReportWarning(string.Format(Resources.ErrorMessages.The_order_with_the_identifier_0_was_not_found_in_the_store, shippingOrder.ExternalOrderId, shippingOrder.ExternalOrder, 0));
+                            request.ProcessReporter?.ReportWarning(string.Format(ZalmeMex.Resources.ErrorMessages.The_order_with_the_identifier_0_was_not_found_in_the_store, shippingOrder.ExternalOrderId, shippingOrder.ExternalOrder, 0));
                             continue;
                         }
 
@@ -74,7 +74,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Baselinker
                         // gets pushed, never the reverse.
                         if (state != shippingOrder.DocumentStatus)
                         {
-                            request.ProcessReporter?.ReportProgress(string.Format(Resources.Messages.UpdatesOrderStatus01, "Baselinker", shippingOrder.ExternalOrder, 0));
+                            request.ProcessReporter?.ReportProgress(string.Format(ZalmeMex.Resources.Messages.UpdatesOrderStatus01, "Baselinker", shippingOrder.ExternalOrder, 0));
                             await client.UpdateOrderStatus(shippingOrder.ExternalOrderId.Value, MapToBaselinkerStatus(shippingOrder.DocumentStatus, request.Config));
                         }
 
@@ -85,7 +85,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Baselinker
 
             if (request.ProcessReporter != null)
             {
-                await request.ProcessReporter?.ReportProgress(string.Format(Resources.Messages.EndedSendingOrdersStatusesTo0, "Baselinker"));
+                await request.ProcessReporter?.ReportProgress(string.Format(ZalmeMex.Resources.Messages.EndedSendingOrdersStatusesTo0, "Baselinker"));
             }
 
             return Unit.Value;

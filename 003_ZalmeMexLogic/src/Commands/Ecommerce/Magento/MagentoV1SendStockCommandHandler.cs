@@ -143,8 +143,8 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Magento
                     if (request.ProcessReporter != null)
                         await request.ProcessReporter?.ReportProgress(
                             string.Format("{0} Magento {1}. {2}:{3} - {4}:{5}.",
-                                Resources.Messages.StockUpdate, request.Config.Name, Resources.Captions.Material,
-                                material.Reference, Resources.Captions.Quantity, materialQuantity));
+                                ZalmeMex.Resources.Messages.StockUpdate, request.Config.Name, ZalmeMex.Resources.Captions.Material,
+                                material.Reference, ZalmeMex.Resources.Captions.Quantity, materialQuantity));
 
                     // Updates are sent one at a time and awaited in order, so a failure stops the
                     // products that follow.

@@ -34,7 +34,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Payment
 
         public async Task<long> Handle(CreateEcommercePaymentCommand request, CancellationToken cancellationToken)
         {
-            using (var worker = _factory.Create(needAuthorId: false, needAuditLog: true))
+            using (var worker = _factory.Create())
             {
 
                 var model = new EcommercePayment();

@@ -78,7 +78,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
 					// group stops the whole run before anything is sent.
 					if (request.Config.B2BSendPrice == B2BSendTypePrice.SendPriceRetail && priceGroup == null)
 					{
-						throw new WmsException(string.Format(Resources.ErrorMessages.PriceGroupWithId0DoesNotExist, request.Config.PriceGroupPriceDetailId));
+						throw new WmsException(string.Format(ZalmeMex.Resources.ErrorMessages.PriceGroupWithId0DoesNotExist, request.Config.PriceGroupPriceDetailId));
 					}
 
 					foreach (var recipientEffectiveMaterialPrice in recipientEffectiveMaterialPrices)
@@ -89,7 +89,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
 						var currencyId = _currency.FirstOrDefault(x => x.Item2 == recipientEffectiveMaterialPrice.Currency.Symbol)?.Item1 ?? 0;
 						if (currencyId == 0)
 						{
-							_seriLogger.Warning(string.Format(Resources.ErrorMessages.NoCurrencyWithSymbol0, recipientEffectiveMaterialPrice.Currency.Symbol));
+							_seriLogger.Warning(string.Format(ZalmeMex.Resources.ErrorMessages.NoCurrencyWithSymbol0, recipientEffectiveMaterialPrice.Currency.Symbol));
 							continue;
 						}
 
@@ -126,7 +126,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
 						// null.
 						if (productCombinationId == null)
 						{
-							_seriLogger.Error(string.Format(Resources.ErrorMessages.MaterialWithReference0DoesNotExist, reference));
+							_seriLogger.Error(string.Format(ZalmeMex.Resources.ErrorMessages.MaterialWithReference0DoesNotExist, reference));
 						}
 						else
 						{
@@ -164,7 +164,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
 								if (specificPrice != null)
 								{
 									await DeleteSpecificPrice(client, Convert.ToInt64(specificPrice.Element("id").Value), recipientEffectiveMaterialPrice);
-									_seriLogger.Information(string.Format(Resources.Messages.Removed_price_for_b2b_0, MessageData(recipientEffectiveMaterialPrice)));
+									_seriLogger.Information(string.Format(ZalmeMex.Resources.Messages.Removed_price_for_b2b_0, MessageData(recipientEffectiveMaterialPrice)));
 								}
 							}
 							else if (specificPrice == null)
@@ -219,7 +219,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
 
 								await CreateSpecificPrice(client, document, recipientEffectiveMaterialPrice);
 
-								_seriLogger.Information(string.Format(Resources.Messages.Added_price_for_b2b_0, MessageData(recipientEffectiveMaterialPrice)));
+								_seriLogger.Information(string.Format(ZalmeMex.Resources.Messages.Added_price_for_b2b_0, MessageData(recipientEffectiveMaterialPrice)));
 							}
 							else
 							{
@@ -245,7 +245,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
 								// changed, so the other fields keep their shop values.
 								specificPrice.Element("reduction_tax").SetValue("0");
 								await UpdateSpecificPrice(client, specificPrice, recipientEffectiveMaterialPrice);
-								_seriLogger.Information(string.Format(Resources.Messages.Updated_price_for_b2b_0, MessageData(recipientEffectiveMaterialPrice)));
+								_seriLogger.Information(string.Format(ZalmeMex.Resources.Messages.Updated_price_for_b2b_0, MessageData(recipientEffectiveMaterialPrice)));
 							}
 						}
 					}
@@ -274,7 +274,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
 					worker.Complete();
 				}
 
-				_seriLogger.Information(string.Format(Resources.Messages._0SendingWarehouseStates1, "Prestashop " + request.Config.Name, "Stop"));
+				_seriLogger.Information(string.Format(ZalmeMex.Resources.Messages._0SendingWarehouseStates1, "Prestashop " + request.Config.Name, "Stop"));
 			}
 			catch (Exception ex)
 			{

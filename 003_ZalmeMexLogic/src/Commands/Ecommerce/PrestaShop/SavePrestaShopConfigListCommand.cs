@@ -39,7 +39,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
 
         public async Task<Unit> Handle(SavePrestaShopConfigListCommand request, CancellationToken cancellationToken)
         {
-            using (var worker = _factory.Create(needAuthorId: false, needAuditLog: true))
+            using (var worker = _factory.Create())
             {
                 var jsonConfigList =  
                     _jsonSettingRepository.FindByType(JsonSettingType.PrestaShopSettingsCollection).ToList();

@@ -48,13 +48,13 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
             catch (Exception e)
             {
                 // ProcessReporter must be set, or this throws a null-reference exception.
-                request.ProcessReporter.ReportError(Resources.ErrorMessages.RequestFailed + ": " + e.Message);
-                return Resources.ErrorMessages.RequestFailed + ": " + e.Message;
+                request.ProcessReporter.ReportError(ZalmeMex.Resources.ErrorMessages.RequestFailed + ": " + e.Message);
+                return ZalmeMex.Resources.ErrorMessages.RequestFailed + ": " + e.Message;
             }
             if (string.IsNullOrEmpty(accesToken))
             {
-                request.ProcessReporter.ReportError(Resources.ErrorMessages.RequestFailed + ".");
-                return Resources.ErrorMessages.RequestFailed + ".";
+                request.ProcessReporter.ReportError(ZalmeMex.Resources.ErrorMessages.RequestFailed + ".");
+                return ZalmeMex.Resources.ErrorMessages.RequestFailed + ".";
             }
             var client = new RestClient(request.Config.ApiUri);
             client.AddDefaultHeader("Authorization", "Bearer " + accesToken);

@@ -74,7 +74,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
             }
             catch (Exception e)
             {
-                await ReportProgress($"{string.Format(Resources.ErrorMessages.ErrorInConnectionWithThe0System_, "Shoper")}{e.Message}",
+                await ReportProgress($"{string.Format(ZalmeMex.Resources.ErrorMessages.ErrorInConnectionWithThe0System_, "Shoper")}{e.Message}",
                     null, true);
 
                 return Unit.Value;
@@ -84,7 +84,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
             // stops before touching the database.
             if (string.IsNullOrEmpty(authToken))
             {
-                await ReportProgress(string.Format(Resources.ErrorMessages.ErrorInConnectionWithThe0System_, "Shoper"),
+                await ReportProgress(string.Format(ZalmeMex.Resources.ErrorMessages.ErrorInConnectionWithThe0System_, "Shoper"),
                     null, true);
 
                 return Unit.Value;

@@ -100,7 +100,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoplo
             // All saves below are transactional and persist only if Complete is called. Returning
             // early or leaving without Complete discards the recipient, addresses and positions
             // created so far.
-            using (var uow = _factory.Create(useTransaction: true))
+            using (var uow = _factory.Create(inTransaction: true))
             {
                 bool positionBroken = false;
                 string errorMessage = default(string);

@@ -31,7 +31,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoplo
 
         public async Task<Unit> Handle(ShoploSendStockCommand request, CancellationToken cancellationToken)
         {
-            request.ProcessReporter?.ReportProgress(string.Format(Resources.Messages.IStartSendingInventoryTo0NumberOfDays1, "Shoplo", request.ShoploConfig.StockUpdateDays));
+            request.ProcessReporter?.ReportProgress(string.Format(ZalmeMex.Resources.Messages.IStartSendingInventoryTo0NumberOfDays1, "Shoplo", request.ShoploConfig.StockUpdateDays));
 
             using (var worker = _factory.Create())
             {
@@ -71,7 +71,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoplo
                                 // update.
                                 if (decimal.Parse(variant.quantity.ToString()) != quantity)
                                 {
-                                    request.ProcessReporter?.ReportProgress(Resources.Messages.StockUpdate + $" {reference}:{quantity}", 0, reference);
+                                    request.ProcessReporter?.ReportProgress(ZalmeMex.Resources.Messages.StockUpdate + $" {reference}:{quantity}", 0, reference);
                                     var parameters = new Dictionary<string, string> {{"quantity", quantity.ToString()}};
     
                                     await shoploClient.UpdateProduct(productId, variantId, parameters);
@@ -82,7 +82,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoplo
                 }
             }
             
-            request.ProcessReporter?.ReportProgress(string.Format(Resources.Messages.SendingOfWarehouseStockTo0Completed, "Shoplo"));
+            request.ProcessReporter?.ReportProgress(string.Format(ZalmeMex.Resources.Messages.SendingOfWarehouseStockTo0Completed, "Shoplo"));
             
             return Unit.Value;
         }

@@ -20,11 +20,11 @@ namespace ZalmeMex.Logic.Mappings.Events
             Map(x => x.Event).Nullable();
             // The column default is the integer value of TerminalEvents, so rows inserted without
             // this column get that type.
-            Map(x => x.EventType).Not.Nullable().Default(((int)ZalmeMex.Common.EventType.TerminalEvents).ToString());
+            Map(x => x.EventType).Not.Nullable().Default(((int)ZalmeMex.Common.Enums.Event.EventType.TerminalEvents).ToString());
             Map(x => x.EventTransaction).Nullable();
             // Defaults to the integer value of InputDocument; renumbering that enum changes what
             // the stored defaults mean.
-            Map(x => x.EventTransactionType).Not.Nullable().Default(((int)ZalmeMex.Common.EventTransactionType.InputDocument).ToString());
+            Map(x => x.EventTransactionType).Not.Nullable().Default(((int)ZalmeMex.Common.Enums.Event.EventTransactionType.InputDocument).ToString());
             Map(o => o.QuantityBefore).Nullable();
             Map(o => o.QuantityAfter).Nullable();
             // Before and after references are all nullable and lazy, so an event may record only

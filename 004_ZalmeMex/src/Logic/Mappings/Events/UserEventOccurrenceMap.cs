@@ -21,7 +21,7 @@ namespace ZalmeMex.Logic.Mappings.Events
             // occurrence.
             HasMany(x => x.UserEventOccurrenceParameters).LazyLoad().Cascade.None().KeyColumn("UserEventOccurrence").Inverse();
             // Defaults to the integer value of the UserEvent transaction type.
-            Map(x => x.TransactionType).Not.Nullable().Default(((int)ZalmeMex.Common.EventTransactionType.UserEvent).ToString());
+            Map(x => x.TransactionType).Not.Nullable().Default(((int)ZalmeMex.Common.Enums.Event.EventTransactionType.UserEvent).ToString());
             Map(x => x.TransactionDetails).Nullable();
         }
     }

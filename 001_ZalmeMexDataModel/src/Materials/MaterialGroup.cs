@@ -1,0 +1,15 @@
+namespace ZalmeMex.DataModel.Materials
+{
+    public class MaterialGroup
+    {
+        public virtual long Id { get; set; }
+
+        public virtual string Reference { get; set; }
+
+        public virtual string Name { get; set; }
+
+        public virtual string Description { get; set; }
+
+        public virtual string Description2 { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace ZalmeMex.DataModel.Recipients
+{
+    public class RecipientType
+    {
+        public virtual long Id { get; set; }
+
+        public virtual string Name { get; set; }
+
+        public virtual bool Removed { get; set; }
+    }
+}

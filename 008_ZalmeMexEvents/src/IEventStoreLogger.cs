@@ -1,0 +1,9 @@
+namespace ZalmeMex.Events
+{
+    /// <summary>
+    /// Event store logger.
+    /// </summary>
+    public interface IEventStoreLogger
+    {
+    }
+}

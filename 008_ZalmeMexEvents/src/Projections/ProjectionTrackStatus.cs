@@ -1,0 +1,11 @@
+namespace ZalmeMex.Events.Projections
+{
+    public enum ProjectionTrackStatus
+    {
+        Created,
+        Running,
+        WaitingForEventsAfterEmptyPage,
+        WaitingAfterError,
+        Stopped
+    }
+}

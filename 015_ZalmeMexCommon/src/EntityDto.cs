@@ -1,0 +1,35 @@
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+
+namespace ZalmeMex.Common
+{
+    /// <summary>
+    /// Base of the DTOs that stand for a stored entity: it carries the entity's id.
+    /// </summary>
+    [DataContract]
+    public class EntityDto<T> where T : class
+    {
+        [DataMember]
+        public long Id { get; set; }
+
+        /// <summary>
+        /// Deep copy through a JSON round trip. Replace makes the deserializer build new
+        /// collections instead of adding to those made by the initializers; a reference back to
+        /// an object already being copied is left out.
+        /// </summary>
+        public T Clone()
+        {
+            if (!(this is T entity))
+            {
+                return default;
+            }
+
+            var settings = new JsonSerializerSettings
+            {
+                ObjectCreationHandling = ObjectCreationHandling.Replace,
+                ReferenceLoopHandling = ReferenceLoopHandling.Ignore
+            };
+            return JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(entity, settings), settings);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace ZalmeMex.Common.Enums
+{
+    public enum AttachmentTo
+    {
+        Invoice,
+        DeliveryDocument,
+        Sell,
+        Material,
+        ProductDocument,
+        PurchaseDocument,
+        ShippingDocument
+    }
+}

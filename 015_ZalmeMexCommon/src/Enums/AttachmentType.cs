@@ -1,0 +1,7 @@
+namespace ZalmeMex.Common.Enums
+{
+    public enum AttachmentType
+    {
+        PDF
+    }
+}

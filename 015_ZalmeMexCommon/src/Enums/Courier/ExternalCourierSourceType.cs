@@ -1,0 +1,7 @@
+namespace ZalmeMex.Common.Enums.Courier
+{
+    public enum ExternalCourierSourceType
+    {
+        PrestaShop
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace ZalmeMex.Common.Enums.Delivery
+{
+    [Flags]
+    public enum PurchaseTaxProcedures
+    {
+    }
+}

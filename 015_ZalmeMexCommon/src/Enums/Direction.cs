@@ -1,0 +1,6 @@
+namespace ZalmeMex.Common.Enums
+{
+    public enum Direction
+    {
+    }
+}

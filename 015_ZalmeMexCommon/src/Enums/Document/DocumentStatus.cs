@@ -1,0 +1,157 @@
+using System.ComponentModel;
+
+namespace ZalmeMex.Common.Enums.Document
+{
+    public enum DocumentStatus
+    {
+        [Description("None")]
+        None,
+
+        [Description("New")]
+        New,
+
+        [Description("Status ending")]
+        StatusEnding,
+
+        [Description("In progress")]
+        InProgress,
+
+        [Description("Completed")]
+        Completed,
+
+        [Description("Edition")]
+        Edition,
+
+        [Description("Closed")]
+        Closed,
+
+        [Description("Close")]
+        Close,
+
+        [Description("Partialy delivered")]
+        PartialyDelivered,
+
+        [Description("Open")]
+        Open,
+
+        [Description("Unconfirmed")]
+        Unconfirmed,
+
+        [Description("Partially closed")]
+        PartiallyClosed,
+
+        [Description("Cancelled")]
+        Cancelled,
+
+        [Description("Created")]
+        Created,
+
+        [Description("In process")]
+        InProcess,
+
+        [Description("Canceled")]
+        Canceled,
+
+        [Description("Przeslano do magazynu")]
+        PrzeslanoDoMagazynu,
+
+        [Description("W magazynie")]
+        WMagazynie,
+
+        [Description("Anulowano")]
+        Anulowano,
+
+        [Description("Zakonczono")]
+        Zakonczono,
+
+        [Description("Edit")]
+        Edit,
+
+        [Description("Progress")]
+        Progress,
+
+        [Description("Wait")]
+        Wait,
+
+        [Description("Enter state")]
+        EnterState,
+
+        [Description("Finished")]
+        Finished,
+
+        [Description("Work")]
+        Work,
+
+        [Description("Processing")]
+        Processing,
+
+        [Description("Executed")]
+        Executed,
+
+        [Description("Rejected")]
+        Rejected,
+
+        [Description("Opened")]
+        Opened,
+
+        [Description("Started")]
+        Started,
+
+        [Description("Shipped")]
+        Shipped,
+
+        [Description("Reserved")]
+        Reserved,
+
+        [Description("In archive")]
+        InArchive,
+
+        [Description("Printed")]
+        Printed,
+
+        [Description("Recorded")]
+        Recorded,
+
+        [Description("Partially received")]
+        PartiallyReceived,
+
+        [Description("Shipped and finished")]
+        ShippedAndFinished,
+
+        [Description("Is started")]
+        IsStarted,
+
+        [Description("Partially finished")]
+        PartiallyFinished,
+
+        [Description("Awaits processing")]
+        AwaitsProcessing,
+
+        [Description("Confirmed")]
+        Confirmed,
+
+        [Description("Ended")]
+        Ended,
+
+        [Description("Finished receipt")]
+        FinishedReceipt,
+
+        [Description("Exported")]
+        Exported,
+
+        [Description("Correction")]
+        Correction,
+
+        [Description("Building")]
+        Building,
+
+        [Description("Building from external system")]
+        BuildingFromExternalSystem,
+
+        [Description("Initiated")]
+        Initiated,
+
+        [Description("Declared")]
+        Declared
+    }
+}

@@ -1,0 +1,10 @@
+using System.ComponentModel;
+
+namespace ZalmeMex.Common.Enums.Document
+{
+    public enum DocumentSumCalculationType
+    {
+        [Description("Netto")]
+        Netto
+    }
+}

@@ -1,0 +1,499 @@
+using System.ComponentModel;
+
+namespace ZalmeMex.Common.Enums.Document
+{
+    public enum DocumentType
+    {
+        [Description("Audit")]
+        Audit,
+
+        [Description("Correction document minus")]
+        CorrectionDocumentMinus,
+
+        [Description("Correction document plus")]
+        CorrectionDocumentPlus,
+
+        [Description("Shipping advice")]
+        ShippingAdvice,
+
+        [Description("Courier")]
+        Courier,
+
+        [Description("Courier documents")]
+        CourierDocuments,
+
+        [Description("Unloading")]
+        Unloading,
+
+        [Description("Logistic unit")]
+        LogisticUnit,
+
+        [Description("Acceptance document position")]
+        AcceptanceDocumentPosition,
+
+        [Description("Document")]
+        Document,
+
+        [Description("Shipping order")]
+        ShippingOrder,
+
+        [Description("Delivery order")]
+        DeliveryOrder,
+
+        [Description("Delivery document")]
+        DeliveryDocument,
+
+        [Description("Shipping document")]
+        ShippingDocument,
+
+        [Description("Courier document")]
+        CourierDocument,
+
+        [Description("Interior outcome")]
+        InteriorOutcome,
+
+        [Description("PZ")]
+        PZ,
+
+        [Description("Wydanie")]
+        Wydanie,
+
+        [Description("Income")]
+        Income,
+
+        [Description("Delivery")]
+        Delivery,
+
+        [Description("Shipping")]
+        Shipping,
+
+        [Description("Correction")]
+        Correction,
+
+        [Description("Handling unit")]
+        HandlingUnit,
+
+        [Description("Material")]
+        Material,
+
+        [Description("Movement document outgoing")]
+        MovementDocumentOutgoing,
+
+        [Description("Movement document incoming")]
+        MovementDocumentIncoming,
+
+        [Description("ZD")]
+        ZD,
+
+        [Description("RW")]
+        RW,
+
+        [Description("Picking order")]
+        PickingOrder,
+
+        [Description("Service document")]
+        ServiceDocument,
+
+        [Description("Outbound document")]
+        OutboundDocument,
+
+        [Description("Continuous stock taking")]
+        ContinuousStockTaking,
+
+        [Description("Stock taking")]
+        StockTaking,
+
+        [Description("Warehouse receipt")]
+        WarehouseReceipt,
+
+        [Description("Supplier")]
+        Supplier,
+
+        [Description("Withdraw")]
+        Withdraw,
+
+        [Description("Invoice")]
+        Invoice,
+
+        [Description("Advance")]
+        Advance,
+
+        [Description("Trust")]
+        Trust,
+
+        [Description("Correction invoice")]
+        CorrectionInvoice,
+
+        [Description("Buy")]
+        Buy,
+
+        [Description("Receipt")]
+        Receipt,
+
+        [Description("Reception")]
+        Reception,
+
+        [Description("Out of order")]
+        OutOfOrder,
+
+        [Description("Inwentory")]
+        Inwentory,
+
+        [Description("Proforma invoice")]
+        ProformaInvoice,
+
+        [Description("Pre pay")]
+        PrePay,
+
+        [Description("Issue")]
+        Issue,
+
+        [Description("Sale invoice")]
+        SaleInvoice,
+
+        [Description("Sale order")]
+        SaleOrder,
+
+        [Description("Reception package")]
+        ReceptionPackage,
+
+        [Description("Package")]
+        Package,
+
+        [Description("Realisation order")]
+        RealisationOrder,
+
+        [Description("Storno issue")]
+        StornoIssue,
+
+        [Description("Storno reception")]
+        StornoReception,
+
+        [Description("Converting")]
+        Converting,
+
+        [Description("Disposition of sale")]
+        DispositionOfSale,
+
+        [Description("Warehouse disassembling")]
+        WarehouseDisassembling,
+
+        [Description("Kit")]
+        Kit,
+
+        [Description("Working kit")]
+        WorkingKit,
+
+        [Description("Work")]
+        Work,
+
+        [Description("Administration")]
+        Administration,
+
+        [Description("Pallet")]
+        Pallet,
+
+        [Description("Shipping note se")]
+        ShippingNoteSe,
+
+        [Description("Shipping note s")]
+        ShippingNoteS,
+
+        [Description("Shipping note web")]
+        ShippingNoteWeb,
+
+        [Description("Shipping note out")]
+        ShippingNoteOut,
+
+        [Description("Shipping note coll")]
+        ShippingNoteColl,
+
+        [Description("Receipt note")]
+        ReceiptNote,
+
+        [Description("Receipt note in")]
+        ReceiptNoteIn,
+
+        [Description("Receipt note web")]
+        ReceiptNoteWeb,
+
+        [Description("Received")]
+        Received,
+
+        [Description("Sent")]
+        Sent,
+
+        [Description("Movement doc")]
+        MovementDoc,
+
+        [Description("Transfer doc")]
+        TransferDoc,
+
+        [Description("Production document coded")]
+        ProductionDocumentCoded,
+
+        [Description("Production document gt web")]
+        ProductionDocumentGtWeb,
+
+        [Description("Customer")]
+        Customer,
+
+        [Description("Correction accept doc")]
+        CorrectionAcceptDoc,
+
+        [Description("Correction scrap doc")]
+        CorrectionScrapDoc,
+
+        [Description("Correction reevaluation doc")]
+        CorrectionReevaluationDoc,
+
+        [Description("Audit doc")]
+        AuditDoc,
+
+        [Description("Stock taking doc")]
+        StockTakingDoc,
+
+        [Description("Corrective invoice")]
+        CorrectiveInvoice,
+
+        [Description("Advance invoice")]
+        AdvanceInvoice,
+
+        [Description("Final invoice")]
+        FinalInvoice,
+
+        [Description("Wycena kalkulacyjna")]
+        WycenaKalkulacyjna,
+
+        [Description("Administracyjna kalkulacja")]
+        AdministracyjnaKalkulacja,
+
+        [Description("Wycena kalkulacyjna administracyjna")]
+        WycenaKalkulacyjnaAdministracyjna,
+
+        [Description("ZMP")]
+        ZMP,
+
+        [Description("JL")]
+        JL,
+
+        [Description("ZWP")]
+        ZWP,
+
+        [Description("PAD")]
+        PAD,
+
+        [Description("PAR")]
+        PAR,
+
+        [Description("PAS")]
+        PAS,
+
+        [Description("KFZ")]
+        KFZ,
+
+        [Description("FZAL")]
+        FZAL,
+
+        [Description("FKON")]
+        FKON,
+
+        [Description("ZAL")]
+        ZAL,
+
+        [Description("KON")]
+        KON,
+
+        [Description("FV")]
+        FV,
+
+        [Description("OD")]
+        OD,
+
+        [Description("KFV")]
+        KFV,
+
+        [Description("KFZAL")]
+        KFZAL,
+
+        [Description("KFKON")]
+        KFKON,
+
+        [Description("RO")]
+        RO,
+
+        [Description("WZ")]
+        WZ,
+
+        [Description("MW")]
+        MW,
+
+        [Description("PW")]
+        PW,
+
+        [Description("PO")]
+        PO,
+
+        [Description("CSE")]
+        CSE,
+
+        [Description("CWE")]
+        CWE,
+
+        [Description("MZ")]
+        MZ,
+
+        [Description("INW")]
+        INW,
+
+        [Description("PAO")]
+        PAO,
+
+        [Description("DST")]
+        DST,
+
+        [Description("SUP")]
+        SUP,
+
+        [Description("MAT")]
+        MAT,
+
+        [Description("QN")]
+        QN,
+
+        [Description("Audit document")]
+        AuditDocument,
+
+        [Description("Correction shipping document")]
+        CorrectionShippingDocument,
+
+        [Description("Correction delivery document")]
+        CorrectionDeliveryDocument,
+
+        [Description("Courier inpost")]
+        CourierInpost,
+
+        [Description("Prepayment")]
+        Prepayment,
+
+        [Description("Final")]
+        Final,
+
+        [Description("MOV SIMPLE")]
+        MOV_SIMPLE,
+
+        [Description("MOV DOCUMENT")]
+        MOV_DOCUMENT,
+
+        [Description("Product order")]
+        ProductOrder,
+
+        [Description("Product service")]
+        ProductService,
+
+        [Description("Consumption order")]
+        ConsumptionOrder,
+
+        [Description("Movement document")]
+        MovementDocument,
+
+        [Description("Outcome order")]
+        OutcomeOrder,
+
+        [Description("Outcome")]
+        Outcome,
+
+        [Description("Purchase document")]
+        Purchase_document,
+
+        [Description("Recipient")]
+        Recipient,
+
+        [Description("Production document")]
+        ProductionDocument,
+
+        [Description("Outcome order document")]
+        OutcomeOrderDocument,
+
+        [Description("Outcome document")]
+        OutcomeDocument,
+
+        [Description("Income document")]
+        IncomeDocument,
+
+        [Description("Purchase order")]
+        PurchaseOrder,
+
+        [Description("Purchase document")]
+        PurchaseDocument,
+
+        [Description("Customer order")]
+        CustomerOrder,
+
+        [Description("Sales document")]
+        SalesDocument,
+
+        [Description("Sales order")]
+        SalesOrder,
+
+        [Description("Release out document")]
+        ReleaseOutDocument,
+
+        [Description("Transfer document")]
+        TransferDocument,
+
+        [Description("Receipt in production")]
+        ReceiptInProduction,
+
+        [Description("Receipt in production order")]
+        ReceiptInProductionOrder,
+
+        [Description("Production group")]
+        ProductionGroup,
+
+        [Description("Production batch")]
+        ProductionBatch,
+
+        [Description("Return from customer document")]
+        ReturnFromCustomerDocument,
+
+        [Description("Warehouse receipt order")]
+        WarehouseReceiptOrder,
+
+        [Description("Warehouse release order")]
+        WarehouseReleaseOrder,
+
+        [Description("Movement order")]
+        MovementOrder,
+
+        [Description("Return delivery document")]
+        ReturnDeliveryDocument,
+
+        [Description("Weigher document")]
+        WeigherDocument,
+
+        [Description("Scanner document")]
+        ScannerDocument,
+
+        [Description("Inventory document")]
+        InventoryDocument,
+
+        [Description("Release in document")]
+        ReleaseInDocument,
+
+        [Description("Correction document")]
+        CorrectionDocument,
+
+        [Description("Complaint document")]
+        ComplaintDocument,
+
+        [Description("Packing document")]
+        PackingDocument,
+
+        [Description("Warehouse shipping")]
+        WarehouseShipping,
+
+        [Description("Bill of landing")]
+        BillOfLanding
+    }
+}

@@ -1,0 +1,8 @@
+using System.ComponentModel;
+
+namespace ZalmeMex.Common.Enums.Document
+{
+    public enum PriorityEnum
+    {
+    }
+}

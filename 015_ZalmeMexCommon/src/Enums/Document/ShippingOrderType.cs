@@ -1,0 +1,7 @@
+namespace ZalmeMex.Common.Enums.Document
+{
+    public enum ShippingOrderType
+    {
+        Sales
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZalmeMex.Common.Enums.Ecommerce
+{
+    public enum AllegroSendStatus
+    {
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using ZalmeMex.Common.Enums.Courier;
+using ZalmeMex.Common.Enums.Delivery;
+using ZalmeMex.Common.Enums.Document;
+using ZalmeMex.Common.Enums.Invoice;
+using ZalmeMex.Common.Enums.Shipping;
+
+namespace ZalmeMex.Common.Enums
+{
+    /// <summary>
+    /// Converts the kind of a document to the DocumentType its numbering series and attributes are
+    /// kept under. A kind whose name is also a DocumentType maps to that value; any other kind
+    /// maps to the general type of its document family.
+    /// </summary>
+    public static class EnumConverter
+    {
+        public static DocumentType ToDocumentType(this InvoiceType invoiceType)
+        {
+            return ToDocumentType(invoiceType.ToString(), DocumentType.Invoice);
+        }
+
+        public static DocumentType ToDocumentType(this ShippingDocumentType shippingDocumentType)
+        {
+            return ToDocumentType(shippingDocumentType.ToString(), DocumentType.ShippingDocument);
+        }
+
+        public static DocumentType ToDocumentType(this DeliveryDocumentType deliveryDocumentType)
+        {
+            return ToDocumentType(deliveryDocumentType.ToString(), DocumentType.DeliveryDocument);
+        }
+
+        public static DocumentType ToDocumentType(this CourierDocumentType courierDocumentType)
+        {
+            return ToDocumentType(courierDocumentType.ToString(), DocumentType.CourierDocument);
+        }
+
+        /// <summary>
+        /// The document types whose attributes a list of the given filter type shows: every
+        /// invoice kind for the invoice list and every courier document kind for the courier
+        /// list. Other lists show no attributes, so their list is empty.
+        /// </summary>
+        public static List<DocumentType> FilterToDocumentType(FilterType filterType)
+        {
+            switch (filterType)
+            {
+                case FilterType.Invoice:
+                    return Enum.GetValues(typeof(InvoiceType)).Cast<InvoiceType>().Select(x => x.ToDocumentType()).Distinct().ToList();
+                case FilterType.CourierDocuments:
+                    return Enum.GetValues(typeof(CourierDocumentType)).Cast<CourierDocumentType>().Select(x => x.ToDocumentType()).Distinct().ToList();
+                default:
+                    return new List<DocumentType>();
+            }
+        }
+
+        private static DocumentType ToDocumentType(string name, DocumentType familyType)
+        {
+            DocumentType documentType;
+            return Enum.TryParse(name, out documentType) ? documentType : familyType;
+        }
+    }
+}

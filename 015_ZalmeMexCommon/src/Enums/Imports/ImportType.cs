@@ -1,0 +1,6 @@
+namespace ZalmeMex.Common.Enums.Imports
+{
+    public enum ImportType
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZalmeMex.Common.Enums.Invoice
+{
+    public enum FiscalPrinterProtocolType
+    {
+        PosnetRecoveryProtocol,
+        ComPort,
+        Com
+    }
+}

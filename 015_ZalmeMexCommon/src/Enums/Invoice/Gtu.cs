@@ -1,0 +1,8 @@
+using System.ComponentModel;
+
+namespace ZalmeMex.Common.Enums.Invoice
+{
+    public enum Gtu
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace ZalmeMex.Common.Enums.Invoice
+{
+    public enum InvoiceListItemType
+    {
+        Material,
+        Service,
+        ServiceItem,
+        Item
+    }
+}

@@ -1,0 +1,7 @@
+namespace ZalmeMex.Common.Enums.Invoice
+{
+    public enum SalesDocumentType
+    {
+        Correction
+    }
+}

@@ -1,0 +1,10 @@
+namespace ZalmeMex.Common.Enums
+{
+    public enum LogType
+    {
+        Errors,
+        Notice,
+        Error,
+        Warning
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZalmeMex.Common.Enums.LogisticUnits
+{
+    public enum MobileSettingAddUnitMaterialSearch
+    {
+    }
+}

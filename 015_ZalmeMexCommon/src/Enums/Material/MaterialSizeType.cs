@@ -1,0 +1,9 @@
+namespace ZalmeMex.Common.Enums.Material
+{
+    public enum MaterialSizeType
+    {
+        Length,
+        Width,
+        Height
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZalmeMex.Common.Enums.Movement
+{
+    public enum OptimizationAlgorithmStrategy
+    {
+    }
+}

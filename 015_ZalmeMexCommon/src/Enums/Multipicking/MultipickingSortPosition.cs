@@ -1,0 +1,6 @@
+namespace ZalmeMex.Common.Enums.Multipicking
+{
+    public enum MultipickingSortPosition
+    {
+    }
+}

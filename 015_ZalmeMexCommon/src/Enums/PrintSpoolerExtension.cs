@@ -1,0 +1,8 @@
+namespace ZalmeMex.Common.Enums
+{
+    public enum PrintSpoolerExtension
+    {
+        Pdf,
+        Gif
+    }
+}

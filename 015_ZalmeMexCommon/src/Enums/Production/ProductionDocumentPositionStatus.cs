@@ -1,0 +1,40 @@
+using System.ComponentModel;
+
+namespace ZalmeMex.Common.Enums.Production
+{
+    public enum ProductionDocumentPositionStatus
+    {
+        [Description("New")]
+        New,
+
+        [Description("Planned")]
+        Planned,
+
+        [Description("In progress")]
+        InProgress,
+
+        [Description("Done")]
+        Done,
+
+        [Description("Canceled")]
+        Canceled,
+
+        [Description("Extracted")]
+        Extracted,
+
+        [Description("Waiting")]
+        Waiting,
+
+        [Description("Closed")]
+        Closed,
+
+        [Description("Cancelled")]
+        Cancelled,
+
+        [Description("Released")]
+        Released,
+
+        [Description("Started")]
+        Started
+    }
+}

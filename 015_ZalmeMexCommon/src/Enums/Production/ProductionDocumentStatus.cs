@@ -1,0 +1,37 @@
+using System.ComponentModel;
+
+namespace ZalmeMex.Common.Enums.Production
+{
+    public enum ProductionDocumentStatus
+    {
+        [Description("New")]
+        New,
+
+        [Description("Completed")]
+        Completed,
+
+        [Description("Canceled")]
+        Canceled,
+
+        [Description("Cancelled")]
+        Cancelled,
+
+        [Description("Closed")]
+        Closed,
+
+        [Description("Released")]
+        Released,
+
+        [Description("Waiting")]
+        Waiting,
+
+        [Description("In progress")]
+        InProgress,
+
+        [Description("Done")]
+        Done,
+
+        [Description("Started")]
+        Started
+    }
+}

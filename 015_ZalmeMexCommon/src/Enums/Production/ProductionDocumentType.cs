@@ -1,0 +1,13 @@
+namespace ZalmeMex.Common.Enums.Production
+{
+    public enum ProductionDocumentType
+    {
+        Production,
+        Disassembly,
+        External,
+        Order,
+        Service,
+        SemiRawMaterial,
+        ProductionOrder
+    }
+}

@@ -1,0 +1,7 @@
+namespace ZalmeMex.Common.Enums.Project
+{
+    public enum ProjectStatus
+    {
+        Closed
+    }
+}

@@ -1,0 +1,10 @@
+namespace ZalmeMex.Common.Enums.Purchase
+{
+    public enum PurchaseDocumentType
+    {
+        IssuedDocumentCorrection,
+        Proforma,
+        Regular,
+        Correction
+    }
+}

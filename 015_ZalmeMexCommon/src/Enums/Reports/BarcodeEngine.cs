@@ -1,0 +1,8 @@
+namespace ZalmeMex.Common.Enums.Reports
+{
+    public enum BarcodeEngine
+    {
+        dotNetBarcode,
+        DevExpress
+    }
+}

@@ -1,0 +1,7 @@
+namespace ZalmeMex.Common.Enums.Reports
+{
+    public enum GenerateReportFormat
+    {
+        Pdf
+    }
+}

@@ -1,0 +1,8 @@
+namespace ZalmeMex.Common.Enums.Reports
+{
+    public enum TemplateEngine
+    {
+        Html2Pdf,
+        Puppeteer
+    }
+}

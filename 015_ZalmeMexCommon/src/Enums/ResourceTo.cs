@@ -1,0 +1,10 @@
+namespace ZalmeMex.Common.Enums
+{
+    public enum ResourceTo
+    {
+        Item,
+        LogisticUnit,
+        Material,
+        ProductDocument
+    }
+}

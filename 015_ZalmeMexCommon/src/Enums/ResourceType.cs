@@ -1,0 +1,9 @@
+namespace ZalmeMex.Common.Enums
+{
+    public enum ResourceType
+    {
+        Image,
+        Photo,
+        Normal
+    }
+}

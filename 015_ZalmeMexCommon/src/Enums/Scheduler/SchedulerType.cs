@@ -1,0 +1,8 @@
+namespace ZalmeMex.Common.Enums.Scheduler
+{
+    public enum SchedulerType
+    {
+        MailSendStock,
+        Prestashop
+    }
+}

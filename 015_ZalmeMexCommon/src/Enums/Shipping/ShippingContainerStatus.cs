@@ -1,0 +1,6 @@
+namespace ZalmeMex.Common.Enums.Shipping
+{
+    public enum ShippingContainerStatus
+    {
+    }
+}

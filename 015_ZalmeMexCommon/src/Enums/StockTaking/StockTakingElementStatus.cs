@@ -1,0 +1,67 @@
+using System.ComponentModel;
+
+namespace ZalmeMex.Common.Enums.StockTaking
+{
+    public enum StockTakingElementStatus
+    {
+        [Description("New")]
+        New,
+
+        [Description("Add log unit")]
+        AddLogUnit,
+
+        [Description("Completed")]
+        Completed,
+
+        [Description("Archived")]
+        Archived,
+
+        [Description("Confirmed")]
+        Confirmed,
+
+        [Description("Booked")]
+        Booked,
+
+        [Description("Created")]
+        Created,
+
+        [Description("Paused")]
+        Paused,
+
+        [Description("To do")]
+        ToDo,
+
+        [Description("Free")]
+        Free,
+
+        [Description("Done")]
+        Done,
+
+        [Description("Inventarisiert")]
+        Inventarisiert,
+
+        [Description("Closed")]
+        Closed,
+
+        [Description("To process")]
+        ToProcess,
+
+        [Description("Checked")]
+        Checked,
+
+        [Description("Missing at check")]
+        MissingAtCheck,
+
+        [Description("Close")]
+        Close,
+
+        [Description("Ad hoc")]
+        AdHoc,
+
+        [Description("Physical")]
+        Physical,
+
+        [Description("Positional")]
+        Positional
+    }
+}

@@ -1,0 +1,7 @@
+namespace ZalmeMex.Common.Enums.Tasks
+{
+    public enum TaskMode
+    {
+        Manual
+    }
+}

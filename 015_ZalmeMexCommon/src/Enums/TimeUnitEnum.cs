@@ -1,0 +1,9 @@
+namespace ZalmeMex.Common.Enums
+{
+    public enum TimeUnitEnum
+    {
+        Day,
+        Week,
+        Month
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZalmeMex.Common.Enums.Users
+{
+    public enum B2BUserVisibleOrdersEnum
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace ZalmeMex.Common.Enums.Users
+{
+    public enum MaterialTypeEnum
+    {
+        Service
+    }
+}

@@ -1,0 +1,11 @@
+namespace ZalmeMex.Common.Enums.Users
+{
+    public enum UserTypeEnum
+    {
+        Role,
+        Employee,
+        Contractor,
+        Mobile,
+        Wms
+    }
+}

@@ -1,0 +1,25 @@
+namespace ZalmeMex.Common.Settings
+{
+    /// <summary>
+    /// Settings of the API read from main.json.
+    /// </summary>
+    public class WmsConfig
+    {
+        public WmsDatabaseConfig Database { get; set; }
+
+        public WmsModulesConfig Modules { get; set; }
+
+        /// <summary>
+        /// Addresses the API listens on.
+        /// </summary>
+        public string ApiUrls { get; set; }
+
+        /// <summary>
+        /// Chrome used to print PDF reports; when empty, Chrome is downloaded into
+        /// DownloadChromeLocal.
+        /// </summary>
+        public string ChromeExe { get; set; }
+
+        public string DownloadChromeLocal { get; set; }
+    }
+}
