@@ -38,7 +38,6 @@ using ZalmeMex.Logic.SecondaryServices.SerialPorts.Controlers.HID;
 using ZalmeMex.Logic.SecondaryServices.SerialPorts.Controlers.Serial;
 using ZalmeMex.Logic.SecondaryServices.SerialPorts.Controlers.Tcp;
 using ZalmeMex.Resources;
-using ZalmeMex.Resources.Settings;
 
 namespace ZalmeMex.Logic.Initializer
 {

@@ -36,6 +36,8 @@ namespace ZalmeMex.ServiceInterfaces.AnalysisService
         {
             Info = 0,
             Error,
+            Normal = Info,
+            Information = Info,
         }
 
     }

@@ -8,6 +8,7 @@ using Newtonsoft.Json.Linq;
 using ZalmeMex.Common;
 using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.ServiceInterfaces.Filter;
+using ZalmeMex.ServiceInterfaces.SequenceService;
 
 namespace ZalmeMex.ServiceInterfaces.Common
 {
@@ -266,6 +267,15 @@ namespace ZalmeMex.ServiceInterfaces.Common
         public bool DateToAvailable { get; set; }
 
         public async Task Accept(IDateFilterVisitor visitor) => await visitor.Visit(this);
+
+        /// <summary>
+        /// Resolves the preset DateRange into DateFrom and DateTo before the filter is sent.
+        /// </summary>
+        public Task PreProcess(Func<DocumentType, Task<ICollection<DocumentNumberDto>>> visibleDocumentNumbers)
+        {
+            Recalculate();
+            return Task.CompletedTask;
+        }
 
         public static DateFilterDto PreviewByDateRange(DateRangeEnum dateRange)
         {
@@ -621,6 +631,15 @@ namespace ZalmeMex.ServiceInterfaces.Common
         /// </summary>
         [DataMember]
         public bool RefreshOnViewChange { get; set; }
+
+        /// <summary>
+        /// Narrows the filter to what the user may see before it is sent; filters with document
+        /// definitions override it.
+        /// </summary>
+        public virtual Task PreProcess(Func<DocumentType, Task<ICollection<DocumentNumberDto>>> visibleDocumentNumbers)
+        {
+            return Task.CompletedTask;
+        }
 
         /// <summary>
         /// Klonuje obiekt

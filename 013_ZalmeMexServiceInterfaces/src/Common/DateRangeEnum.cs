@@ -49,5 +49,7 @@ namespace ZalmeMex.ServiceInterfaces.Common
         [EnumMember]
         [Description("Poprzedni rok")]
         LastYear,
+
+        None = Custom,
     }
 }

@@ -48,6 +48,12 @@ namespace ZalmeMex.ServiceInterfaces.Common
 
         [LocalizedDescription("CSharpScript")]
         [EnumMember]
-        CSharpScript
+        CSharpScript,
+
+        Standard = Constant,
+        Variable = FieldBinding,
+        Regex = FieldBinding,
+        Function = CSharpScript,
+        CsScript = CSharpScript
     }
 }

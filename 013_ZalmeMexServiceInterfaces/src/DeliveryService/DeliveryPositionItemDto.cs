@@ -11,7 +11,6 @@ using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.SupplierService;
 using ZalmeMex.ServiceInterfaces.UserService;
 using System.Runtime.Serialization;
-using ZalmeMex.Common.Enums.Order;
 
 
 namespace ZalmeMex.ServiceInterfaces.DeliveryService

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using ZalmeMex.Common;
 using ZalmeMex.Common.Attributes;
 using ZalmeMex.Common.Enums.Attribute;
-using ZalmeMex.Common.Enums.Serial;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 

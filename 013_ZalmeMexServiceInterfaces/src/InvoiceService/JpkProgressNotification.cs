@@ -26,7 +26,10 @@ namespace ZalmeMex.ServiceInterfaces.InvoiceService
         public enum NotificationType
         {
             Info,
-            Error
+            Error,
+            Progress = Info,
+            Execute = Info,
+            msg = Info
         }
     }
 }

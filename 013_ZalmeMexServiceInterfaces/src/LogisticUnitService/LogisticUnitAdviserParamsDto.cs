@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using ZalmeMex.Common.Enums.LogisticUnits;
 using ZalmeMex.Common.Enums.Shipping;
-using ZalmeMex.Common.Interfaces;
 
 namespace ZalmeMex.ServiceInterfaces.LogisticUnitService
 {

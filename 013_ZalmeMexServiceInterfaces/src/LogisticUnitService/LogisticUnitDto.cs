@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using ZalmeMex.Common.Attributes;
-using ZalmeMex.Common.Interfaces;
 using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.SupplierService;
 

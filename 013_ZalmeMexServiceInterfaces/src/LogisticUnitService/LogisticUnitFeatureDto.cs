@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using ZalmeMex.Common.Interfaces;
 
 namespace ZalmeMex.ServiceInterfaces.LogisticUnitService
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using ZalmeMex.Common.Interfaces;
 
 namespace ZalmeMex.ServiceInterfaces.LogisticUnitService
 {

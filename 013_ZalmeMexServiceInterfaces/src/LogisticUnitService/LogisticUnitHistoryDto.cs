@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using ZalmeMex.Common.Attributes;
-using ZalmeMex.Common.Interfaces;
 using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.SupplierService;
 using ZalmeMex.ServiceInterfaces.UserService;

@@ -11,7 +11,6 @@ using ZalmeMex.ServiceInterfaces.SequenceService;
 using ZalmeMex.ServiceInterfaces.SupplierService;
 using ZalmeMex.ServiceInterfaces.TopologyService;
 using ZalmeMex.Common.Attributes;
-using ZalmeMex.Common.Types;
 using ZalmeMex.ServiceInterfaces.Attributes;
 using ZalmeMex.Common.Enums.Invoice;
 

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using ZalmeMex.Common.Interfaces;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 
 namespace ZalmeMex.ServiceInterfaces.MaterialService

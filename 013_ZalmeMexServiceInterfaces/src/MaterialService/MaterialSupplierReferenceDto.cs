@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using ZalmeMex.Common.Attributes;
-using ZalmeMex.Common.Interfaces;
 using ZalmeMex.ServiceInterfaces.SupplierService;
 
 namespace ZalmeMex.ServiceInterfaces.MaterialService

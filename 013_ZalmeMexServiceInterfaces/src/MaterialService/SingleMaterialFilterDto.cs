@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using ZalmeMex.Common.Interfaces;
 
 namespace ZalmeMex.ServiceInterfaces.MaterialService
 {

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using ZalmeMex.Common.Interfaces;
 
 namespace ZalmeMex.ServiceInterfaces.MaterialService
 {

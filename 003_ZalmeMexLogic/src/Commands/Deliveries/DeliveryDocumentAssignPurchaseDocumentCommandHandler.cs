@@ -12,7 +12,7 @@ namespace ZalmeMex.Logic.Commands.Deliveries
     using NHibernate.Linq;
     using Repositories.Deliveries;
     using Repositories.Purchase;
-    using Resources;
+    using ZalmeMex.Resources;
 
     /// <summary>
     /// Links a purchase document to a delivery document, carrying the link over to the order that

@@ -16,7 +16,7 @@ namespace ZalmeMex.Logic.Commands.Deliveries
     using Repositories.Documents;
     using Repositories.Materials;
     using Repositories.Users;
-    using Resources;
+    using ZalmeMex.Resources;
 
     /// <summary>
     /// Creates one delivery document, with its positions, from an imported CSV file, adding the

@@ -18,7 +18,7 @@ namespace ZalmeMex.Logic.Commands.Deliveries
     using Repositories.Common;
     using Repositories.Deliveries;
     using Repositories.Settings;
-    using Resources;
+    using ZalmeMex.Resources;
 
     /// <summary>
     /// Creates a delivery document from a mobile device, using the number the device supplies.

@@ -7,7 +7,7 @@ namespace ZalmeMex.Logic.Commands.Movements
     using Infrastructure.DataAccess.Hibernate;
     using Repositories.Topology;
     using DataModel.Movement;
-    using Resources;
+    using ZalmeMex.Resources;
     using Common.Enums.Movement;
     using Common.Exceptions;
     using DataModel.ContainerManagement;

@@ -12,7 +12,7 @@ namespace ZalmeMex.Logic.Commands.Movements
     using Repositories.Topology;
     using DataModel.Movement;
     using DataModel.Topology;
-    using Resources;
+    using ZalmeMex.Resources;
 
     public class UpdateMovementDocumentCommandHandler : IRequestHandler<UpdateMovementDocumentCommand>
     {

@@ -23,7 +23,7 @@ namespace ZalmeMex.Logic.Commands.StockTaking
     using System.Threading;
     using System.Threading.Tasks;
 
-    using Resources;
+    using ZalmeMex.Resources;
 
     // ReSharper disable once UnusedMember.Global - used by Mediator
     internal class ImportStockTakingPositionsCommandHandler : IRequestHandler<ImportStockTakingPositionsCommand, Unit>

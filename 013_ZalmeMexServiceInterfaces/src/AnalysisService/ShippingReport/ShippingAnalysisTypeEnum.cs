@@ -17,5 +17,8 @@ namespace ZalmeMex.ServiceInterfaces.AnalysisService.ShippingReport
         [EnumMember]
         [Description("Przegląd okresowy")]
         CycleReview,
+
+        ZamKonzerwowy = InformationLevel,
+        UzupelnianieUstalnyRytm = CycleReview,
     }
 }

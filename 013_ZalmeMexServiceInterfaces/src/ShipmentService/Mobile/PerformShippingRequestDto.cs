@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using ZalmeMex.Common;
 using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.Common.Enums.Shipping;
-using ZalmeMex.Common.Enums.Logistic;
 
 
 namespace ZalmeMex.ServiceInterfaces.ShipmentService.Mobile

@@ -13,7 +13,6 @@ using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate.QueryDsl;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Resources;
-using ZalmeMex.Resources.Extensions;
 using ZalmeMex.ServiceInterfaces.AnalysisService;
 using ZalmeMex.ServiceInterfaces.AnalysisService.OccupancyProductionStations;
 using MediatR;

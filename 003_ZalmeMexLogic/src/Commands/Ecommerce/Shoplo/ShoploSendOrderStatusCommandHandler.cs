@@ -12,7 +12,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoplo
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using Resources;
+    using ZalmeMex.Resources;
 
     /// <summary>
     /// Compares each recent shipping document with its shop order and sends the warehouse status
