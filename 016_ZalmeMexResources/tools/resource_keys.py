@@ -42,6 +42,10 @@ def binds_here(path, text, prefix, cls):
         return not any(n.startswith('ZalmeMex.Views') for n in namespaces)
     if re.search(r'(?m)^\s*@?using\s+(ZalmeMex|Wms)\.Resources\s*;?\s*$', text):
         return True
+    if re.search(r'(?m)^\s*using\s+Resources\s*;', text):
+        # a using inside the namespace: Resources is the nearest enclosing namespace's child
+        return not any(n.startswith(('ZalmeMex.Views', 'ZalmeMex.Logic.Commands', 'ZalmeMex.Logic.Queries'))
+                       for n in namespaces)
     if re.search(r'(?m)^\s*using\s+' + cls + r'\s*=\s*(global::)?(ZalmeMex|Wms)\.Resources\.' + cls + r'\s*;', text):
         return True
     return False

@@ -550,9 +550,9 @@ namespace DevExpress.XtraLayout
             try
             {
                 var size = ClientSize;
-                var minimum = _root.Size;
                 _root.Arrange(new Rectangle(AutoScrollPosition, new Size(Math.Max(size.Width, 10), Math.Max(size.Height, 10))), true);
-                AutoScrollMinSize = new Size(0, 0);
+                foreach (var hidden in HiddenItems)
+                    hidden.Arrange(Rectangle.Empty, false);
             }
             finally
             {

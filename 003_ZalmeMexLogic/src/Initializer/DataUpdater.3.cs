@@ -5,7 +5,6 @@ using ZalmeMex.Common.Enums.Correction;
 using ZalmeMex.Common.Enums.Delivery;
 using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.Common.Enums.Shipping;
-using ZalmeMex.Common.Enums.Stock;
 using ZalmeMex.Common.License;
 using ZalmeMex.DataModel.Correction;
 using ZalmeMex.DataModel.Deliveries;

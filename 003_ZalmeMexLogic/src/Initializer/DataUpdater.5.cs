@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using ZalmeMex.Common.Enums.Correction;
 using ZalmeMex.Common.Enums.Invoice;
-using ZalmeMex.Common.Enums.SimpleBilling;
 using ZalmeMex.DataModel.Common;
 using ZalmeMex.DataModel.Correction;
 using ZalmeMex.DataModel.Import;

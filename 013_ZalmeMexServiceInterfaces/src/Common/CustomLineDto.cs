@@ -40,6 +40,9 @@ namespace ZalmeMex.ServiceInterfaces.Common
         /// </summary>
         [DataMember]
         public List<CustomLineDto> Lines { get; set; }
+
+        [DataMember]
+        public string ErrorMessage { get; set; }
     }
 
     [DataContract]

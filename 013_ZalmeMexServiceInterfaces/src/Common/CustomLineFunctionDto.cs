@@ -45,6 +45,12 @@ namespace ZalmeMex.ServiceInterfaces.Common
         [DataMember]
         public VariableDto FontSizeVariable { get; set; }
 
+        [DataMember]
+        public List<string> SearchFields { get; set; }
+
+        [DataMember]
+        public string ErrorMessage { get; set; }
+
         /// <summary>
         /// Two instances with the same Guid are equal even when every other property differs.
         /// </summary>

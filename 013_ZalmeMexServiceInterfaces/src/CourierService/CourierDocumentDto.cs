@@ -49,6 +49,14 @@ namespace ZalmeMex.ServiceInterfaces.CourierService
         [Fetch("FetchCodCurrency")]
         [DataMember]
         public CurrencyDto CodCurrency { get; set; }
+
+        [Fetch("FetchClaim")]
+        [DataMember]
+        public CourierDocumentClaimDto CourierDocumentClaim { get; set; }
+
+        [Fetch("FetchInfo")]
+        [DataMember]
+        public CourierDocumentInfoDto CourierDocumentInfo { get; set; }
         [DataMember]
         public ICollection<ShippingDocumentDto>
             ShippingDocuments { get; set; }

@@ -38,6 +38,8 @@ namespace ZalmeMex.ServiceInterfaces.CourierService
                 FetchRegion = value;
                 FetchCreator = value;
                 FetchCodCurrency = value;
+                FetchClaim = value;
+                FetchInfo = value;
             }
         }
 
@@ -99,6 +101,12 @@ namespace ZalmeMex.ServiceInterfaces.CourierService
 
         [DataMember]
         public bool FetchCodCurrency { get; set; } = true;
+
+        [DataMember]
+        public bool FetchClaim { get; set; }
+
+        [DataMember]
+        public bool FetchInfo { get; set; }
 
         [DataMember]
         public bool AllowExpandChildRows { get; set; } = true;

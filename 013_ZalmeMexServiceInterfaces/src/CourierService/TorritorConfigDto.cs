@@ -25,6 +25,12 @@ namespace ZalmeMex.ServiceInterfaces.CourierService
         public string Password { get; set; }
 
         [DataMember]
+        public byte[] Certificate { get; set; }
+
+        [DataMember]
+        public string CertificatePassword { get; set; }
+
+        [DataMember]
         public string Receiver { get; set; } = "Torritor Poland";
 
         [DataMember]

@@ -66,6 +66,12 @@ namespace ZalmeMex.ServiceInterfaces.Ecommerce
         public int SendPriceUpdateHours { get; set; } = 5;
 
         [DataMember]
+        public int SendStockUpdateHours { get; set; }
+
+        [DataMember]
+        public bool UseB2B { get; set; }
+
+        [DataMember]
         public bool UseMaterialExternalReference { get; set; } = false;
 
         [DataMember]

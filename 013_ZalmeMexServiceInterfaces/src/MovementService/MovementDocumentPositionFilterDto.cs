@@ -24,7 +24,7 @@ namespace ZalmeMex.ServiceInterfaces.MovementService
         public List<long> BasePositions { get; set; } = new List<long>();
 
         [DataMember]
-        public bool IncludeAllDocuments { get; set; } = true;
+        public bool IncludeAlDocuments { get; set; } = true;
 
         [DataMember]
         public List<long> Documents { get; set; } = new List<long>();

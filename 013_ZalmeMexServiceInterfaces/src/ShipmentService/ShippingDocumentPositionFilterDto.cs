@@ -108,6 +108,9 @@ namespace ZalmeMex.ServiceInterfaces.ShipmentService
 
         [DataMember]
         public bool FetchOrderPosition { get; set; }
+
+        [DataMember]
+        public bool? IncludeOnlyInvoiced { get; set; }
          
         /// <summary>
         /// Unlike the document filter, this FetchAll is declared virtual rather than override, so

@@ -255,6 +255,9 @@ namespace ZalmeMex.ServiceInterfaces.ShipmentService
 
         [DataMember]
         public bool FetchOwner { get; set; } = true;
+
+        [DataMember]
+        public bool? IncludeOnlyInvoiced { get; set; }
     }
 
     /// <summary>

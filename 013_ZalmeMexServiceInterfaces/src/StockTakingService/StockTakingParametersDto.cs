@@ -46,6 +46,9 @@ namespace ZalmeMex.ServiceInterfaces.StockTakingService
         public bool FillDimensions { get; set; }
         [DataMember]
         public bool FillMixUnit { get; set; }
+
+        [DataMember]
+        public bool FillPrice { get; set; }
         [DataMember]
         public string Name { get; set; }
         [DataMember]

@@ -62,7 +62,7 @@ namespace ZalmeMex.ServiceInterfaces.TopologyService
 		public List<long> Properties { get; set; } = new List<long>();
 
 		[DataMember]
-		public bool IncludeAllWarehouses { get; set; } = true;
+		public bool IncludeAlWarehouses { get; set; } = true;
 
 		[DataMember]
 		public List<long> Warehouses { get; set; } = new List<long>();

@@ -1,6 +1,8 @@
 using System.Runtime.Serialization;
 using ZalmeMex.Common;
 using ZalmeMex.Common.Enums.Material;
+using System.Collections.Generic;
+using ZalmeMex.ServiceInterfaces.MaterialService;
 
 namespace ZalmeMex.ServiceInterfaces.TopologyService
 {
@@ -115,5 +117,14 @@ namespace ZalmeMex.ServiceInterfaces.TopologyService
 		/// </summary>
 		[DataMember]
 		public XyzClass XyzClases { get; set; }
+
+		[DataMember]
+		public ICollection<MaterialDto> PreferedMaterials { get; set; }
+
+		[DataMember]
+		public ICollection<MaterialDto> NotAllowedMaterials { get; set; }
+
+		[DataMember]
+		public ICollection<PlaceMaterialPropertyDto> PlaceMaterialProperties { get; set; }
 	}
 }

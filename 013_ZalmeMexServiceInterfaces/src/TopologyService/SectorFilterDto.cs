@@ -16,7 +16,7 @@ namespace ZalmeMex.ServiceInterfaces.TopologyService
 			{
 				FetchLogisticUnits = value;
 				FetchPlaces = value;
-				FetchWarehouse = value;
+				IncludeWarehouse = value;
 			}
 		}
 
@@ -39,7 +39,7 @@ namespace ZalmeMex.ServiceInterfaces.TopologyService
 		public List<long> Warehouses { get; set; } = new List<long>();
 
 		[DataMember]
-		public bool FetchWarehouse { get; set; }
+		public bool IncludeWarehouse { get; set; }
 
 		[DataMember]
 		public bool FetchPlaceProperties { get; set; }

@@ -9,6 +9,9 @@ namespace ZalmeMex.ServiceInterfaces.Worker
         [DataMember]
         public bool StatusesIncomeAndShipping { get; set; }
 
+        [DataMember]
+        public bool Enabled { get; set; }
+
         /// <summary>
         /// Defaults to 20 days when not set by the caller.
         /// </summary>

@@ -29,5 +29,8 @@ namespace ZalmeMex.ServiceInterfaces.Worker
 
         [DataMember]
         public bool SendOrderStatus { get; set; }
+
+        [DataMember]
+        public bool SendPrices { get; set; }
     }
 }

@@ -20,5 +20,11 @@ namespace ZalmeMex.ServiceInterfaces.Worker
         /// </summary>
         [DataMember]
         public bool SendOrderStatuses { get; set; }
+
+        [DataMember]
+        public bool SendStock { get; set; }
+
+        [DataMember]
+        public bool SendPriceForB2B { get; set; }
     }
 }

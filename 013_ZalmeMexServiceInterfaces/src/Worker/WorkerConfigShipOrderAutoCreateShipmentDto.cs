@@ -13,6 +13,9 @@ namespace ZalmeMex.ServiceInterfaces.Worker
         public int DaysBefore { get; set; } = 20;
 
         [DataMember]
+        public bool Enabled { get; set; }
+
+        [DataMember]
         public bool OnlyWithStock { get; set; } = true;
 
         [DataMember]

@@ -11,6 +11,9 @@ namespace ZalmeMex.ServiceInterfaces.Worker
     {
         [DataMember]
         public int MaxPositions { get; set; } = 15;
+
+        [DataMember]
+        public bool Enabled { get; set; }
         [DataMember]
         public int DaysBefore { get; set; } = 20;
         [DataMember]

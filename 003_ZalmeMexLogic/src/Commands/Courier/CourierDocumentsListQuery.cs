@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using Baseline;
 using MediatR;
 using ZalmeMex.Common.Enums;
 using ZalmeMex.Common.Enums.Courier;

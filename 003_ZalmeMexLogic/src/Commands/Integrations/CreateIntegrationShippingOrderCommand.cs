@@ -1,9 +1,6 @@
 using MediatR;
 using Newtonsoft.Json;
 using ZalmeMex.Common.Enums.Document;
-using ZalmeMex.Common.Enums.ManualChange;
-using ZalmeMex.Common.Enums.Position;
-using ZalmeMex.Common.Enums.Shipment;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.DataModel.Common;
 using ZalmeMex.DataModel.ContainerManagement;

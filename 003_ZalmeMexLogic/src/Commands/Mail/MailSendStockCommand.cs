@@ -1,5 +1,4 @@
 using MediatR;
-using ZalmeMex.Common.Enums.WarehouseManagement;
 using ZalmeMex.DataModel.Common;
 using ZalmeMex.DataModel.Mail;
 using ZalmeMex.DataModel.Materials;

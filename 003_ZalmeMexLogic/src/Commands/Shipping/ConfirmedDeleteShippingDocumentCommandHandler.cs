@@ -4,7 +4,6 @@ namespace ZalmeMex.Logic.Commands.Shipping
     using System.Threading;
     using System.Threading.Tasks;
     using MediatR;
-    using ZalmeMex.Common.Enums.ContainerManagement;
     using ZalmeMex.Common.Enums.Document;
     using ZalmeMex.Common.Exceptions;
     using ZalmeMex.DataModel.ContainerManagement;

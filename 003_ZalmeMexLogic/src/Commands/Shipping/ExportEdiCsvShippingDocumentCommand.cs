@@ -1,5 +1,4 @@
 using MediatR;
-using ZalmeMex.Common.Enums.DataExport;
 using ZalmeMex.DataModel.Export;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Mediator;

@@ -1,5 +1,4 @@
 using System;
-using ZalmeMex.Common.Enums.MaterialService;
 using ZalmeMex.Common.Enums.Production;
 using ZalmeMex.Common.Helpers;
 using ZalmeMex.DataModel.Materials;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Serilog;
 using ZalmeMex.Common.Enums.Movement;
-using ZalmeMex.Common.Enums.Shipment;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.Common.Helpers;
 using ZalmeMex.DataModel.Deliveries;

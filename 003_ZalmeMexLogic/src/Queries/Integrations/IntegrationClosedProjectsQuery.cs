@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using MediatR;
 using NHibernate.Linq;
 using ZalmeMex.Common.Enums.Project;
-using ZalmeMex.Common.Enums.Shipment;
 using ZalmeMex.DataModel.Shipment;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.DtoMappings.Common;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using MediatR;
-using ZalmeMex.Common.Enums.Shipment;
 using ZalmeMex.DataModel.Shipment;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.DtoMappings.Common;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using Baseline;
 using ZalmeMex.Common.Enums;
 using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.Common.Enums.Invoice;

@@ -9,7 +9,6 @@ using NHibernate.SqlCommand;
 using NHibernate.Transform;
 using System.Threading;
 using System.Linq;
-using Baseline.ImTools;
 using Humanizer;
 using System;
 using ZalmeMex.Infrastructure.Repositories.Hibernate;

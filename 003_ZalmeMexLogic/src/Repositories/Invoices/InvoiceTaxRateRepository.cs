@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using NHibernate.Transform;
-using ZalmeMex.Common.Enums.Common;
 using ZalmeMex.DataModel.Common;
 using ZalmeMex.DataModel.Invoices;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;

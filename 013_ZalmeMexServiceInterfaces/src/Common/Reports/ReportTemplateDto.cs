@@ -112,5 +112,11 @@ namespace ZalmeMex.ServiceInterfaces.Common.Reports
 
         [DataMember]
         public int Priority { get; set; }
+
+        [DataMember]
+        public TemplateEngine TemplateEngine { get; set; }
+
+        [DataMember]
+        public BarcodeEngine BarcodeEngine { get; set; }
     }
 }

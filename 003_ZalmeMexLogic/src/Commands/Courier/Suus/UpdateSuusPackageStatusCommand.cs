@@ -45,7 +45,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Suus
             // Transport security mode means the configured API address must use HTTPS.
             var client = new ServicePortClient(new BasicHttpBinding() { Security = { Mode = BasicHttpSecurityMode.Transport } }, new EndpointAddress(suusConfigDto.AddressApi));
 
-            var statusRequest = new Wms.Logic.Suus.getEventsRequest();
+            var statusRequest = new ZalmeMex.Logic.Suus.getEventsRequest();
             statusRequest.auth = new Auth() { login = suusConfigDto.Login, password = suusConfigDto.Password };
             // The whole TrackingNumbers value is sent as one shipment number, so exactly one
             // shipment result is expected back.

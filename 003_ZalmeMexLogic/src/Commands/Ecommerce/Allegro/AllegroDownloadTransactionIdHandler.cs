@@ -22,7 +22,6 @@ using ZalmeMex.Logic.DtoMappings.Invoices;
 using ZalmeMex.Logic.DtoMappings.Shipment;
 using ZalmeMex.Logic.Commands.Ecommerce.Courier;
 using ZalmeMex.Logic.Queries.Ecommerce.Courier;
-using ZalmeMex.Common.Enums.Invoices;
 using ZalmeMex.ServiceInterfaces.ShipmentService;
 using ZalmeMex.Logic.Commands.Reservations;
 using ZalmeMex.Logic.Queries.MaterialEcommerces;

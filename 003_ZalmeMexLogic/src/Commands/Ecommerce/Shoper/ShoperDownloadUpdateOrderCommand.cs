@@ -3,7 +3,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using RestSharp;
 using ZalmeMex.Common.Enums;
-using ZalmeMex.Common.Enums.Documents;
 using ZalmeMex.Common.Exceptions.Commands;
 using ZalmeMex.Common.Logging;
 using ZalmeMex.Common.Types;

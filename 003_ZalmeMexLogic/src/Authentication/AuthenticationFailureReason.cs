@@ -1,0 +1,8 @@
+namespace ZalmeMex.Logic.Authentication;
+
+public enum AuthenticationFailureReason
+{
+    BadCredentials,
+    TokenExpired,
+    JwtTokenInvalid
+}

@@ -1,0 +1,22 @@
+// Stand-in for RazorEngine (not served on NuGet): the view bag that 003 GenerateHtmlReportCommandHandler
+// fills and hands to RunCompile; the values reach the template as ViewBag.Name.
+using System.Collections.Generic;
+using System.Dynamic;
+
+namespace RazorEngine.Templating
+{
+    public class DynamicViewBag
+    {
+        private readonly ExpandoObject _values = new ExpandoObject();
+
+        public void AddValue(string propertyName, object value)
+        {
+            ((IDictionary<string, object>)_values)[propertyName] = value;
+        }
+
+        internal ExpandoObject ToExpando()
+        {
+            return _values;
+        }
+    }
+}
