@@ -6,6 +6,7 @@ using Autofac.Extensions.DependencyInjection;
 using Autofac.Features.OwnedInstances;
 using FluentValidation;
 using Hangfire;
+using Hangfire.PostgreSql;
 using Hangfire.SqlServer;
 using MediatR;
 using MediatR.Pipeline;
@@ -14,6 +15,7 @@ using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Localization;
 using Microsoft.AspNetCore.ResponseCompression;
+using Microsoft.AspNetCore.Rewrite;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
@@ -95,10 +97,14 @@ namespace ZalmeMex.Api
 
 			services.AddSignalR();
 
-			services.AddHangfire(configuration => configuration
+			services.AddHangfire(configuration => {
+				configuration
 				.SetDataCompatibilityLevel(CompatibilityLevel.Version_170)
 				.UseSimpleAssemblyNameTypeSerializer()
-				.UseRecommendedSerializerSettings()
+				.UseRecommendedSerializerSettings();
+				if (string.Equals(Program.Config.Database.Provider, "PostgreSQL", StringComparison.OrdinalIgnoreCase))
+					configuration.UsePostgreSqlStorage(o => o.UseNpgsqlConnection(Program.Config.Database.ConnString));
+				else configuration
 				.UseSqlServerStorage(Program.Config.Database.ConnString, new SqlServerStorageOptions
 				{
 					CommandBatchMaxTimeout = TimeSpan.FromMinutes(5),
@@ -106,7 +112,8 @@ namespace ZalmeMex.Api
 					QueuePollInterval = TimeSpan.Zero,
 					UseRecommendedIsolationLevel = true,
 					DisableGlobalLocks = true
-				}));
+				});
+			});
 
 			if (Program.Config.Modules.Hangfire)
 				services.AddHangfireServer();
@@ -139,7 +146,7 @@ namespace ZalmeMex.Api
 				_logger.Information("Database: Cache enabled");
 			var configuration = ConfigurationHelper.Log();
 			var showSql = configuration.GetValue<bool>("Middleware:Sql");
-			var hiberBootstrapper = new HibernateBootstrapper(Program.Config.Database.ConnString, Program.Config.Database.UseCache, showSql);
+			var hiberBootstrapper = new HibernateBootstrapper(Program.Config.Database.ConnString, Program.Config.Database.UseCache, showSql, Program.Config.Database.Provider);
 			// The database must exist before SchemaExist is asked, so CreateLocalDbDatabases runs
 			// first.
 			var schemaInitializer = new SchemaInitializer(Program.Config.Database.ConnString, null);
@@ -177,7 +184,8 @@ namespace ZalmeMex.Api
 				() => AutofacContainer,
 				Program.Config.Database.EventConnString,
 				new EventProcessorLogger(),
-				eventProcessorSettings
+				eventProcessorSettings,
+				Program.Config.Database.Provider
 			);
 			var eventProjectionSettings = new EventProjectionSettings();
 			eventConfiguration.GetSection("EventsProjection").Bind(eventProjectionSettings);

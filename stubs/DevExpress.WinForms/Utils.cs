@@ -141,6 +141,11 @@ namespace DevExpress.Utils
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
 
+        public Font GetFont()
+        {
+            return Font ?? DefaultFont;
+        }
+
         public void BeginUpdate()
         {
         }

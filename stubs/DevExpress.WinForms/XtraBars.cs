@@ -268,7 +268,7 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class BarItemLink
+    public class BarItemLink : IDisposable
     {
         internal BarItemLink(BarItem item)
         {
@@ -276,6 +276,10 @@ namespace DevExpress.XtraBars
         }
 
         public BarItem Item { get; }
+
+        public virtual void Dispose()
+        {
+        }
 
         public bool BeginGroup { get; set; }
 
@@ -290,6 +294,14 @@ namespace DevExpress.XtraBars
         }
 
         internal ToolStripItem View { get; set; }
+
+        public new BarButtonItem Item => (BarButtonItem)base.Item;
+
+        public override void Dispose()
+        {
+            View?.Dispose();
+            View = null;
+        }
 
         /// <summary>Opens the item's drop-down menu under the button that was clicked.</summary>
         public void ShowPopup()
@@ -636,6 +648,8 @@ namespace DevExpress.XtraBars.Ribbon
             _page = page;
         }
 
+        public RibbonPageGroup this[string name] => this.FirstOrDefault(g => g.Name == name);
+
         public void AddRange(RibbonPageGroup[] groups)
         {
             foreach (var group in groups)
@@ -760,7 +774,7 @@ namespace DevExpress.XtraBars.Ribbon
     /// </summary>
     public class RibbonControl : Control, ISupportInitialize
     {
-        private readonly ToolStrip _quickAccess = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
+        private readonly ToolStrip _quickAccess = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, Visible = false };
         private readonly TabControl _tabs = new TabControl { Dock = DockStyle.Fill };
         private readonly Dictionary<RibbonPage, TabPage> _tabPages = new Dictionary<RibbonPage, TabPage>();
         private bool _syncing;

@@ -45,6 +45,7 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public bool AutoHeight { get; set; } = true;
+        public bool AllowFocused { get; set; } = true;
         public string AccessibleName { get; set; }
         public string AccessibleDescription { get; set; }
         public BorderStyles BorderStyle { get; set; }
@@ -116,7 +117,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool NullValuePromptShowForEmptyValue { get; set; }
         public char PasswordChar { get; set; }
         public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
-        public bool AllowFocused { get; set; } = true;
         public string NullText { get; set; } = "";
         public int MaxLength { get; set; }
         public string EditMask
@@ -324,6 +324,7 @@ namespace DevExpress.XtraEditors.Repository
         public object DisplayValueGrayed { get; set; }
         public object DisplayValueUnchecked { get; set; }
         public StyleIndeterminate NullStyle { get; set; }
+        public bool AllowGrayed { get; set; }
     }
 
     public class RepositoryItemToggleSwitch : RepositoryItemCheckEdit

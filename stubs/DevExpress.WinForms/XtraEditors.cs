@@ -145,6 +145,8 @@ namespace DevExpress.XtraEditors
 
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
 
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+
         public FormBorderEffect FormBorderEffect { get; set; }
     }
 
@@ -1472,6 +1474,7 @@ namespace DevExpress.XtraEditors
             try
             {
                 _box.Text = Properties.Caption;
+                _box.ThreeState = Properties.AllowGrayed;
                 _box.AutoCheck = !Properties.ReadOnly;
                 _box.CheckState = CheckState;
             }

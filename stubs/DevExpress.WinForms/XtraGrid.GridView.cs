@@ -203,6 +203,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             SelectionChanged?.Invoke(this, EventArgs.Empty);
         }
 
+        public void MakeRowVisible(int rowHandle, bool invalidate)
+        {
+            MakeRowVisible(rowHandle);
+        }
+
         public void MakeRowVisible(int rowHandle)
         {
             if (_grid != null && IsValidRowHandle(rowHandle) && rowHandle < _grid.RowCount)
@@ -215,6 +220,27 @@ namespace DevExpress.XtraGrid.Views.Grid
                 {
                 }
             }
+        }
+
+        /// <summary>The first row from startRowHandle on whose cell equals the value, or InvalidRowHandle.</summary>
+        public int LocateByValue(int startRowHandle, GridColumn column, object value)
+        {
+            for (var handle = Math.Max(0, startRowHandle); handle < DataRowCount; handle++)
+            {
+                if (Equals(GetRowCellValue(handle, column), value))
+                    return handle;
+            }
+            return GridControl.InvalidRowHandle;
+        }
+
+        public int LocateByValue(string fieldName, object value)
+        {
+            for (var handle = 0; handle < DataRowCount; handle++)
+            {
+                if (Equals(GetRowCellValue(handle, fieldName), value))
+                    return handle;
+            }
+            return GridControl.InvalidRowHandle;
         }
 
         public void DeleteRow(int rowHandle)
@@ -946,7 +972,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void OnColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             var column = ColumnAt(e.ColumnIndex);
-            if (column == null || e.Button != MouseButtons.Left || !OptionsCustomization.AllowSort || !column.OptionsColumn.AllowSort)
+            if (column == null || e.Button != MouseButtons.Left || !OptionsCustomization.AllowSort || column.OptionsColumn.AllowSort == DefaultBoolean.False)
                 return;
             var order = column.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
             BeginUpdate();

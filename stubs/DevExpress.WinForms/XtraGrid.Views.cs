@@ -224,16 +224,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public delegate void FocusedColumnChangedEventHandler(object sender, FocusedColumnChangedEventArgs e);
 
-    public class CellValueChangingEventArgs : CellValueChangedEventArgs
-    {
-        public CellValueChangingEventArgs(int rowHandle, GridColumn column, object value)
-            : base(rowHandle, column, value)
-        {
-        }
-    }
-
-    public delegate void CellValueChangingEventHandler(object sender, CellValueChangedEventArgs e);
-
+    
     /// <summary>
     /// The row logic of a view over a list: order (sorting), focus, selection, cell values
     /// (bound through FieldName paths, unbound through CustomUnboundColumnData).
@@ -269,7 +260,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public event CellValueChangedEventHandler CellValueChanged;
 
-        public event CellValueChangingEventHandler CellValueChanging;
+        public event CellValueChangedEventHandler CellValueChanging;
 
         public event EventHandler ColumnPositionChanged;
 
@@ -575,7 +566,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DefaultBoolean AllowDeleteRows { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
         public bool AutoSelectAllInEditor { get; set; } = true;
-        public bool AlignGroupSummaryInGroupRow { get; set; }
+        public DefaultBoolean AlignGroupSummaryInGroupRow { get; set; }
         public bool AutoExpandAllGroups { get; set; }
     }
 
@@ -677,7 +668,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsPrint
     {
         public bool PrintDetails { get; set; }
-        public bool PrintSelectedGroupChildren { get; set; }
+        public DefaultBoolean PrintSelectedGroupChildren { get; set; }
         public bool ExpandAllDetails { get; set; }
         public bool PrintHeader { get; set; } = true;
         public bool PrintFooter { get; set; } = true;

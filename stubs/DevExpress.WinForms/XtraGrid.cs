@@ -272,11 +272,15 @@ namespace DevExpress.XtraGrid
         public GridColumn ShowInGroupColumnFooter { get; set; }
     }
 
-    public class GridGroupSummaryItemCollection : List<GridGroupSummaryItem>
+    public class GridSummaryItemCollection : List<GridSummaryItem>
     {
     }
 
-    public class GridColumnSummaryItemCollection : List<GridColumnSummaryItem>
+    public class GridGroupSummaryItemCollection : GridSummaryItemCollection
+    {
+    }
+
+    public class GridColumnSummaryItemCollection : GridSummaryItemCollection
     {
     }
 
@@ -316,7 +320,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowEdit { get; set; } = true;
         public bool AllowFocus { get; set; } = true;
         public bool AllowShowHide { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
+        public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
         public bool AllowMove { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool ShowInCustomizationForm { get; set; } = true;

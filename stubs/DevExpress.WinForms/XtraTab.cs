@@ -178,6 +178,17 @@ namespace DevExpress.XtraTab
             Remove(_pages[index]);
         }
 
+        public void Clear(bool disposePages)
+        {
+            var pages = _pages.ToList();
+            Clear();
+            if (disposePages)
+            {
+                foreach (var page in pages)
+                    page.Dispose();
+            }
+        }
+
         public void Clear()
         {
             foreach (var page in _pages)

@@ -32,7 +32,6 @@ namespace ZalmeMex.Logic.Initializer
 {
     public partial class DataUpdater
     {
-        private readonly UnitOfWorkFactory _factory;
 
         /// <summary>
         /// Opens a unit of work with true as its first argument, as every read in this class does,

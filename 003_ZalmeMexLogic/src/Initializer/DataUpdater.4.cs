@@ -22,7 +22,6 @@ namespace ZalmeMex.Logic.Initializer
 {
     public partial class DataUpdater
     {
-        private readonly UnitOfWorkFactory _factory;
 
         private void UpdateShippingIssueDate()
         {

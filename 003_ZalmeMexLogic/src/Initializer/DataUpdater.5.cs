@@ -13,7 +13,6 @@ namespace ZalmeMex.Logic.Initializer
 {
     public partial class DataUpdater
     {
-        private readonly UnitOfWorkFactory _factory;
 
         /// <summary>
         /// Converts every invoice of type InvoiceCorrection into a CorrectionDocument linked to the

@@ -5,6 +5,7 @@ using Serilog;
 using System.Data;
 using ZalmeMex.Common.License;
 using System.IO;
+using Npgsql;
 
 namespace ZalmeMex.Logic.Initializer
 {
@@ -12,9 +13,12 @@ namespace ZalmeMex.Logic.Initializer
     {
         readonly string _connString;
         readonly string _eventConnString;
+        readonly bool _isPostgreSql;
 
         IDbConnection GetConnection()
         {
+            if (_isPostgreSql)
+                return new NpgsqlConnection(_connString);
             return new SqlConnection(_connString);
         }
 
@@ -27,8 +31,10 @@ namespace ZalmeMex.Logic.Initializer
             return command;
         }
 
-        public SchemaInitializer(string connString, string eventConnString = null)
+        public SchemaInitializer(string connString, string eventConnString = null, string databaseProvider = null)
         {
+            // PostgreSQL when the Database:Provider setting says so, otherwise SQL Server.
+            _isPostgreSql = string.Equals(databaseProvider, "PostgreSQL", StringComparison.OrdinalIgnoreCase);
             // Both strings start as the main connection; the event connection is replaced only by
             // a non-empty argument, so null or "" means events share the main database.
             _connString = _eventConnString = connString;
@@ -64,6 +70,10 @@ namespace ZalmeMex.Logic.Initializer
         /// </summary>
         public void CreateLocalDbDatabases()
         {
+            // A PostgreSQL database is created by the server's setup; there is no LocalDB file to
+            // attach.
+            if (_isPostgreSql)
+                return;
             CreateLocalDbDatabase(_connString);
             // When no separate event connection was given this is the same string again; the
             // second call then finds the file already created and does nothing.
@@ -271,12 +281,13 @@ namespace ZalmeMex.Logic.Initializer
 
         bool ColumnExist(IDbConnection conn, string tableName, string columnName)
         {
-            var command = CreateConnectionCommand(conn) as SqlCommand;
+            var command = CreateConnectionCommand(conn) as DbCommand;
             command.CommandText = @"SELECT 1
                     FROM INFORMATION_SCHEMA.Columns
                     WHERE TABLE_NAME = @tableName AND COLUMN_NAME = @columnName";
-            command.Parameters.AddWithValue("tableName", tableName);
-            command.Parameters.AddWithValue("columnName", columnName);
+            // PostgreSQL keeps the unquoted names of the exported schema in lower case.
+            command.Parameters.AddWithValue("tableName", _isPostgreSql ? tableName.ToLowerInvariant() : tableName);
+            command.Parameters.AddWithValue("columnName", _isPostgreSql ? columnName.ToLowerInvariant() : columnName);
             return command.ExecuteScalar() != null;
         }
 
@@ -356,11 +367,18 @@ namespace ZalmeMex.Logic.Initializer
                     if (RowCount(conn, "DbVersion") == 0)
                     {
                         var command = CreateConnectionCommand(conn);
-                        command.CommandText = @"INSERT INTO [DbVersion] ([SchemaVersion],[DataVersion]) VALUES (0,0);";
+                        if (_isPostgreSql)
+                        {
+                            command.CommandText = @"INSERT INTO DbVersion (SchemaVersion, DataVersion) VALUES (@schemaVersion, @dataVersion);";
+                            ((DbCommand)command).Parameters.AddWithValue("schemaVersion", 0);
+                            ((DbCommand)command).Parameters.AddWithValue("dataVersion", 0);
+                        }
+                        else
+                            command.CommandText = @"INSERT INTO [DbVersion] ([SchemaVersion],[DataVersion]) VALUES (0,0);";
                         command.ExecuteNonQuery();
                     }
 
-                    var dbCommand = (DbCommand)CreateConnectionCommand(conn) as SqlCommand;
+                    var dbCommand = (DbCommand)CreateConnectionCommand(conn);
                     dbCommand.CommandText = @"SELECT SchemaVersion FROM DbVersion";
                     // With several rows, the first row returned is taken; the UPDATE in
                     // UpdateDbSchemaVersion sets every row.
@@ -375,9 +393,10 @@ namespace ZalmeMex.Logic.Initializer
 
         int RowCount(IDbConnection conn, string tableName)
         {
-            var cmd = (DbCommand)CreateConnectionCommand(conn) as SqlCommand;
+            var cmd = (DbCommand)CreateConnectionCommand(conn);
             cmd.CommandText = @"SELECT count(*) FROM " + tableName;
-            return (int)cmd.ExecuteScalar();
+            // count(*) is an Int64 on PostgreSQL and an Int32 on SQL Server.
+            return Convert.ToInt32(cmd.ExecuteScalar());
         }
 
         /// <summary>
