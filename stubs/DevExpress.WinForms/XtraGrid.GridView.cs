@@ -81,14 +81,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal Func<int, GridColumn, bool> CellDisabled { get; set; }
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
-        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
-        public event EventHandler SelectionChanged;
         public event EventHandler DoubleClick;
-        public event EventHandler Click;
         public event KeyEventHandler KeyDown;
         public event RowClickEventHandler RowClick;
         public event RowStyleEventHandler RowStyle;
-        public event RowCellStyleEventHandler RowCellStyle;
         public event CustomRowCellEditEventHandler CustomRowCellEdit;
         public event CustomSummaryEventHandler CustomSummaryCalculate;
         public event CustomDrawEventHandler CustomDrawEmptyForeground;
@@ -131,24 +127,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             return GetRow(_focusedRowHandle);
         }
 
-        public object GetFocusedRowCellValue(GridColumn column)
-        {
-            return GetRowCellValue(_focusedRowHandle, column);
-        }
-
-        public object GetFocusedRowCellValue(string fieldName)
-        {
-            return GetRowCellValue(_focusedRowHandle, fieldName);
-        }
-
         public string GetFocusedDisplayText()
         {
             return GetRowCellDisplayText(_focusedRowHandle, FocusedColumn ?? VisibleColumns.FirstOrDefault());
-        }
-
-        public void SetFocusedRowCellValue(GridColumn column, object value)
-        {
-            SetRowCellValue(_focusedRowHandle, column, value);
         }
 
         public int[] GetSelectedRows()
@@ -157,8 +138,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 return IsValidRowHandle(_focusedRowHandle) ? new[] { _focusedRowHandle } : new int[0];
             return _selected.Where(IsValidRowHandle).OrderBy(h => h).ToArray();
         }
-
-        public int SelectedRowsCount => GetSelectedRows().Length;
 
         public bool IsRowSelected(int rowHandle)
         {
@@ -176,31 +155,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             _selected.Add(rowHandle);
             SyncSelectionToGrid();
-            SelectionChanged?.Invoke(this, EventArgs.Empty);
-        }
-
-        public void UnselectRow(int rowHandle)
-        {
-            if (_selected.Remove(rowHandle))
-            {
-                SyncSelectionToGrid();
-                SelectionChanged?.Invoke(this, EventArgs.Empty);
-            }
-        }
-
-        public void SelectAll()
-        {
-            for (var i = 0; i < DataRowCount; i++)
-                _selected.Add(i);
-            SyncSelectionToGrid();
-            SelectionChanged?.Invoke(this, EventArgs.Empty);
         }
 
         public void ClearSelection()
         {
             _selected.Clear();
             SyncSelectionToGrid();
-            SelectionChanged?.Invoke(this, EventArgs.Empty);
         }
 
         public void MakeRowVisible(int rowHandle, bool invalidate)
@@ -253,16 +213,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             RefreshData();
         }
 
-        public void DeleteSelectedRows()
-        {
-            var list = GetList();
-            if (list == null)
-                return;
-            foreach (var row in GetSelectedRows().Select(GetRow).ToList())
-                list.Remove(row);
-            RefreshData();
-        }
-
         public void Focus()
         {
             _grid?.Focus();
@@ -274,21 +224,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 _grid.BeginEdit(true);
         }
 
-        public void CloseEditor()
-        {
-            _grid?.EndEdit();
-        }
-
-        public bool PostEditor()
-        {
-            return _grid?.EndEdit() ?? true;
-        }
-
-        public bool UpdateCurrentRow()
-        {
-            return PostEditor();
-        }
-
         public void SetColumnError(GridColumn column, string errorText)
         {
             if (column == null)
@@ -297,14 +232,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 _columnErrors.Remove(column);
             else
                 _columnErrors[column] = errorText;
-            _grid?.Invalidate();
-        }
-
-        public bool HasColumnErrors => _columnErrors.Count > 0;
-
-        public void ClearColumnErrors()
-        {
-            _columnErrors.Clear();
             _grid?.Invalidate();
         }
 
@@ -464,14 +391,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             UpdateFooter();
         }
 
-        public void ExpandAllGroups()
-        {
-        }
-
-        public void CollapseAllGroups()
-        {
-        }
-
         // Export: the visible columns and rows as shown (display texts).
 
         public void ExportToCsv(string filePath)
@@ -602,7 +521,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.Paint += OnGridPaint;
             grid.DataError += (s, e) => e.ThrowException = false;
             grid.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
-            grid.Click += (s, e) => Click?.Invoke(this, e);
             grid.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
             grid.MouseClick += OnGridMouseClick;
             grid.CellContentClick += OnCellContentClick;
@@ -763,7 +681,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 _selected.Add(row.Index);
             foreach (DataGridViewCell cell in _grid.SelectedCells)
                 _selected.Add(cell.RowIndex);
-            SelectionChanged?.Invoke(this, EventArgs.Empty);
         }
 
         private void SyncSelectionToGrid()
@@ -835,10 +752,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             var style = new RowStyleEventArgs(e.RowIndex);
             RowStyle?.Invoke(this, style);
-            var cellStyle = new RowCellStyleEventArgs(e.RowIndex, column);
-            RowCellStyle?.Invoke(this, cellStyle);
-            var backColor = cellStyle.Appearance.BackColor.IsEmpty ? style.Appearance.BackColor : cellStyle.Appearance.BackColor;
-            var foreColor = cellStyle.Appearance.ForeColor.IsEmpty ? style.Appearance.ForeColor : cellStyle.Appearance.ForeColor;
+            var backColor = style.Appearance.BackColor;
+            var foreColor = style.Appearance.ForeColor;
             if (CellDisabled != null && CellDisabled(e.RowIndex, column))
             {
                 backColor = SystemColors.Control;

@@ -210,20 +210,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
-    public class FocusedColumnChangedEventArgs : EventArgs
-    {
-        public FocusedColumnChangedEventArgs(GridColumn prevFocusedColumn, GridColumn focusedColumn)
-        {
-            PrevFocusedColumn = prevFocusedColumn;
-            FocusedColumn = focusedColumn;
-        }
-
-        public GridColumn PrevFocusedColumn { get; }
-        public GridColumn FocusedColumn { get; }
-    }
-
-    public delegate void FocusedColumnChangedEventHandler(object sender, FocusedColumnChangedEventArgs e);
-
     
     /// <summary>
     /// The row logic of a view over a list: order (sorting), focus, selection, cell values
@@ -249,8 +235,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridFormatRuleCollection FormatRules { get; } = new GridFormatRuleCollection();
 
         public bool ActiveFilterEnabled { get; set; } = true;
-
-        public string ActiveFilterString { get; set; } = "";
 
         public string ViewCaption { get; set; }
 
@@ -299,24 +283,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 RefreshData();
         }
 
-        public virtual void BeginDataUpdate()
-        {
-            BeginUpdate();
-        }
-
-        public virtual void EndDataUpdate()
-        {
-            EndUpdate();
-        }
-
         public bool IsValidRowHandle(int rowHandle)
         {
             return rowHandle >= 0 && rowHandle < _order.Count;
-        }
-
-        public bool IsDataRow(int rowHandle)
-        {
-            return IsValidRowHandle(rowHandle);
         }
 
         public int GetDataSourceRowIndex(int rowHandle)
@@ -329,12 +298,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return GetDataSourceRowIndex(rowHandle);
         }
 
-        public int GetRowHandle(int dataSourceIndex)
-        {
-            var handle = _order.IndexOf(dataSourceIndex);
-            return handle < 0 ? GridControl.InvalidRowHandle : handle;
-        }
-
         public object GetRow(int rowHandle)
         {
             var list = GetList();
@@ -342,11 +305,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 return null;
             var index = _order[rowHandle];
             return index < list.Count ? list[index] : null;
-        }
-
-        public object GetDataRow(int rowHandle)
-        {
-            return GetRow(rowHandle);
         }
 
         public object GetRowCellValue(int rowHandle, GridColumn column)
@@ -702,19 +660,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
 
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
-
-    public class RowCellStyleEventArgs : RowStyleEventArgs
-    {
-        public RowCellStyleEventArgs(int rowHandle, GridColumn column)
-            : base(rowHandle)
-        {
-            Column = column;
-        }
-
-        public GridColumn Column { get; }
-    }
-
-    public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
 
     public class RowClickEventArgs : MouseEventArgs
     {

@@ -139,8 +139,6 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        public BaseView DefaultView => _mainView;
-
         public BaseView FocusedView
         {
             get => _mainView;
@@ -154,10 +152,6 @@ namespace DevExpress.XtraGrid
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
 
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
-
-        public bool UseEmbeddedNavigator { get; set; }
-
-        public bool ShowOnlyPredefinedDetails { get; set; }
 
         /// <summary>The rows of DataSource as a list (a BindingSource gives its inner list).</summary>
         internal IList GetList()
@@ -483,22 +477,10 @@ namespace DevExpress.XtraGrid.Columns
             return this.FirstOrDefault(c => c.FieldName == fieldName);
         }
 
-        public GridColumn ColumnByName(string name)
-        {
-            return this.FirstOrDefault(c => c.Name == name);
-        }
-
         public GridColumn AddField(string fieldName)
         {
             var column = new GridColumn { FieldName = fieldName, Name = "col" + fieldName };
             Add(column);
-            return column;
-        }
-
-        public GridColumn AddVisible(string fieldName, string caption)
-        {
-            var column = AddField(fieldName);
-            column.Caption = caption;
             return column;
         }
 

@@ -917,7 +917,7 @@ namespace ZalmeMex.Logic.Initializer
                         // This needs network access at start-up. Any WebException skips the whole
                         // block. Because the version still advances at the end, the prefixes are
                         // not retried later.
-                        var json = webClient.DownloadString("http://country.io/phone.json");
+                        var json = webClient.DownloadString(new Uri(new Uri(AppContext.BaseDirectory), _phonePrefixesAddress));
                         var dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(json);
 
                         using (UnitOfWorkItem unitOfWork = this._factory.Create())

@@ -15,9 +15,15 @@ namespace ZalmeMex.Logic.Initializer
         /// </summary>
         private readonly UnitOfWorkFactory _factory;
         private readonly UserRepository _userRepository;
-        public DataUpdater(UnitOfWorkFactory factory)
+        /// <summary>
+        /// Where the phone prefixes of countries are read from: an http address, or a path to a
+        /// shipped file (relative to the application folder).
+        /// </summary>
+        private readonly string _phonePrefixesAddress;
+        public DataUpdater(UnitOfWorkFactory factory, string phonePrefixesAddress = null)
         {
             _factory = factory;
+            _phonePrefixesAddress = string.IsNullOrEmpty(phonePrefixesAddress) ? "http://country.io/phone.json" : phonePrefixesAddress;
             // Created here from the injected factory, not injected itself, so callers supply only
             // the factory.
             _userRepository = new UserRepository(_factory);
