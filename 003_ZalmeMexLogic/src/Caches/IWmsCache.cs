@@ -8,7 +8,10 @@ namespace ZalmeMex.Logic.Caches;
 /// </summary>
 public interface IWmsCache
 {
-    Task<T> GetOrCreateAsync<T>(object key, Func<Task<T>> func, TimeSpan? slidingExpiration = null,
+    /// <summary>
+    /// expiry is the sliding expiration of a new entry.
+    /// </summary>
+    Task<T> GetOrCreateAsync<T>(object key, Func<Task<T>> func, TimeSpan? expiry = null,
         TimeSpan? absolutExpiration = null);
 
     void Create<T>(object key, T value, TimeSpan? slidingExpiration = null, TimeSpan? absolutExpiration = null,

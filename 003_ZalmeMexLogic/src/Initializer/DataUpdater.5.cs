@@ -4,9 +4,7 @@ using ZalmeMex.Common.Enums.Correction;
 using ZalmeMex.Common.Enums.Invoice;
 using ZalmeMex.DataModel.Common;
 using ZalmeMex.DataModel.Correction;
-using ZalmeMex.DataModel.Import;
 using ZalmeMex.DataModel.Invoices;
-using ZalmeMex.Infrastructure.DataAccess.Abstraction.UnitOfWork;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 
 namespace ZalmeMex.Logic.Initializer

@@ -1200,7 +1200,7 @@ namespace ZalmeMex.Logic.Initializer
                     // Only KFZ corrections are recalculated. The order of steps matches the
                     // invoice block: gross unit price first, then net, gross and tax totals. The
                     // .Value calls throw on positions with a null price, quantity or rate.
-                    foreach (var correctionDocument in unitOfWork.Session.Query<CorrectionDocument>().Where(x => x.DocumentType == DocumentType.KFZ).ToList())
+                    foreach (var correctionDocument in unitOfWork.Session.Query<CorrectionDocument>().Where(x => x.DocumentNumber.DocumentType == DocumentType.KFZ).ToList())
                     {
                         correctionDocument.TaxValue = correctionDocument.GrossValue - correctionDocument.NetValue;
                         correctionDocument.TaxValueInCurrency = correctionDocument.GrossValueInCurrency - correctionDocument.NetValueInCurrency;

@@ -4,39 +4,17 @@ using NHibernate.Criterion;
 using NHibernate.Linq;
 using Serilog;
 using ZalmeMex.Common;
-using ZalmeMex.Common.Badge;
-using ZalmeMex.Common.Ewu;
-using ZalmeMex.Common.ResponseTypes;
 using ZalmeMex.Common.Settings;
-using ZalmeMex.Common.WMWLicence;
 using ZalmeMex.DataModel;
-using ZalmeMex.DataModel.Cache;
 using ZalmeMex.DataModel.Common;
 using ZalmeMex.DataModel.Correction;
 using ZalmeMex.DataModel.Courier;
 using ZalmeMex.DataModel.Documents;
-using ZalmeMex.DataModel.Emails;
-using ZalmeMex.DataModel.Employee;
-using ZalmeMex.DataModel.Infrastructure;
 using ZalmeMex.DataModel.Invoices;
-using ZalmeMex.DataModel.Logistics;
 using ZalmeMex.DataModel.Materials;
-using ZalmeMex.DataModel.Options;
-using ZalmeMex.DataModel.Orders;
 using ZalmeMex.DataModel.Settings;
-using ZalmeMex.DataModel.SprzetACC;
-using ZalmeMex.DataModel.Status;
 using ZalmeMex.DataModel.Topology;
-using ZalmeMex.DataModel.Warehouses;
-using ZalmeMex.DataModel.Warehouses.Kpp2;
-using ZalmeMex.DataModel.Warehouses.Movements.HandlingUnits;
-using ZalmeMex.DataModel.Warehouses.Status;
 using ZalmeMex.Infrastructure;
-using ZalmeMex.Infrastructure.Extension;
-using ZalmeMex.Logic.IO;
-using ZalmeMex.Logic.SecondaryServices.SerialPorts.Controlers.HID;
-using ZalmeMex.Logic.SecondaryServices.SerialPorts.Controlers.Serial;
-using ZalmeMex.Logic.SecondaryServices.SerialPorts.Controlers.Tcp;
 using ZalmeMex.Resources;
 
 namespace ZalmeMex.Logic.Initializer
@@ -48,7 +26,7 @@ namespace ZalmeMex.Logic.Initializer
 		/// plain substring replacement, so a placeholder's text is also replaced inside longer
 		/// words. A null pattern throws.
 		/// </summary>
-		internal static string TranslateNumberPattern(string pattern)
+		internal string UpdatePatterns(string pattern)
 		{
 			pattern = pattern.Replace("Nazwa", "Name");
 			pattern = pattern.Replace("Rok", "Year");
@@ -62,7 +40,7 @@ namespace ZalmeMex.Logic.Initializer
 		/// Returns the counter value the next document number continues from, or 0 when the counter
 		/// restarts for the current period.
 		/// </summary>
-		internal static int GetCurrentNumber(DocumentNumber setting)
+		internal int GetLastNumber(DocumentNumber setting)
 		{
 			if (setting.ResetYearly)
 			{

@@ -2,7 +2,6 @@ using Hangfire;
 using Hangfire.Storage;
 using Serilog;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Infrastructure.Security;
 using ZalmeMex.Logic.Repositories.Users;
 
 namespace ZalmeMex.Logic.Initializer

@@ -1,4 +1,3 @@
-using DevExpress.XtraRichEdit.Layout;
 using NHibernate;
 using NHibernate.Engine;
 using NHibernate.Linq;

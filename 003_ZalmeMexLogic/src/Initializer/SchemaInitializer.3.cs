@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using Serilog;
 using ZalmeMex.DataModel;
-using ZalmeMex.DataModel.Design;
 using ZalmeMex.Resources;
 
 namespace ZalmeMex.Logic.Initializer {

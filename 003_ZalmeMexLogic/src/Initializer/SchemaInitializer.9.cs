@@ -1,7 +1,6 @@
 using System.Data;
 using NHibernate;
 using NHibernate.Criterion;
-using ZalmeMex.DataModel.Entities;
 
 namespace ZalmeMex.Logic.Initializer
 {

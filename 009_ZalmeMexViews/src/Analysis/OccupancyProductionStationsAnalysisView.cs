@@ -10,7 +10,6 @@ using ZalmeMex.Common.RightSystem;
 using ZalmeMex.Resources;
 using ZalmeMex.ServiceInterfaces.AnalysisService;
 using ZalmeMex.ServiceInterfaces.AnalysisService.OccupancyProductionStations;
-using ZalmeMex.Views.Analysis.OccupancyProductionStations;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Common.Customization;
 using ZalmeMex.Views.Common.Ribbon;

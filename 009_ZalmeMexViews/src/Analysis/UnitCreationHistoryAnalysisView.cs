@@ -16,11 +16,8 @@ using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Common;
 using ZalmeMex.Views.Common.Customization;
-using ZalmeMex.Views.Common.Export;
-using ZalmeMex.Views.Common.Print;
 using ZalmeMex.Views.Common.Ribbon;
 using ZalmeMex.Views.Common.StatusBar;
-using ZalmeMex.Views.Wms.Receptions;
 
 namespace ZalmeMex.Views.Analysis
 {

@@ -10,7 +10,6 @@ using ZalmeMex.Views.Common.Customization;
 using ZalmeMex.Views.Common.Ribbon;
 using ZalmeMex.Views.Common.StatusBar;
 using ZalmeMex.Api.Client.Interfaces;
-using ZalmeMex.Views.Common.Util;
 using ZalmeMex.Resources;
 using ZalmeMex.Common.Enums;
 

@@ -17,7 +17,6 @@ namespace ZalmeMex.Views.BaseViews
     using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
-    using DevExpress.XtraGrid.Views.Base.ViewInfo;
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using Common.Enums.Material;
     using DevExpress.XtraEditors.Controls;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using ZalmeMex.Common.Constants;
 using ZalmeMex.Views.Helpers;
 
 namespace ZalmeMex.Views.BaseViews

@@ -18,9 +18,7 @@ using ZalmeMex.Common.Enums.Correction;
 using ZalmeMex.Common.Enums.Delivery;
 using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.Common.Enums.Invoice;
-using ZalmeMex.Common.Enums.Product;
 using ZalmeMex.Common.Enums.Shipping;
-using ZalmeMex.Common.Floating;
 using ZalmeMex.Resources;
 using ZalmeMex.ServiceInterfaces.CorrectionService;
 using ZalmeMex.ServiceInterfaces.DeliveryService;
@@ -31,12 +29,9 @@ using ZalmeMex.ServiceInterfaces.SequenceService;
 using ZalmeMex.ServiceInterfaces.ServiceItemService;
 using ZalmeMex.ServiceInterfaces.ShipmentService;
 using ZalmeMex.ServiceInterfaces.SupplierService;
-using ZalmeMex.Views.Actions.Picker;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Cache;
 using ZalmeMex.Views.Helpers;
-using ZalmeMex.Views.Managers;
-using ZalmeMex.Views.Pickers;
 using ZalmeMex.Views.Settings.Documents;
 
 // ReSharper disable All

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
-using ZalmeMex.Api.Client.Clients;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Enums;
 using ZalmeMex.Common.Enums.Correction;

@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using ZalmeMex.Service.Views.Extensions;
 using ZalmeMex.ServiceInterfaces.CourierService;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Helpers;

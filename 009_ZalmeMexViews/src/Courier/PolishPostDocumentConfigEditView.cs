@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using ZalmeMex.ServiceInterfaces.CourierService;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Helpers;
-using ZalmeMex.Views.Plugins;
 
 namespace ZalmeMex.Views.Courier
 {

@@ -12,8 +12,6 @@ using ZalmeMex.ServiceInterfaces.RecipientService;
 using ZalmeMex.ServiceInterfaces.UserService;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Helpers;
-using ZalmeMex.Views.Providers;
-using ZalmeMex.Views.Version;
 using Task = System.Threading.Tasks.Task;
 
 namespace ZalmeMex.Views.Crm

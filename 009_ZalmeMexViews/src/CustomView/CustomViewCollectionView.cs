@@ -3,7 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Resources;
 using System.Threading.Tasks;
-using ZalmeMex.Common.Helpers.FolderHelper;
+using ZalmeMex.Common.Helpers;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Common.Ribbon;

@@ -7,33 +7,11 @@ using ZalmeMex.Common.Enums.Material;
 using ZalmeMex.ServiceInterfaces.DeliveryService;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
-using ZalmeMex.ServiceInterfaces.PartnerService;
 using ZalmeMex.Views.Attachment;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Helpers;
-using ZalmeMex.Views.InvoicePayment;
-using ZalmeMex.Views.Material;
-using ZalmeMex.Views.Partner;
-using ZalmeMex.Views.Property;
-using ZalmeMex.Views.Reference;
-using ZalmeMex.Views.ReportDoc;
-using ZalmeMex.Views.Stock;
-using ZalmeMex.Views.StockConsumption;
-using ZalmeMex.Views.Warehouses;
-using ZalmeMex.ApiClient;
 using ZalmeMex.Common;
 using ZalmeMex.Common.Enums.Delivery;
-using ZalmeMex.ServiceInterfaces.OtherCostService;
-using ZalmeMex.ServiceInterfaces.ProductionService.WmsProductionOrder;
-using ZalmeMex.ServiceInterfaces.StockService;
-using ZalmeMex.ServiceInterfaces.TrackingService;
-using ZalmeMex.Views.Captcha;
-using ZalmeMex.Views.Other;
-using ZalmeMex.ServiceInterfaces.MaterialService.MaterialDimension;
-using ZalmeMex.ServiceInterfaces.MaterialService.MaterialTextile;
-using ZalmeMex.ServiceInterfaces.OrderService.OrderPackage;
-using ZalmeMex.ServiceInterfaces.OrderService.OrderRollTextile;
-using ZalmeMex.ServiceInterfaces.StockService.StockQuantityIndexToSql;
 
 namespace ZalmeMex.Views.Delivery
 {

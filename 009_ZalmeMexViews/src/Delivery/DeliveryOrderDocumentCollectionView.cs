@@ -25,7 +25,6 @@ using ZalmeMex.Views.BaseViews.Attributes;
 using ZalmeMex.Views.Cache;
 using ZalmeMex.Views.Common.Customization;
 using ZalmeMex.Views.Common.Ribbon;
-using ZalmeMex.Views.DevExpressAddons.GridControls.Utils;
 using ZalmeMex.Views.Helpers;
 using ZalmeMex.Views.Helpers.DataHelpers;
 using ZalmeMex.Views.Purchase;

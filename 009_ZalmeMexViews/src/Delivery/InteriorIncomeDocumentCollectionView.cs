@@ -4,7 +4,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Enums;
 using ZalmeMex.Common.Enums.Delivery;
-using ZalmeMex.Common.Enums.InterfacesSettings;
 using ZalmeMex.Common.Enums.Production;
 using ZalmeMex.Common.Enums.Reports;
 using ZalmeMex.Common.Enums.Shipping;

@@ -27,7 +27,6 @@ using ZalmeMex.ServiceInterfaces.InvoiceService;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.MovementService;
-using ZalmeMex.ServiceInterfaces.Permissions;
 using ZalmeMex.ServiceInterfaces.Production;
 using ZalmeMex.ServiceInterfaces.PurchaseService;
 using ZalmeMex.ServiceInterfaces.RecipientService;

@@ -1,10 +1,8 @@
 using System;
 
 using ZalmeMex.Common;
-using ZalmeMex.Common.Enums.Printing;
 using ZalmeMex.Common.Helpers;
 using ZalmeMex.Common.Settings;
-using ZalmeMex.ServiceInterfaces.PrintingService;
 using ZalmeMex.Views.BaseViews;
 
 namespace ZalmeMex.Views.Helpers

@@ -9,16 +9,13 @@ using ZalmeMex.Api.Client;
 using ZalmeMex.Common;
 using ZalmeMex.Common.Enums.Invoice;
 using ZalmeMex.ServiceInterfaces.Common;
-using ZalmeMex.ServiceInterfaces.DictionaryService;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
 using ZalmeMex.ServiceInterfaces.RecipientService;
 using ZalmeMex.ServiceInterfaces.SequenceService;
 using ZalmeMex.Views.BaseViews;
-using ZalmeMex.Views.BaseViews.Dialogs;
 using ZalmeMex.Views.Cache;
 using ZalmeMex.Views.Helpers;
 using ZalmeMex.Views.Reports;
-using Preview = ZalmeMex.Views.Reports.Forms.Preview;
 
 namespace ZalmeMex.Views.Invoice
 {

@@ -13,13 +13,11 @@ using ZalmeMex.Common.Helpers;
 using ZalmeMex.ServiceInterfaces.AttributeService;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
-using ZalmeMex.ServiceInterfaces.MaterialGroupService;
 using ZalmeMex.ServiceInterfaces.RecipientService;
 using ZalmeMex.Views.Attachment;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Cache;
 using ZalmeMex.Views.Helpers;
-using ZalmeMex.Views.Invoice.Excel;
 using Refit;
 using System.Collections;
 using System.Collections.Generic;
@@ -31,15 +29,9 @@ using System.Windows.Forms;
 using System;
 using System.IO;
 using ZalmeMex.Common.Enums.Document;
-using ZalmeMex.Common.Helpers.WithWarnings;
-using ZalmeMex.Common.Printing;
-using ZalmeMex.ServiceInterfaces.ShippingService;
 using ZalmeMex.ServiceInterfaces.SequenceService;
 using ZalmeMex.Views.Attributes;
-using static ZalmeMex.Common.Constants.DocumentPrintingConstatnts;
 using NPOI.XSSF.UserModel;
-using ZalmeMex.Views.Invoice.Import;
-using ZalmeMex.Views.Bar;
 namespace ZalmeMex.Views.Invoice
 {
 	public partial class InvoiceEditView : BaseEditView<InvoiceDto>

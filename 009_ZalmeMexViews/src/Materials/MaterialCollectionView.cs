@@ -33,7 +33,6 @@ using ZalmeMex.Views.Common.Ribbon;
 using ZalmeMex.Views.Helpers;
 using ZalmeMex.Views.Helpers.DataHelpers;
 using ZalmeMex.Views.Helpers.Materials;
-using ZalmeMex.Views.Materials.Import;
 using ZalmeMex.Views.ReportTemplates;
 using ZalmeMex.Resources;
 

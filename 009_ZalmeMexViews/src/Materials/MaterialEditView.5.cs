@@ -1,8 +1,5 @@
 using DevExpress.Data;
 using DevExpress.Utils;
-using DevExpress.Utils.Editors;
-using DevExpress.Utils.Extensions;
-using DevExpress.Utils.MVVM;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
@@ -13,46 +10,15 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Blending;
 using DevExpress.XtraTreeList.Data;
 using ZalmeMex.Common;
-using ZalmeMex.ServiceInterfaces.AddressService;
-using ZalmeMex.ServiceInterfaces.AddressTypeService;
-using ZalmeMex.ServiceInterfaces.CountryService;
-using ZalmeMex.ServiceInterfaces.CurrenciesService;
-using ZalmeMex.ServiceInterfaces.MaterialGroupService;
-using ZalmeMex.ServiceInterfaces.MaterialPackageTypeService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
-using ZalmeMex.ServiceInterfaces.MaterialSizingStrategyService;
-using ZalmeMex.ServiceInterfaces.MaterialSupplierService;
-using ZalmeMex.ServiceInterfaces.MaterialTypeService;
-using ZalmeMex.ServiceInterfaces.MaterialUnitService;
-using ZalmeMex.ServiceInterfaces.OwnerService;
-using ZalmeMex.ServiceInterfaces.RFIDTagService;
-using ZalmeMex.ServiceInterfaces.TaxRatesService;
-using ZalmeMex.ServiceInterfaces.WarehouseService;
-using ZalmeMex.Views.AddressTypes;
 using ZalmeMex.Views.BaseViews;
-using ZalmeMex.Views.CommonControls;
-using ZalmeMex.Views.Exporting;
-using ZalmeMex.Views.Log;
-using ZalmeMex.Views.PackageType;
-using ZalmeMex.Views.Product;
 using ZalmeMex.Views.Properties;
-using ZalmeMex.Views.Reports.Labels;
 using ZalmeMex.Views.Resources;
-using ZalmeMex.Views.Suppliers;
-using ZalmeMex.ServiceInterfaces.PackageSizingStrategyService;
 using ZalmeMex.ServiceInterfaces.ShipmentService;
-using ZalmeMex.ServiceInterfaces.PlanningPriorityService.Dto;
-using ZalmeMex.ServiceInterfaces.WarehouseCategoryService;
-using ZalmeMex.ServiceInterfaces.ExternalWarehouseService;
-using ZalmeMex.ServiceInterfaces.MaterialPartsService;
-using ZalmeMex.ServiceInterfaces.StockMovemenSpecService;
-using ZalmeMex.ServiceInterfaces.AdvancedShippingSpecService;
 
 using NPOI.HSSF.Util;
-using ZalmeMex.ServiceInterfaces.ContractorService;
 
 namespace ZalmeMex.Views.Materials
 {

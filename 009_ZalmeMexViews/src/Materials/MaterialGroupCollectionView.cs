@@ -15,7 +15,6 @@ using ZalmeMex.Views.Cache;
 using ZalmeMex.Views.Common.Customization;
 using ZalmeMex.Views.Common.Ribbon;
 using ZalmeMex.Views.Helpers;
-using ZalmeMex.Views.Kernel;
 
 namespace ZalmeMex.Views.Materials
 {

@@ -1,4 +1,3 @@
-using DevExpress.Office.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ZalmeMex.Api.Client.Interfaces;

@@ -15,7 +15,6 @@ using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Helpers;
-using ZalmeMex.Views.Location;
 using ZalmeMex.Views.LogisticUnit;
 
 namespace ZalmeMex.Views.Materials

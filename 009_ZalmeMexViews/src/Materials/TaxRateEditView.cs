@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.ServiceInterfaces.Common;
-using ZalmeMex.ServiceInterfaces.FinanceService;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Helpers;
 using ZalmeMex.Common.Enums;

@@ -16,7 +16,6 @@ using ZalmeMex.ServiceInterfaces.AnalysisService.OutomeOrder;
 using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.MovementService;
 using ZalmeMex.ServiceInterfaces.ShipmentService;
-using ZalmeMex.ServiceInterfaces.SystemService;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.BaseViews.Attributes;
 using ZalmeMex.Views.Common.Customization;
@@ -25,7 +24,6 @@ using ZalmeMex.Views.DataExchange;
 using ZalmeMex.Views.Helpers;
 using ZalmeMex.Views.Helpers.DataHelpers;
 using ZalmeMex.Views.ReportTemplates;
-using HorizontalAlignment = DevExpress.Utils.HorizontalAlignment;
 using ZalmeMex.Resources;
 
 namespace ZalmeMex.Views.Movement

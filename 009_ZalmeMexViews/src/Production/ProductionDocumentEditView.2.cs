@@ -23,7 +23,6 @@ using ZalmeMex.Views.Cache;
 using ZalmeMex.Views.Common;
 using ZalmeMex.Views.Helpers;
 using ZalmeMex.Views.Materials;
-using ZalmeMex.Views.Recipients;
 using ZalmeMex.Views.Resource;
 using ZalmeMex.Views.Settings.Documents;
 using ZalmeMex.Views.Shared;

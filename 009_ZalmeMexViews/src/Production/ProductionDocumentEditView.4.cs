@@ -1,12 +1,10 @@
 using DevExpress.XtraEditors;
 using System;
-using ZalmeMex.ServiceInterfaces.DocumentsServices;
 using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.Production;
 using ZalmeMex.Views.Common.Customization;
 using ZalmeMex.Views.Common.Ribbon;
 using System.Threading.Tasks;
-using ZalmeMex.Views.UserControls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

@@ -9,7 +9,6 @@ using ZalmeMex.Common.License;
 using ZalmeMex.Common.RightSystem;
 using ZalmeMex.Resources;
 using ZalmeMex.ServiceInterfaces.Common;
-using ZalmeMex.ServiceInterfaces.DataContracts;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.BaseViews.Attributes;
 using ZalmeMex.Views.Cache;

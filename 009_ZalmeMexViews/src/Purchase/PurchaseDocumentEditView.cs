@@ -14,7 +14,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.TextEditController;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
@@ -29,20 +29,16 @@ using ZalmeMex.ServiceInterfaces.PurchaseService;
 using ZalmeMex.ServiceInterfaces.SequenceService;
 using ZalmeMex.ServiceInterfaces.ServiceItemService;
 using ZalmeMex.ServiceInterfaces.SupplierService;
-using ZalmeMex.Transport.Common.Services;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Cache;
 using ZalmeMex.Views.Common;
-using ZalmeMex.Views.Controllers;
 using ZalmeMex.Views.Helpers;
-using ZalmeMex.Views.Objects.Document;
 using ZalmeMex.Views.Properties;
 using ZalmeMex.Views.Settings.Documents;
 using ZalmeMex.Resources;
 using ZalmeMex.Common.Enums;
 using ZalmeMex.Common.Views;
 using ZalmeMex.Views.Attachment;
-using Binder = ZalmeMex.Views.Helpers.Binder;
 
 namespace ZalmeMex.Views.Purchase
 {

@@ -10,14 +10,8 @@ using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.RecipientService;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.BaseViews.Attributes;
-using ZalmeMex.Views.BaseViews.BaseViews;
 using ZalmeMex.Views.Common.Customization;
 using ZalmeMex.Views.Common.Ribbon;
-using ZalmeMex.Views.Common.Ribbon.Attributes;
-using ZalmeMex.Views.Common.Ribbon.Commands;
-using ZalmeMex.Views.Common.Ribbon.Constants;
-using ZalmeMex.Views.Common.Ribbon.Extensions;
-using ZalmeMex.Views.Common.Ribbon.MenuItems;
 using ZalmeMex.Views.Helpers;
 using ZalmeMex.Views.ReportTemplates;
 

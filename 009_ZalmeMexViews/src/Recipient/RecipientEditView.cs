@@ -18,14 +18,11 @@ using DevExpress.XtraTab;
 using ZalmeMex.Api.Client;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common;
-using ZalmeMex.Common.Configuration;
 using ZalmeMex.Common.Enums;
 using ZalmeMex.Common.Enums.Invoice;
 using ZalmeMex.Common.Extensions;
 using ZalmeMex.Common.Helpers;
 using ZalmeMex.Common.Settings;
-using ZalmeMex.Printing;
-using ZalmeMex.Reports;
 using ZalmeMex.Resources;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
@@ -33,12 +30,10 @@ using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.RecipientService;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Cache;
-using ZalmeMex.Views.EditRepositoryItems;
 using ZalmeMex.Views.Helpers;
 using ZalmeMex.Views.Reports;
 using ZalmeMex.Views.Shared;
 using ZalmeMex.Views.Crm;
-using ZalmeMex.Views.Weld;
 
 namespace ZalmeMex.Views.Recipient
 {

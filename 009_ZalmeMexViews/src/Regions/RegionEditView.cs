@@ -6,8 +6,6 @@ using ZalmeMex.Common.Enums;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Cache;
-using ZalmeMex.Views.Common.Messages;
-using ZalmeMex.Views.Common.Validation;
 using ZalmeMex.Resources;
 using System;
 using System.ComponentModel;

@@ -1,7 +1,6 @@
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.License;
 using ZalmeMex.Common.RightSystem;
-using ZalmeMex.Resources.Localization.ViewContent.Report;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Common.Customization;
 using ZalmeMex.Views.Common.Ribbon;

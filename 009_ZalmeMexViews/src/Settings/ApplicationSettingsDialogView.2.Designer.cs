@@ -7,7 +7,6 @@ namespace ZalmeMex.Views.Settings
     using DevExpress.Utils;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraEditors.Filtering;
     using DevExpress.XtraEditors.Mask;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraLayout;

@@ -17,9 +17,6 @@ using ZalmeMex.Views.Cache;
 using ZalmeMex.Views.Common.WaitForm;
 using ZalmeMex.Views.Helpers;
 using ZalmeMex.Views.Properties;
-using ZalmeMex.Views.Receipts;
-using static ZalmeMex.Views.Enums.EnumsExtend;
-using static ZalmeMex.Views.FormManager.ManagerBase;
 
 namespace ZalmeMex.Views.Settings
 {

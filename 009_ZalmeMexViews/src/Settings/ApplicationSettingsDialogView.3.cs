@@ -5,11 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using ZalmeMex.Common;
-using ZalmeMex.Common.Utility;
-using ZalmeMex.ServiceInterfaces.Enums;
-using ZalmeMex.ServiceInterfaces.Responses.Repositories;
-using ZalmeMex.ServiceInterfaces.Responses.WarehouseDocuments;
-using ZalmeMex.ServiceInterfaces.Responses.WarehouseViews;
 using ZalmeMex.Views.BaseViews;
 
 namespace ZalmeMex.Views.Settings

@@ -9,12 +9,8 @@ namespace ZalmeMex.Views.Settings
     using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.XtraGrid.Views.Layout;
     using DevExpress.XtraLayout;
     using DevExpress.XtraTab;
-    using ZalmeMex.Common.ActionButtonManager;
-    using ZalmeMex.Controls;
-    using ZalmeMex.Controls.Dialogs;
 
     partial class ApplicationSettingsDialogView
     {

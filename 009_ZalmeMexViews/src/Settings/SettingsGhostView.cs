@@ -17,7 +17,6 @@ using ZalmeMex.Views.Common.Customization;
 using ZalmeMex.Views.Common.Ribbon;
 using ZalmeMex.Views.Helpers;
 using ZalmeMex.Views.Settings.Documents;
-using ZalmeMex.Views.Settings.Ecommerce;
 using ZalmeMex.Views.Settings.Worker;
 
 namespace ZalmeMex.Views.Settings

@@ -17,7 +17,6 @@ using ZalmeMex.Common.Extensions;
 using ZalmeMex.Common.License;
 using ZalmeMex.Common.RightSystem;
 using ZalmeMex.Resources;
-using ZalmeMex.ServiceInterfaces.Account;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.Production;

@@ -23,7 +23,6 @@ using ZalmeMex.Views.Cache;
 using ZalmeMex.Views.Helpers;
 using ZalmeMex.Views.Recipient;
 using ZalmeMex.Views.Shared;
-using ZalmeMex.Views.Taxation.TaxRate;
 
 namespace ZalmeMex.Views.Shipping
 {

@@ -15,7 +15,6 @@ using ZalmeMex.Views.Attachment;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Cache;
 using ZalmeMex.Views.Settings.Documents;
-using SortOrder = DevExpress.XtraGrid.Columns.SortOrder;
 
 namespace ZalmeMex.Views.Shipping
 {

@@ -11,18 +11,15 @@ using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Enums;
 using ZalmeMex.Common.Enums.Invoice;
 using ZalmeMex.Common.Enums.Reports;
-using ZalmeMex.Common.Enums.Sales;
 using ZalmeMex.Common.Enums.Shipping;
 using ZalmeMex.Common.License;
 using ZalmeMex.Common.RightSystem;
 using ZalmeMex.Resources;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
-using ZalmeMex.ServiceInterfaces.OrderService;
 using ZalmeMex.ServiceInterfaces.ShipmentService;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.BaseViews.Attributes;
-using ZalmeMex.Views.BaseViews.Helpers;
 using ZalmeMex.Views.Cache;
 using ZalmeMex.Views.Common.Customization;
 using ZalmeMex.Views.Common.Ribbon;
@@ -30,7 +27,6 @@ using ZalmeMex.Views.Helpers;
 using ZalmeMex.Views.Helpers.DataHelpers;
 using ZalmeMex.Views.Invoice;
 using ZalmeMex.Views.ReportTemplates;
-using ZalmeMex.Views.Sales;
 
 namespace ZalmeMex.Views.Shipping
 {

@@ -31,7 +31,6 @@ using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.Views.Cache;
 using ZalmeMex.Views.Delivery;
 using ZalmeMex.Views.ReportTemplates;
-using DevExpress.Utils.Extensions;
 
 namespace ZalmeMex.Views.Shipping
 {

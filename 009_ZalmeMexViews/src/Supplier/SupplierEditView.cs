@@ -5,14 +5,10 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using ZalmeMex.Api.Client.Interfaces;
-using ZalmeMex.Common.Enums.Barcode;
 using ZalmeMex.Common.Enums.Document;
-using ZalmeMex.Common.Environment;
-using ZalmeMex.Common.Security;
 using ZalmeMex.Resources;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.MaterialService;
-using ZalmeMex.ServiceInterfaces.PrinterService;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Cache;
 using ZalmeMex.Views.Helpers;
@@ -20,10 +16,7 @@ using ZalmeMex.Views.Helpers.Gus;
 using ZalmeMex.Views.Helpers.Materials;
 using ZalmeMex.Views.Settings.Documents;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
-using ZalmeMex.ServiceInterfaces.MaterialPackageService;
-using ZalmeMex.ServiceInterfaces.PalletService;
 using ZalmeMex.ServiceInterfaces.SupplierService;
-using ZalmeMex.Views.Lookups;
 
 namespace ZalmeMex.Views.Supplier
 {

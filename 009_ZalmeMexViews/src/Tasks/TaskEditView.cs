@@ -23,7 +23,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout.Utils;
-using ZalmeMex.Views.Relocations;
 
 namespace ZalmeMex.Views.Tasks
 {

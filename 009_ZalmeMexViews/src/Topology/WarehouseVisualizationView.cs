@@ -12,7 +12,6 @@ using System.Windows.Forms;
 
 using ZalmeMex.Api.Client.Interfaces;
 
-using ZalmeMex.Api.Clientv3;
 
 using ZalmeMex.Common.Enums.Reports;
 
@@ -30,7 +29,6 @@ using ZalmeMex.Views.BaseViews;
 
 using ZalmeMex.Views.Common.Customization;
 
-using ZalmeMex.Views.Common.Filters;
 
 using ZalmeMex.Views.Common.Ribbon;
 

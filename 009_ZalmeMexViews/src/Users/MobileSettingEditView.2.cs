@@ -1,6 +1,5 @@
 using ZalmeMex.ServiceInterfaces.UserService;
 using System.Reactive.Linq;
-using ZalmeMex.ServiceInterfaces.ProductService;
 using ZalmeMex.ServiceInterfaces.TopologyService;
 using ZalmeMex.ServiceInterfaces;
 using ZalmeMex.Views.BaseViews;
@@ -14,9 +13,7 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraTreeList;
 using System.ComponentModel;
 using DevExpress.XtraGrid.Columns;
-using ZalmeMex.Common.Core;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraEditors.ViewInfo;
 using System.Collections.Generic;
 
 namespace ZalmeMex.Views.Users

@@ -36,6 +36,11 @@ namespace ZalmeMex.Common.Enums
             return ToDocumentType(courierDocumentType.ToString(), DocumentType.CourierDocument);
         }
 
+        public static DocumentType ToDocumentType(this SalesDocumentType salesDocumentType)
+        {
+            return ToDocumentType(salesDocumentType.ToString(), DocumentType.Invoice);
+        }
+
         /// <summary>
         /// The document types whose attributes a list of the given filter type shows: every
         /// invoice kind for the invoice list and every courier document kind for the courier

@@ -246,6 +246,8 @@ namespace ZalmeMex.Common.Settings
         WorkerConfigShoploAllegroBuyerUrl = 239,
         WorkerConfigShoploDownloadOrders = 240,
         WorkerConfigShoploSendOrderStatuses = 241,
-        WorkerConfigShoploSendStock = 242
+        WorkerConfigShoploSendStock = 242,
+        ContainerOptimizationEnabled = 243,
+        ContainerOptimizationUser = 244
     }
 }

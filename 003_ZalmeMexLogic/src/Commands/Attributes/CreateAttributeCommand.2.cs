@@ -17,6 +17,11 @@ namespace ZalmeMex.Logic.Commands.Attributes
     public class CreateAttributeCommand : UserRequest<long>
     {
         public AttributeDto AttributeDto { get; set; }
+
+        public CreateAttributeCommand(AttributeDto attributeDto)
+        {
+            AttributeDto = attributeDto;
+        }
     }
 
     public class CreateAttributeCommandHandler : IRequestHandler<CreateAttributeCommand, long>

@@ -9,7 +9,6 @@ using ZalmeMex.DataModel.ContainerManagement;
 using ZalmeMex.Events.Store;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Events.Deliveries;
-using ZalmeMex.Logic.Extensions;
 using ZalmeMex.Logic.Helpers.Deliveries;
 using ZalmeMex.Logic.Helpers.Documents;
 using ZalmeMex.Logic.Helpers.Events;

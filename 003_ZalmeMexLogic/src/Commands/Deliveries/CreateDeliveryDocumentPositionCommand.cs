@@ -9,8 +9,6 @@ using ZalmeMex.Logic.DtoMappings.ContainerManagement;
 using ZalmeMex.Logic.DtoMappings.Deliveries;
 using ZalmeMex.Logic.Helpers;
 using ZalmeMex.Logic.Helpers.Deliveries;
-using ZalmeMex.Logic.Managers.Config;
-using ZalmeMex.Logic.Managers.ContainerManagement;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories.ContainerManagement;
 using ZalmeMex.Logic.Repositories.Deliveries;

@@ -5,16 +5,10 @@ using ZalmeMex.Common.Exceptions;
 using ZalmeMex.DataModel.ContainerManagement;
 using ZalmeMex.DataModel.Deliveries;
 using ZalmeMex.DataModel.Documents;
-using ZalmeMex.DataModel.Movements;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Logic.Commands.Documents;
 using ZalmeMex.Logic.DtoMappings.Deliveries;
-using ZalmeMex.Logic.Extensions;
 using ZalmeMex.Logic.Helpers;
-using ZalmeMex.Logic.Helpers.Configuration;
 using ZalmeMex.Logic.Helpers.Deliveries;
-using ZalmeMex.Logic.Managers.ContainerManagement;
-using ZalmeMex.Logic.Managers.Documents;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories;
 using ZalmeMex.Logic.Repositories.ContainerManagement;
@@ -23,7 +17,6 @@ using ZalmeMex.ServiceInterfaces;
 using ZalmeMex.ServiceInterfaces.DeliveryService;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.Logic.Repositories.Purchase;
-using ZalmeMex.Logic.Repositories.Warehouse.Map;
 using NHibernate.Linq;
 
 namespace ZalmeMex.Logic.Commands.Deliveries

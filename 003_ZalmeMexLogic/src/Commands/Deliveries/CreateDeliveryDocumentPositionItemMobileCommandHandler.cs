@@ -6,7 +6,6 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using ZalmeMex.DataModel.Materials;
-using ZalmeMex.Infrastructure.Integration.Rest;
 using Serilog;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.DataModel.ContainerManagement;
@@ -14,7 +13,6 @@ using ZalmeMex.DataModel.Deliveries;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.DataModel.Topology;
 using ZalmeMex.DataModel.Users;
-using ZalmeMex.Infrastructure.Extensions;
 using ZalmeMex.Logic.Helpers.Deliveries;
 using ZalmeMex.Logic.Helpers.Events;
 using ZalmeMex.Logic.Helpers.LogisticUnits;
@@ -23,7 +21,6 @@ using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories.ContainerManagement;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
-using WithFlow = ZalmeMex.Infrastructure.Extensions.WithFlowExtensions;
 using NHibernateLinq = NHibernate.Linq.LinqExtensionMethods;
 using ZalmeMex.Logic.Helpers.Documents;
 using ZalmeMex.Common.Enums.Document;
@@ -31,11 +28,8 @@ using ZalmeMex.Common.Enums.Delivery;
 using ZalmeMex.DataModel.Shipment;
 using ZalmeMex.Common.Enums.Correction;
 using ZalmeMex.DataModel.Purchase;
-using ZalmeMex.DataModel.Shipment.ShippingActivity;
-using ZalmeMex.ServiceInterfaces.Shipment;
 using ZalmeMex.Common.Enums;
 using ZalmeMex.Common.Enums.Material;
-using ZalmeMex.Common.Logic;
 
 namespace ZalmeMex.Logic.Commands.Deliveries
 {

@@ -3,7 +3,7 @@ namespace ZalmeMex.Logic.Commands.Deliveries
     using System.Threading;
     using System.Threading.Tasks;
     using Common.Enums.Document;
-    using Events.Deliveries;
+    using ZalmeMex.Logic.Events.Deliveries;
     using ZalmeMex.Events.Store;
     using Infrastructure.DataAccess.Hibernate;
     using MediatR;

@@ -23,7 +23,6 @@ using ZalmeMex.Logic.Queries.DocumentNumbers;
 using ZalmeMex.Logic.Repositories.Documents;
 using ZalmeMex.Logic.Repositories.Settings;
 using ZalmeMex.Logic.Repositories.Users;
-using ZalmeMex.ServiceInterfaces.Usecases.Users;
 
 namespace ZalmeMex.Logic.Commands.EDI
 {

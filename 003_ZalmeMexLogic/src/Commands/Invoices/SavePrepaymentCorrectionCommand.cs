@@ -1,15 +1,6 @@
-using ZalmeMex.Common.GlobalConstant;
-using ZalmeMex.DataModel.Domain.Billing;
-using ZalmeMex.DataModel.Domain.Operation;
-using ZalmeMex.Logging;
 using ZalmeMex.Logic.Commands.Correction;
-using ZalmeMex.Logic.Extensions;
 using ZalmeMex.Logic.Mediator;
-using ZalmeMex.Logic.Mediator.Requests;
-using ZalmeMex.Logic.Utils;
 using ZalmeMex.ServiceInterfaces.CorrectionService;
-using ZalmeMex.Settings;
-using ZalmeMex.Settings.Metadata;
 
 namespace ZalmeMex.Logic.Commands.Invoices
 {

@@ -12,7 +12,6 @@ using ZalmeMex.Common.Exceptions;
 using ZalmeMex.DataModel.Common;
 using ZalmeMex.DataModel.Invoices;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Logic.Assemblers;
 using ZalmeMex.Logic.DtoMappings.Correction;
 using ZalmeMex.Logic.Helpers.Documents;
 using ZalmeMex.Logic.Helpers.Events;

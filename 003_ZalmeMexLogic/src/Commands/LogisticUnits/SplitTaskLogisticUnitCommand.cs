@@ -2,7 +2,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Infrastructure.Services;
 using ZalmeMex.Logic.Helpers.LogisticUnits;
 using ZalmeMex.Logic.Mediator;
 

@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using MediatR;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Infrastructure.Services;
 using ZalmeMex.Logic.Helpers.LogisticUnits;
 using ZalmeMex.Logic.Helpers.Stocktakings;
 using ZalmeMex.Logic.Helpers.Users;

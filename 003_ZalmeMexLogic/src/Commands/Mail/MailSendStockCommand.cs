@@ -2,7 +2,6 @@ using MediatR;
 using ZalmeMex.DataModel.Common;
 using ZalmeMex.DataModel.Mail;
 using ZalmeMex.DataModel.Materials;
-using ZalmeMex.DataModel.Warehouses;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.ServiceInterfaces.Worker;

@@ -11,7 +11,6 @@ using CsvHelper.Configuration;
 using MediatR;
 using ZalmeMex.DataModel.Mail;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Logic.Mail;
 using ZalmeMex.Logic.Queries.LogisticUnits;
 using ZalmeMex.Logic.Queries.Materials;
 using ZalmeMex.Logic.Repositories.Mail;

@@ -4,23 +4,11 @@ using System.Transactions;
 using MediatR;
 using NHibernate.Criterion;
 using ZalmeMex.Common.Helpers;
-using ZalmeMex.DataModel.Access;
 using ZalmeMex.DataModel.Mail;
-using ZalmeMex.DataModel.Placements;
-using ZalmeMex.DataModel.Placements.Requests;
-using ZalmeMex.DataModel.Placements.Requests.Decisions;
-using ZalmeMex.DataModel.Security;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.DtoMappings.Mail;
-using ZalmeMex.Logic.DtoMappings.Placement;
-using ZalmeMex.Logic.Extensions;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.ServiceInterfaces.MailService;
-using ZalmeMex.ServiceInterfaces.PlacementService;
-using ZalmeMex.ServiceInterfaces.PlacementService.Decisions;
-using ZalmeMex.ServiceInterfaces.PlacementService.Requests;
-using ZalmeMex.ServiceInterfaces.PlacementService.Rules;
-using ZalmeMex.ServiceInterfaces.PlacementService.Rules.Expressions;
 
 namespace ZalmeMex.Logic.Commands.MailTemplates
 {

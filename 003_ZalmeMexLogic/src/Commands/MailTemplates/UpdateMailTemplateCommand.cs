@@ -1,14 +1,11 @@
 using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
-using ZalmeMex.DataModel.Access;
 using ZalmeMex.DataModel.Mail;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.DtoMappings.Mail;
-using ZalmeMex.Logic.Extensions;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.ServiceInterfaces.MailService;
-using ZalmeMex.ServiceInterfaces.PlacementService.Rules;
 
 namespace ZalmeMex.Logic.Commands.MailTemplates
 {

@@ -15,7 +15,6 @@ using ZalmeMex.DataModel.Deliveries;
 using ZalmeMex.DataModel.Materials;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Commands.MaterialAvailableSizes;
-using ZalmeMex.Logic.CustomData;
 using ZalmeMex.Logic.DtoMappings.Materials;
 using ZalmeMex.Logic.Helpers;
 using ZalmeMex.Logic.Helpers.Events;

@@ -124,5 +124,11 @@ namespace ZalmeMex.Logic.Commands.Materials
     {
         public long Id { get; set; }
         public MaterialDto MaterialDto { get; set; }
+
+        public UpdateMaterialCommand(long id, MaterialDto materialDto)
+        {
+            Id = id;
+            MaterialDto = materialDto;
+        }
     }
 }

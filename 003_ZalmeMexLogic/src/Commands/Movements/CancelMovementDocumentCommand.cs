@@ -5,7 +5,6 @@ using ZalmeMex.Common.Enums.Movement;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.DataModel.Movement;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Logic.Commands.ContainerManagement;
 using ZalmeMex.Logic.Helpers.LogisticUnits;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories.ContainerManagement;

@@ -10,12 +10,9 @@ using System.Linq;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.Common.Helpers;
 using ZalmeMex.DataModel.ContainerManagement;
-using ZalmeMex.DataModel.Shipping;
-using ZalmeMex.ServiceInterfaces.ContainerManagementService;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.DataModel.Topology;
 using ZalmeMex.Common.Enums.Movement;
-using ZalmeMex.Logic.Commands.ContainerManagement;
 using System.Collections.Generic;
 
 namespace ZalmeMex.Logic.Commands.Movements

@@ -6,16 +6,11 @@ using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories.Deliveries;
 using ZalmeMex.Logic.Repositories.Movement;
 using ZalmeMex.Logic.Repositories.Production;
-using ZalmeMex.Logic.Repositories.Receipts;
 using ZalmeMex.Logic.Repositories.Shipment;
 using ZalmeMex.ServiceInterfaces.DeliveryService;
-using ZalmeMex.ServiceInterfaces.ReceiptService;
 using ZalmeMex.ServiceInterfaces.ShipmentService;
 using ZalmeMex.Resources;
-using ZalmeMex.Logic.Commands.Shipment;
 using ZalmeMex.Logic.Commands.Deliveries;
-using ZalmeMex.Logic.Commands.Receipts;
-using ZalmeMex.Logic.Commands.Movement;
 using NHibernate.Linq;
 using ZalmeMex.Common.Enums.Document;
 

@@ -1,3 +1,7 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using MediatR;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.DataModel.Production;

@@ -1,3 +1,5 @@
+using System.Threading;
+using System.Threading.Tasks;
 using MediatR;
 using ZalmeMex.Common.Enums.Production;
 using ZalmeMex.DataModel.Production;

@@ -6,11 +6,8 @@ using MediatR;
 using ZalmeMex.Common;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.Common.License;
-using ZalmeMex.DataModel.Design;
 using ZalmeMex.DataModel.Documents;
-using ZalmeMex.DataModel.Movements;
 using ZalmeMex.DataModel.Production;
-using ZalmeMex.DataModel.Stocks;
 using ZalmeMex.Events.Store;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Commands.Movements;
@@ -19,7 +16,6 @@ using ZalmeMex.Logic.Helpers.Users;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.ServiceInterfaces;
 using ZalmeMex.ServiceInterfaces.Production;
-using ZalmeMex.ServiceInterfaces.Stocks;
 
 namespace ZalmeMex.Logic.Commands.Productions
 {

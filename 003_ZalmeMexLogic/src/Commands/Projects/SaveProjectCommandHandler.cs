@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using MediatR;
 using System.Threading;
 using ZalmeMex.ServiceInterfaces.Common;
-using ZalmeMex.DataModel.UserExtensions;
 using ZalmeMex.Logic.DtoMappings.Common;
 using ZalmeMex.DataModel.Common;
 using ZalmeMex.Logic.Repositories.Common;

@@ -9,7 +9,6 @@ using ZalmeMex.DataModel.Shipment;
 using ZalmeMex.Events.Store;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Events.Reservations;
-using ZalmeMex.Logic.Extensions;
 using ZalmeMex.Logic.Repositories.ContainerManagement;
 using ZalmeMex.Logic.Repositories.Shipment;
 using ZalmeMex.ServiceInterfaces.Reservations;

@@ -15,7 +15,6 @@ using ZalmeMex.Logic.Helpers.Materials;
 using NHibernate.Linq;
 using ZalmeMex.Logic.Repositories.ContainerManagement;
 using ZalmeMex.Logic.Helpers.Shipping;
-using ZalmeMex.Logic.Queries.LogisticUnit;
 using ZalmeMex.DataModel.Materials;
 using ZalmeMex.Resources;
 

@@ -9,7 +9,6 @@ using System.Threading.Tasks;
 using FluentValidation;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.Logic.Helpers.LogisticUnits;
-using ZalmeMex.Logic.Queries.LogisticUnit;
 using ZalmeMex.Logic.Repositories.ContainerManagement;
 using ZalmeMex.Logic.Helpers.Shipping;
 using ZalmeMex.Logic.Helpers.Materials;

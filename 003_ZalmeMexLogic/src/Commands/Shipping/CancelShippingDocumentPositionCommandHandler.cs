@@ -12,7 +12,6 @@ using ZalmeMex.Logic.Helpers.Documents;
 using ZalmeMex.Logic.Helpers.Events;
 using ZalmeMex.Logic.Helpers.LogisticUnits;
 using ZalmeMex.Logic.Helpers.Users;
-using ZalmeMex.Logic.Helpers.Warehouse;
 using ZalmeMex.Logic.Repositories.ContainerManagement;
 using ZalmeMex.Logic.Repositories.Materials;
 using ZalmeMex.Logic.Repositories.Shipment;

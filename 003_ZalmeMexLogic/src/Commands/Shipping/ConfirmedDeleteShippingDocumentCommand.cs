@@ -3,7 +3,6 @@ using ZalmeMex.Common.Exceptions;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories.Shipment;
-using ZalmeMex.Logic.Services.Shipping.Shippings;
 using ZalmeMex.Resources;
 
 namespace ZalmeMex.Logic.Commands.Shipping

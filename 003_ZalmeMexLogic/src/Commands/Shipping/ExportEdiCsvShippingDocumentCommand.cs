@@ -1,11 +1,6 @@
 using MediatR;
-using ZalmeMex.DataModel.Export;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Mediator;
-using ZalmeMex.Logic.Queries.DataExport;
-using ZalmeMex.Logic.Repositories.DataExport;
-using ZalmeMex.Logic.Trackers;
-using ZalmeMex.ServiceInterfaces.DataExport;
 
 namespace ZalmeMex.Logic.Commands.Shipping
 {

@@ -20,7 +20,6 @@ using ZalmeMex.Common.Enums;
 using ZalmeMex.DataModel.Audit;
 using NHibernate.Linq;
 using ZalmeMex.DataModel.Recipients;
-using ZalmeMex.Logic.Commands.Common;
 using ZalmeMex.Logic.Helpers.Users;
 using ZalmeMex.DataModel.Users;
 using ZalmeMex.Events.Store;

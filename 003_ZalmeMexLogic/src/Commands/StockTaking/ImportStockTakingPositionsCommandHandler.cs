@@ -1,7 +1,6 @@
 namespace ZalmeMex.Logic.Commands.StockTaking
 {
     using Common.Exceptions;
-    using Common.Utils;
     using DataModel.StockTaking;
 
     using Infrastructure.DataAccess.Hibernate;

@@ -1,9 +1,5 @@
 using MediatR;
-using ZalmeMex.Common.DataModel;
-using ZalmeMex.Common.EventAggregator;
-using ZalmeMex.Common.EventAggregator.Events;
 using ZalmeMex.DataModel.ContainerManagement;
-using ZalmeMex.Events.Queries;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Helpers.Stocktakings;
 using ZalmeMex.Logic.Mediator;

@@ -9,7 +9,6 @@ using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Helpers;
 using ZalmeMex.Logic.Helpers.Users;
 using NHibernate.Linq;
-using ZalmeMex.Logic.Helpers.Kanban;
 using ZalmeMex.Logic.Repositories.Materials;
 using ZalmeMex.Logic.Repositories.Topology;
 

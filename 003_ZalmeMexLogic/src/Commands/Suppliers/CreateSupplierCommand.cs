@@ -2,7 +2,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
 using ZalmeMex.Common.Exceptions;
-using ZalmeMex.Common.Notifications.Suppliers;
 using ZalmeMex.DataModel.Common;
 using ZalmeMex.DataModel.Deliveries;
 using ZalmeMex.Events.Store;

@@ -4,7 +4,6 @@ using MediatR;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Helpers.Events;
 using ZalmeMex.Logic.Mediator;
-using ZalmeMex.Logic.Repositories.BaseClasses;
 using ZalmeMex.Logic.Repositories.Deliveries;
 using ZalmeMex.Logic.Repositories.Users;
 using ZalmeMex.ServiceInterfaces.SupplierService;

@@ -6,7 +6,6 @@ using Serilog;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories.Recipients;
-using ZalmeMex.ServiceInterfaces.AccountService;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.RecipientService;
 using ZalmeMex.ServiceInterfaces.SupplierService;

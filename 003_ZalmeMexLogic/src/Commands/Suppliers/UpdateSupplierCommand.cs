@@ -1,6 +1,5 @@
 using MediatR;
 using ZalmeMex.Common.Exceptions;
-using ZalmeMex.Common.Notifications.Suppliers;
 using ZalmeMex.DataModel.Deliveries;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.DtoMappings.Deliveries;

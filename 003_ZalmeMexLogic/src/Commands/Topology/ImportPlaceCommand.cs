@@ -5,12 +5,8 @@ using ZalmeMex.Logic.Repositories.Materials;
 using System;
 using System.Threading;
 using System.Threading.Tasks;
-using ZalmeMex.Logic.Repositories.Scheduler;
 using ZalmeMex.ServiceInterfaces.MaterialService;
-using ZalmeMex.ServiceInterfaces.Renderer;
-using ZalmeMex.Logic.Repositories.Renderer;
 using ZalmeMex.Logic.Repositories.Topology;
-using ZalmeMex.Logic.ApplicationEngine.Renderer;
 using ZalmeMex.ServiceInterfaces.TopologyService;
 
 namespace ZalmeMex.Logic.Commands.Topology

@@ -4,7 +4,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using ZalmeMex.DataModel.Topology;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Logic.ApplicationEngine.Identity;
 using ZalmeMex.Logic.DtoMappings.Topology;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories.Materials;

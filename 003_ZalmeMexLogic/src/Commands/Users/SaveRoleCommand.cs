@@ -10,7 +10,6 @@ using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories.Users;
 using ZalmeMex.DataModel.Common;
-using ZalmeMex.Logic.Events.EventDtoMappings.Users;
 using ZalmeMex.Logic.DtoMappings.Users;
 using ZalmeMex.Logic.Helpers.Events;
 using ZalmeMex.Logic.Validators.Users;

@@ -9,7 +9,6 @@ using ZalmeMex.Logic.Repositories.Users;
 using ZalmeMex.Logic.Validators.Users;
 using ZalmeMex.ServiceInterfaces.UserService;
 using ZalmeMex.DataModel.Common;
-using ZalmeMex.Logic.Events.EventDtoMappings.Users;
 using Region = ZalmeMex.DataModel.Common.Region;
 
 namespace ZalmeMex.Logic.Commands.Users

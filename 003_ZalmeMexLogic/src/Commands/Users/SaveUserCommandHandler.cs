@@ -7,7 +7,6 @@ using ZalmeMex.Common.Enums.Users;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.Common.Helpers;
 using ZalmeMex.DataModel.Common;
-using ZalmeMex.DataModel.Common.Events;
 using ZalmeMex.DataModel.Deliveries;
 using ZalmeMex.DataModel.Materials;
 using ZalmeMex.DataModel.Recipients;

@@ -20,7 +20,6 @@ using ZalmeMex.DataModel.Mail;
 using ZalmeMex.DataModel.Settings;
 using ZalmeMex.DataModel.Users;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Logic.Cloning;
 using ZalmeMex.Logic.Helpers;
 using ZalmeMex.Logic.Initializer.Schema.Processes.RightTree;
 using ZalmeMex.Logic.Repositories.Common;

@@ -1,7 +1,7 @@
 namespace ZalmeMex.Logic.DtoMappings.Attributes {
 	using System;
-	using Common.Enums.Attribute;
-	using Common.Exceptions;
+	using ZalmeMex.Common.Enums.Attribute;
+	using ZalmeMex.Common.Exceptions;
 	using DataModel.Attributes;
 	using Resources;
 	using ServiceInterfaces.AttributeService;

@@ -4,7 +4,6 @@ using ZalmeMex.Logic.DtoMappings.Materials;
 using ZalmeMex.Logic.DtoMappings.Recipients;
 using ZalmeMex.Logic.DtoMappings.ServiceItems;
 using ZalmeMex.ServiceInterfaces.CorrectionService;
-using ZalmeMex.ServiceInterfaces.Exceptions;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
 

@@ -1,4 +1,3 @@
-using ZalmeMex.DataModel.PhysicalInventory;
 using ZalmeMex.ServiceInterfaces.DeliveryService;
 
 namespace ZalmeMex.Logic.DtoMappings.Deliveries

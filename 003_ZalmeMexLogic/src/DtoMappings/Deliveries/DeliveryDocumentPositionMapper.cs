@@ -2,6 +2,7 @@ using ZalmeMex.DataModel.Deliveries;
 using ZalmeMex.Logic.DtoMappings.Common;
 using ZalmeMex.Logic.DtoMappings.ContainerManagement;
 using ZalmeMex.Logic.DtoMappings.Materials;
+using ZalmeMex.Logic.DtoMappings.Topology;
 using ZalmeMex.ServiceInterfaces.DeliveryService;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.MaterialService;

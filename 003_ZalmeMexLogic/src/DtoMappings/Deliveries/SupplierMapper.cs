@@ -4,7 +4,6 @@ using ZalmeMex.Logic.DtoMappings.Correction;
 using ZalmeMex.Logic.DtoMappings.Invoices;
 using ZalmeMex.Logic.DtoMappings.Materials;
 using ZalmeMex.ServiceInterfaces.CorrectionService;
-using ZalmeMex.ServiceInterfaces.ReceiptService;
 using ZalmeMex.ServiceInterfaces.SupplierService;
 
 namespace ZalmeMex.Logic.DtoMappings.Deliveries

@@ -10,7 +10,7 @@ namespace ZalmeMex.Logic.DtoMappings.Documents
         /// <summary>
         /// The stored pattern is converted to its display form, so ActualPattern must not be null.
         /// </summary>
-        public static DocumentNumberDto MapToDto(this DataModel.Documents.DocumentNumber documentNumber, bool includeParent)
+        public static DocumentNumberDto MapToDto(this DataModel.Documents.DocumentNumber documentNumber, bool includeParent = true)
         {
             var dto = new DocumentNumberDto()
             {

@@ -39,7 +39,7 @@ namespace ZalmeMex.Logic.DtoMappings.Documents
             return pattern;
         }
 
-        public static string GetDocumentNumber(string pattern, int newValue, string name, DateTime? issueTime)
+        public static string GetDocumentNumber(this string pattern, int newValue, string name = null, DateTime? issueTime = null)
         {
             // "[?]" is not a substring of "[?2]" to "[?7]", so these replacements do not
             // interfere. For 42, "[?4]" becomes "0042". A value wider than the pad keeps all its

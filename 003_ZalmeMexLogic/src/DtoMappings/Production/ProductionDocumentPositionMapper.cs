@@ -45,7 +45,7 @@ namespace ZalmeMex.Logic.DtoMappings.Production
                 Status = position.Status,
                 MeasurementUnit = position.MeasurementUnit.MapToDto(),
                 Material = position.Material.MapToDto(new MaterialFilterDto {FetchAll = false, FetchTaxRate = true, FetchMeasurementUnit = true}),
-                ShippedUnitsValue = position.ShippedUnitsValue
+                ShippedUnitsValue = position.ShippedUnitsValue ?? 0
             };
             // The parent order is mapped with FetchAll off, so it comes back as a flat header
             // without its own line list.

@@ -3,8 +3,6 @@ using ZalmeMex.DataModel.Deliveries;
 using ZalmeMex.DataModel.Documents;
 using ZalmeMex.DataModel.Invoices;
 using ZalmeMex.DataModel.Materials;
-using ZalmeMex.DataModel.Offers;
-using ZalmeMex.DataModel.Orders;
 using ZalmeMex.DataModel.Recipients;
 using ZalmeMex.DataModel.Shipment;
 using ZalmeMex.DataModel.Topology;

@@ -8,6 +8,7 @@ using ZalmeMex.Logic.Helpers;
 using ZalmeMex.Logic.Helpers.Objects;
 using ZalmeMex.ServiceInterfaces.StockTakingService;
 using ZalmeMex.ServiceInterfaces.SupplierService;
+using StringHelper = ZalmeMex.Logic.Helpers.Objects.StringHelper;
 
 namespace ZalmeMex.Logic.DtoMappings.StockTaking
 {

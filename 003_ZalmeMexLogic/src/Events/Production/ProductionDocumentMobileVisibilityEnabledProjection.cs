@@ -3,7 +3,6 @@
  using System.Threading.Tasks;
  using MediatR;
  using ZalmeMex.Common.Enums.Movement;
- using ZalmeMex.DataModel.Movements;
  using ZalmeMex.DataModel.Production;
  using ZalmeMex.Events;
  using ZalmeMex.Events.Projections;

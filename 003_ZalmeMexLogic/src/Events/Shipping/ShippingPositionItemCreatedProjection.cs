@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using ZalmeMex.Common.Enums.Document;
+using ZalmeMex.Common.Enums.Event;
 using ZalmeMex.Common.Enums.Shipping;
 using ZalmeMex.DataModel.ContainerManagement;
 using ZalmeMex.Events;
@@ -134,7 +135,7 @@ namespace ZalmeMex.Logic.Events.Shipping
                     await _eventRecorder.ShippingPositionPerformed(@event.Timestamp, @event.Data.UserId,
                         position.Id,
                         positionItem.LogisticUnitReference,
-                        positionItem.PlaceReference, positionItem.Quantity, cancellationToken: cancellationToken);
+                        positionItem.PlaceReference, positionItem.Quantity, EventSource.Own, cancellationToken: cancellationToken);
 
                     worker.Complete();
                 }

@@ -41,7 +41,7 @@ namespace ZalmeMex.Logic.Events.Supplier
         {
             using (var worker = _factory.Create(isolationLevel: _eventProjectionSettings.DefaultIsolationLevel))
             {
-                var supplier = await _supplierRepository.FindByIdAsync(@event.Data.SupplierId, token: token);
+                var supplier = await _supplierRepository.FindByIdAsync(@event.Data.SupplierId, false, token);
 
                 // A supplier that no longer exists is skipped without error, and the unit of work
                 // is left uncompleted.

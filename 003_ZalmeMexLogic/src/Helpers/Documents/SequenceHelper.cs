@@ -118,6 +118,15 @@ namespace ZalmeMex.Logic.Helpers.Documents
             return documentNumber;
         }
 
+        /// <summary>
+        /// For callers without a document date: the number is issued now.
+        /// </summary>
+        public Task<Tuple<string, int>> GetAndUpdateLastNumber(DocumentNumberDto documentNumberDto,
+            string documentNumber = null)
+        {
+            return GetAndUpdateLastNumber(documentNumberDto, documentNumber, DateTime.Now);
+        }
+
         public async Task<Tuple<string, int>> GetAndUpdateLastNumber(DocumentNumberDto documentNumberDto,
             string documentNumber, DateTime issueTime)
         {
@@ -215,11 +224,11 @@ namespace ZalmeMex.Logic.Helpers.Documents
                                     x.DateAdded.Month == issueTime.Month &&
                                     x.DateAdded.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => x.LastNumber), uow.Session.Query<CourierDocument>()
+                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<CourierDocument>()
                                 .Where(x =>
                                     x.DateAdded.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => x.LastNumber), uow.Session.Query<CourierDocument>().MaxAsync(x => x.LastNumber));
+                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<CourierDocument>().MaxAsync(x => (int?)x.LastNumber));
                             break;
 
                         case DocumentType.MovementDoc:
@@ -229,11 +238,11 @@ namespace ZalmeMex.Logic.Helpers.Documents
                                     x.DocumentDate.Month == issueTime.Month &&
                                     x.DocumentDate.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => x.LastNumber), uow.Session.Query<MovementDocument>()
+                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<MovementDocument>()
                                 .Where(x =>
                                     x.DocumentDate.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => x.LastNumber), uow.Session.Query<MovementDocument>().MaxAsync(x => x.LastNumber));
+                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<MovementDocument>().MaxAsync(x => (int?)x.LastNumber));
                             break;
 
                         case DocumentType.ProductionDocumentCoded:
@@ -243,11 +252,11 @@ namespace ZalmeMex.Logic.Helpers.Documents
                                     x.IssueDate.Value.Month == issueTime.Month &&
                                     x.IssueDate.Value.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => x.LastNumber), uow.Session.Query<ProductionDocument>()
+                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<ProductionDocument>()
                                 .Where(x =>
                                     x.IssueDate.Value.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => x.LastNumber), uow.Session.Query<ProductionDocument>().MaxAsync(x => x.LastNumber));
+                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<ProductionDocument>().MaxAsync(x => (int?)x.LastNumber));
                             break;
 
                         case DocumentType.Customer:
@@ -274,11 +283,11 @@ namespace ZalmeMex.Logic.Helpers.Documents
                                     x.IssueDate.Value.Month == issueTime.Month &&
                                     x.IssueDate.Value.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => x.LastNumber), uow.Session.Query<CorrectionDocument>()
+                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<CorrectionDocument>()
                                 .Where(x =>
                                     x.IssueDate.Value.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => x.LastNumber), uow.Session.Query<CorrectionDocument>().MaxAsync(x => x.LastNumber));
+                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<CorrectionDocument>().MaxAsync(x => (int?)x.LastNumber));
                             break;
 
                         case DocumentType.AuditDoc:
@@ -288,10 +297,10 @@ namespace ZalmeMex.Logic.Helpers.Documents
                                 .Where(x =>
                                     x.IssueDate.Value.Month == issueTime.Month &&
                                     x.IssueDate.Value.Year == issueTime.Year)
-                                .MaxAsync(x => x.LastNumber), uow.Session.Query<AuditDocument>()
+                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<AuditDocument>()
                                 .Where(x =>
                                     x.IssueDate.Value.Year == issueTime.Year)
-                                .MaxAsync(x => x.LastNumber), uow.Session.Query<AuditDocument>().MaxAsync(x => x.LastNumber));
+                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<AuditDocument>().MaxAsync(x => (int?)x.LastNumber));
                             break;
 
                         case DocumentType.StockTakingDoc:
@@ -300,11 +309,11 @@ namespace ZalmeMex.Logic.Helpers.Documents
                                     x.OpeningDate.Month == issueTime.Month &&
                                     x.OpeningDate.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => x.LastNumber), uow.Session.Query<StockTakingDocument>()
+                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<StockTakingDocument>()
                                 .Where(x =>
                                     x.OpeningDate.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => x.LastNumber), uow.Session.Query<StockTakingDocument>().MaxAsync(x => x.LastNumber));
+                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<StockTakingDocument>().MaxAsync(x => (int?)x.LastNumber));
                             break;
 
                         case DocumentType.Invoice:

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using ZalmeMex.Common.Enums.Shipping;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.ServiceInterfaces.ShipmentService;
-using ZalmeMex.ServiceInterfaces.ProductionService;
 using ZalmeMex.Common;
 using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.DataModel.ContainerManagement;
@@ -13,13 +12,10 @@ using ZalmeMex.DataModel.Shipment;
 using ZalmeMex.DataModel.Users;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Events.Shipping;
-using ZalmeMex.Logic.Helpers.Correction;
 using ZalmeMex.Logic.Helpers.Events;
 using ZalmeMex.Logic.Helpers.Materials;
 using ZalmeMex.Logic.Helpers.Objects;
-using ZalmeMex.Logic.Helpers.Production;
 using ZalmeMex.Logic.Helpers.Reservations;
-using ZalmeMex.Logic.Helpers.Topology;
 using ZalmeMex.Logic.Helpers.Users;
 using ZalmeMex.Logic.Repositories.Correction;
 using ZalmeMex.Logic.Repositories.Shipment;
@@ -27,23 +23,17 @@ using ZalmeMex.Logic.Repositories.Production;
 using ZalmeMex.Logic.Repositories.ContainerManagement;
 using ZalmeMex.Resources;
 using ZalmeMex.Logic.Repositories;
-using ZalmeMex.Logic.Dto;
 using ZalmeMex.Logic.Helpers;
 using ZalmeMex.Logic.Repositories.Common;
 using ZalmeMex.Logic.Repositories.Courier;
 using ZalmeMex.Logic.Repositories.Deliveries;
 using ZalmeMex.Logic.Repositories.Invoices;
-using ZalmeMex.Logic.Repositories.LogisticUnitMercury;
 using ZalmeMex.Logic.Repositories.Materials;
 using ZalmeMex.Logic.Repositories.ServiceItems;
-using ZalmeMex.Logic.Repositories.Suppliers;
 using ZalmeMex.Logic.Repositories.Topology;
 using ZalmeMex.Logic.Repositories.Users;
-using ZalmeMex.Logic.Warehouse.Suppliers;
-using ZalmeMex.DataModel.Material.Supplier;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.Logic.Repositories.Recipients;
-using ZalmeMex.ServiceInterfaces.ContainerManagementService.Container;
 using ZalmeMex.ServiceInterfaces.CourierService;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;
@@ -53,7 +43,6 @@ using ZalmeMex.ServiceInterfaces.ServiceItemService;
 using ZalmeMex.ServiceInterfaces.TopologyService;
 using ZalmeMex.ServiceInterfaces.UserService;
 using ZalmeMex.ServiceInterfaces.RecipientService;
-using ZalmeMex.DataModel.Document;
 using ZalmeMex.Events.Store;
 using ZalmeMex.Logic.Helpers.LogisticUnits;
 
@@ -314,7 +303,7 @@ namespace ZalmeMex.Logic.Helpers.Shipping
                 // the user's open package.
                 if (((await _userHelper.GetSettingsAsync(userId)).UnitShippingPackageStrategy == UnitShippingPackageStrategy.PutOneUnitIntoPackage) && logisticUnit.Package != null && wholeUnit)
                 {
-                    long packageId = await _packageHelper.AddShippingPackage(userId, position.ShippingDocument, logisticUnit.Package, logisticUnit.Reference);
+                    long packageId = await _packageHelper.AddShippingPackage(userId, position.ShippingDocument, logisticUnit.Package, logisticUnit.Reference, false);
                     shippingPackage = await _shippingPackageRepository.LoadAsync(packageId);
                 }
                 else

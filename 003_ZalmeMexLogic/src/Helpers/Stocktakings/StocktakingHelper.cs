@@ -63,7 +63,7 @@ namespace ZalmeMex.Logic.Helpers.Stocktakings
                                                                                     x.LogisticUnitReference == logisticUnit.Reference &&
                                                                                     x.OperationDate == null &&
                                                                                     x.Status == StockTakingElementStatus.ToProcess &&
-                                                                                    x.ContinuousStockTakingPosition.ContinuousStockTakingDocument.Status == StockTakingDocumentStatus.Open);
+                                                                                    x.ContinuousStockTakingPosition.ContinuousStockTakingDocument.Status == StockTakingElementStatus.ToDo);
                 }
                 else
                 {
@@ -72,7 +72,7 @@ namespace ZalmeMex.Logic.Helpers.Stocktakings
                                                                                     x.PlaceReference == place.Reference &&
                                                                                     x.OperationDate == null &&
                                                                                     x.Status == StockTakingElementStatus.ToProcess &&
-                                                                                    x.ContinuousStockTakingPosition.ContinuousStockTakingDocument.Status == StockTakingDocumentStatus.Open);
+                                                                                    x.ContinuousStockTakingPosition.ContinuousStockTakingDocument.Status == StockTakingElementStatus.ToDo);
                 }
 
                 return itemOptional;

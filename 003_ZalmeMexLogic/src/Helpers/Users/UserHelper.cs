@@ -6,7 +6,6 @@ using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Caches;
 using ZalmeMex.Logic.DtoMappings.Users;
 using ZalmeMex.Logic.Queries.Users.Settings;
-using ZalmeMex.LogicInterfaces;
 
 namespace ZalmeMex.Logic.Helpers.Users
 {

@@ -1,13 +1,10 @@
 using MediatR;
 using ZalmeMex.DataModel.Deliveries;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Infrastructure.EntityFramework.Persistence.Queryable;
 using ZalmeMex.Logic.DtoMappings.Common;
 using ZalmeMex.Logic.DtoMappings.Deliveries;
 using ZalmeMex.Logic.Mediator;
-using ZalmeMex.Logic.QueryFilters.Deliveries;
 using ZalmeMex.Logic.Repositories.Correction;
-using ZalmeMex.Logic.Services;
 using ZalmeMex.ServiceInterfaces.DeliveryService;
 using System.Linq;
 using System.Threading;

@@ -1,6 +1,4 @@
-using ZalmeMex.Infrastructure.EntityFramework.Persistence.Queryable;
 using ZalmeMex.Logic.Mediator;
-using ZalmeMex.Logic.QueryFilters.Deliveries;
 using ZalmeMex.Logic.Repositories.Correction;
 using ZalmeMex.ServiceInterfaces.DeliveryService;
 using System.Collections.Generic;

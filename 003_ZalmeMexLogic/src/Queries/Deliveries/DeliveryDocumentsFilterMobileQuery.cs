@@ -10,7 +10,6 @@ using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.DtoMappings.Common;
 using ZalmeMex.Logic.Helpers.Users;
 using ZalmeMex.Logic.Mediator;
-using ZalmeMex.Logic.QueryFilters.Deliveries;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.DeliveryService;
 using ZalmeMex.ServiceInterfaces.Mobile;

@@ -1,7 +1,5 @@
 using ZalmeMex.Common.Enums.Delivery;
-using ZalmeMex.Infrastructure.EntityFramework.Persistence.Queryable;
 using ZalmeMex.Logic.Mediator;
-using ZalmeMex.Logic.QueryFilters.Deliveries;
 using System.Collections.Generic;
 using MediatR;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;

@@ -2,7 +2,6 @@ using MediatR;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.DtoMappings.Events;
 using ZalmeMex.Logic.Mediator;
-using ZalmeMex.Logic.Messages.Requests.Events;
 using ZalmeMex.Logic.Repositories.Events;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.EventService;

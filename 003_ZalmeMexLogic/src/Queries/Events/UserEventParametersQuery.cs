@@ -7,7 +7,6 @@ using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.DtoMappings.Events;
 using ZalmeMex.Logic.Helpers.Users;
 using ZalmeMex.Logic.Mediator;
-using ZalmeMex.Logic.Messages.Requests.Events;
 using ZalmeMex.Logic.Repositories.Events;
 using ZalmeMex.Resources;
 using ZalmeMex.ServiceInterfaces.Common;

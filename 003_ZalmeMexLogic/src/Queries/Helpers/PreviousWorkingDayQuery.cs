@@ -1,8 +1,6 @@
 using MediatR;
 using ZalmeMex.Common.Helpers;
-using ZalmeMex.Logic.DtoMappings.Shipments;
 using ZalmeMex.Logic.Mediator;
-using ZalmeMex.Logic.Messages.Requests.Documents;
 using System;
 using System.Threading;
 using System.Threading.Tasks;

@@ -9,7 +9,6 @@ using ZalmeMex.Logic.Repositories.Common;
 using ZalmeMex.Logic.Repositories.Invoices;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
-using ZalmeMex.ServiceInterfaces.ProductionService;
 using ZalmeMex.ServiceInterfaces.ShipmentService;
 using System;
 using System.Linq;

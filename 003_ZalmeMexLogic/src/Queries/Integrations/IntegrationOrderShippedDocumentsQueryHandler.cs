@@ -1,8 +1,6 @@
 using MediatR;
 using ZalmeMex.DataModel.Shipment;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Logic.DtoMappings.Shipments;
-using ZalmeMex.Logic.Messages.Requests.Integrations;
 using ZalmeMex.Logic.Repositories.Shipment;
 using ZalmeMex.ServiceInterfaces.Integrations;
 using ZalmeMex.ServiceInterfaces.ShipmentService;

@@ -12,7 +12,6 @@ using ZalmeMex.Logic.DtoMappings.Invoices;
 using ZalmeMex.Logic.DtoMappings.Materials;
 using ZalmeMex.Logic.Helpers.Attributes;
 using ZalmeMex.Logic.Mediator;
-using ZalmeMex.Logic.Repositories.General;
 using ZalmeMex.Logic.Repositories.Invoices;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.InvoiceService;

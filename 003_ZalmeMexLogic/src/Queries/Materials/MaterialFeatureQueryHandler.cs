@@ -6,7 +6,6 @@ using Autofac;
 using MediatR;
 using ZalmeMex.DataModel.Materials;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Infrastructure.Mediator;
 using ZalmeMex.Logic.Repositories.Materials;
 using ZalmeMex.ServiceInterfaces.MaterialService;
 

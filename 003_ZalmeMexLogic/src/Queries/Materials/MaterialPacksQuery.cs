@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Autofac;
 using MediatR;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Infrastructure.Mediator;
 using ZalmeMex.Logic.DtoMappings.Materials;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories.Materials;

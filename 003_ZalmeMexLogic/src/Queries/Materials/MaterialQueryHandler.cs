@@ -7,7 +7,6 @@ using Autofac;
 using MediatR;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Infrastructure.Mediator;
 using ZalmeMex.Logic.DtoMappings.Materials;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories.ContainerManagement;

@@ -19,6 +19,11 @@ namespace ZalmeMex.Logic.Queries.Materials
     public class MaterialsQuery : UserRequest<ListDto<MaterialDto>>
     {
         public MaterialFilterDto Filter { get; set; }
+
+        public MaterialsQuery(MaterialFilterDto filter)
+        {
+            Filter = filter;
+        }
     }
 
     public class MaterialsQueryHandler : IRequestHandler<MaterialsQuery, ListDto<MaterialDto>>

@@ -1,4 +1,3 @@
-using ZalmeMex.Infrastructure.Mediator;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.MaterialService;

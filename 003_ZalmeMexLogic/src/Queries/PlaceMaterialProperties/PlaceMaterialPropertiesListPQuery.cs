@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using MediatR;
 using ZalmeMex.Logic.Mediator;
-using ZalmeMex.Logic.Queries.Places;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.TopologyService;
 

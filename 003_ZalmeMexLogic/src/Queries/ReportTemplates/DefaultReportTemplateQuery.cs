@@ -6,7 +6,6 @@ using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.DtoMappings.Common;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories.Documents;
-using ZalmeMex.Logic.Services;
 using ZalmeMex.ServiceInterfaces.Common.Reports;
 
 namespace ZalmeMex.Logic.Queries.ReportTemplates

@@ -9,7 +9,6 @@ using ZalmeMex.DataModel.Settings;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories.Settings;
-using ZalmeMex.Logic.Services;
 using ZalmeMex.ServiceInterfaces.Scheduler;
 
 namespace ZalmeMex.Logic.Queries.Scheduler

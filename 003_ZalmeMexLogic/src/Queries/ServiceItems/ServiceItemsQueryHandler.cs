@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using ZalmeMex.Common.DataModel;
 using ZalmeMex.DataModel.ServiceItems;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.DtoMappings.ServiceItems;
 using ZalmeMex.Logic.Repositories.ServiceItems;
-using ZalmeMex.Logic.Services;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.ServiceItemService;
 

@@ -3,7 +3,6 @@ using System.Linq;
 using NHibernate.Linq;
 using ZalmeMex.DataModel.ContainerManagement;
 using ZalmeMex.DataModel.Materials;
-using ZalmeMex.DataModel.Stockholders;
 using ZalmeMex.Common.Enums.Users;
 using ZalmeMex.Logic.Helpers.Stocktakings;
 using ZalmeMex.Logic.Helpers.Users;

@@ -8,7 +8,6 @@ using ZalmeMex.Common;
 using ZalmeMex.DataModel.Common;
 using ZalmeMex.DataModel.Topology;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Logic.DtoMappings.Common.Models;
 using ZalmeMex.Logic.DtoMappings.Topology;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories.Topology;

@@ -8,9 +8,6 @@ using ZalmeMex.DataModel.Users;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.DtoMappings.Users;
 using ZalmeMex.Logic.Helpers;
-using ZalmeMex.Logic.PaginationHelpers;
-using ZalmeMex.Logic.PaginationHelpers.Users;
-using ZalmeMex.Logic.Paginations.Helpers;
 using ZalmeMex.Logic.Repositories.Users;
 
 namespace ZalmeMex.Logic.Queries.Users

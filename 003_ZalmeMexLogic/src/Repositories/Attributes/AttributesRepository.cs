@@ -7,10 +7,10 @@ using ZalmeMex.DataModel.Attributes;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Infrastructure.Repositories.Hibernate;
 using System.Linq;
-using DataModel = ZalmeMex.DataModel.Attributes.Attribute;
 
 namespace ZalmeMex.Logic.Repositories.Attributes
 {
+    using DataModel = ZalmeMex.DataModel.Attributes.Attribute;
     /// <summary>
     /// Repository for attribute definitions, looked up by the document types they belong to.
     /// </summary>

@@ -1,7 +1,6 @@
 using ZalmeMex.DataModel.Common;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Infrastructure.Repositories.Hibernate;
-using ZalmeMex.Infrastructure.Repositories.Hibernate.Filtering;
 
 namespace ZalmeMex.Logic.Repositories.Common
 {

@@ -7,12 +7,10 @@ using NHibernate.Criterion;
 using NHibernate.SqlCommand;
 using NHibernate.Transform;
 using ZalmeMex.DataModel.ContainerManagement;
-using ZalmeMex.DataModel.Shared;
 using ZalmeMex.DataModel.Users;
 using ZalmeMex.Common.Context;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Infrastructure.Repositories.Hibernate;
-using ZalmeMex.Logic.Services.ApplicationContext;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 
 namespace ZalmeMex.Logic.Repositories.ContainerManagement

@@ -8,12 +8,10 @@ using NHibernate.SqlCommand;
 using NHibernate.Transform;
 using ZalmeMex.DataModel.ContainerManagement;
 using ZalmeMex.DataModel.Materials;
-using ZalmeMex.DataModel.Suppliers;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Infrastructure.Repositories.Hibernate;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.Common.Exceptions;
-using ZalmeMex.DataModel.Common.Warehouses;
 
 namespace ZalmeMex.Logic.Repositories.ContainerManagement
 {

@@ -1,9 +1,7 @@
 using NHibernate.Criterion;
 using NHibernate.Transform;
 using ZalmeMex.DataModel.ContainerManagement;
-using ZalmeMex.DataModel.Places;
 using ZalmeMex.DataModel.Materials;
-using ZalmeMex.DataModel.Suppliers;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Infrastructure.Repositories.Hibernate;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;

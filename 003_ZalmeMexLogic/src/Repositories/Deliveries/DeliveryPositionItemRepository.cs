@@ -179,7 +179,7 @@ namespace ZalmeMex.Logic.Repositories.Deliveries
             var query = GetQuery(filter);
             query.TransformUsing(Transformers.DistinctRootEntity);
 
-            query.OrderBy(() => model.Id)
+            _ = query.OrderBy(() => model.Id)
                 .Asc;
 
             var result = await query.ListAsync();
@@ -201,7 +201,7 @@ namespace ZalmeMex.Logic.Repositories.Deliveries
             query.TransformUsing(Transformers.DistinctRootEntity);
 
             // Items come in document position order, and Id breaks ties within one position.
-            query.OrderBy(() => position.PositionOrder)
+            _ = query.OrderBy(() => position.PositionOrder)
                 .Asc.ThenBy(() => model.Id)
                 .Asc;
 
@@ -226,7 +226,7 @@ namespace ZalmeMex.Logic.Repositories.Deliveries
             var query = GetQuery(filter);
             query.TransformUsing(Transformers.DistinctRootEntity);
 
-            query.OrderBy(() => position.PositionOrder)
+            _ = query.OrderBy(() => position.PositionOrder)
                 .Asc.ThenBy(() => model.Id)
                 .Asc;
 

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using NHibernate;
 using NHibernate.Criterion.Lambda;
 using NHibernate.Transform;
 using ZalmeMex.DataModel.Documents;

@@ -5,7 +5,6 @@ using ZalmeMex.DataModel.Common;
 using ZalmeMex.DataModel.Invoices;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Infrastructure.Repositories.Hibernate;
-using ZalmeMex.ServiceInterfaces.BillingService;
 
 namespace ZalmeMex.Logic.Repositories.Invoices
 {

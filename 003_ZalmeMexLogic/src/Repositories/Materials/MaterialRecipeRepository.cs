@@ -21,7 +21,7 @@ namespace ZalmeMex.Logic.Repositories.Materials
         /// With fetchAllVersions false, only recipes of the requested version are returned; a null
         /// or empty version selects the unversioned recipe.
         /// </summary>
-        public Task<IList<MaterialRecipe>> FindByProductAsync(long productId, string version, bool fetchRaw, bool fetchAllVersions = false)
+        public Task<IList<MaterialRecipe>> FindByProductAsync(long productId, string version = null, bool fetchRaw = true, bool fetchAllVersions = false)
         {
             var criteria = DetachedCriteria.For<MaterialRecipe>()
                 .CreateAlias("Product", "p", JoinType.LeftOuterJoin)

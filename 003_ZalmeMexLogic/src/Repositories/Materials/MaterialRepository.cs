@@ -13,7 +13,6 @@ using ZalmeMex.Common;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.DataModel.Common;
 using ZalmeMex.DataModel.Deliveries;
-using ZalmeMex.DataModel.Dictionaries;
 using ZalmeMex.DataModel.Documents;
 using ZalmeMex.DataModel.Materials;
 using ZalmeMex.DataModel.Production;

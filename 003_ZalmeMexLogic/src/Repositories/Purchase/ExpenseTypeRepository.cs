@@ -2,7 +2,6 @@ using NHibernate.Criterion;
 using System.Collections.Generic;
 using ZalmeMex.DataModel.Purchase;
 using ZalmeMex.ServiceInterfaces.PurchaseService;
-using ZalmeMex.Logic.Repositories.RepositoryQueries;
 using ZalmeMex.Infrastructure.Repositories.Hibernate;
 using System.Linq;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;

@@ -1,7 +1,6 @@
 using ZalmeMex.DataModel.Recipients;
 using NHibernate.Criterion;
 using System.Collections.Generic;
-using ZalmeMex.Logic.Repositories.RepositoryQueries;
 using ZalmeMex.Infrastructure.Repositories.Hibernate;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Common.Helpers;

@@ -2,7 +2,6 @@ using NHibernate.Criterion;
 using ZalmeMex.DataModel.Recipients;
 using ZalmeMex.ServiceInterfaces.RecipientService;
 using System.Collections.Generic;
-using ZalmeMex.Logic.Repositories.RepositoryQueries;
 using ZalmeMex.Infrastructure.Repositories.Hibernate;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using System.Threading;

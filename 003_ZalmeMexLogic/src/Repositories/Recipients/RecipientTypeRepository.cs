@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using System.Collections.Generic;
 using ZalmeMex.DataModel.Recipients;
 using ZalmeMex.ServiceInterfaces.RecipientService;
-using ZalmeMex.Logic.Repositories.RepositoryQueries;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Infrastructure.Repositories.Hibernate;
 

@@ -1,4 +1,3 @@
-using ZalmeMex.Logic.Repositories.RepositoryQueries;
 using ZalmeMex.Infrastructure.Repositories.Hibernate;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.DataModel.Reports;

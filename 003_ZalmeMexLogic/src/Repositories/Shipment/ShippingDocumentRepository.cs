@@ -9,14 +9,11 @@ using NHibernate.SqlCommand;
 using NHibernate.Transform;
 using ZalmeMex.Common;
 using ZalmeMex.Common.Exceptions;
-using ZalmeMex.DataModel.Authorizations;
 using ZalmeMex.DataModel.Shipment;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Infrastructure.Repositories.Hibernate;
 using ZalmeMex.Resources;
 using ZalmeMex.ServiceInterfaces.Common;
-using ZalmeMex.ServiceInterfaces.InventoryService;
-using ZalmeMex.ServiceInterfaces.PackService;
 using ZalmeMex.ServiceInterfaces.ShipmentService;
 
 namespace ZalmeMex.Logic.Repositories.Shipment

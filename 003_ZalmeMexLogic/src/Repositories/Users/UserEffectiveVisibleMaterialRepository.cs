@@ -1,3 +1,4 @@
+using NHibernate;
 using NHibernate.Transform;
 using ZalmeMex.DataModel.Users;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;

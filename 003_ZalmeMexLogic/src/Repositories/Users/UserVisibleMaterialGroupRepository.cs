@@ -1,3 +1,4 @@
+using NHibernate;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using NHibernate.Criterion;

@@ -1,4 +1,3 @@
-using ZalmeMex.Views.Common.Customization.Enums;
 
 namespace ZalmeMex.Views.Common.Customization
 {

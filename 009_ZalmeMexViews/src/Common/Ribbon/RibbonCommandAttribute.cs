@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using ZalmeMex.Common.Communication;
 using ZalmeMex.Common.RightSystem;
-using ZalmeMex.Views.Commands.Models;
 
 namespace ZalmeMex.Views.Common.Ribbon
 {

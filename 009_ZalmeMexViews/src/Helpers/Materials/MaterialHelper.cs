@@ -7,7 +7,6 @@ using ZalmeMex.Api.Client;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Enums.Material;
 using ZalmeMex.ServiceInterfaces.Common;
-using ZalmeMex.ServiceInterfaces.Extensions;
 using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.Production;
 using ZalmeMex.Views.BaseViews;

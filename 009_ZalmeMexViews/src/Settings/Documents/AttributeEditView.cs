@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ZalmeMex.Api.Client.Base;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.ServiceInterfaces.AttributeService;

@@ -1,7 +1,6 @@
 namespace ZalmeMex.Views.Settings.Documents
 {
     using DevExpress.XtraBars;
-    using DevExpress.XtraBars.Docking;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraGrid.Columns;

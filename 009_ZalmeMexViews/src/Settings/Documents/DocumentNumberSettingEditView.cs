@@ -3,11 +3,9 @@ using System.Threading.Tasks;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Enums.Production;
 using ZalmeMex.Common.Views;
-using ZalmeMex.ServiceInterfaces.Serialization;
 using ZalmeMex.ServiceInterfaces.SequenceService;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Helpers;
-using ZalmeMex.Views.Interfaces;
 
 namespace ZalmeMex.Views.Settings.Documents
 {

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using ZalmeMex.Api.Client.Infrastructure;
 using ZalmeMex.Common.Settings;
 using ZalmeMex.ServiceInterfaces.UserService;
 using ZalmeMex.ServiceInterfaces.Worker;

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using ZalmeMex.Common;
 using ZalmeMex.Common.Enums;
 using ZalmeMex.Common.Enums.Reports;
-using ZalmeMex.Common.Extensions;
 
 namespace ZalmeMex.ServiceInterfaces.Common.Reports
 {

@@ -10,7 +10,6 @@ using ZalmeMex.DataModel.Analysis;
 using ZalmeMex.DataModel.Materials;
 using ZalmeMex.DataModel.Production;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Infrastructure.DataAccess.Hibernate.QueryDsl;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Resources;
 using ZalmeMex.ServiceInterfaces.AnalysisService;
@@ -18,7 +17,6 @@ using ZalmeMex.ServiceInterfaces.AnalysisService.OccupancyProductionStations;
 using MediatR;
 using Newtonsoft.Json.Linq;
 using ZalmeMex.Common.Enums;
-using ZalmeMex.Infrastructure.SharedLic;
 using System.Linq;
 using ZalmeMex.Common.Enums.Production;
 

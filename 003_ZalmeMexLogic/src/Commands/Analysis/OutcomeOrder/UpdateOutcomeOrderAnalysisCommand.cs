@@ -10,7 +10,6 @@ using ZalmeMex.Resources;
 using ZalmeMex.ServiceInterfaces.AnalysisService.OutcomeOrder;
 using ZalmeMex.ServiceInterfaces.AnalysisService.OutomeOrder;
 using Serilog;
-using ZalmeMex.Infrastructure.SharedLic;
 using Newtonsoft.Json;
 
 namespace ZalmeMex.Logic.Commands.Analysis.OutcomeOrder {

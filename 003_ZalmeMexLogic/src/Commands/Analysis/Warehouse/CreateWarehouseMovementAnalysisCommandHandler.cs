@@ -6,7 +6,6 @@ using MediatR;
 using Newtonsoft.Json;
 using ZalmeMex.DataModel.Analysis;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Logic.Common;
 using ZalmeMex.Logic.DtoMappings.Materials;
 using ZalmeMex.Logic.Repositories.ContainerManagement;
 using ZalmeMex.Logic.Repositories.Deliveries;

@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using MediatR;
 using Newtonsoft.Json;
 using ZalmeMex.Common.Settings;
+using ZalmeMex.DataModel.Settings;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories.Settings;

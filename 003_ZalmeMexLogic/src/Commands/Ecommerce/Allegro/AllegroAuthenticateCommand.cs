@@ -8,7 +8,6 @@ using Newtonsoft.Json.Linq;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Mediator;
-using ZalmeMex.Logic.Messaging.States.Settings;
 using ZalmeMex.ServiceInterfaces.Ecommerce;
 using ZalmeMex.Common.License;
 using ZalmeMex.Logic.Repositories.Settings;

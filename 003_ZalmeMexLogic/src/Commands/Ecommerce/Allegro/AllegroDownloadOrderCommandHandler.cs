@@ -24,8 +24,6 @@ using ZalmeMex.Logic.DtoMappings.Invoices;
 using ZalmeMex.Logic.DtoMappings.Shipment;
 using ZalmeMex.Logic.Helpers.Courier;
 using ZalmeMex.Logic.Helpers.Documents;
-using ZalmeMex.Logic.Helpers.Invoices;
-using ZalmeMex.Logic.Queries.Ecommerce.Courier;
 using ZalmeMex.Logic.Queries.MaterialEcommerces;
 using ZalmeMex.Logic.Repositories.Documents;
 using ZalmeMex.Logic.Repositories.Invoices;

@@ -11,7 +11,6 @@ using ZalmeMex.Logic.Repositories.Shipment;
 using ZalmeMex.ServiceInterfaces.ShipmentService;
 using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.Logic.Helpers.Documents;
-using ZalmeMex.Logic.Repositories.Couriers;
 using ZalmeMex.Resources;
 
 namespace ZalmeMex.Logic.Commands.Ecommerce.Allegro

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using MediatR;
 using NHibernate.Linq;
 using ZalmeMex.Common.Enums.Document;
+using ZalmeMex.Common.Enums.Shipping;
 using ZalmeMex.Common.Logging;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Mediator;
@@ -52,7 +53,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Baselinker
                 // OrderStatusUpdateDays) or any document whose SourceDetails equals the store
                 // name, regardless of its age. With 7 days run on the 10th, creation must fall
                 // after midnight of the 3rd.
-                var listShipping = worker.Session.Query<DataModel.Shipment.ShippingDocument>().Where(x => (x.CreateDate > DateTime.Today.AddDays(-request.Config.OrderStatusUpdateDays) && x.Source == OrderSource.Ecommerce && x.DocumentType == ShippingOrderType.Sales) || x.SourceDetails == request.Config.Name);
+                var listShipping = worker.Session.Query<DataModel.Shipment.ShippingDocument>().Where(x => (x.CreateDate > DateTime.Today.AddDays(-request.Config.OrderStatusUpdateDays) && x.Source == DocumentSource.Baselinker && x.DocumentType == ShippingDocumentType.Series) || x.SourceDetails == request.Config.Name);
                 foreach (var shippingOrder in listShipping)
                 {
                     // Documents without an external order id cannot be matched to a store order,

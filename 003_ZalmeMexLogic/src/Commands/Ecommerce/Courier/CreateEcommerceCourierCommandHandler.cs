@@ -1,3 +1,5 @@
+using System.Threading;
+using System.Threading.Tasks;
 using MediatR;
 using ZalmeMex.DataModel.Ecommerce;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;

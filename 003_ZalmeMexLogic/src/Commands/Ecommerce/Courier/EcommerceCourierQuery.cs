@@ -1,3 +1,7 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using MediatR;
 using ZalmeMex.DataModel.Ecommerce;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;

@@ -16,7 +16,6 @@ using ZalmeMex.Logic.Repositories.Common;
 using System.Globalization;
 using ZalmeMex.ServiceInterfaces.Ecommerce;
 using NHibernate;
-using ZalmeMex.Infrastructure.DataAccess.Repositories;
 
 namespace ZalmeMex.Logic.Commands.Ecommerce.Magento
 {

@@ -3,23 +3,15 @@ using Newtonsoft.Json;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.Common.Logging;
 using ZalmeMex.DataModel.Materials;
-using ZalmeMex.DataModel.Sales;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Logic.Configuration;
-using ZalmeMex.Logic.Events.Sales;
 using ZalmeMex.Logic.Helpers.Ecommerce;
 using ZalmeMex.Logic.Mediator;
-using ZalmeMex.Logic.Settings.Ecommerce;
 using ZalmeMex.Logic.Repositories.Materials;
 using ZalmeMex.Logic.Repositories.Common;
-using ZalmeMex.Logic.Repositories.Sales;
-using ZalmeMex.Logic.Repositories.Organization;
-using ZalmeMex.Logic.Repositories.Customers;
 using ZalmeMex.Logic.Repositories.Ecommerce;
 using ZalmeMex.Logic.Repositories.Settings;
 using ZalmeMex.Resources;
 using ZalmeMex.ServiceInterfaces.Ecommerce;
-using ZalmeMex.Common.WarehouseDocuments;
 
 namespace ZalmeMex.Logic.Commands.Ecommerce.Magento
 {

@@ -164,7 +164,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Magento
                         // A recipient already on file under the same reference replaces the new
                         // one, so its Id is non-zero and it is not saved again below.
                         var recipientOnFile =
-                            await _recipientRepository.FindByReferenceAsync(recipient.Reference);
+                            await _recipientRepository.FindByReferenceAsync(recipient.Reference, false);
                         if (recipientOnFile != null)
                         {
                             recipient = recipientOnFile;

@@ -5,6 +5,8 @@ using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
 using NHibernate.Linq;
+using ZalmeMex.Common.Enums.Delivery;
+using ZalmeMex.Common.Enums.Shipping;
 using ZalmeMex.DataModel.ContainerManagement;
 using ZalmeMex.DataModel.Deliveries;
 using ZalmeMex.DataModel.Materials;

@@ -63,7 +63,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Magento
 
                 // The window starts from midnight today, not from now: a value of 48 selects units
                 // created since midnight two days ago.
-                logisticUnits = (await _logisticUnitRepository.FindAllAsync(new LogisticUnitService.LogisticUnitFilterDto()
+                logisticUnits = (await _logisticUnitRepository.FindAllAsync(new ServiceInterfaces.LogisticUnitService.LogisticUnitFilterDto()
                     {
                         IncludeAllFeatures = false,
                         Features = new List<long>() { feature.Id },

@@ -6,13 +6,13 @@ using System.Threading;
 using System.Threading.Tasks;
 using FluentValidation;
 using MediatR;
+using ZalmeMex.Common.Enums.Shipping;
 using ZalmeMex.DataModel.ContainerManagement;
 using ZalmeMex.DataModel.Materials;
 using ZalmeMex.DataModel.Shipment;
 using ZalmeMex.DataModel.Topology;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Helpers.Ecommerce;
-using ZalmeMex.Logic.Models;
 using ZalmeMex.Logic.Repositories.ContainerManagement;
 using ZalmeMex.Logic.Repositories.Shipment;
 using ZalmeMex.Resources;
@@ -82,7 +82,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Magento
                     // Request documents whose reservations were removed within the window free
                     // stock again, so their materials are collected as well.
                     var shippingDocumentsUpdated = uow.Session.Query<ShippingDocument>().Where(x =>
-                        x.DocumentType == ShippingDocumentTypes.Request &&
+                        x.DocumentType == ShippingDocumentType.Reservation &&
                         x.ReservationRemoveDate > DateTime.Now.AddHours(-request.Config.SendStockUpdateHours));
 
                     foreach (var shippingDocumentItem in shippingDocumentsUpdated)

@@ -19,20 +19,14 @@ using ZalmeMex.DataModel.Materials;
 using ZalmeMex.DataModel.Recipients;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.ServiceInterfaces.CourierService;
-using ZalmeMex.ServiceInterfaces.DocumentService;
 using ZalmeMex.ServiceInterfaces.ShipmentService;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
 using ZalmeMex.ServiceInterfaces.RecipientService;
-using ZalmeMex.Logic.DtoMappings.Construction;
-using ZalmeMex.Logic.Helpers.Common;
 using ZalmeMex.Logic.Repositories.Common;
 using ZalmeMex.Logic.Repositories.Documents;
 using ZalmeMex.Logic.Repositories.Invoices;
 using ZalmeMex.Logic.Repositories.Materials;
-using ZalmeMex.Logic.Repositories.Orders;
-using ZalmeMex.Logic.Repositories.Shipments;
 using ZalmeMex.ServiceInterfaces.Ecommerce;
-using ZalmeMex.ServiceInterfaces.Printing;
 using ZalmeMex.Logic.DtoMappings.Common;
 using ZalmeMex.Common.Extensions;
 using ZalmeMex.Logic.Helpers.Ecommerce;
@@ -42,7 +36,6 @@ using ZalmeMex.ServiceInterfaces;
 using ZalmeMex.Logic.Helpers.Courier;
 using ZalmeMex.Logic.Caches;
 using ZalmeMex.Logic.DtoMappings.Documents;
-using ZalmeMex.DataModel.Construction;
 
 namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
 {

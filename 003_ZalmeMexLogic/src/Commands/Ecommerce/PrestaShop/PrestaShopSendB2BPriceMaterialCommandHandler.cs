@@ -12,6 +12,7 @@ using System.Xml.Linq;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.Common.Extensions;
 using ZalmeMex.Common.Helpers;
+using ZalmeMex.Common.Settings;
 using ZalmeMex.DataModel.Materials;
 using ZalmeMex.DataModel.Recipients;
 using ZalmeMex.DataModel.Settings;
@@ -73,10 +74,10 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
 					// Inclusive lower bound, so a row changed exactly at the last saved time is
 					// sent again; resending an unchanged price only rewrites the same values.
 					var recipientEffectiveMaterialPrices = worker.Session.Query<RecipientEffectiveMaterialPrice>().Where(x => x.LastChange >= request.Config.LastTimeSendB2BPrice);
-					var priceGroup = request.Config.B2BSendPrice == B2BSendTypePrice.SendPriceRetail ? worker.Session.Query<PriceGroup>().FirstOrDefault(x => x.Id == request.Config.PriceGroupPriceDetailId) : null;
+					var priceGroup = request.Config.B2BSendPrice == B2BSendTypePrice.discount ? worker.Session.Query<PriceGroup>().FirstOrDefault(x => x.Id == request.Config.PriceGroupPriceDetailId) : null;
 					// In retail mode every discount is measured against this group, so a missing
 					// group stops the whole run before anything is sent.
-					if (request.Config.B2BSendPrice == B2BSendTypePrice.SendPriceRetail && priceGroup == null)
+					if (request.Config.B2BSendPrice == B2BSendTypePrice.discount && priceGroup == null)
 					{
 						throw new WmsException(string.Format(ZalmeMex.Resources.ErrorMessages.PriceGroupWithId0DoesNotExist, request.Config.PriceGroupPriceDetailId));
 					}
@@ -132,7 +133,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
 						{
 							decimal? materialPriceRetail;
 							var discount = default(decimal);
-							if (request.Config.B2BSendPrice == B2BSendTypePrice.SendPriceRetail)
+							if (request.Config.B2BSendPrice == B2BSendTypePrice.discount)
 							{
 								if (!_materialPriceDetails.TryGetValue(new Tuple<long, long>(recipientEffectiveMaterialPrice.Material.Id, recipientEffectiveMaterialPrice.Currency.Id), out materialPriceRetail))
 								{
@@ -172,7 +173,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
 								XElement document;
 								switch (request.Config.B2BSendPrice)
 								{
-									case B2BSendTypePrice.Transfer:
+									case B2BSendTypePrice.price:
 										document = new XElement("specific_price",
 											new XElement("id_shop_group", "0"),
 											new XElement("id_shop", "0"),
@@ -193,7 +194,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
 											new XElement("to", "0000-00-00 00:00:00"));
 										break;
 
-									case B2BSendTypePrice.SendPriceRetail:
+									case B2BSendTypePrice.discount:
 										document = new XElement("specific_price",
 											new XElement("id_shop_group", "0"),
 											new XElement("id_shop", "0"),
@@ -225,7 +226,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
 							{
 								switch (request.Config.B2BSendPrice)
 								{
-									case B2BSendTypePrice.Transfer:
+									case B2BSendTypePrice.price:
 										// Reduction is reset so a switch from retail mode to
 										// transfer mode does not leave an old discount on the
 										// entry.
@@ -233,7 +234,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
 										specificPrice.Element("reduction").SetValue("0");
 										break;
 
-									case B2BSendTypePrice.SendPriceRetail:
+									case B2BSendTypePrice.discount:
 										specificPrice.Element("price").SetValue("-1.0");
 										specificPrice.Element("reduction").SetValue(discount.ToString("N6", new CultureInfo("en-US", false)).Replace(",", ""));
 										break;

@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 using ZalmeMex.DataModel.ContainerManagement;
 using ZalmeMex.DataModel.Materials;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Logic.Mappers;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories.ContainerManagement;
 using ZalmeMex.Resources;

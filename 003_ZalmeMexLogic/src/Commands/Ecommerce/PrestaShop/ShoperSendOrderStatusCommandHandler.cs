@@ -4,11 +4,12 @@ using System.Linq;
 using System.Net;
 using System.Threading;
 using System.Threading.Tasks;
+using ZalmeMex.Common.Enums.Document;
+using ZalmeMex.Common.Enums.Shipping;
 using ZalmeMex.Common.Helpers;
 using ZalmeMex.DataModel.Shipment;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.DtoMappings.Shipment;
-using ZalmeMex.Logic.Mappers;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Resources;
 using RestSharp;
@@ -56,8 +57,8 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
                 // are never re-sent.
                 var documentQuery = worker.Session.Query<ShippingDocument>()
                     .Where(x => x.CreateDate > DateTime.Now.AddHours(-request.Config.OrderStatusUpdateHours)
-                                && x.Source == (int)DocumentSource.Ecommerce
-                                && x.DocumentType == (int)ShippingDocumentType.CustomerOrder
+                                && x.Source == DocumentSource.Ecommerce
+                                && x.DocumentType == ShippingDocumentType.CustomerOrder
                                 && x.SourceDetails == request.Config.Name)
                     .Select(x => ShippingDocumentMapper.MapToDto(x, new ShippingDocumentFilterDto()));
 

@@ -1,4 +1,8 @@
+using System;
 using System.Collections.Concurrent;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
 using Autofac;
 using MediatR;
 using Newtonsoft.Json;
@@ -37,5 +41,25 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
         public string Url { get; set; }
         public string ClientId { get; set; }
         public string ClientSecret { get; set; }
+    }
+
+    internal class ShoperAuthenticateCommandHandler : IRequestHandler<ShoperAuthenticateCommand, string>
+    {
+        /// <summary>
+        /// Signs in with the client id and secret sent as HTTP Basic auth and returns the access
+        /// token. Any status other than 200 gives null, which callers report as a failed request.
+        /// </summary>
+        public async Task<string> Handle(ShoperAuthenticateCommand request, CancellationToken cancellationToken)
+        {
+            var client = new RestClient(request.Url);
+            client.AddDefaultHeader("Authorization", "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(request.ClientId + ":" + request.ClientSecret)));
+            var response = await client.ExecuteAsync(new RestRequest("auth", Method.POST), cancellationToken);
+            if (response.StatusCode != System.Net.HttpStatusCode.OK)
+            {
+                return null;
+            }
+
+            return JObject.Parse(response.Content).Value<string>("access_token");
+        }
     }
 }

@@ -9,13 +9,10 @@ using RestSharp;
 using ZalmeMex.Common.Logging;
 using ZalmeMex.DataModel.Ecommerce;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Logic.Commands.Products;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories.Ecommerce;
-using ZalmeMex.Logic.Repositories.Products;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.Ecommerce;
-using ZalmeMex.ServiceInterfaces.Products;
 using UnitOfWorkFactory = ZalmeMex.Infrastructure.DataAccess.Hibernate.UnitOfWorkFactory;
 
 namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper

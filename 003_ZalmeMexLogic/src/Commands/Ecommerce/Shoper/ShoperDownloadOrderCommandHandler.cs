@@ -12,7 +12,6 @@ using ZalmeMex.Common.Enums.Courier;
 using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Infrastructure.DataAccess.Hibernate.DatabaseRepository;
 using ZalmeMex.Logic.Caches;
 using ZalmeMex.Logic.Commands.Courier;
 using ZalmeMex.Logic.Commands.Ecommerce.Courier;

@@ -7,37 +7,26 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using RestSharp;
 using ZalmeMex.Common.Enums;
-using ZalmeMex.Common.Exceptions.Repositories;
 using ZalmeMex.Common.Extensions;
-using ZalmeMex.Common.Localization;
 using ZalmeMex.Common.Logging;
-using ZalmeMex.Common.Types;
 using ZalmeMex.DataModel.Common;
 using ZalmeMex.DataModel.Documents;
 using ZalmeMex.DataModel.Materials;
 using ZalmeMex.DataModel.Recipients;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Caches;
-using ZalmeMex.Logic.Commands.Common;
 using ZalmeMex.Logic.DtoMappings.Common;
-using ZalmeMex.Logic.Helpers.Common.Parsers;
-using ZalmeMex.Logic.Helpers.Documents.Validators;
 using ZalmeMex.Logic.Helpers.Ecommerce;
-using ZalmeMex.Logic.Helpers.Invoices;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories.Common;
 using ZalmeMex.Logic.Repositories.Documents;
 using ZalmeMex.Logic.Repositories.Invoices;
 using ZalmeMex.Logic.Repositories.Materials;
 using ZalmeMex.Logic.Repositories.Recipients;
-using ZalmeMex.Logic.Services.Ecommerce;
-using ZalmeMex.ServiceInterfaces.Commands.Documents;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.CourierService;
-using ZalmeMex.ServiceInterfaces.Documents;
 using ZalmeMex.ServiceInterfaces.Ecommerce;
 using ZalmeMex.ServiceInterfaces.RecipientService;
-using ZalmeMex.ServiceInterfaces.ReportsData;
 using ZalmeMex.ServiceInterfaces.ShipmentService;
 using ErrorMessages = ZalmeMex.Resources.ErrorMessages;
 
@@ -109,7 +98,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
       do
       {
         replay = false;
-        response = await client.ExecuteAsync(new RestRequest($"product-stocks/{id}", Method.GET), default);
+        response = await client.ExecuteAsync(new RestRequest($"product-stocks/{id}", Method.GET), default(System.Threading.CancellationToken));
 
         if (response.StatusCode == TooManyRequests)
         {

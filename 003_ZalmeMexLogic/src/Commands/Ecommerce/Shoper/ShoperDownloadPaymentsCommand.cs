@@ -10,7 +10,6 @@ using System.Threading.Tasks;
 using ZalmeMex.Common.Logging;
 using ZalmeMex.Logic.Helpers.Ecommerce;
 using ZalmeMex.Logic.Mediator;
-using ZalmeMex.Logic.Services.Ecommerce;
 using ZalmeMex.ServiceInterfaces.Ecommerce;
 using ErrorMessages = ZalmeMex.Resources.ErrorMessages;
 

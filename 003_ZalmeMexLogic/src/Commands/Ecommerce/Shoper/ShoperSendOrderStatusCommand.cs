@@ -9,22 +9,15 @@ using Newtonsoft.Json.Linq;
 using RestSharp;
 using ZalmeMex.Common.Logging;
 using ZalmeMex.DataModel.Shipment;
-using ZalmeMex.DataModel.Warehouse.ArticleManagement;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Logic.Commands.Ecommerce.Orders;
 using ZalmeMex.Logic.DtoMappings.Ecommerce;
 using ZalmeMex.Logic.DtoMappings.Shipment;
-using ZalmeMex.Logic.Helpers.Ecommerce.Integrations;
-using ZalmeMex.Logic.Helpers.Ecommerce.Shoper;
+using ZalmeMex.Common.Enums.Document;
+using ZalmeMex.Common.Enums.Shipping;
 using ZalmeMex.Logic.Mediator;
-using ZalmeMex.Logic.Queries.Ecommerce.Asyst;
-using ZalmeMex.Logic.Queries.Ecommerce.Orders;
-using ZalmeMex.Logic.Queries.Ecommerce.Shoper;
-using ZalmeMex.Logic.Queries.ShipmentService;
 using ZalmeMex.Logic.Repositories.ContainerManagement;
 using ZalmeMex.Resources;
 using ZalmeMex.ServiceInterfaces.Ecommerce;
-using ZalmeMex.ServiceInterfaces.Ecommerce.Shoper;
 using ZalmeMex.ServiceInterfaces.ShipmentService;
 
 namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
@@ -120,7 +113,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
                     .Where(x => x.CreateDate >
                                 DateTime.Today.AddDays(
                                     -request.Config.OrderStatusUpdateDays)
-                                && x.Source == SourceType.Shoper
+                                && x.Source == DocumentSource.Ecommerce
                                 && x.DocumentType == ShippingDocumentType.OutboundDelivery
                                 && x.SourceDetails == request.Config.Name)
                     .Select(x => ShippingDocumentMapper.MapToDto(x, new ShippingDocumentFilterDto()));
@@ -175,8 +168,8 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
                     // The shop's numeric status_id is mapped to the warehouse status through the
                     // config. Orders whose status already matches are skipped, so a PUT is sent
                     // only on a difference.
-                    if (responseBody.Value<int>("status_id")
-                        .MapToStatus(request.Config) == record.Status)
+                    if (Helpers.Ecommerce.Shoper.MapToStatus(responseBody.Value<int>("status_id"),
+                        request.Config) == record.Status)
                     {
                         continue;
                     }
@@ -190,8 +183,8 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
                     // status from the warehouse side.
                     putRequest.AddJsonBody(new
                     {
-                        status_id = record.Status.MapToShoperStatus(
-                            request.Config)
+                        status_id = Helpers.Ecommerce.Shoper.MapToShoperStatus(
+                            record.Status, request.Config)
                     });
 
                     IRestResponse innerResult;

@@ -3,17 +3,11 @@ using MediatR;
 using Microsoft.Extensions.Caching.Memory;
 using RestSharp;
 using ZalmeMex.Common.Logging;
-using ZalmeMex.DataModel.Warehouse.ArticleManagement;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Logic.Commands.Ecommerce.Asyst;
-using ZalmeMex.Logic.Helpers.Ecommerce.Shoper;
 using ZalmeMex.Logic.Mediator;
-using ZalmeMex.Logic.Queries.Ecommerce.Asyst;
-using ZalmeMex.Logic.Queries.Ecommerce.Shoper;
 using ZalmeMex.Logic.Repositories.ContainerManagement;
 using ZalmeMex.Resources;
 using ZalmeMex.ServiceInterfaces.Ecommerce;
-using ZalmeMex.ServiceInterfaces.Ecommerce.Shoper;
 
 namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
 {

@@ -1,7 +1,6 @@
 using ZalmeMex.Common.Logging;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.ServiceInterfaces.Ecommerce;
-using ZalmeMex.ServiceInterfaces.Ecommerce.CommandQuery;
 using MediatR;
 
 namespace ZalmeMex.Logic.Commands.Ecommerce.Shoplo

@@ -2,6 +2,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
 using ZalmeMex.Common.Enums.Document;
+using ZalmeMex.Common.Enums.Shipping;
 using ZalmeMex.DataModel.Shipment;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Helpers.Ecommerce;
@@ -40,13 +41,13 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoplo
             {
                 // The OR groups so that any document whose SourceDetails equals the config name is
                 // included regardless of its age, source or type.
-                foreach (var shippingOrder in worker.Session.Query<ShippingDocument>().Where(x => (x.CreateDate > DateTime.Today.AddDays(-request.ShoploConfig.OrderStatusUpdateDays) && x.Source == DocumentSource.Api && x.DocumentType == DocumentType.Wydanie) || x.SourceDetails == request.ShoploConfig.Name))
+                foreach (var shippingOrder in worker.Session.Query<ShippingDocument>().Where(x => (x.CreateDate > DateTime.Today.AddDays(-request.ShoploConfig.OrderStatusUpdateDays) && x.Source == DocumentSource.Api && x.DocumentType == ShippingDocumentType.ProductsToSend) || x.SourceDetails == request.ShoploConfig.Name))
                 {
                     // Documents without an external order id have no shop order to update and are
                     // skipped.
                     if (shippingOrder.ExternalOrderId.HasValue)
                     {
-                        var order = await shoploClient.Order((int)shippingOrder.ExternalOrderId.Value);
+                        dynamic order = await shoploClient.Order((int)shippingOrder.ExternalOrderId.Value);
                         // Shop statuses that match none of the configured ids read as
                         // PrzeslanoDoMagazynu, so such orders are compared as if waiting.
                         var shoploOrderStatus = MapToStatus(int.Parse(order.order_status.ToString()), request.ShoploConfig);

@@ -10,7 +10,6 @@ using ZalmeMex.Common.Extensions;
 using ZalmeMex.Common.Helpers;
 using ZalmeMex.DataModel.Documents;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Infrastructure.Seedwork;
 using ZalmeMex.Logic.DtoMappings.Correction;
 using ZalmeMex.Logic.DtoMappings.Deliveries;
 using ZalmeMex.Logic.DtoMappings.Invoices;

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using MediatR;
 using ZalmeMex.DataModel.Documents;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Infrastructure.Seedwork;
 using ZalmeMex.Logic.DtoMappings.Courier;
 using ZalmeMex.Logic.Helpers;
 using ZalmeMex.Logic.Queries.Courier;

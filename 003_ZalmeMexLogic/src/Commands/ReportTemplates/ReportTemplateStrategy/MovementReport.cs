@@ -4,7 +4,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using ZalmeMex.DataModel.Documents;
 using ZalmeMex.DataModel.Movement;
-using ZalmeMex.Logic.DtoMappings.Generic;
 using ZalmeMex.Logic.DtoMappings.Movement;
 using ZalmeMex.Logic.Helpers;
 using ZalmeMex.Logic.Repositories.Movement;

@@ -9,7 +9,6 @@ using ZalmeMex.Common.Enums.Shipping;
 using ZalmeMex.DataModel.Documents;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.DtoMappings.Recipients;
-using ZalmeMex.Logic.DtoMappings.Sites;
 using ZalmeMex.Logic.Helpers;
 using ZalmeMex.Logic.Queries.Shipping;
 using ZalmeMex.Logic.Repositories.Documents;

@@ -1,9 +1,7 @@
 using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
-using ZalmeMex.DomainResources.KeyCodes.UserKeyCodes;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Logic.Authorizations.Claims;
 using ZalmeMex.Logic.DtoMappings.Users;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories.Users;

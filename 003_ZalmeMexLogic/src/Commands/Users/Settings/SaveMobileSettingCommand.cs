@@ -1,13 +1,10 @@
 using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
-using ZalmeMex.DomainResources.KeyCodes.UserKeyCodes;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Logic.Authorizations.Claims;
 using ZalmeMex.Logic.DtoMappings.Users;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Queries.Users.Settings;
-using ZalmeMex.Logic.Repositories.SequenceRepositories;
 using ZalmeMex.Logic.Repositories.Topology;
 using ZalmeMex.Logic.Repositories.Users;
 using ZalmeMex.ServiceInterfaces.UserService;

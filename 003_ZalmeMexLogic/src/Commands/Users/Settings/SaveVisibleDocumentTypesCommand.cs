@@ -5,11 +5,8 @@ using System.Threading.Tasks;
 using MediatR;
 using NHibernate.Linq;
 using ZalmeMex.DataModel.Users;
-using ZalmeMex.DomainResources.KeyCodes.UserKeyCodes;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Logic.Authorizations.Claims;
 using ZalmeMex.Logic.Mediator;
-using ZalmeMex.Logic.Repositories.SequenceRepositories;
 using ZalmeMex.Logic.Repositories.Users;
 using ZalmeMex.ServiceInterfaces.UserService;
 

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using MediatR;
-using ZalmeMex.DomainResources.KeyCodes.UserKeyCodes;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Logic.Authorizations.Claims;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories.Production;
 using ZalmeMex.Logic.Repositories.Users;

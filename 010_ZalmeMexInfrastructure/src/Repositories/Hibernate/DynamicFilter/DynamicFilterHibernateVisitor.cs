@@ -13,7 +13,7 @@ namespace ZalmeMex.Infrastructure.Repositories.Hibernate.DynamicFilter
     /// Turns a filter tree into one criterion. As a side effect, the joins needed for dotted paths
     /// are added to the query as aliases while the tree is walked.
     /// </summary>
-    public class DynamicFilterHibernateVisitor<TData> : IDynamicFilterVisitor
+    public class DynamicFilterHibernateVisitor<TData> : IDynamicQueryVisitor
     {
         private readonly IQueryOver<TData, TData> _query;
         private readonly IMemberPathMapper _memberMapper;

@@ -16,7 +16,8 @@ namespace ZalmeMex.Api.Client
         TApi Create<TApi>(TimeSpan? requestTimeout = null, CancellationToken cancellationToken = default);
     }
 
-    internal delegate System.Threading.Tasks.Task RequestHandler(HttpRequestMessage request, CancellationToken cancellationToken);
+    // RequestHandler is declared once, in WmsApiClient.cs (internal, as here).
+    // internal delegate System.Threading.Tasks.Task RequestHandler(HttpRequestMessage request, CancellationToken cancellationToken);
 
     /// <summary>
     /// Kinds of stream notification, numbered from 1 so the default value 0 matches no kind.

@@ -1,8 +1,7 @@
 using System.Threading;
 using Refit;
-using ZalmeMex.ServiceInterfaces.stock;
 using ZalmeMex.ServiceInterfaces.UserService;
-using ZalmeMex.Common.Dto;
+using ZalmeMex.Common.Exceptions;
 using System;
 using System.Collections.Generic;
 using System.Net.Http;

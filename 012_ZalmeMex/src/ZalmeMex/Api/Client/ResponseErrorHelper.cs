@@ -67,7 +67,7 @@ namespace ZalmeMex.Api.Client
       {
          if (!response.IsSuccessStatusCode)
          {
-            ThrowExceptionFromResponse(response.IsSuccessStatusCode, response.Error.StatusCode, response.Error.Content, response.Error.Uri.ToString());
+            ThrowExceptionFromResponse(response.IsSuccessStatusCode, response.StatusCode.GetValueOrDefault(), (response.Error as ApiException)?.Content, response.Error.Uri.ToString());
          }
       }
 

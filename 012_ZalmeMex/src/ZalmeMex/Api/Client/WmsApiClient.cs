@@ -14,7 +14,6 @@ using ZalmeMex.Common.Exceptions;
 using ZalmeMex.Resources;
 using ZalmeMex.ServiceInterfaces.UserService;
 using Refit;
-using ZalmeMex.Common.SerializerHelper;
 using System.Reactive.Subjects;
 using System.Globalization;
 
@@ -24,7 +23,7 @@ namespace ZalmeMex.Api.Client
    /// Changes the outgoing request before it is sent. It may add headers and may await, for example
    /// to sign in.
    /// </summary>
-   public delegate Task RequestHandler(HttpRequestMessage httpRequest, CancellationToken cancellationToken);
+   internal delegate Task RequestHandler(HttpRequestMessage httpRequest, CancellationToken cancellationToken);
 
    public class WmsApiClient
    {
@@ -88,6 +87,10 @@ namespace ZalmeMex.Api.Client
          _config.RefitSettings = new RefitSettings()
          {
             CollectionFormat = CollectionFormat.Multi,
+            // Refit 16 wraps what the handler chain throws (WmsException, UnauthorizedException,
+            // HttpRequestException) in ApiRequestException; passing it on unchanged keeps the
+            // exceptions callers catch.
+            TransportExceptionFactory = (request, exception, cancellationToken) => exception,
             ContentSerializer = new NewtonsoftJsonContentSerializer(
                new JsonSerializerSettings
                {

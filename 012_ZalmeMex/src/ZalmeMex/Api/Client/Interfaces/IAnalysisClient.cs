@@ -15,6 +15,9 @@ using ZalmeMex.ServiceInterfaces.AnalysisService.Xyz;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
+using ZalmeMex.ServiceInterfaces.AnalysisService.OccupancyProductionStations;
+using ZalmeMex.ServiceInterfaces.AnalysisService.OutcomeOrder;
+using ZalmeMex.ServiceInterfaces.AnalysisService.OutomeOrder;
 
 namespace ZalmeMex.Api.Client.Interfaces
 {
@@ -147,5 +150,24 @@ namespace ZalmeMex.Api.Client.Interfaces
         /// </summary>
         [Get("/analysis")]
         Task<ListDto<AnalysisDocumentDto>> List([Query]AnalysisDocumentFilterDto filter);
+
+        /// <param name="id">The id of the previously created analysis document</param>
+        [Get("/analysis/{id}/occupancy-production-stations")]
+        Task<IList<OccupancyProductionStationsDto>> GetOccupancyProductionStationsAnalysis(long id);
+
+        [Get("/analysis/{id}/outcome-order")]
+        Task<IList<OutcomeOrderAnalysisPositionDto>> GetOutcomeOrderAnalysis(long id);
+
+        /// <summary>
+        /// Saves the edited result rows of the analysis in one PUT.
+        /// </summary>
+        [Put("/analysis/{id}/outcome-order")]
+        Task UpdateOutcomeOrderAnalysis(long id, [Body]IList<OutcomeOrderAnalysisPositionDto> analysis);
+
+        [Get("/analysis/{id}/outcome-order/parameters")]
+        Task<OutcomeOrderAnalysisParametersDto> GetOutcomeOrderAnalysisParameters(long id);
+
+        [Put("/analysis/{id}/outcome-order/parameters")]
+        Task UpdateOutcomeOrderAnalysisParameters(long id, [Body]OutcomeOrderAnalysisParametersDto parameters);
     }
 }

@@ -1,6 +1,7 @@
 using System.Threading.Tasks;
 using Refit;
 using ZalmeMex.ServiceInterfaces.Common;
+using System;
 
 namespace ZalmeMex.Api.Client.Interfaces
 {
@@ -15,5 +16,11 @@ namespace ZalmeMex.Api.Client.Interfaces
         /// </summary>
         [Get("/helpers/sample-custom-line-function")]
         Task<CustomLineDto> SampleCustomLineFunction(CustomLineFunctionDto customLineFunctionDto, string type);
+
+        /// <summary>
+        /// The date goes in the query; the result is the last working day before it.
+        /// </summary>
+        [Get("/helpers/previous-working-day")]
+        Task<DateTime> PreviousWorkingDay(DateTime date);
     }
 }

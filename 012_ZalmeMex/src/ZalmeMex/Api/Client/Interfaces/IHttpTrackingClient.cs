@@ -1,5 +1,4 @@
 using Refit;
-using ZalmeMex.ServiceInterfaces.HttpTrackingService;
 using ZalmeMex.ServiceInterfaces.Common;
 
 namespace ZalmeMex.Api.Client.Interfaces

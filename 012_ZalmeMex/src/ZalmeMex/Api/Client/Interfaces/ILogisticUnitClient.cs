@@ -65,5 +65,26 @@ namespace ZalmeMex.Api.Client.Interfaces
         /// </summary>
         [Post("/logistic-units/list")]
         Task<ListDto<LogisticUnitDto>> ListPost([Body] LogisticUnitFilterDto filter);
+
+        /// <summary>
+        /// Returns the EDI CSV lines of the logistic units, one string a line.
+        /// </summary>
+        [Get("/logistic-units/export")]
+        Task<IList<string>> Export();
+
+        [Post("/logistic-units/history")]
+        Task CreateHistory();
+
+        [Put("/logistic-units/reset-history")]
+        Task ResetHistory();
+
+        [Put("/logistic-units/count-weight")]
+        Task CountWeight();
+
+        [Delete("/logistic-units/remove-zero-quantity")]
+        Task RemoveZeroQuantity();
+
+        [Put("/logistic-units/prices-with-material-values")]
+        Task UpdatePricesWithMaterialValues();
     }
 }

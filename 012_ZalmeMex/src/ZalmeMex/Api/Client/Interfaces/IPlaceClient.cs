@@ -70,5 +70,8 @@ namespace ZalmeMex.Api.Client.Interfaces
 
         [Post("/places/import-places-picking-order")]
         Task ImportPlacesPickingOrder([Body] PlacePickingOrderDto importPlaceDto);
+
+        [Patch("/places/properties/all")]
+        Task CreatePlacePropertiesForAllPlaces();
     }
 }

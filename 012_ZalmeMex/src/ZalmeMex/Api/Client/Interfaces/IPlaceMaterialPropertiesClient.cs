@@ -35,5 +35,11 @@ namespace ZalmeMex.Api.Client.Interfaces
         /// </summary>
         [Get("/place-material-properties/place")]
         Task<IList<PlaceMaterialPropertyDto>> ListPlace(long placeId);
+
+        /// <summary>
+        /// materialId goes in the query and the whole collection in the body.
+        /// </summary>
+        [Post("/place-material-properties")]
+        Task Save(long materialId, [Body] ICollection<PlaceMaterialPropertyDto> items);
     }
 }

@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using Refit;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.RecipientService;
+using ZalmeMex.ServiceInterfaces.InvoiceService;
 
 
 namespace ZalmeMex.Api.Client.Interfaces
@@ -65,5 +66,8 @@ namespace ZalmeMex.Api.Client.Interfaces
         /// </summary>
         [Get("/recipients/gus")]
         Task<RecipientDto> GetFromGus([Query] string taxNumber);
+
+        [Get("/recipients/{id}/invoices")]
+        Task<IList<InvoiceDto>> Invoices(long id);
     }
 }

@@ -10,6 +10,7 @@ using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.Production;
 using ZalmeMex.ServiceInterfaces.TopologyService;
+using ZalmeMex.ServiceInterfaces.ReportService;
 
 namespace ZalmeMex.Api.Client.Interfaces
 {
@@ -68,5 +69,20 @@ namespace ZalmeMex.Api.Client.Interfaces
 
         [Get("/reports/warehouse-free-places")]
         Task<ICollection<PlaceFlatDto>> WarehouseFreePlaces();
+
+        /// <summary>
+        /// The invoice ids are sent as repeated query values; the export comes back as one text.
+        /// </summary>
+        [Get("/reports/invoice-export-mala-ksiegowosc")]
+        Task<string> ExportMalaKsiegowosc(IList<long> invoicesId);
+
+        [Get("/reports/invoice-material-transaction/{materialId}")]
+        Task<IList<TransactionDto>> InvoiceMaterialTransactions(long materialId, DateFilterDto dateFilter);
+
+        [Get("/reports/internal-document-external-system")]
+        Task<ICollection<InternalDocumentExternalSystemItemDto>> InternalDocumentExternalSystem();
+
+        [Get("/reports/ongoing-production")]
+        Task<ICollection<OngoingProductionDto>> OngoingProduction();
     }
 }

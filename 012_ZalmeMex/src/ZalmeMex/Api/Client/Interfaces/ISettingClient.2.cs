@@ -9,7 +9,7 @@ namespace ZalmeMex.Api.Client.Interfaces
     /// <summary>
     /// Refit client for server settings.
     /// </summary>
-    public interface ISettingClient
+    public partial interface ISettingClient
     {
         /// <summary>
         /// The name is a route segment, so Refit URL-escapes it.

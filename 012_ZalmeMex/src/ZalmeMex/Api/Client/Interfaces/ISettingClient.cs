@@ -2,7 +2,6 @@ using Refit;
 
 
 using ZalmeMex.Common.Enums;
-using ZalmeMex.ServiceInterfaces.Settings;
 
 namespace ZalmeMex.Api.Client.Interfaces
 {
@@ -10,7 +9,7 @@ namespace ZalmeMex.Api.Client.Interfaces
     /// No methods yet; the header still applies once members are added.
     /// </summary>
     [Headers("X-User-Culture: wms-client")]
-    public interface ISettingClient
+    public partial interface ISettingClient
     {
     }
 }

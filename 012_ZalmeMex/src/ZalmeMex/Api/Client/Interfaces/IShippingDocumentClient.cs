@@ -6,6 +6,7 @@ using ZalmeMex.ServiceInterfaces.CorrectionService;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.Reservations;
 using ZalmeMex.ServiceInterfaces.ShipmentService;
+using ZalmeMex.ServiceInterfaces.InvoiceService;
 
 namespace ZalmeMex.Api.Client.Interfaces
 {
@@ -219,5 +220,17 @@ namespace ZalmeMex.Api.Client.Interfaces
 
         [Put("/shipping-documents/{id}/block-shipping")]
         Task BlockShipping(long id);
+
+        /// <summary>
+        /// Returns the document's EDI CSV lines, one string a line.
+        /// </summary>
+        [Get("/shipping-documents/{id}/edi-csv")]
+        Task<string[]> EdiCsv(long id);
+
+        /// <summary>
+        /// The invoice positions the document would give, computed by the server and not saved.
+        /// </summary>
+        [Get("/shipping-documents/{id}/preview-invoice-positions")]
+        Task<IList<InvoicePositionDto>> PreviewInvoicePositions(long id, bool plannedQuantity);
     }
 }
