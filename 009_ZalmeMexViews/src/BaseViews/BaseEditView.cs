@@ -11,14 +11,14 @@ namespace ZalmeMex.Views.BaseViews
     using System.Threading.Tasks;
     using System.Windows.Forms;
     using Common;
-    using Common.Helpers;
+    using ZalmeMex.Common.Helpers;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-    using Common.Enums.Material;
+    using ZalmeMex.Common.Enums.Material;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid.Views.Grid;

@@ -37,7 +37,7 @@ namespace ZalmeMex.Views.Courier
     [RibbonCommandsPublisher(WmsRibbonPage.Operations, WmsRibbonPageGroup.CourierDocument)]
     [RibbonStandardCommands(StandardRibbonCommand.Export | StandardRibbonCommand.CustomizationGroup)]
     [RibbonGridCommand]
-    [MainView(RightEnum.CourierDocumentsShow, nameof(Resources.Plane16), 50,
+    [MainView(RightEnum.CourierDocumentsShow, nameof(Resources.Icons.Plane16), 50,
         "CourierShipments")]
     [MainViewGroup(Group.ExteriorDocument, Group.None)]
     [RibbonCommandsPublisher(WmsRibbonPage.DataImport, WmsRibbonPageGroup.CourierDocument)]
@@ -203,7 +203,7 @@ namespace ZalmeMex.Views.Courier
         /// currency and today's shipping date.
         /// </summary>
         [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.CourierDocument,
-            nameof(Resources.Add), nameof(Resources.Add),
+            nameof(Resources.Captions.Add), nameof(Resources.Icons.Add),
             Right = RightEnum.CourierDocumentsAdd, WmsAction = WmsActions.CourierAddDocument)]
         private async Task AddCourierDocumentCommand()
         {
@@ -320,7 +320,7 @@ namespace ZalmeMex.Views.Courier
         }
 
         [RibbonSubcommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.CourierDocument, WmsActions.CourierAddDocument,
-            nameof(Resources.AddFromPackageBarcode), nameof(Resources.AddBarcode),
+            nameof(Resources.Captions.AddFromPackageBarcode), nameof(Resources.Icons.AddBarcode),
             Right = RightEnum.CourierDocumentsAddFromPackageBarcode)]
         private Task AddByParcelBarcode()
         {
@@ -371,7 +371,7 @@ namespace ZalmeMex.Views.Courier
 
         [DefaultDoubleClickAction]
         [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.CourierDocument,
-            nameof(Resources.Edit), nameof(Resources.Edit),
+            nameof(Resources.Captions.Edit), nameof(Resources.Icons.Edit),
             Right = RightEnum.CourierDocumentsEdit, WmsAction = WmsActions.CourierEditDocument)]
         private async Task EditCourierDocumentCommand()
         {
@@ -390,7 +390,7 @@ namespace ZalmeMex.Views.Courier
         }
 
         [RibbonSubcommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.CourierDocument, WmsActions.CourierEditDocument,
-            nameof(Resources.EditMany), nameof(Resources.AdvancedEdit),
+            nameof(Resources.Captions.EditMany), nameof(Resources.Icons.AdvancedEdit),
             Right = RightEnum.CourierDocumentsEdit)]
         private async Task EditCourierDocumentsCommand()
         {
@@ -406,7 +406,7 @@ namespace ZalmeMex.Views.Courier
         }
 
         [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.CourierDocument,
-            nameof(Resources.CloneDocument), nameof(Resources.Copy48),
+            nameof(Resources.Captions.CloneDocument), nameof(Resources.Icons.Copy48),
             Right = RightEnum.CourierDocumentsEdit)]
         private async Task CloneCourierDocumentCommand()
         {
@@ -489,7 +489,7 @@ namespace ZalmeMex.Views.Courier
         }
 
         [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.CourierDocument,
-            nameof(Resources.Remove), nameof(Resources.Remove),
+            nameof(Resources.Captions.Remove), nameof(Resources.Icons.Remove),
             Right = RightEnum.CourierDocumentsRemove)]
         private async Task RemoveCourierDocumentCommand()
         {
@@ -519,7 +519,7 @@ namespace ZalmeMex.Views.Courier
         }
 
         [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.CourierDocument,
-            nameof(Resources.PreparePackage), nameof(Resources.Inventory48),
+            nameof(Resources.Captions.PreparePackage), nameof(Resources.Icons.Inventory48),
             Right = RightEnum.CourierDocumentsPack)]
         private async Task PrepareBoxCommand()
         {
@@ -548,7 +548,7 @@ namespace ZalmeMex.Views.Courier
         }
 
         [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.CourierDocument,
-            nameof(Resources.DownloadCourierLabel), nameof(Resources.ArrowDownOrange48),
+            nameof(Resources.Captions.DownloadCourierLabel), nameof(Resources.Icons.ArrowDownOrange48),
             Right = RightEnum.CourierDocumentsPack)]
         private async Task DownloadBoxLabelCommand()
         {
@@ -579,7 +579,7 @@ namespace ZalmeMex.Views.Courier
         }
 
         [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.CourierDocument,
-            nameof(Resources.TrackParcel), nameof(Resources.TrackParcel),
+            nameof(Resources.Captions.TrackParcel), nameof(Resources.Icons.TrackParcel),
             Right = RightEnum.CourierDocumentsTrackingStatus)]
         private async Task TrackParcelNumber()
         {
@@ -593,7 +593,7 @@ namespace ZalmeMex.Views.Courier
         }
 
         [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.CourierDocument,
-            nameof(Resources.UpdatePackagesStatus), nameof(Resources.Update48),
+            nameof(Resources.Captions.UpdatePackagesStatus), nameof(Resources.Icons.Update48),
             Right = RightEnum.CourierDocumentsPack)]
         private async Task CheckParcelStatus()
         {
@@ -624,7 +624,7 @@ namespace ZalmeMex.Views.Courier
         }
 
         [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.CourierDocument,
-            nameof(Resources.SendNotificationByMail), nameof(Resources.Envelope),
+            nameof(Resources.Captions.SendNotificationByMail), nameof(Resources.Icons.Envelope),
             Right = RightEnum.CourierDocumentsPack)]
         private async Task SendEmailCommand()
         {
@@ -642,7 +642,7 @@ namespace ZalmeMex.Views.Courier
         }
 
         [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.CourierDocument,
-            nameof(Resources.SetIncomeAndShippingStatus), nameof(Resources.Unhandled48),
+            nameof(Resources.Captions.SetIncomeAndShippingStatus), nameof(Resources.Icons.Unhandled48),
             Right = RightEnum.CourierDocumentsPack)]
         private async Task SetIncomeAndShippingStatusCommand()
         {
@@ -747,7 +747,7 @@ namespace ZalmeMex.Views.Courier
         }
 
         [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.CourierDocument,
-            nameof(Resources.MergeDocuments), nameof(Resources.TableRestore),
+            nameof(Resources.Captions.MergeDocuments), nameof(Resources.Icons.TableRestore),
             Right = RightEnum.CourierDocumentsPack, WmsAction = WmsActions.CourierMergeDocument)]
         private async Task MergeIntoParentDocumentCommand()
         {
@@ -771,7 +771,7 @@ namespace ZalmeMex.Views.Courier
         }
 
         [RibbonSubcommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.CourierDocument, WmsActions.CourierMergeDocument,
-            nameof(Resources.MergeDocumentsWithoutConfirmation), nameof(Resources.TableSave), Shortcut = Shortcut.F6,
+            nameof(Resources.Captions.MergeDocumentsWithoutConfirmation), nameof(Resources.Icons.TableSave), Shortcut = Shortcut.F6,
             Right = RightEnum.CourierDocumentsPack)]
         private async Task MergeIntoParentDocumentNoConfirmCommand()
         {
@@ -849,7 +849,7 @@ namespace ZalmeMex.Views.Courier
         #region ImportCommands
 
         [RibbonCommand(WmsRibbonPage.DataImport, WmsRibbonPageGroup.CourierDocument,
-            nameof(Resources.ImportFromCsv), nameof(Resources.ArrowDownOrange48),
+            nameof(Resources.Captions.ImportFromCsv), nameof(Resources.Icons.ArrowDownOrange48),
             Right = RightEnum.CourierDocumentsAdd)]
         private async Task ImportEdiOrderCommand()
         {
@@ -885,7 +885,7 @@ namespace ZalmeMex.Views.Courier
         }
 
         [RibbonCommand(WmsRibbonPage.PrintOuts, WmsRibbonPageGroup.TemplatePrinting,
-            nameof(Resources.PrintPreview), nameof(Resources.TemplatePrintPreview48))]
+            nameof(Resources.Captions.PrintPreview), nameof(Resources.Icons.TemplatePrintPreview48))]
         private async Task TemplatePrintPreviewCommand(CourierDocumentDto courierDocument = null, Control invoker = null)
         {
             // A null document means the command came from the ribbon, so the selected rows are
@@ -901,7 +901,7 @@ namespace ZalmeMex.Views.Courier
         }
 
         [RibbonCommand(WmsRibbonPage.PrintOuts, WmsRibbonPageGroup.TemplatePrinting,
-            nameof(Resources.Print), nameof(Resources.TemplatePrintCalm48),
+            nameof(Resources.Captions.Print), nameof(Resources.Icons.TemplatePrintCalm48),
             WmsAction = WmsActions.LogisticUnitReportViewTemplatePrint)]
         private async Task TemplatePrintCommand(CourierDocumentDto courierDocument = null, Control invoker = null)
         {
@@ -916,7 +916,7 @@ namespace ZalmeMex.Views.Courier
         }
 
         [RibbonCommand(WmsRibbonPage.PrintOuts, WmsRibbonPageGroup.TemplatePrinting,
-            nameof(Resources.FastPrint), nameof(Resources.TemplateFastPrint48),
+            nameof(Resources.Captions.FastPrint), nameof(Resources.Icons.TemplateFastPrint48),
             WmsAction = WmsActions.LogisticUnitReportViewTemplateFastPrint)]
         private async Task TemplateFastPrintCommand(CourierDocumentDto courierDocument = null, Control invoker = null)
         {

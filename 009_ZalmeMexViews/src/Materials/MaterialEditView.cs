@@ -20,7 +20,7 @@ namespace ZalmeMex.Views.Materials
         /// Each view instance creates its own LocalSettings object when it is constructed, so two
         /// open editors do not share this field.
         /// </summary>
-        private readonly Common.Settings.LocalSettings _localSettings = new Common.Settings.LocalSettings();
+        private readonly ZalmeMex.Common.Settings.LocalSettings _localSettings = new ZalmeMex.Common.Settings.LocalSettings();
 
         /// <summary>
         /// The trade info, attachments and resources tabs are each handled by a separate child

@@ -29,7 +29,7 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
     /// </summary>
     public class
         DataHelper<TFilterDto, TDto> : IDataHelper where TFilterDto : FilterDto<TFilterDto>, new()
-        where TDto : Common.EntityDto<TDto>
+        where TDto : ZalmeMex.Common.EntityDto<TDto>
     {
         protected readonly BindingSource BindingSource;
 

@@ -9,72 +9,95 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
-    public class ElektronicznyNadawcaClient
-    {
-        public string ClientCredentials { get; set; }
-
-
-
-
-
-
-
-    }
-
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
     public enum PrintMethodEnum
     {
         ALL_PARCELS_IN_ONE_FILE,
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class addOdwolanieDoReklamacjiRequest
     {
+        public addOdwolanieDoReklamacjiRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class addOdwolanieDoReklamacjiResponse1
     {
+        public addOdwolanieDoReklamacjiResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class addReklamacjeRequest
     {
+        public addReklamacjeRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class addReklamacjeResponse1
     {
+        public addReklamacjeResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class addRozbieznoscDoZapowiedziFakturRequest
     {
+        public addRozbieznoscDoZapowiedziFakturRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class addRozbieznoscDoZapowiedziFakturResponse
     {
+        public addRozbieznoscDoZapowiedziFakturResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class addShipmentRequest
     {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://e-nadawca.poczta-polska.pl", Order=0)]
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.addShipment addShipment;
+
+        public addShipmentRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class addShipmentResponse
     {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://e-nadawca.poczta-polska.pl", Order=0)]
+        public string addShipmentResponse1;
+
+        public addShipmentResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class addZalacznikDoReklamacjiRequest
     {
+        public addZalacznikDoReklamacjiRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class addZalacznikDoReklamacjiResponse
     {
+        public addZalacznikDoReklamacjiResponse()
+        {
+        }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
@@ -93,24 +116,36 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
         public string email { get; set; }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class cancelReklamacjaRequest
     {
+        public cancelReklamacjaRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class cancelReklamacjaResponse
     {
+        public cancelReklamacjaResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class changePasswordRequest
     {
+        public changePasswordRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class changePasswordResponse
     {
+        public changePasswordResponse()
+        {
+        }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
@@ -119,84 +154,138 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
         public int idBufor { get; set; }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class clearEnvelopeByGuidsRequest
     {
+        public clearEnvelopeByGuidsRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class clearEnvelopeByGuidsResponse
     {
+        public clearEnvelopeByGuidsResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class clearEnvelopeRequest
     {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://e-nadawca.poczta-polska.pl", Order=0)]
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.clearEnvelope clearEnvelope;
+
+        public clearEnvelopeRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class clearEnvelopeResponse1
     {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://e-nadawca.poczta-polska.pl", Order=0)]
+        public string clearEnvelopeResponse;
+
+        public clearEnvelopeResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class createAccountRequest
     {
+        public createAccountRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class createAccountResponse
     {
+        public createAccountResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class createEnvelopeBuforRequest
     {
+        public createEnvelopeBuforRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class createEnvelopeBuforResponse1
     {
+        public createEnvelopeBuforResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class createProfilRequest
     {
+        public createProfilRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class createProfilResponse
     {
+        public createProfilResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class createShopEZwrotyRequest
     {
+        public createShopEZwrotyRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class createShopEZwrotyResponse1
     {
+        public createShopEZwrotyResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class deleteShopEZwrotyRequest
     {
+        public deleteShopEZwrotyRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class deleteShopEZwrotyResponse
     {
+        public deleteShopEZwrotyResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class downloadIWDContentRequest
     {
+        public downloadIWDContentRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class downloadIWDContentResponse1
     {
+        public downloadIWDContentResponse1()
+        {
+        }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
@@ -222,124 +311,196 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
         GABARYT_B,
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getAccountListRequest
     {
+        public getAccountListRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getAccountListResponse
     {
+        public getAccountListResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getAddresLabelByGuidCompactRequest
     {
+        public getAddresLabelByGuidCompactRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getAddresLabelByGuidCompactResponse1
     {
+        public getAddresLabelByGuidCompactResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getAddresLabelByGuidRequest
     {
+        public getAddresLabelByGuidRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getAddresLabelByGuidResponse1
     {
+        public getAddresLabelByGuidResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getAddresLabelCompactRequest
     {
+        public getAddresLabelCompactRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getAddresLabelCompactResponse1
     {
+        public getAddresLabelCompactResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getAddressLabelRequest
     {
+        public getAddressLabelRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getAddressLabelResponse1
     {
+        public getAddressLabelResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getBlankietPobraniaByGuidsRequest
     {
+        public getBlankietPobraniaByGuidsRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getBlankietPobraniaByGuidsResponse1
     {
+        public getBlankietPobraniaByGuidsResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getEPOStatusRequest
     {
+        public getEPOStatusRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getEPOStatusResponse1
     {
+        public getEPOStatusResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getEZDOListRequest
     {
+        public getEZDOListRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getEZDOListResponse
     {
+        public getEZDOListResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getEZDORequest
     {
+        public getEZDORequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getEZDOResponse1
     {
+        public getEZDOResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getEnvelopeBuforListRequest
     {
+        public getEnvelopeBuforListRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getEnvelopeBuforListResponse1
     {
+        public getEnvelopeBuforListResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getEnvelopeBuforRequest
     {
+        public getEnvelopeBuforRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getEnvelopeBuforResponse1
     {
+        public getEnvelopeBuforResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getEnvelopeContentFullRequest
     {
+        public getEnvelopeContentFullRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getEnvelopeContentFullResponse
     {
+        public getEnvelopeContentFullResponse()
+        {
+        }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
@@ -348,24 +509,42 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
         public int idEnvelope { get; set; }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getEnvelopeContentShortRequest
     {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://e-nadawca.poczta-polska.pl", Order=0)]
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.getEnvelopeContentShort getEnvelopeContentShort;
+
+        public getEnvelopeContentShortRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getEnvelopeContentShortResponse
     {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://e-nadawca.poczta-polska.pl", Order=0)]
+        public string getEnvelopeContentShortResponse1;
+
+        public getEnvelopeContentShortResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getEnvelopeListRequest
     {
+        public getEnvelopeListRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getEnvelopeListResponse
     {
+        public getEnvelopeListResponse()
+        {
+        }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
@@ -374,134 +553,218 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
         public int idEnvelope { get; set; }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getEnvelopeStatusRequest
     {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://e-nadawca.poczta-polska.pl", Order=0)]
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.getEnvelopeStatus getEnvelopeStatus;
+
+        public getEnvelopeStatusRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getEnvelopeStatusResponse1
     {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://e-nadawca.poczta-polska.pl", Order=0)]
+        public string getEnvelopeStatusResponse;
+
+        public getEnvelopeStatusResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getFirmowaPocztaBookRequest
     {
+        public getFirmowaPocztaBookRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getFirmowaPocztaBookResponse1
     {
+        public getFirmowaPocztaBookResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getGuidRequest
     {
+        public getGuidRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getGuidResponse
     {
+        public getGuidResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getJednostkaOrganizacyjnaRequest
     {
+        public getJednostkaOrganizacyjnaRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getJednostkaOrganizacyjnaResponse1
     {
+        public getJednostkaOrganizacyjnaResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getKartyRequest
     {
+        public getKartyRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getKartyResponse1
     {
+        public getKartyResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getKierunkiInfoRequest
     {
+        public getKierunkiInfoRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getKierunkiInfoResponse1
     {
+        public getKierunkiInfoResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getKierunkiRequest
     {
+        public getKierunkiRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getKierunkiResponse1
     {
+        public getKierunkiResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getListaPowodowReklamacjiRequest
     {
+        public getListaPowodowReklamacjiRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getListaPowodowReklamacjiResponse
     {
+        public getListaPowodowReklamacjiResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getListaZgodEZwrotowRequest
     {
+        public getListaZgodEZwrotowRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getListaZgodEZwrotowResponse1
     {
+        public getListaZgodEZwrotowResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getOutboxBookRequest
     {
+        public getOutboxBookRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getOutboxBookResponse1
     {
+        public getOutboxBookResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getPaczkaKorzysciInfoRequest
     {
+        public getPaczkaKorzysciInfoRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getPaczkaKorzysciInfoResponse1
     {
+        public getPaczkaKorzysciInfoResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getPasswordExpiredDateRequest
     {
+        public getPasswordExpiredDateRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getPasswordExpiredDateResponse1
     {
+        public getPasswordExpiredDateResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getPlacowkiPocztoweRequest
     {
+        public getPlacowkiPocztoweRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getPlacowkiPocztoweResponse
     {
+        public getPlacowkiPocztoweResponse()
+        {
+        }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
@@ -512,54 +775,87 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
         public ZalmeMex.Logic.Commands.Courier.PolishPost.PrintType type { get; set; }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getPrintForParcelRequest
     {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://e-nadawca.poczta-polska.pl", Order=0)]
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.getPrintForParcel getPrintForParcel;
+
+        public getPrintForParcelRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getPrintForParcelResponse1
     {
+        public getPrintForParcelResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getProfilListRequest
     {
+        public getProfilListRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getProfilListResponse
     {
+        public getProfilListResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getReklamacjeRequest
     {
+        public getReklamacjeRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getReklamacjeResponse
     {
+        public getReklamacjeResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getShopEZwrotyListRequest
     {
+        public getShopEZwrotyListRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getShopEZwrotyListResponse
     {
+        public getShopEZwrotyListResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getUbezpieczeniaInfoRequest
     {
+        public getUbezpieczeniaInfoRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getUbezpieczeniaInfoResponse
     {
+        public getUbezpieczeniaInfoResponse()
+        {
+        }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
@@ -567,44 +863,74 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
     {
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getUrzedyNadaniaRequest
     {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://e-nadawca.poczta-polska.pl", Order=0)]
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.getUrzedyNadania getUrzedyNadania;
+
+        public getUrzedyNadaniaRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getUrzedyNadaniaResponse
     {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://e-nadawca.poczta-polska.pl", Order=0)]
+        public string getUrzedyNadaniaResponse1;
+
+        public getUrzedyNadaniaResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getUrzedyWydajaceEPrzesylkiRequest
     {
+        public getUrzedyWydajaceEPrzesylkiRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getUrzedyWydajaceEPrzesylkiResponse
     {
+        public getUrzedyWydajaceEPrzesylkiResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getWplatyCKPRequest
     {
+        public getWplatyCKPRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getWplatyCKPResponse1
     {
+        public getWplatyCKPResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getZapowiedziFakturRequest
     {
+        public getZapowiedziFakturRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getZapowiedziFakturResponse
     {
+        public getZapowiedziFakturResponse()
+        {
+        }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
@@ -612,34 +938,52 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
     {
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class helloRequest
     {
+        public helloRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class helloResponse1
     {
+        public helloResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class isMiejscowaRequest
     {
+        public isMiejscowaRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class isMiejscowaResponse
     {
+        public isMiejscowaResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class isObszarMiastoRequest
     {
+        public isObszarMiastoRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class isObszarMiastoResponse
     {
+        public isObszarMiastoResponse()
+        {
+        }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
@@ -662,14 +1006,20 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
     {
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class moveShipmentsRequest
     {
+        public moveShipmentsRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class moveShipmentsResponse1
     {
+        public moveShipmentsResponse1()
+        {
+        }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
@@ -848,54 +1198,90 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
         public string profil { get; set; }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class sendEnvelopeRequest
     {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://e-nadawca.poczta-polska.pl", Order=0)]
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.sendEnvelope sendEnvelope;
+
+        public sendEnvelopeRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class sendEnvelopeResponse
     {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://e-nadawca.poczta-polska.pl", Order=0)]
+        public string sendEnvelopeResponse1;
+
+        public sendEnvelopeResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class setAktywnaKartaRequest
     {
+        public setAktywnaKartaRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class setAktywnaKartaResponse
     {
+        public setAktywnaKartaResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class setEnvelopeBuforDataNadaniaRequest
     {
+        public setEnvelopeBuforDataNadaniaRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class setEnvelopeBuforDataNadaniaResponse
     {
+        public setEnvelopeBuforDataNadaniaResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class setJednostkaOrganizacyjnaRequest
     {
+        public setJednostkaOrganizacyjnaRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class setJednostkaOrganizacyjnaResponse1
     {
+        public setJednostkaOrganizacyjnaResponse1()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class setStatusZgodyNaEZwrotRequest
     {
+        public setStatusZgodyNaEZwrotRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class setStatusZgodyNaEZwrotResponse
     {
+        public setStatusZgodyNaEZwrotResponse()
+        {
+        }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
@@ -928,54 +1314,84 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
     {
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class updateAccountRequest
     {
+        public updateAccountRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class updateAccountResponse
     {
+        public updateAccountResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class updateEnvelopeBuforRequest
     {
+        public updateEnvelopeBuforRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class updateEnvelopeBuforResponse
     {
+        public updateEnvelopeBuforResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class updateProfilRequest
     {
+        public updateProfilRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class updateProfilResponse
     {
+        public updateProfilResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class updateShopEZwrotyRequest
     {
+        public updateShopEZwrotyRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class updateShopEZwrotyResponse
     {
+        public updateShopEZwrotyResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class uploadIWDContentRequest
     {
+        public uploadIWDContentRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class uploadIWDContentResponse
     {
+        public uploadIWDContentResponse()
+        {
+        }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
@@ -996,23 +1412,35 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
         public ZalmeMex.Logic.Commands.Courier.PolishPost.relatedToAllegroType relatedToAllegro { get; set; }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class wyslijLinkaOStatusieEZwrotuRequest
     {
+        public wyslijLinkaOStatusieEZwrotuRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class wyslijLinkaOStatusieEZwrotuResponse
     {
+        public wyslijLinkaOStatusieEZwrotuResponse()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class zamowKurieraRequest
     {
+        public zamowKurieraRequest()
+        {
+        }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class zamowKurieraResponse
     {
+        public zamowKurieraResponse()
+        {
+        }
     }
 }
