@@ -1,3 +1,7 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
 using MediatR;
 using ZalmeMex.DataModel.Courier;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
@@ -5,7 +9,6 @@ using ZalmeMex.Resources;
 using ZalmeMex.Logic.DpdService;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.Logic.Mediator;
-using ZalmeMex.Logic.Wrappers;
 using ZalmeMex.ServiceInterfaces.CourierService;
 
 namespace ZalmeMex.Logic.Commands.Courier.Dpd

@@ -1,3 +1,6 @@
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using MediatR;
 using Newtonsoft.Json;
 using ZalmeMex.Common.Settings;

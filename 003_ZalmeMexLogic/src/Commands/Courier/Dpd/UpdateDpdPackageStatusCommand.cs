@@ -1,10 +1,12 @@
+using System;
+using System.Threading;
+using System.Threading.Tasks;
 using MediatR;
 using ZalmeMex.DataModel.Courier;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Resources;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.Logic.Mediator;
-using ZalmeMex.Logic.Wrappers;
 
 namespace ZalmeMex.Logic.Commands.Courier.Dpd
 {

@@ -3,7 +3,6 @@ using MediatR;
 using ZalmeMex.Common;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.DataModel.Courier;
-using ZalmeMex.DataModel.Locations;
 using ZalmeMex.DataModel.Settings;
 using ZalmeMex.Logic.Ade2Service;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;

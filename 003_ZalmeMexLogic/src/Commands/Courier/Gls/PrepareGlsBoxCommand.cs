@@ -1,7 +1,6 @@
 using ZalmeMex.Common;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.DataModel.Courier;
-using ZalmeMex.DataModel.Locations;
 using ZalmeMex.DataModel.Settings;
 using ZalmeMex.Logic.Ade2Service;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;

@@ -7,7 +7,6 @@ using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories.Courier;
 using ZalmeMex.ServiceInterfaces.CourierService;
-using ZalmeMex.ServiceInterfaces.CourierService.Rabens;
 
 namespace ZalmeMex.Logic.Commands.Courier.Torritor
 {

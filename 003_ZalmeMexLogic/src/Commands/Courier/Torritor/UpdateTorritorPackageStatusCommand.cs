@@ -10,7 +10,6 @@ using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.Xml.Linq;
 using System.Threading;
-using ZalmeMex.Utilities;
 
 namespace ZalmeMex.Logic.Commands.Courier.Torritor
 {

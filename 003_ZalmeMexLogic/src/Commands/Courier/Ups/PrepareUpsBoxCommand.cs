@@ -13,7 +13,6 @@ using ZalmeMex.Common.Exceptions;
 using ZalmeMex.Common.Settings;
 using ZalmeMex.DataModel.Courier;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Logic.Extensions;
 using ZalmeMex.Logic.Helpers.Objects;
 using ZalmeMex.Logic.Helpers.Ups;
 using ZalmeMex.Logic.Helpers.Ups.Order;

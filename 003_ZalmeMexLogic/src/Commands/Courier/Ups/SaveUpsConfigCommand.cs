@@ -6,7 +6,6 @@ using Newtonsoft.Json;
 using ZalmeMex.Common.Settings;
 using ZalmeMex.DataModel.Settings;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
-using ZalmeMex.Logic.Extensions;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories.Settings;
 using ZalmeMex.ServiceInterfaces.CourierService;

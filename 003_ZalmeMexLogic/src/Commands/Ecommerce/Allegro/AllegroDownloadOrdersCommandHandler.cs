@@ -164,7 +164,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Allegro
                 Cod = cod,
                 CodValue = cod ? order["summary"]["totalToPay"].Value<decimal>("amount") : 0,
                 Number = documentNumber.NextValue(),
-                Creator = await _userRepository.GetAsync(request.UserId, cancellationToken),
+                Creator = await _userRepository.GetAsync(request.User.Id, cancellationToken),
                 Recipient = recipient,
                 ShippingAddress = shippingAddress,
                 ErrorMessage = "Brak wybranej usługi w ustawieniach: " + delivery["method"].Value<string>("name"),
