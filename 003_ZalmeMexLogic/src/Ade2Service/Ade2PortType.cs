@@ -226,6 +226,8 @@ namespace ZalmeMex.Logic.Ade2Service
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://adeplus.gls-poland.com/adeplus/pm1/ade_webapi2.php?wsdl")]
     public class cConsign
     {
+        public ZalmeMex.Logic.Ade2Service.cParcel[] parcels { get; set; }
+
         public string rname1 { get; set; }
 
         public System.DateTime date { get; set; }
@@ -246,9 +248,7 @@ namespace ZalmeMex.Logic.Ade2Service
 
         public string notes { get; set; }
 
-        public ZalmeMex.Logic.Ade2Service.cServicesBool srv_bool { get; set; }
-
-        public ZalmeMex.Logic.Ade2Service.cParcel[] parcels { get; set; }
+        public string srv_bool { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://adeplus.gls-poland.com/adeplus/pm1/ade_webapi2.php?wsdl")]

@@ -34,6 +34,25 @@ namespace ZalmeMex.Logic.TorritorTest
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:gs1:shared:shared_common:xsd:3")]
+    public class AdditionalShipmentIdentificationType : object, System.ComponentModel.INotifyPropertyChanged
+    {
+        public string additionalShipmentIdentificationTypeCode { get; set; }
+
+        public string Value { get; set; }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:gs1:shared:shared_common:xsd:3")]
     public class AdditionalShipmentIdentificationTypeCodeType : GS1CodeType
     {
     }
@@ -156,6 +175,23 @@ namespace ZalmeMex.Logic.TorritorTest
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:gs1:shared:shared_common:xsd:3")]
     public class DemandEstimationTypeCodeType : GS1CodeType
     {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:gs1:shared:shared_common:xsd:3")]
+    public class Description1000Type : object, System.ComponentModel.INotifyPropertyChanged
+    {
+        public string Value { get; set; }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:gs1:shared:shared_common:xsd:3")]
@@ -776,9 +812,9 @@ namespace ZalmeMex.Logic.TorritorTest
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:gs1:shared:shared_common:xsd:3")]
     public class TransportInstructionShipmentResponseType : object, System.ComponentModel.INotifyPropertyChanged
     {
-        public string additionalShipmentIdentification { get; set; }
+        public ZalmeMex.Logic.TorritorTest.AdditionalShipmentIdentificationType[] additionalShipmentIdentification { get; set; }
 
-        public string note { get; set; }
+        public ZalmeMex.Logic.TorritorTest.Description1000Type[] note { get; set; }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
@@ -873,6 +909,23 @@ namespace ZalmeMex.Logic.TorritorTest
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:gs1:shared:shared_common:xsd:3")]
+    public class TransportStatusNotificationShipmentType : object, System.ComponentModel.INotifyPropertyChanged
+    {
+        public ZalmeMex.Logic.TorritorTest.TransportStatusType[] transportStatus { get; set; }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:gs1:shared:shared_common:xsd:3")]
     public class TransportStatusNotificationTransportMovementType : object, System.ComponentModel.INotifyPropertyChanged
     {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
@@ -890,7 +943,7 @@ namespace ZalmeMex.Logic.TorritorTest
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:gs1:shared:shared_common:xsd:3")]
     public class TransportStatusNotificationType : DocumentType
     {
-        public string transportStatusNotificationShipment { get; set; }
+        public ZalmeMex.Logic.TorritorTest.TransportStatusNotificationShipmentType[] transportStatusNotificationShipment { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:gs1:shared:shared_common:xsd:3")]
@@ -906,6 +959,10 @@ namespace ZalmeMex.Logic.TorritorTest
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:gs1:shared:shared_common:xsd:3")]
     public class TransportStatusType : object, System.ComponentModel.INotifyPropertyChanged
     {
+        public System.DateTime transportStatusDateTime { get; set; }
+
+        public ZalmeMex.Logic.TorritorTest.TransportStatusConditionCodeType[] transportStatusConditionCode { get; set; }
+
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName)
@@ -946,5 +1003,11 @@ namespace ZalmeMex.Logic.TorritorTest
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:gs1:shared:shared_common:xsd:3")]
+    public enum responseTypeEnumeration
+    {
+        DEALT_WITH,
     }
 }

@@ -41,6 +41,12 @@ namespace ZalmeMex.Common.Enums
             return ToDocumentType(salesDocumentType.ToString(), DocumentType.Invoice);
         }
 
+        public static InvoiceType ToDocumentInvoiceType(this SalesDocumentType salesDocumentType)
+        {
+            InvoiceType invoiceType;
+            return Enum.TryParse(salesDocumentType.ToString(), out invoiceType) ? invoiceType : InvoiceType.InvoiceCorrection;
+        }
+
         /// <summary>
         /// The document types whose attributes a list of the given filter type shows: every
         /// invoice kind for the invoice list and every courier document kind for the courier

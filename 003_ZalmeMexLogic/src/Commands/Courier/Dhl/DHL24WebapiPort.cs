@@ -47,9 +47,9 @@ namespace ZalmeMex.Logic.Commands.Courier.Dhl
 
         public string content { get; set; }
 
-        public ZalmeMex.Logic.Commands.Courier.Dhl.Ship ship { get; set; }
+        public string ship { get; set; }
 
-        public ZalmeMex.Logic.Commands.Courier.Dhl.Package[] pieceList { get; set; }
+        public string pieceList { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://dhl24.com.pl/webapi2/provider/service.html?ws=1")]
@@ -166,6 +166,12 @@ namespace ZalmeMex.Logic.Commands.Courier.Dhl
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://dhl24.com.pl/webapi2/provider/service.html?ws=1")]
+    public class LabelData
+    {
+        public string labelData { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://dhl24.com.pl/webapi2/provider/service.html?ws=1")]
     public class Package
     {
         public string type { get; set; }
@@ -186,6 +192,12 @@ namespace ZalmeMex.Logic.Commands.Courier.Dhl
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://dhl24.com.pl/webapi2/provider/service.html?ws=1")]
     public class PnpRequest
     {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://dhl24.com.pl/webapi2/provider/service.html?ws=1")]
+    public class PostalCodeServicesResponse
+    {
+        public string drPickupFrom { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://dhl24.com.pl/webapi2/provider/service.html?ws=1")]
@@ -255,17 +267,17 @@ namespace ZalmeMex.Logic.Commands.Courier.Dhl
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://dhl24.com.pl/webapi2/provider/service.html?ws=1")]
     public class ShipmentInfo
     {
+        public ZalmeMex.Logic.Commands.Courier.Dhl.ShipmentTime shipmentTime { get; set; }
+
+        public ZalmeMex.Logic.Commands.Courier.Dhl.Service[] specialServices { get; set; }
+
         public string dropOffType { get; set; }
 
         public string serviceType { get; set; }
 
         public string labelType { get; set; }
 
-        public ZalmeMex.Logic.Commands.Courier.Dhl.Billing billing { get; set; }
-
-        public ZalmeMex.Logic.Commands.Courier.Dhl.Service[] specialServices { get; set; }
-
-        public ZalmeMex.Logic.Commands.Courier.Dhl.ShipmentTime shipmentTime { get; set; }
+        public string billing { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://dhl24.com.pl/webapi2/provider/service.html?ws=1")]
@@ -281,6 +293,20 @@ namespace ZalmeMex.Logic.Commands.Courier.Dhl
         public string shipmentEndHour { get; set; }
 
         public string shipmentDate { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://dhl24.com.pl/webapi2/provider/service.html?ws=1")]
+    public class TrackAndTraceEvent
+    {
+        public string timestamp { get; set; }
+
+        public string status { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://dhl24.com.pl/webapi2/provider/service.html?ws=1")]
+    public class TrackAndTraceResponse
+    {
+        public ZalmeMex.Logic.Commands.Courier.Dhl.TrackAndTraceEvent[] events { get; set; }
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="bookCourier", WrapperNamespace="https://dhl24.com.pl/webapi2/provider/service.html?ws=1", IsWrapped=true)]
@@ -517,7 +543,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Dhl
     public class getLabelsResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://dhl24.com.pl/webapi2/provider/service.html?ws=1", Order=0)]
-        public string getLabelsResult;
+        public ZalmeMex.Logic.Commands.Courier.Dhl.LabelData[] getLabelsResult;
 
         public getLabelsResponse()
         {
@@ -639,7 +665,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Dhl
     public class getPostalCodeServicesResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://dhl24.com.pl/webapi2/provider/service.html?ws=1", Order=0)]
-        public string getPostalCodeServicesResult;
+        public ZalmeMex.Logic.Commands.Courier.Dhl.PostalCodeServicesResponse getPostalCodeServicesResult;
 
         public getPostalCodeServicesResponse()
         {
@@ -727,7 +753,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Dhl
     public class getTrackAndTraceInfoResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://dhl24.com.pl/webapi2/provider/service.html?ws=1", Order=0)]
-        public string getTrackAndTraceInfoResult;
+        public ZalmeMex.Logic.Commands.Courier.Dhl.TrackAndTraceResponse getTrackAndTraceInfoResult;
 
         public getTrackAndTraceInfoResponse()
         {

@@ -8,11 +8,11 @@ namespace ZalmeMex.Logic.DpdService
     {
         [System.ServiceModel.OperationContractAttribute(Action="http://dpdservices.dpd.com.pl//generatePackagesNumbersV1", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        void generatePackagesNumbersV1Async(object arg0, object arg1, object arg2);
+        System.Threading.Tasks.Task<ZalmeMex.Logic.DpdService.generatePackagesNumbersV1Response> generatePackagesNumbersV1Async(ZalmeMex.Logic.DpdService.packageOpenUMLFeV1[] arg0, ZalmeMex.Logic.DpdService.pkgNumsGenerationPolicyV1 arg1, ZalmeMex.Logic.DpdService.authDataV1 arg2);
 
         [System.ServiceModel.OperationContractAttribute(Action="http://dpdservices.dpd.com.pl//generateSpedLabelsV1", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        void generateSpedLabelsV1Async(object arg0, object arg1, object arg2, object arg3);
+        System.Threading.Tasks.Task<ZalmeMex.Logic.DpdService.generateSpedLabelsV1Response> generateSpedLabelsV1Async(ZalmeMex.Logic.DpdService.dpdServicesParamsV1 arg0, ZalmeMex.Logic.DpdService.outputDocFormatDSPEnumV1 arg1, ZalmeMex.Logic.DpdService.outputDocPageFormatDSPEnumV1 arg2, ZalmeMex.Logic.DpdService.authDataV1 arg3);
     }
 
     public class DPDPackageObjServicesClient : System.ServiceModel.ClientBase<DPDPackageObjServices>, DPDPackageObjServices
@@ -22,14 +22,14 @@ namespace ZalmeMex.Logic.DpdService
         {
         }
 
-        public void generatePackagesNumbersV1Async(object arg0, object arg1, object arg2)
+        public System.Threading.Tasks.Task<ZalmeMex.Logic.DpdService.generatePackagesNumbersV1Response> generatePackagesNumbersV1Async(ZalmeMex.Logic.DpdService.packageOpenUMLFeV1[] arg0, ZalmeMex.Logic.DpdService.pkgNumsGenerationPolicyV1 arg1, ZalmeMex.Logic.DpdService.authDataV1 arg2)
         {
-            base.Channel.generatePackagesNumbersV1Async(arg0, arg1, arg2);
+            return base.Channel.generatePackagesNumbersV1Async(arg0, arg1, arg2);
         }
 
-        public void generateSpedLabelsV1Async(object arg0, object arg1, object arg2, object arg3)
+        public System.Threading.Tasks.Task<ZalmeMex.Logic.DpdService.generateSpedLabelsV1Response> generateSpedLabelsV1Async(ZalmeMex.Logic.DpdService.dpdServicesParamsV1 arg0, ZalmeMex.Logic.DpdService.outputDocFormatDSPEnumV1 arg1, ZalmeMex.Logic.DpdService.outputDocPageFormatDSPEnumV1 arg2, ZalmeMex.Logic.DpdService.authDataV1 arg3)
         {
-            base.Channel.generateSpedLabelsV1Async(arg0, arg1, arg2, arg3);
+            return base.Channel.generateSpedLabelsV1Async(arg0, arg1, arg2, arg3);
         }
     }
 
@@ -38,11 +38,17 @@ namespace ZalmeMex.Logic.DpdService
     {
         public bool masterFidSpecified { get; set; }
 
-        public string masterFid { get; set; }
+        public int masterFid { get; set; }
 
         public string login { get; set; }
 
         public string password { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]
+    public class documentGenerationResponseV1
+    {
+        public byte[] documentData { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]
@@ -53,6 +59,30 @@ namespace ZalmeMex.Logic.DpdService
         public bool policySpecified { get; set; }
 
         public ZalmeMex.Logic.DpdService.sessionDSPV1 session { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]
+    public class generatePackagesNumbersV1Response
+    {
+        public ZalmeMex.Logic.DpdService.packagesGenerationResponseV1 @return { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]
+    public class generateSpedLabelsV1Response
+    {
+        public ZalmeMex.Logic.DpdService.documentGenerationResponseV1 @return { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]
+    public class invalidFieldPGRV1
+    {
+        public string info { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]
+    public enum outputDocFormatDSPEnumV1
+    {
+        PDF,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]
@@ -75,7 +105,7 @@ namespace ZalmeMex.Logic.DpdService
 
         public bool fidSpecified { get; set; }
 
-        public string fid { get; set; }
+        public int fid { get; set; }
 
         public string name { get; set; }
 
@@ -95,27 +125,37 @@ namespace ZalmeMex.Logic.DpdService
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]
     public class packageOpenUMLFeV1
     {
+        public ZalmeMex.Logic.DpdService.parcelOpenUMLFeV1[] parcels { get; set; }
+
+        public string ref1 { get; set; }
+
         public string payerType { get; set; }
 
         public bool payerTypeSpecified { get; set; }
 
         public bool thirdPartyFIDSpecified { get; set; }
 
-        public ZalmeMex.Logic.DpdService.packageAddressOpenUMLFeV1 sender { get; set; }
+        public string sender { get; set; }
 
-        public ZalmeMex.Logic.DpdService.packageAddressOpenUMLFeV1 receiver { get; set; }
+        public string receiver { get; set; }
 
-        public string ref1 { get; set; }
+        public string services { get; set; }
+    }
 
-        public ZalmeMex.Logic.DpdService.servicesOpenUMLFeV2 services { get; set; }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]
+    public class packagePGRV1
+    {
+        public ZalmeMex.Logic.DpdService.invalidFieldPGRV1[] invalidFields { get; set; }
 
-        public string parcels { get; set; }
+        public ZalmeMex.Logic.DpdService.parcelPGRV1[] parcels { get; set; }
+
+        public long? packageId { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]
     public class packagesGenerationResponseV1
     {
-        public string packages { get; set; }
+        public ZalmeMex.Logic.DpdService.packagePGRV1[] packages { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]
@@ -131,6 +171,32 @@ namespace ZalmeMex.Logic.DpdService
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]
+    public class parcelPGRV1
+    {
+        public string reference { get; set; }
+
+        public string waybill { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]
+    public enum payerTypeEnumOpenUMLFeV1
+    {
+        SENDER,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]
+    public enum pkgNumsGenerationPolicyV1
+    {
+        IGNORE_ERRORS,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]
+    public enum policyDSPEnumV1
+    {
+        STOP_ON_FIRST_ERROR,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]
     public class serviceCODOpenUMLFeV1
     {
         public string amount { get; set; }
@@ -138,6 +204,12 @@ namespace ZalmeMex.Logic.DpdService
         public string currency { get; set; }
 
         public bool currencySpecified { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]
+    public enum serviceCurrencyEnum
+    {
+        PLN,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]
@@ -154,5 +226,12 @@ namespace ZalmeMex.Logic.DpdService
         public bool sessionTypeSpecified { get; set; }
 
         public ZalmeMex.Logic.DpdService.packageDSPV1[] packages { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]
+    public enum sessionTypeDSPEnumV1
+    {
+        DOMESTIC,
+        INTERNATIONAL,
     }
 }

@@ -77,11 +77,19 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
     public class addShipmentResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://e-nadawca.poczta-polska.pl", Order=0)]
-        public string addShipmentResponse1;
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.addShipmentResponseItemType[] addShipmentResponse1;
 
         public addShipmentResponse()
         {
         }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    public class addShipmentResponseItemType
+    {
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.errorType[] error { get; set; }
+
+        public string numerNadania { get; set; }
     }
 
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -181,11 +189,17 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
         }
     }
 
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    public class clearEnvelopeResponse
+    {
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.errorType[] error { get; set; }
+    }
+
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class clearEnvelopeResponse1
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://e-nadawca.poczta-polska.pl", Order=0)]
-        public string clearEnvelopeResponse;
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.clearEnvelopeResponse clearEnvelopeResponse;
 
         public clearEnvelopeResponse1()
         {
@@ -291,6 +305,14 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
     public class ePrzesylkaType : przesylkaType
     {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    public class errorType
+    {
+        public int errorNumber { get; set; }
+
+        public string errorDesc { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
@@ -524,7 +546,7 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
     public class getEnvelopeContentShortResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://e-nadawca.poczta-polska.pl", Order=0)]
-        public string getEnvelopeContentShortResponse1;
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.przesylkaShortType[] getEnvelopeContentShortResponse1;
 
         public getEnvelopeContentShortResponse()
         {
@@ -564,11 +586,19 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
         }
     }
 
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    public class getEnvelopeStatusResponse
+    {
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.errorType[] error { get; set; }
+
+        public string envelopeStatus { get; set; }
+    }
+
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getEnvelopeStatusResponse1
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://e-nadawca.poczta-polska.pl", Order=0)]
-        public string getEnvelopeStatusResponse;
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.getEnvelopeStatusResponse getEnvelopeStatusResponse;
 
         public getEnvelopeStatusResponse1()
         {
@@ -770,7 +800,7 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
     public class getPrintForParcel
     {
-        public string guid { get; set; }
+        public string[] guid { get; set; }
 
         public ZalmeMex.Logic.Commands.Courier.PolishPost.PrintType type { get; set; }
     }
@@ -786,9 +816,20 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
         }
     }
 
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    public class getPrintForParcelResponse
+    {
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.errorType[] error { get; set; }
+
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.printResultType[] printResult { get; set; }
+    }
+
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class getPrintForParcelResponse1
     {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://e-nadawca.poczta-polska.pl", Order=0)]
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.getPrintForParcelResponse getPrintForParcelResponse;
+
         public getPrintForParcelResponse1()
         {
         }
@@ -878,7 +919,7 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
     public class getUrzedyNadaniaResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://e-nadawca.poczta-polska.pl", Order=0)]
-        public string getUrzedyNadaniaResponse1;
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.urzadNadaniaFullType[] getUrzedyNadaniaResponse1;
 
         public getUrzedyNadaniaResponse()
         {
@@ -987,6 +1028,13 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    public enum kategoriaType
+    {
+        EKONOMICZNA,
+        PRIORYTETOWA,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
     public class listBiznesowyType : przesylkaType
     {
     }
@@ -1056,6 +1104,17 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
     public class pocztexKrajowyType : przesylkaType
+    {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    public class printResultType
+    {
+        public byte[] print { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    public class profilType
     {
     }
 
@@ -1156,6 +1215,12 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    public class przesylkaShortType
+    {
+        public string guid { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
     public class przesylkaZadeklarowanaWartoscZagranicznaType : przesylkaType
     {
     }
@@ -1168,6 +1233,12 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
     public class reklamowaType : przesylkaType
     {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    public enum relatedToAllegroChannelType
+    {
+        REST_API,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
@@ -1187,15 +1258,15 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
     public class sendEnvelope
     {
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.profilType profil { get; set; }
+
         public int idBufor { get; set; }
 
         public int urzadNadania { get; set; }
 
         public bool urzadNadaniaSpecified { get; set; }
 
-        public ZalmeMex.Logic.Commands.Courier.PolishPost.pakietType[] pakiet { get; set; }
-
-        public string profil { get; set; }
+        public string pakiet { get; set; }
     }
 
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -1213,11 +1284,21 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
     public class sendEnvelopeResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://e-nadawca.poczta-polska.pl", Order=0)]
-        public string sendEnvelopeResponse1;
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.sendEnvelopeResponseType sendEnvelopeResponse1;
 
         public sendEnvelopeResponse()
         {
         }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    public class sendEnvelopeResponseType
+    {
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.errorType[] error { get; set; }
+
+        public string envelopeStatus { get; set; }
+
+        public int idEnvelope { get; set; }
     }
 
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -1392,6 +1473,14 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
         public uploadIWDContentResponse()
         {
         }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
+    public class urzadNadaniaFullType
+    {
+        public int urzadNadania { get; set; }
+
+        public string nazwaWydruk { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]

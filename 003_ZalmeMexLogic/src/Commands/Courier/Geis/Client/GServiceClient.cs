@@ -3,32 +3,56 @@ using System;
 
 namespace ZalmeMex.Logic.Commands.Courier.Geis.Client
 {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GService.Manager")]
+    public class AddService
+    {
+        public string Code { get; set; }
+
+        public string Abbreviation { get; set; }
+
+        public string Description { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GService.Manager")]
+    public enum CourierType
+    {
+        Geis24Cargo,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GService.Manager")]
+    public class ExportResponse
+    {
+        public string PackNumber { get; set; }
+
+        public System.Collections.Generic.List<string> MergedPackNumbers { get; set; }
+    }
+
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/GService.Manager", ConfigurationName="ZalmeMex.Logic.Commands.Courier.Geis.Client.IGService")]
     public interface IGService
     {
-        [System.ServiceModel.OperationContractAttribute(Action="http://schemas.datacontract.org/2004/07/GService.Manager/ShipmentStatus", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        void ShipmentStatusAsync(object request);
-
         [System.ServiceModel.OperationContractAttribute(Action="http://schemas.datacontract.org/2004/07/GService.Manager/AddServiceList", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        void AddServiceListAsync(object request);
+        System.Threading.Tasks.Task<ZalmeMex.Logic.Commands.Courier.Geis.Client.ResponseOfAddServiceRequestArrayOfAddService> AddServiceListAsync(ZalmeMex.Logic.Commands.Courier.Geis.Client.RequestOfAddServiceRequestHUsxwOXq request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="http://schemas.datacontract.org/2004/07/GService.Manager/WrapList", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        System.Threading.Tasks.Task<ZalmeMex.Logic.Commands.Courier.Geis.Client.ResponseOfWrapRequestArrayOfWrap> WrapListAsync(ZalmeMex.Logic.Commands.Courier.Geis.Client.RequestOfWrapRequestHUsxwOXq request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="http://schemas.datacontract.org/2004/07/GService.Manager/GetLabel", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        System.Threading.Tasks.Task<ZalmeMex.Logic.Commands.Courier.Geis.Client.ResponseOfLabelRequestLabelResponse> GetLabelAsync(ZalmeMex.Logic.Commands.Courier.Geis.Client.RequestOfLabelRequestHUsxwOXq request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="http://schemas.datacontract.org/2004/07/GService.Manager/InsertExport", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        System.Threading.Tasks.Task<ZalmeMex.Logic.Commands.Courier.Geis.Client.ResponseOfExportRequestExportResponse> InsertExportAsync(ZalmeMex.Logic.Commands.Courier.Geis.Client.RequestOfExportRequestHUsxwOXq request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="http://schemas.datacontract.org/2004/07/GService.Manager/ShipmentStatus", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        System.Threading.Tasks.Task<ZalmeMex.Logic.Commands.Courier.Geis.Client.ResponseOfShipmentStatusRequestArrayOfShipmentStatus> ShipmentStatusAsync(ZalmeMex.Logic.Commands.Courier.Geis.Client.RequestOfShipmentStatusRequestHUsxwOXq request);
 
         [System.ServiceModel.OperationContractAttribute(Action="http://schemas.datacontract.org/2004/07/GService.Manager/CreatePickUp", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task CreatePickUpAsync(object request);
-
-        [System.ServiceModel.OperationContractAttribute(Action="http://schemas.datacontract.org/2004/07/GService.Manager/InsertExport", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        void InsertExportAsync(object request);
-
-        [System.ServiceModel.OperationContractAttribute(Action="http://schemas.datacontract.org/2004/07/GService.Manager/WrapList", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        void WrapListAsync(object request);
-
-        [System.ServiceModel.OperationContractAttribute(Action="http://schemas.datacontract.org/2004/07/GService.Manager/GetLabel", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        void GetLabelAsync(object request);
     }
 
     public class GServiceClient : System.ServiceModel.ClientBase<IGService>, IGService
@@ -63,35 +87,47 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis.Client
             BasicHttpBinding_IGService,
         }
 
-        public void ShipmentStatusAsync(object request)
+        public System.Threading.Tasks.Task<ZalmeMex.Logic.Commands.Courier.Geis.Client.ResponseOfAddServiceRequestArrayOfAddService> AddServiceListAsync(ZalmeMex.Logic.Commands.Courier.Geis.Client.RequestOfAddServiceRequestHUsxwOXq request)
         {
-            base.Channel.ShipmentStatusAsync(request);
+            return base.Channel.AddServiceListAsync(request);
         }
 
-        public void AddServiceListAsync(object request)
+        public System.Threading.Tasks.Task<ZalmeMex.Logic.Commands.Courier.Geis.Client.ResponseOfWrapRequestArrayOfWrap> WrapListAsync(ZalmeMex.Logic.Commands.Courier.Geis.Client.RequestOfWrapRequestHUsxwOXq request)
         {
-            base.Channel.AddServiceListAsync(request);
+            return base.Channel.WrapListAsync(request);
+        }
+
+        public System.Threading.Tasks.Task<ZalmeMex.Logic.Commands.Courier.Geis.Client.ResponseOfLabelRequestLabelResponse> GetLabelAsync(ZalmeMex.Logic.Commands.Courier.Geis.Client.RequestOfLabelRequestHUsxwOXq request)
+        {
+            return base.Channel.GetLabelAsync(request);
+        }
+
+        public System.Threading.Tasks.Task<ZalmeMex.Logic.Commands.Courier.Geis.Client.ResponseOfExportRequestExportResponse> InsertExportAsync(ZalmeMex.Logic.Commands.Courier.Geis.Client.RequestOfExportRequestHUsxwOXq request)
+        {
+            return base.Channel.InsertExportAsync(request);
+        }
+
+        public System.Threading.Tasks.Task<ZalmeMex.Logic.Commands.Courier.Geis.Client.ResponseOfShipmentStatusRequestArrayOfShipmentStatus> ShipmentStatusAsync(ZalmeMex.Logic.Commands.Courier.Geis.Client.RequestOfShipmentStatusRequestHUsxwOXq request)
+        {
+            return base.Channel.ShipmentStatusAsync(request);
         }
 
         public System.Threading.Tasks.Task CreatePickUpAsync(object request)
         {
             return base.Channel.CreatePickUpAsync(request);
         }
+    }
 
-        public void InsertExportAsync(object request)
-        {
-            base.Channel.InsertExportAsync(request);
-        }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GService.Manager")]
+    public class LabelData
+    {
+        public byte[] Data { get; set; }
+    }
 
-        public void WrapListAsync(object request)
-        {
-            base.Channel.WrapListAsync(request);
-        }
-
-        public void GetLabelAsync(object request)
-        {
-            base.Channel.GetLabelAsync(request);
-        }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GService.Manager")]
+    public class LabelResponse
+    {
+        public System.Collections.Generic.List<ZalmeMex.Logic.Commands.Courier.Geis.Client.LabelData> LabelData { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GService.Manager")]
@@ -141,6 +177,76 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis.Client
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GService.Manager")]
+    public class ResponseOfAddServiceRequestArrayOfAddService
+    {
+        public string ErrorCode { get; set; }
+
+        public string ErrorMessage { get; set; }
+
+        public ZalmeMex.Logic.Commands.Courier.Geis.Client.RequestOfAddServiceRequestHUsxwOXq Request { get; set; }
+
+        public System.Collections.Generic.List<ZalmeMex.Logic.Commands.Courier.Geis.Client.AddService> ResponseObject { get; set; }
+
+        public ZalmeMex.Logic.Commands.Courier.Geis.Client.ResponseStatus Status { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GService.Manager")]
+    public class ResponseOfExportRequestExportResponse
+    {
+        public string ErrorCode { get; set; }
+
+        public string ErrorMessage { get; set; }
+
+        public ZalmeMex.Logic.Commands.Courier.Geis.Client.RequestOfExportRequestHUsxwOXq Request { get; set; }
+
+        public ZalmeMex.Logic.Commands.Courier.Geis.Client.ExportResponse ResponseObject { get; set; }
+
+        public ZalmeMex.Logic.Commands.Courier.Geis.Client.StatusType Status { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GService.Manager")]
+    public class ResponseOfLabelRequestLabelResponse
+    {
+        public string ErrorCode { get; set; }
+
+        public string ErrorMessage { get; set; }
+
+        public ZalmeMex.Logic.Commands.Courier.Geis.Client.RequestOfLabelRequestHUsxwOXq Request { get; set; }
+
+        public ZalmeMex.Logic.Commands.Courier.Geis.Client.LabelResponse ResponseObject { get; set; }
+
+        public ZalmeMex.Logic.Commands.Courier.Geis.Client.ResponseStatus Status { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GService.Manager")]
+    public class ResponseOfShipmentStatusRequestArrayOfShipmentStatus
+    {
+        public string ErrorCode { get; set; }
+
+        public string ErrorMessage { get; set; }
+
+        public ZalmeMex.Logic.Commands.Courier.Geis.Client.RequestOfShipmentStatusRequestHUsxwOXq Request { get; set; }
+
+        public System.Collections.Generic.List<ZalmeMex.Logic.Commands.Courier.Geis.Client.ShipmentStatus> ResponseObject { get; set; }
+
+        public ZalmeMex.Logic.Commands.Courier.Geis.Client.ResponseStatus Status { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GService.Manager")]
+    public class ResponseOfWrapRequestArrayOfWrap
+    {
+        public string ErrorCode { get; set; }
+
+        public string ErrorMessage { get; set; }
+
+        public ZalmeMex.Logic.Commands.Courier.Geis.Client.RequestOfWrapRequestHUsxwOXq Request { get; set; }
+
+        public System.Collections.Generic.List<ZalmeMex.Logic.Commands.Courier.Geis.Client.Wrap> ResponseObject { get; set; }
+
+        public ZalmeMex.Logic.Commands.Courier.Geis.Client.ResponseStatus Status { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GService.Manager")]
     public enum ResponseStatus
     {
         Processed,
@@ -149,5 +255,29 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis.Client
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GService.Manager")]
     public class Service
     {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GService.Manager")]
+    public class ShipmentStatus
+    {
+        public string ShipmentNumber { get; set; }
+
+        public string StatusCode { get; set; }
+
+        public string StatusName { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GService.Manager")]
+    public enum StatusType
+    {
+        Success,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GService.Manager")]
+    public class Wrap
+    {
+        public string Code { get; set; }
+
+        public string Description { get; set; }
     }
 }
