@@ -63,7 +63,7 @@ namespace ZalmeMex.Tests
             throw new InvalidOperationException("PostgreSQL server binaries not found (apt-get install postgresql)");
         }
 
-        private static int FreePort()
+        public static int FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();

@@ -248,7 +248,7 @@ namespace ZalmeMex.Logic.Ade2Service
 
         public string notes { get; set; }
 
-        public string srv_bool { get; set; }
+        public ZalmeMex.Logic.Ade2Service.cServicesBool srv_bool { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://adeplus.gls-poland.com/adeplus/pm1/ade_webapi2.php?wsdl")]
@@ -301,9 +301,9 @@ namespace ZalmeMex.Logic.Ade2Service
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://adeplus.gls-poland.com/adeplus/pm1/ade_webapi2.php?wsdl")]
     public class cParcel
     {
-        public string number { get; set; }
-
         public string reference { get; set; }
+
+        public string number { get; set; }
 
         public float weight { get; set; }
 

@@ -7,16 +7,16 @@ namespace ZalmeMex.Logic.Suus
     public interface ServicePort
     {
         [System.ServiceModel.OperationContractAttribute(Action="cw/getDocument", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        void getDocumentAsync(ZalmeMex.Logic.Suus.getDocumentRequest request);
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        System.Threading.Tasks.Task<ZalmeMex.Logic.Suus.getDocumentResponse> getDocumentAsync(ZalmeMex.Logic.Suus.getDocumentRequest request);
 
         [System.ServiceModel.OperationContractAttribute(Action="cw/addOrder", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        void addOrderAsync(ZalmeMex.Logic.Suus.addOrderRequest request);
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        System.Threading.Tasks.Task<ZalmeMex.Logic.Suus.addOrderResponse> addOrderAsync(ZalmeMex.Logic.Suus.addOrderRequest request);
 
         [System.ServiceModel.OperationContractAttribute(Action="cw/getEvents", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        void getEventsAsync(ZalmeMex.Logic.Suus.getEventsRequest request);
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        System.Threading.Tasks.Task<ZalmeMex.Logic.Suus.getEventsResponse> getEventsAsync(ZalmeMex.Logic.Suus.getEventsRequest request);
     }
 
     public class ServicePortClient : System.ServiceModel.ClientBase<ServicePort>, ServicePort
@@ -26,19 +26,19 @@ namespace ZalmeMex.Logic.Suus
         {
         }
 
-        public void getDocumentAsync(ZalmeMex.Logic.Suus.getDocumentRequest request)
+        public System.Threading.Tasks.Task<ZalmeMex.Logic.Suus.getDocumentResponse> getDocumentAsync(ZalmeMex.Logic.Suus.getDocumentRequest request)
         {
-            base.Channel.getDocumentAsync(request);
+            return base.Channel.getDocumentAsync(request);
         }
 
-        public void addOrderAsync(ZalmeMex.Logic.Suus.addOrderRequest request)
+        public System.Threading.Tasks.Task<ZalmeMex.Logic.Suus.addOrderResponse> addOrderAsync(ZalmeMex.Logic.Suus.addOrderRequest request)
         {
-            base.Channel.addOrderAsync(request);
+            return base.Channel.addOrderAsync(request);
         }
 
-        public void getEventsAsync(ZalmeMex.Logic.Suus.getEventsRequest request)
+        public System.Threading.Tasks.Task<ZalmeMex.Logic.Suus.getEventsResponse> getEventsAsync(ZalmeMex.Logic.Suus.getEventsRequest request)
         {
-            base.Channel.getEventsAsync(request);
+            return base.Channel.getEventsAsync(request);
         }
     }
 }

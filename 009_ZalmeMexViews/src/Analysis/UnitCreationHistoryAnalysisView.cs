@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using ZalmeMex.Common;
 using ZalmeMex.Common.Enums;
-using ZalmeMex.Common.Extensions;
 using ZalmeMex.Common.License;
 using ZalmeMex.Common.RightSystem;
 using ZalmeMex.Resources;

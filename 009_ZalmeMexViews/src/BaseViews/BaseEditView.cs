@@ -10,7 +10,7 @@ namespace ZalmeMex.Views.BaseViews
     using System.Reflection;
     using System.Threading.Tasks;
     using System.Windows.Forms;
-    using Common;
+    using ZalmeMex.Common;
     using ZalmeMex.Common.Helpers;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using ZalmeMex.Common;
+using ZalmeMex.Common.RightSystem;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.BaseViews.Attributes;

@@ -30,7 +30,7 @@ namespace ZalmeMex.Views.Invoice
     using System.Threading.Tasks;
     using Attributes;
 
-    public partial class InvoiceEditView : Wms.Views.BaseViews.BaseEditView<InvoiceDto>
+    public partial class InvoiceEditView : ZalmeMex.Views.BaseViews.BaseEditView<InvoiceDto>
     {
         #region Methods
 

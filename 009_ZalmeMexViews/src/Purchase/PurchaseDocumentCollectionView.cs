@@ -16,7 +16,6 @@ using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common;
 using ZalmeMex.Common.Enums;
 using ZalmeMex.Common.Enums.Purchase;
-using ZalmeMex.Common.Extensions;
 using ZalmeMex.Common.License;
 using ZalmeMex.Common.RightSystem;
 using ZalmeMex.Resources;

@@ -9,7 +9,6 @@ using ZalmeMex.Api.Client;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Enums;
 using ZalmeMex.Common.Enums.Reports;
-using ZalmeMex.Common.Extensions;
 using ZalmeMex.Common.RightSystem;
 using ZalmeMex.Common.Settings.Enums;
 using ZalmeMex.Resources;

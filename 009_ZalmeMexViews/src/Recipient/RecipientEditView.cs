@@ -20,7 +20,6 @@ using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common;
 using ZalmeMex.Common.Enums;
 using ZalmeMex.Common.Enums.Invoice;
-using ZalmeMex.Common.Extensions;
 using ZalmeMex.Common.Helpers;
 using ZalmeMex.Common.Settings;
 using ZalmeMex.Resources;

@@ -13,7 +13,6 @@ using ZalmeMex.Common;
 using ZalmeMex.Common.Enums;
 using ZalmeMex.Common.Enums.Reports;
 using ZalmeMex.Common.Enums.Shipping;
-using ZalmeMex.Common.Extensions;
 using ZalmeMex.Common.License;
 using ZalmeMex.Common.RightSystem;
 using ZalmeMex.Resources;

@@ -15,7 +15,6 @@ using ZalmeMex.Common.Enums;
 using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.Common.Enums.Reports;
 using ZalmeMex.Common.Enums.Shipping;
-using ZalmeMex.Common.Extensions;
 using ZalmeMex.Common.Helpers;
 using ZalmeMex.Common.License;
 using ZalmeMex.Common.RightSystem;

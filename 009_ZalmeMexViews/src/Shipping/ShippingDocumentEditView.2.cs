@@ -11,7 +11,6 @@ using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Enums;
 using ZalmeMex.Common.Enums.Courier;
 using ZalmeMex.Common.Enums.Shipping;
-using ZalmeMex.Common.Extensions;
 using ZalmeMex.Common.Settings;
 using ZalmeMex.Resources;
 using ZalmeMex.ServiceInterfaces.Common;

@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common;
 using ZalmeMex.Common.Enums.Shipping;
-using ZalmeMex.Common.Extensions;
 using ZalmeMex.Common.Settings;
 using ZalmeMex.Resources;
 using ZalmeMex.ServiceInterfaces.MaterialService;

@@ -237,7 +237,7 @@ namespace ZalmeMex.Views.Supplier
             // 
             // supplierDtoBindingSource
             // 
-            this.supplierDtoBindingSource.DataSource = typeof(Wms.ServiceInterfaces.SupplierService.SupplierDto);
+            this.supplierDtoBindingSource.DataSource = typeof(ZalmeMex.ServiceInterfaces.SupplierService.SupplierDto);
             // 
             // textEditMail
             // 
@@ -623,7 +623,7 @@ namespace ZalmeMex.Views.Supplier
             // 
             // bindingSourceMaterialSupplierReferences
             // 
-            this.bindingSourceMaterialSupplierReferences.DataSource = typeof(Wms.ServiceInterfaces.MaterialService.MaterialSupplierReferenceDto);
+            this.bindingSourceMaterialSupplierReferences.DataSource = typeof(ZalmeMex.ServiceInterfaces.MaterialService.MaterialSupplierReferenceDto);
             // 
             // gridViewMaterialSupplierReferences
             // 
@@ -825,11 +825,11 @@ namespace ZalmeMex.Views.Supplier
             // 
             // bindingSourceTaxRate
             // 
-            this.bindingSourceTaxRate.DataSource = typeof(Wms.ServiceInterfaces.Common.TaxRateDto);
+            this.bindingSourceTaxRate.DataSource = typeof(ZalmeMex.ServiceInterfaces.Common.TaxRateDto);
             // 
             // bindingSourceMaterialSupplierPrices
             // 
-            this.bindingSourceMaterialSupplierPrices.DataSource = typeof(Wms.ServiceInterfaces.MaterialService.MaterialSupplierPriceDto);
+            this.bindingSourceMaterialSupplierPrices.DataSource = typeof(ZalmeMex.ServiceInterfaces.MaterialService.MaterialSupplierPriceDto);
             // 
             // colPriceNetto
             // 
@@ -1072,7 +1072,7 @@ namespace ZalmeMex.Views.Supplier
             // 
             // bindingSourceCurrency
             // 
-            this.bindingSourceCurrency.DataSource = typeof(Wms.ServiceInterfaces.InvoiceService.CurrencyDto);
+            this.bindingSourceCurrency.DataSource = typeof(ZalmeMex.ServiceInterfaces.InvoiceService.CurrencyDto);
             // 
             // colCurrency
             // 

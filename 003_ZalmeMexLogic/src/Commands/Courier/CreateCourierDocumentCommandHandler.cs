@@ -1,3 +1,4 @@
+using System;
 using MediatR;
 using System.Threading;
 using System.Threading.Tasks;

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using ZalmeMex.Common;
+using ZalmeMex.Common.Enums.Delivery;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.DataModel.Deliveries;
 using ZalmeMex.DataModel.Purchase;
@@ -198,7 +199,7 @@ namespace ZalmeMex.Logic.Commands.Deliveries
             // purchase invoice.
             var order = worker.Session
                               .Query<DeliveryDocument>()
-                              .FirstOrDefault(x => x.DocumentType == PositionType.Order
+                              .FirstOrDefault(x => x.DocumentType == DeliveryDocumentType.Order
                                                 && x.PurchaseDocument.Id == purchaseDocument.Id);
 
             if (order != null)

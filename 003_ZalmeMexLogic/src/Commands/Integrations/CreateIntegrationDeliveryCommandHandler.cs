@@ -93,7 +93,7 @@ namespace ZalmeMex.Logic.Commands.Integrations
         {
           // Passing createNew true lets an unknown contractor reference yield a supplier instead
           // of failing.
-          var supplier = await _supplierRepository.FindByReferenceAsync(request.Document.ContractorReference, createNew: true, cancellationToken);
+          var supplier = await _supplierRepository.FindByReferenceAsync(request.Document.ContractorReference, throwException: false, cancellationToken);
           // The duplicate check only applies when a number is supplied; an empty number skips it.
           if (!string.IsNullOrEmpty(request.Document.Number) && await _deliveryDocumentRepository.FindByNumberAsync(request.Document.Number, cancellationToken) != null)
           {

@@ -10,6 +10,7 @@ using ZalmeMex.Common.Enums.Event;
 using ZalmeMex.Common.Enums.Invoice;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.DataModel.Common;
+using ZalmeMex.DataModel.Correction;
 using ZalmeMex.DataModel.Invoices;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.DtoMappings.Correction;

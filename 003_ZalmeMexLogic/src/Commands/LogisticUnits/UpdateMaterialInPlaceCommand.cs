@@ -102,7 +102,7 @@ namespace ZalmeMex.Logic.Commands.LogisticUnits
             await _logisticUnitRepository.UpdateAsync(logisticUnit, cancellationToken);
             // The stock-count item is written after the unit update, with the old and new
             // quantities.
-            _stocktakingHelper.CreateOrUpdateContinuousStockTakingItem(user, place, material, logisticUnit, quantityBefore, request.Quantity, Captions.Correction);
+            _stocktakingHelper.CreateOrUpdateContinuousStockTakingItem(user, place, material, logisticUnit, quantityBefore, request.Quantity, Captions.Correction, false);
 
             worker.Complete();
             return Unit.Value;

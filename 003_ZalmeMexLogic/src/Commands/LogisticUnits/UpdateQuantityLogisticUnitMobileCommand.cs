@@ -2,7 +2,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
 using ZalmeMex.Common.Exceptions;
-using ZalmeMex.Common.Extensions;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Helpers.LogisticUnits;
 using ZalmeMex.Logic.Helpers.Stocktakings;

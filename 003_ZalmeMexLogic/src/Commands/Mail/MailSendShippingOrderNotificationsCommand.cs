@@ -47,7 +47,7 @@ namespace ZalmeMex.Logic.Commands.Mail
             {
                 // Only shipping orders created within the last 20 days, counted from the server's
                 // local clock, are considered.
-                var shippingOrders = worker.Session.Query<ShippingDocument>().Where(x => x.DocumentType == Common.Enums.Shipment.ShippingDocumentTypeEnum.ShippingOrder).Where(x => x.CreateDate >= DateTime.Now.AddDays(-20));
+                var shippingOrders = worker.Session.Query<ShippingDocument>().Where(x => x.DocumentType == Common.Enums.Shipping.ShippingDocumentType.ShippingOrder).Where(x => x.CreateDate >= DateTime.Now.AddDays(-20));
 
                 foreach (ShippingDocument shippingOrderDocument in shippingOrders)
                 {

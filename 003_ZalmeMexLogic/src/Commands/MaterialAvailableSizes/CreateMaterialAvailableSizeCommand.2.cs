@@ -40,7 +40,7 @@ namespace ZalmeMex.Logic.Commands.MaterialAvailableSizes
                 // fields on an entity that already has its owner.
                 MaterialAvailableSize model = new MaterialAvailableSize
                 {
-                    Material = await _materialRepository.LoadAsync(request.MaterialAvailableSizeDto.Material.Id, cancellationToken: cancellationToken)
+                    Material = await _materialRepository.LoadAsync(request.MaterialAvailableSizeDto.Material.Id, cancellationToken)
                 };
 
                 MaterialAvailableSizeMapper.MapToDomain(request.MaterialAvailableSizeDto, model);

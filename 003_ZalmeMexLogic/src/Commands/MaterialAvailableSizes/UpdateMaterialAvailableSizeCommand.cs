@@ -55,7 +55,7 @@ namespace ZalmeMex.Logic.Commands.MaterialAvailableSizes
                 // mapper therefore never has to resolve the owner, and the DTO's material id must
                 // be set.
                 materialAvailableSize.Material =
-                    await _materialRepository.LoadAsync(request.MaterialAvailableSizeDto.Material.Id, cancellationToken: cancellationToken);
+                    await _materialRepository.LoadAsync(request.MaterialAvailableSizeDto.Material.Id, cancellationToken);
 
                 MaterialAvailableSizeMapper.MapToDomain(request.MaterialAvailableSizeDto, materialAvailableSize);
 

@@ -10,7 +10,6 @@ using ZalmeMex.Common.Attributes;
 using ZalmeMex.Common.Enums.Invoice;
 using ZalmeMex.Common.Enums.Material;
 using ZalmeMex.Common.Exceptions;
-using ZalmeMex.Common.Extensions;
 using ZalmeMex.DataModel.Deliveries;
 using ZalmeMex.DataModel.Materials;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using MediatR;
 using ZalmeMex.Common.Enums.Production;
 using ZalmeMex.Common.Exceptions;
-using ZalmeMex.Common.Extensions;
 using ZalmeMex.DataModel.Production;
 using ZalmeMex.Events.Store;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;

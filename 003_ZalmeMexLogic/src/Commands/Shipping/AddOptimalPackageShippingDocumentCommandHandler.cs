@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 using FluentValidation;
 using MediatR;
 using ZalmeMex.Common.Exceptions;
-using ZalmeMex.Common.Extensions;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.DataModel.Shipment;
 using ZalmeMex.Logic.Repositories.Shipment;

@@ -10,7 +10,6 @@ namespace ZalmeMex.Logic.Commands.Shipping
     using MediatR;
 
     using ZalmeMex.Common.Exceptions;
-    using ZalmeMex.Common.Extensions;
     using ZalmeMex.DataModel.Users;
     using ZalmeMex.Infrastructure.DataAccess.Hibernate;
     using ZalmeMex.Logic.Mediator;

@@ -45,7 +45,7 @@ namespace ZalmeMex.Logic.Commands.Tasks
         {
             using (var worker = _factory.Create())
             {
-                var task = await _taskRepository.GetAsync(request.Id, cancellationToken: cancellationToken);
+                var task = await _taskRepository.GetAsync(request.Id, cancellationToken);
                 if (task.TaskStatus!=TaskStatus.Draft)
                 {
                     throw new WmsException(string.Format(

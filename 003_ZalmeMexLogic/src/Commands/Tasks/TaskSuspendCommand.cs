@@ -41,7 +41,7 @@ namespace ZalmeMex.Logic.Commands.Tasks
         {
             using (var worker = _factory.Create())
             {
-                var task = await _taskRepository.GetAsync(request.Id, cancellationToken: cancellationToken);
+                var task = await _taskRepository.GetAsync(request.Id, cancellationToken);
                 // Only InProgress tasks can be suspended; other statuses throw before any change
                 // is made.
                 if (task.TaskStatus!=TaskStatus.InProgress)

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using ZalmeMex.Common.Extensions;
 using ZalmeMex.DataModel.Materials;
 using ZalmeMex.DataModel.Production;
 using ZalmeMex.Logic.DtoMappings.Common;

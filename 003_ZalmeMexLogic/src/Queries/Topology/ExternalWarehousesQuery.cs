@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using MediatR;
-using ZalmeMex.Common.Extensions;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.ServiceInterfaces.TopologyService;
 

@@ -2,7 +2,6 @@ using System.Threading;
 using MediatR;
 using ZalmeMex.ServiceInterfaces.UserService;
 using ZalmeMex.Common.Exceptions;
-using ZalmeMex.Common.Extensions;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.DtoMappings.Users;
 using ZalmeMex.Logic.Repositories.Users;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
-using ZalmeMex.Common.Extensions;
 using ZalmeMex.DataModel.Users;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.DtoMappings.Common;

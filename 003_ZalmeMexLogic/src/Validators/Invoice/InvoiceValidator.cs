@@ -9,7 +9,7 @@ namespace ZalmeMex.Logic.Validators.Invoice
     /// </summary>
     public static class InvoiceValidator
     {
-        public static void Validate(InvoiceDto invoiceDto, bool checkPositions)
+        public static void Validate(InvoiceDto invoiceDto, bool checkPositions = true)
         {
             // Only null fails here; an empty number string passes.
             if (invoiceDto.Number == null)

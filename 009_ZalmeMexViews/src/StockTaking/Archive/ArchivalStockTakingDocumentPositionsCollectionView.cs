@@ -4,7 +4,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Windows.Forms;
 using ZalmeMex.Api.Client;
 using ZalmeMex.Api.Client.Interfaces;
-using ZalmeMex.Common.Extensions;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Common.Ribbon;
 using ZalmeMex.Views.Common.StatusBar;

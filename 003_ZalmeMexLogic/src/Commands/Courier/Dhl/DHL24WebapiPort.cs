@@ -47,9 +47,9 @@ namespace ZalmeMex.Logic.Commands.Courier.Dhl
 
         public string content { get; set; }
 
-        public string ship { get; set; }
+        public ZalmeMex.Logic.Commands.Courier.Dhl.Ship ship { get; set; }
 
-        public string pieceList { get; set; }
+        public ZalmeMex.Logic.Commands.Courier.Dhl.Package[] pieceList { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://dhl24.com.pl/webapi2/provider/service.html?ws=1")]
@@ -277,7 +277,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Dhl
 
         public string labelType { get; set; }
 
-        public string billing { get; set; }
+        public ZalmeMex.Logic.Commands.Courier.Dhl.Billing billing { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://dhl24.com.pl/webapi2/provider/service.html?ws=1")]

@@ -52,6 +52,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Dpd
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://events.dpdinfoservices.dpd.com.pl/")]
     public class customerEventV1
     {
+        public string description { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://events.dpdinfoservices.dpd.com.pl/")]
@@ -178,7 +179,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Dpd
     public class getEventsForWaybillV1Response
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://events.dpdinfoservices.dpd.com.pl/", Order=0)]
-        public string @return;
+        public ZalmeMex.Logic.Commands.Courier.Dpd.customerEventsResponseV1 @return;
 
         public getEventsForWaybillV1Response()
         {

@@ -54,7 +54,7 @@ namespace ZalmeMex.Logic.DpdService
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]
     public class dpdServicesParamsV1
     {
-        public string policy { get; set; }
+        public ZalmeMex.Logic.DpdService.policyDSPEnumV1 policy { get; set; }
 
         public bool policySpecified { get; set; }
 
@@ -129,17 +129,17 @@ namespace ZalmeMex.Logic.DpdService
 
         public string ref1 { get; set; }
 
-        public string payerType { get; set; }
+        public ZalmeMex.Logic.DpdService.payerTypeEnumOpenUMLFeV1 payerType { get; set; }
 
         public bool payerTypeSpecified { get; set; }
 
         public bool thirdPartyFIDSpecified { get; set; }
 
-        public string sender { get; set; }
+        public ZalmeMex.Logic.DpdService.packageAddressOpenUMLFeV1 sender { get; set; }
 
-        public string receiver { get; set; }
+        public ZalmeMex.Logic.DpdService.packageAddressOpenUMLFeV1 receiver { get; set; }
 
-        public string services { get; set; }
+        public ZalmeMex.Logic.DpdService.servicesOpenUMLFeV2 services { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]
@@ -201,7 +201,7 @@ namespace ZalmeMex.Logic.DpdService
     {
         public string amount { get; set; }
 
-        public string currency { get; set; }
+        public ZalmeMex.Logic.DpdService.serviceCurrencyEnum currency { get; set; }
 
         public bool currencySpecified { get; set; }
     }
@@ -221,7 +221,7 @@ namespace ZalmeMex.Logic.DpdService
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]
     public class sessionDSPV1
     {
-        public string sessionType { get; set; }
+        public ZalmeMex.Logic.DpdService.sessionTypeDSPEnumV1 sessionType { get; set; }
 
         public bool sessionTypeSpecified { get; set; }
 

@@ -26,7 +26,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis
         {
             var geisConfig = await _mediator.Send(new GeisConfigQuery(), cancellationToken);
             GServiceClient gServiceClient = new GServiceClient(GServiceClient.EndpointConfiguration.BasicHttpBinding_IGService
-                , geisConfig.AddressApi);
+                , geisConfig.ServiceUrl);
             RequestHeader header = new RequestHeader
             {
                 Language = geisConfig.LanguageCommunication,

@@ -22,7 +22,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis
             if (string.IsNullOrEmpty(request.Config?.Password) || string.IsNullOrEmpty(request.Config?.CustomerCode)) return null;
             var geisConfig = request.Config;
             GServiceClient gServiceClient = new GServiceClient(GServiceClient.EndpointConfiguration.BasicHttpBinding_IGService
-                , geisConfig.AddressApi);
+                , geisConfig.ServiceUrl);
             RequestHeader header = new RequestHeader
             {
                 Language = geisConfig.LanguageCommunication,

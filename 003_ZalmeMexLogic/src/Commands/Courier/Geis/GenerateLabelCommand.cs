@@ -33,7 +33,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis
             var geisConfig = await _mediator.Send(new GeisConfigQuery(), cancellationToken);
 
             GServiceClient gServiceClient = new GServiceClient(
-                GServiceClient.EndpointConfiguration.BasicHttpBinding_IGService, geisConfig.AddressApi);
+                GServiceClient.EndpointConfiguration.BasicHttpBinding_IGService, geisConfig.ServiceUrl);
             List<LabelItem> labelItems = new List<LabelItem>();
             foreach (var documentPackage in request.CourierDocument.Packages)
             {

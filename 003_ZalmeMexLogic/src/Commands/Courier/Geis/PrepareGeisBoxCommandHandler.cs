@@ -58,7 +58,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis
                 using (var session = _factory.Create(true, true))
                 {
                     var result = session.Session.Query<CourierDocument>()
-                        .Where(x => x.DateAdded >= DateTime.Today.AddDays(-7) && x.CourierType == CourierType.Geis24Cargo)
+                        .Where(x => x.DateAdded >= DateTime.Today.AddDays(-7) && x.CourierType == ZalmeMex.Common.Enums.Courier.CourierTypeEnum.Geis)
                         .Where(x => x.TrackingNumbers != null && x.TrackingNumbers != "")
                         .GroupBy(x => x.DateAdded).ToList()
                         .ToDictionary(x => x.Key, x => x.ToList()).ToList();
@@ -85,7 +85,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis
             var dateTime = DateTime.Now.TimeOfDay < new TimeSpan(9, 59, 00) ? DateTime.Now : DateTime.Today.AddDays(1);
             var pickupDate = FirstWorkDayTo(dateTime);
 
-            var geisClient = new GServiceClient(GServiceClient.EndpointConfiguration.BasicHttpBinding_IGService, config.AddressApi);
+            var geisClient = new GServiceClient(GServiceClient.EndpointConfiguration.BasicHttpBinding_IGService, config.ServiceUrl);
 
             var requestHeader = new RequestHeader
             {

@@ -46,7 +46,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis
                 var courierDocument = request.CourierDocument;
 
                 // create soap client
-                var soapClient = new GServiceClient(GServiceClient.EndpointConfiguration.BasicHttpBinding_IGService, settings.AddressApi);
+                var soapClient = new GServiceClient(GServiceClient.EndpointConfiguration.BasicHttpBinding_IGService, settings.ServiceUrl);
 
                 // query the shipment statuses
                 var result = await soapClient.ShipmentStatusAsync(new RequestOfShipmentStatusRequestHUsxwOXq()

@@ -4,6 +4,12 @@ using System;
 namespace ZalmeMex.Logic.GlsTracking
 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.gls-group.eu/")]
+    public class ExitCodeType
+    {
+        public string ErrorDscr { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.gls-group.eu/")]
     public class GLSParameters
     {
         public string ParamCode { get; set; }
@@ -19,12 +25,23 @@ namespace ZalmeMex.Logic.GlsTracking
         public string Password { get; set; }
     }
 
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTuDetailResponse", WrapperNamespace="http://www.gls-group.eu/", IsWrapped=true)]
+    public class GetTuDetailResponse
+    {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.gls-group.eu/", Order=0)]
+        public ZalmeMex.Logic.GlsTracking.TuDetailsResponseType TuDetailsResponse;
+
+        public GetTuDetailResponse()
+        {
+        }
+    }
+
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.gls-group.eu/", ConfigurationName="ZalmeMex.Logic.GlsTracking.Tracking")]
     public interface Tracking
     {
         [System.ServiceModel.OperationContractAttribute(Action="http://www.gls-group.eu//GetTuDetail", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        void GetTuDetailAsync(object request);
+        System.Threading.Tasks.Task<ZalmeMex.Logic.GlsTracking.GetTuDetailResponse> GetTuDetailAsync(ZalmeMex.Logic.GlsTracking.TuDetailsRequestType request);
     }
 
     public class TrackingClient : System.ServiceModel.ClientBase<Tracking>, Tracking
@@ -34,9 +51,9 @@ namespace ZalmeMex.Logic.GlsTracking
         {
         }
 
-        public void GetTuDetailAsync(object request)
+        public System.Threading.Tasks.Task<ZalmeMex.Logic.GlsTracking.GetTuDetailResponse> GetTuDetailAsync(ZalmeMex.Logic.GlsTracking.TuDetailsRequestType request)
         {
-            base.Channel.GetTuDetailAsync(request);
+            return base.Channel.GetTuDetailAsync(request);
         }
     }
 
@@ -48,5 +65,19 @@ namespace ZalmeMex.Logic.GlsTracking
         public string RefValue { get; set; }
 
         public ZalmeMex.Logic.GlsTracking.GLSParameters[] Parameters { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.gls-group.eu/")]
+    public class TuDetailsResponseType
+    {
+        public ZalmeMex.Logic.GlsTracking.TuHistoryType[] History { get; set; }
+
+        public ZalmeMex.Logic.GlsTracking.ExitCodeType ExitCode { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.gls-group.eu/")]
+    public class TuHistoryType
+    {
+        public string Desc { get; set; }
     }
 }

@@ -1080,7 +1080,7 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
     {
         public int masa { get; set; }
 
-        public string kategoria { get; set; }
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.kategoriaType kategoria { get; set; }
 
         public ZalmeMex.Logic.Commands.Courier.PolishPost.gabarytType gabaryt { get; set; }
 
@@ -1157,7 +1157,7 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
 
         public int iloscPotwierdzenOdbioru { get; set; }
 
-        public string kategoria { get; set; }
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.kategoriaType kategoria { get; set; }
 
         public int masa { get; set; }
 
@@ -1244,7 +1244,7 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
     public class relatedToAllegroType
     {
-        public string channel { get; set; }
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.relatedToAllegroChannelType channel { get; set; }
 
         public string deliveryMethod { get; set; }
 
@@ -1266,7 +1266,7 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
 
         public bool urzadNadaniaSpecified { get; set; }
 
-        public string pakiet { get; set; }
+        public ZalmeMex.Logic.Commands.Courier.PolishPost.pakietType[] pakiet { get; set; }
     }
 
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]

@@ -494,7 +494,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Torritor
             string number;
             // Only DEALT_WITH counts as success. Any other response type throws with the shipment
             // notes joined by newlines, and nothing is saved.
-            if (result.responseType == responseTypeEnumeration.DEALT_WITH)
+            if (result.responseType == TransportInstructionResponseTypeEnumerationType.DEALT_WITH)
             {
                 // The shipment number is the additional identification with type code "dosvlg" on
                 // the first shipment. If it is absent, the number is null.

@@ -4,6 +4,7 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.Serialization;
+using Language = ZalmeMex.ServiceInterfaces.CourierService.GeisLanguage;
 
 namespace ZalmeMex.Logic.Commands.Courier.Geis.Client
 {
