@@ -36,7 +36,7 @@ namespace ZalmeMex.Logic.Commands.Movements
             // Existing movements are left out of the preview, so documents that already exist are
             // not proposed a second time.
             var movementDocumentDtoList = await _mediator.Send(
-                new PreviewShippingDocumentMovement(request.ShippingDocumentId, withExistingMovements: false),
+                new PreviewShippingDocumentMovement(request.ShippingDocumentId, force: false),
                     cancellationToken);
 
             using (var worker = _factory.Create())

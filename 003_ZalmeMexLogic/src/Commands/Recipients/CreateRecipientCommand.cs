@@ -76,11 +76,12 @@ namespace ZalmeMex.Logic.Commands.Recipients
             // has completed, so no event is published for a failed save.
             using (IEventStoreScope scope = _eventStore.CreateScope())
             {
+                Recipient model;
                 using (var worker = _factory.Create())
                 {
                     // The reference must be unique; the check uses the reference as given in the
                     // DTO, before the sequence number is applied.
-                    Recipient model = _recipientRepository.FindByReference(request.RecipientDto.Reference);
+                    model = _recipientRepository.FindByReference(request.RecipientDto.Reference);
                     if (model != null)
                     {
                         throw new WmsException(ZalmeMex.Resources.ErrorMessages.ItemWithReferenceExist);
@@ -111,8 +112,8 @@ namespace ZalmeMex.Logic.Commands.Recipients
                                 DocumentType = DocumentType.PickingOrder,
                             }, model.Reference);
 
-                    model.Reference = documentReferenceWithNr.Reference;
-                    model.LastNumber = documentReferenceWithNr.NoInSequence;
+                    model.Reference = documentReferenceWithNr.Item1;
+                    model.LastNumber = documentReferenceWithNr.Item2;
 
 
                     // The email template is optional: a missing notification setting or template

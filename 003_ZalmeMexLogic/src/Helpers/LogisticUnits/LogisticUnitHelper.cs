@@ -353,7 +353,7 @@ namespace ZalmeMex.Logic.Helpers.LogisticUnits
         /// Moves a unit found by reference. When a mix unit is given, it must already stand on the
         /// destination place.
         /// </summary>
-        public async Task MoveLogisticUnit(string reference, string mixUnitReference, string placeReference, int nestedPlace, bool validatePlaceSameWarehouse)
+        public async Task MoveLogisticUnit(string reference, string mixUnitReference, string placeReference, int nestedPlace = 0, bool validatePlaceSameWarehouse = false)
         {
             var logisticUnit = await _logisticUnitRepository.FindByReferenceOrFailAsync(reference);
             if (logisticUnit.Blocked)
@@ -515,7 +515,7 @@ namespace ZalmeMex.Logic.Helpers.LogisticUnits
         /// Looks up everything by reference inside one unit of work. A mix unit with no place is
         /// accepted; one on another place is rejected.
         /// </summary>
-        public async Task MoveMaterial(string materialReference, string sourcePlaceReference, string destPlaceReference, decimal quantity, string mixUnitReference)
+        public async Task MoveMaterial(string materialReference, string sourcePlaceReference, string destPlaceReference, decimal quantity, string mixUnitReference = null)
         {
             using (var worker = _factory.Create())
             {
