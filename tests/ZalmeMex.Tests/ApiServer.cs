@@ -82,7 +82,7 @@ namespace ZalmeMex.Tests
         /// <summary>A client as the desktop and web clients make it; signs in on its first call when a login is given.</summary>
         public WmsApiClient Client(string login = null, string password = null)
         {
-            var client = new WmsApiClient(Url);
+            var client = new WmsApiClient(Url, compressResponse: true);
             return login == null ? client : client.WithSessionAuth(login, password);
         }
 

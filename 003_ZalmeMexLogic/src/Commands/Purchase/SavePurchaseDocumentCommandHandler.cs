@@ -166,7 +166,7 @@ namespace ZalmeMex.Logic.Commands.Purchase
                     // for the new set.
                     foreach (var position in purchaseDocument.Positions)
                     {
-                        await _eventRecorderOld.RegisterEventOccurrence(EventTransactionType.PurchaseDocumentIncome, EventType.RemovePosition, request.Dto.Number + " - " + position.Name, position.Quantity, value: position.NetUnitPrice, supplier: purchaseDocument.Supplier);
+                        await _eventRecorderOld.RegisterEventOccurrence(EventTransactionType.PurchaseDocumentIncome, EventType.RemovePosition, request.Dto.Number + " - " + position.Name, position.Quantity, unitPrice: position.NetUnitPrice, supplier: purchaseDocument.Supplier);
                         await _purchaseDocumentPositionRepository.DeleteAsync(position, cancellationToken);
                     }
 
@@ -275,7 +275,7 @@ namespace ZalmeMex.Logic.Commands.Purchase
                 }
 
                 await _purchaseDocumentPositionRepository.SaveAsync(position, cancellationToken);
-                await _eventRecorderOld.RegisterEventOccurrence(EventTransactionType.PurchaseDocumentIncome, EventType.AddPosition, request.Dto.Number + " - " + position.Name, position.Quantity, value: position.NetUnitPrice, supplier: purchase.Supplier);
+                await _eventRecorderOld.RegisterEventOccurrence(EventTransactionType.PurchaseDocumentIncome, EventType.AddPosition, request.Dto.Number + " - " + position.Name, position.Quantity, unitPrice: position.NetUnitPrice, supplier: purchase.Supplier);
 
                 // Tax rates are compared by entity reference. This works because LoadAsync returns
                 // the same instance within one session for the same id.

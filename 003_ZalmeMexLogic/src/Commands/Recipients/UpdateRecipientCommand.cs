@@ -77,7 +77,7 @@ namespace ZalmeMex.Logic.Commands.Recipients
                     // This must be compared before MapToRecipient overwrites the fields. Otherwise
                     // a PrestaB2BId or price-group change would go unnoticed.
                     if(recipient.PrestaB2BId != request.RecipientDto.PrestaB2BId || recipient.PriceGroup?.Id != request.RecipientDto.PriceGroup?.Id)
-                        scope.AppendEvents(Guid.NewGuid(), new RecipientEffectiveMaterialPriceMangedEvent(request.Id));
+                        scope.AppendEvents(Guid.NewGuid(), new RecipientEffectiveMaterialPriceMangedEvent(request.Id, 0L));
                     
                     var existing = _recipientRepository.FindByReference(request.RecipientDto.Reference);
                     // Another recipient already holding this Reference blocks the update. The

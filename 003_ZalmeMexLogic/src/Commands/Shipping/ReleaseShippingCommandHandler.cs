@@ -128,7 +128,7 @@ namespace ZalmeMex.Logic.Commands.Shipping
                         // other remainder is saved back.
                         if (logisticUnit.Quantity == 0)
                         {
-                            await _logisticUnitHelper.RemoveLogisticUnit(logisticUnit, shouldWmsArchivePackages: true);
+                            await _logisticUnitHelper.RemoveLogisticUnit(logisticUnit, force: true);
                         }
                         else
                         {
@@ -146,7 +146,7 @@ namespace ZalmeMex.Logic.Commands.Shipping
 
                 // Closing runs inside the same unit of work, so a failed close rolls back the
                 // stock changes too.
-                await _mediator.Send(new CloseShippingDocumentCommand(document.Id, printDocument: false),
+                await _mediator.Send(new CloseShippingDocumentCommand(document.Id, processPackages: false),
                     cancellationToken);
 
                 worker.Complete();
