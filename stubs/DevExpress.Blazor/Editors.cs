@@ -26,12 +26,11 @@ namespace DevExpress.Blazor
 
         protected string ChangeEvent => BindValueMode == BindValueMode.OnInput ? "oninput" : "onchange";
 
-        protected void NotifyFieldChanged(LambdaExpression expression)
+        protected void NotifyFieldChanged<TField>(Expression<Func<TField>> expression)
         {
-            if (CascadedEditContext != null && expression != null && expression.Body is MemberExpression member)
+            if (CascadedEditContext != null && expression != null)
             {
-                var model = Expression.Lambda(member.Expression).Compile().DynamicInvoke();
-                CascadedEditContext.NotifyFieldChanged(new FieldIdentifier(model, member.Member.Name));
+                CascadedEditContext.NotifyFieldChanged(FieldIdentifier.Create(expression));
             }
         }
 
@@ -176,11 +175,14 @@ namespace DevExpress.Blazor
         [Parameter] public T Date { get; set; }
         [Parameter] public EventCallback<T> DateChanged { get; set; }
         [Parameter] public Expression<Func<T>> DateExpression { get; set; }
+        [Parameter] public T Value { get => Date; set => Date = value; }
+        [Parameter] public EventCallback<T> ValueChanged { get; set; }
+        [Parameter] public Expression<Func<T>> ValueExpression { get; set; }
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
             OpenInput(builder, "input", "date");
-            builder.AddAttribute(10, "value", BindConverter.FormatValue(Date, "yyyy-MM-dd", CultureInfo.InvariantCulture));
+            builder.AddAttribute(10, "value", Date is DateTime date ? date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) : null);
             builder.AddAttribute(11, "onchange", EventCallback.Factory.Create<ChangeEventArgs>(this, OnChange));
             builder.CloseElement();
         }
@@ -191,7 +193,8 @@ namespace DevExpress.Blazor
             {
                 Date = value;
                 await DateChanged.InvokeAsync(Date);
-                NotifyFieldChanged(DateExpression);
+                await ValueChanged.InvokeAsync(Date);
+                NotifyFieldChanged(DateExpression ?? ValueExpression);
             }
         }
     }

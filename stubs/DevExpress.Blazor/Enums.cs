@@ -20,6 +20,7 @@ namespace DevExpress.Blazor
         Primary,
         Secondary,
         Link,
+        Danger,
         Dark
     }
 
@@ -105,7 +106,7 @@ namespace DevExpress.Blazor
     }
 }
 
-namespace DevExpress.Data
+namespace DevExpress.Blazor
 {
     public enum SummaryItemType
     {

@@ -301,9 +301,9 @@ namespace ZalmeMex.Logic.Ade2Service
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://adeplus.gls-poland.com/adeplus/pm1/ade_webapi2.php?wsdl")]
     public class cParcel
     {
-        public string reference { get; set; }
-
         public string number { get; set; }
+
+        public string reference { get; set; }
 
         public float weight { get; set; }
 

@@ -795,18 +795,9 @@ namespace ZalmeMex.Logic.TorritorTest
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:gs1:shared:shared_common:xsd:3")]
-    public class TransportInstructionResponseTypeEnumerationType : object, System.ComponentModel.INotifyPropertyChanged
+    public enum TransportInstructionResponseTypeEnumerationType
     {
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-
-        protected void RaisePropertyChanged(string propertyName)
-        {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null))
-            {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
+        DEALT_WITH,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:gs1:shared:shared_common:xsd:3")]
@@ -1003,11 +994,5 @@ namespace ZalmeMex.Logic.TorritorTest
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
-    }
-
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:gs1:shared:shared_common:xsd:3")]
-    public enum responseTypeEnumeration
-    {
-        DEALT_WITH,
     }
 }

@@ -17,6 +17,7 @@ using ZalmeMex.Views.Common.Ribbon;
 using ZalmeMex.Views.Common.StatusBar;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Resources;
+using Image16 = ZalmeMex.Views.Resources.Icons;
 namespace ZalmeMex.Views.Analysis
 {
     /// <summary>

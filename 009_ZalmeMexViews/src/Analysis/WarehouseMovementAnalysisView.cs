@@ -20,7 +20,7 @@ namespace ZalmeMex.Views.Analysis
     [RibbonCommandsPublisher(WmsRibbonPage.Operations, WmsRibbonPageGroup.Analysis)]
     [MainView(RightEnum.WarehouseMovementReport, "ArrowRightGreen16", 100, "WarehouseMovementReport")]
     [MainViewGroup(Group.Analysis, Group.None)]
-    [RequiredLicence(LicenceType.All, nameof(LicenceFeature.AnalysisWarehouseMovements))]
+    [RequiredLicence(LicenceType.All, nameof(LicenceDto.AnalysisWarehouseMovements))]
     public partial class WarehouseMovementAnalysisView : BaseView
     {
         private AnalysisDocumentDto _analysisDocument;

@@ -478,7 +478,7 @@ namespace ZalmeMex.Views.BaseViews
         /// <summary>
         /// Inicjalizuje dane
         /// </summary>
-        public async Task OnInitializeAsync()
+        public virtual async Task OnInitializeAsync()
         {
             try
             {

@@ -33,7 +33,7 @@ namespace ZalmeMex.Views.Correction
         StandardRibbonCommand.CustomizationGroup)]
     [RibbonCommandsPublisher(WmsRibbonPage.PrintOuts, WmsRibbonPageGroup.TemplatePrinting)]
     [RibbonGridCommand]
-    [MainView(RightEnum.InvoicesCorrections, "Pen16", FilterType.InvoicesCorrections)]
+    [MainView(RightEnum.InvoicesCorrections, "Pen16", (int)FilterType.InvoicesCorrections, nameof(FilterType.InvoicesCorrections))]
     [MainViewGroup(Group.ExteriorDocument)]
     [RequiredLicence(LicenceType.Standard)]
     public partial class InvoiceCorrectionCollectionView : BaseCorrectionView

@@ -57,7 +57,7 @@ namespace ZalmeMex.Views.Correction
             // Positions are loaded into the passed shipping document first because the loop below
             // copies every one of them into the new correction.
             shippingDocumentDto.Positions = (await ClientProvider.Provide<IShippingDocumentClient>().Positions(shippingDocumentDto.Id)).ToList();
-            using (var form = await GetHostWithButtons<CorrectionDocumentDto, CorrectionDocumentDtoDefaultControl>())
+            using (var form = await GetHostWithButtons())
             {
                 form.DataSource = new CorrectionDocumentDto
                 {

@@ -39,7 +39,7 @@ namespace ZalmeMex.Views.Courier
     [RibbonGridCommand]
     [MainView(RightEnum.CourierDocumentsShow, nameof(Resources.Icons.Plane16), 50,
         "CourierShipments")]
-    [MainViewGroup(Group.ExteriorDocument, Group.None)]
+    [MainViewGroup(Common.Customization.Group.ExteriorDocument, Common.Customization.Group.None)]
     [RibbonCommandsPublisher(WmsRibbonPage.DataImport, WmsRibbonPageGroup.CourierDocument)]
     [RibbonCommandsPublisher(WmsRibbonPage.PrintOuts, WmsRibbonPageGroup.TemplatePrinting)]
     [RequiredLicence(LicenceType.Used, "CourierDocuments")]

@@ -183,7 +183,7 @@ namespace ZalmeMex.Views.DataExchange
             dateEditFrom.DateTime = DateTime.Now.AddDays(-10);
             dateEditTo.DateTime = DateTime.Now;
 
-            var customs = Common.Jpk.TaxOffices.toCodeTaxOffice;
+            var customs = ZalmeMex.Common.Jpk.TaxOffices.toCodeTaxOffice;
 
             this.lookupEditCustoms.Properties.DataSource = customs;
             // The lookup shows the dictionary Key and stores the Value, which is later cast to int
@@ -394,7 +394,7 @@ namespace ZalmeMex.Views.DataExchange
                     TaxOfficeReference = (int)lookupEditCustoms.EditValue,
                     DocumentsNumber = filteredData.Where(x => x.Selected).Select(x => x.Number).ToList(),
                     FirstTime = (bool)FirstTimecheckEdit.EditValue,
-                    JpkType = Common.Jpk.JpkType.JPK_V7_2,
+                    JpkType = ZalmeMex.Common.Jpk.JpkType.JPK_V7_2,
                     Quarterly = (bool)quarterlyCheckEdit.EditValue,
                     OnlyRecords = (bool)RecordCheckEdit.EditValue,
                     PurchaseDocuments = filteredDataPurchase.Where(x => x.Selected).Select(x => x.Number).ToList(),

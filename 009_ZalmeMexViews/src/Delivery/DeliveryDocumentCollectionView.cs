@@ -45,7 +45,7 @@ namespace ZalmeMex.Views.Delivery
     [RibbonStandardCommands(StandardRibbonCommand.Export | StandardRibbonCommand.CustomizationGroup)]
     [MainView(RightEnum.DeliveriesViewModification, "Delivery16", 20, "Deliveries")]
     [MainViewGroup(Group.ExteriorDocument, Group.None)]
-    public class DeliveryDocumentCollectionView : BaseView
+    public partial class DeliveryDocumentCollectionView : BaseView
     {
         private readonly ReportTemplateHelper _reportTemplateHelper;
         /// <summary>

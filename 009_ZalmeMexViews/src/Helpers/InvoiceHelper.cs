@@ -42,7 +42,7 @@ namespace ZalmeMex.Views.Helpers
             switch (settings.ReceiptPrinterEncoding)
             {
                 case ReceiptPrinterEncoding.CP1250:
-                    kodowanie = PosnetThermal.KodowanieZnakow.WPC1250;
+                    kodowanie = PosnetThermal.KodowanieZnakow.std_CP1250;
                     break;
 
                 case ReceiptPrinterEncoding.CP852:
@@ -78,7 +78,7 @@ namespace ZalmeMex.Views.Helpers
 
             // The status flags below are checked only after the receipt has been started; these
             // checks throw without cancelling the receipt or closing the port.
-            posnetThermal.rozpocznijParagon(PosnetThermal.TrybDzialania.Sprzedaz, 0, dto.Number);
+            posnetThermal.rozpocznijParagon(PosnetThermal.TrybDzialania.onLine, 0, dto.Number);
 
             if (!posnetThermal.dle_OnLine)
             {

@@ -25,7 +25,6 @@ namespace ZalmeMex.Views.Invoice
 {
     public partial class InvoiceEditView : BaseEditView<InvoiceDto>
     {
-        private LookUpEdit lookUpEditPaymentWay;
 
         private async void LookUpEditInvoiceTypeEditValueChanged(object sender, EventArgs e)
         {

@@ -181,7 +181,7 @@ namespace ZalmeMex.Views.Invoice
 
             if (focusedColumn.Name == "colSingleUnitPriceBruttoInCurrency" || focusedColumn.Name == "colSumBruttoInCurrency")
             {
-                if (DataSource.PositionAmountCalculationType == Common.Enums.Document.PositionAmountCalculationType.Netto)
+                if (DataSource.PositionAmountCalculationType == ZalmeMex.Common.Enums.Document.PositionAmountCalculationType.Netto)
                 {
                     e.Cancel = true;
                 }
@@ -189,7 +189,7 @@ namespace ZalmeMex.Views.Invoice
 
             if (focusedColumn.Name == "colSingleUnitPriceInCurrency" || focusedColumn.Name == "colSumNettoInCurrency")
             {
-                if (DataSource.PositionAmountCalculationType == Common.Enums.Document.PositionAmountCalculationType.Brutto)
+                if (DataSource.PositionAmountCalculationType == ZalmeMex.Common.Enums.Document.PositionAmountCalculationType.Brutto)
                 {
                     e.Cancel = true;
                 }
@@ -242,20 +242,20 @@ namespace ZalmeMex.Views.Invoice
         {
             // Values that are not of the enum type, such as null or a text placeholder, are
             // ignored. A null EditValue would throw on GetType().
-            if (lookUpEditPositionAmountCalculationType.EditValue.GetType() != typeof(Common.Enums.Document.PositionAmountCalculationType))
+            if (lookUpEditPositionAmountCalculationType.EditValue.GetType() != typeof(ZalmeMex.Common.Enums.Document.PositionAmountCalculationType))
                 return;
 
-            DataSource.PositionAmountCalculationType = (Common.Enums.Document.PositionAmountCalculationType)lookUpEditPositionAmountCalculationType.EditValue;
+            DataSource.PositionAmountCalculationType = (ZalmeMex.Common.Enums.Document.PositionAmountCalculationType)lookUpEditPositionAmountCalculationType.EditValue;
 
             RecalculatePositions(sender);
         }
 
         private void lookUpEditDocumentCalculationType_EditValueChanged(object sender, EventArgs e)
         {
-            if (lookUpEditDocumentCalculationType.EditValue.GetType() != typeof(Common.Enums.Document.DocumentSumCalculationType))
+            if (lookUpEditDocumentCalculationType.EditValue.GetType() != typeof(ZalmeMex.Common.Enums.Document.DocumentSumCalculationType))
                 return;
 
-            DataSource.DocumentSumCalculationType = (Common.Enums.Document.DocumentSumCalculationType)lookUpEditDocumentCalculationType.EditValue;
+            DataSource.DocumentSumCalculationType = (ZalmeMex.Common.Enums.Document.DocumentSumCalculationType)lookUpEditDocumentCalculationType.EditValue;
 
             RecalculatePositions(sender);
         }
@@ -406,8 +406,8 @@ namespace ZalmeMex.Views.Invoice
         {
             // The user's choice is remembered, so later automatic recalculations pass it back to
             // GetTaxProcedure.
-            _selectedByUser = (Common.Enums.Invoice.TaxProcedure)e.Value;
-            DataSource.TaxProcedures = InvoiceHelper.GetTaxProcedure(DataSource, null, positionsBindingSource.DataSource as ICollection<InvoicePositionDto>, _documentNumberSetting, (Common.Enums.Invoice.TaxProcedure)e.Value);
+            _selectedByUser = (ZalmeMex.Common.Enums.Invoice.TaxProcedure)e.Value;
+            DataSource.TaxProcedures = InvoiceHelper.GetTaxProcedure(DataSource, null, positionsBindingSource.DataSource as ICollection<InvoicePositionDto>, _documentNumberSetting, (ZalmeMex.Common.Enums.Invoice.TaxProcedure)e.Value);
             taxProcedureCheckedComboBoxEdit.SetEditValue(DataSource.TaxProcedures);
         }
 

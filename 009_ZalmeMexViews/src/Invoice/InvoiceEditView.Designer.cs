@@ -1927,29 +1927,5 @@ namespace ZalmeMex.Views.Invoice
         }
 
         #endregion
-
-        private DevExpress.XtraGrid.Columns.GridColumn colId;
-        private DevExpress.XtraGrid.Columns.GridColumn colSingleUnitPriceBruttoInCurrency;
-        private DevExpress.XtraLayout.SimpleSeparator simpleSeparator1;
-        private DevExpress.XtraEditors.TextEdit documentNumberTextEdit;
-        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEditInvoiceItem;
-        private DevExpress.XtraEditors.PanelControl panelControl3;
-        private System.Windows.Forms.BindingSource taxRateBindingSource;
-        private DevExpress.XtraEditors.LookUpEdit lookUpEditDefinition;
-        private DevExpress.XtraEditors.SimpleButton simpleButtonNumeration;
-        private DevExpress.XtraEditors.SimpleButton simpleButtonRefresh;
-        private DevExpress.XtraEditors.TextEdit leftToPaytextEdit;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit repositoryItemCalcEditPriceBeforeDiscount;
-        private DevExpress.XtraEditors.TextEdit paymentValueTextEdit;
-        private DevExpress.XtraEditors.CheckEdit payAllcheckEdit;
-        private DevExpress.XtraEditors.TextEdit textEditTotalAmmount;
-        private DevExpress.XtraEditors.LookUpEdit PreviousPrepaymentsLookUpEdit;
-        private DevExpress.XtraGrid.Columns.GridColumn colSingleUnitBruttoPriceBeforeDiscountInCurrnecy;
-        private System.Windows.Forms.BindingSource prevoiusDocumentSource;
-        private DevExpress.XtraLayout.LayoutControlItem advancePaymentLayoutControlItem;
-        private DevExpress.XtraEditors.HyperlinkLabelControl hyperlinkLabelControlClearRecipient;
-        private DevExpress.XtraEditors.TextEdit textEdit8;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem36;
-        private DevExpress.XtraLayout.LayoutControlItem proformaInvoiceLayoutControlItem;
     }
 }

@@ -49,7 +49,6 @@ namespace ZalmeMex.Views.Invoice
 		private RecipientDto _currentRecipient;
 		private bool _importQuestionDone;
 
-		private System.ComponentModel.IContainer components;
 		private DevExpress.XtraLayout.LayoutControl layoutControl1;
 		private DevExpress.XtraEditors.GroupControl documentGroupControl;
 		private DevExpress.XtraEditors.GroupControl positionsGridGroupControl;

@@ -22,7 +22,7 @@ namespace ZalmeMex.Views.Materials
     [RibbonStandardCommands(StandardRibbonCommand.All)]
     [MainViewGroup(Group.Setting, Group.None)]
     [RibbonGridCommand]
-    [MainView(RightEnum.MaterialsMeasurementsModule, image: "Ruler16", order: 20, displayText: "MeasurementUnits")]
+    [MainView(RightEnum.MaterialsMeasurementsModule, icon: "Ruler16", order: 20, caption: "MeasurementUnits")]
     public class MeasurementUnitCollectionView : BaseView
     {
         public MeasurementUnitCollectionView()
@@ -52,7 +52,7 @@ namespace ZalmeMex.Views.Materials
 	        ViewCache.SetMeasurementUnits(all.Where(x => !x.Removed).ToList());
         }
 
-        [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.MeasurementUnits, "AddMeasurementUnit", caption: "Add",
+        [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.MeasurementUnits, iconName: "AddMeasurementUnit", caption: "Add",
           shortcut: Shortcut.None, Right = RightEnum.AddMeasurementUnit)]
         async Task AddMeasurementUnitCommand()
         {
@@ -71,7 +71,7 @@ namespace ZalmeMex.Views.Materials
         }
 
         [DefaultDoubleClickAction]
-        [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.MeasurementUnits, "EditMeasurementUnit", caption: "Edit",
+        [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.MeasurementUnits, iconName: "EditMeasurementUnit", caption: "Edit",
           shortcut: Shortcut.None, Right = RightEnum.EditMeasurementUnit)]
         async Task EditMeasurementUnitCommand()
         {
@@ -96,7 +96,7 @@ namespace ZalmeMex.Views.Materials
             form.Dispose();
         }
 
-        [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.MeasurementUnits, "DeletMeasurementUnit", caption: "Remove",
+        [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.MeasurementUnits, iconName: "DeletMeasurementUnit", caption: "Remove",
           shortcut: Shortcut.None, Right = RightEnum.DeleteMeasurementUnit)]
         async Task DeleteMeasurementUnitCommand()
         {

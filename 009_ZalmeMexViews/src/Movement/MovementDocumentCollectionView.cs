@@ -36,7 +36,7 @@ namespace ZalmeMex.Views.Movement
     [RibbonStandardCommands(StandardRibbonCommand.Export | StandardRibbonCommand.CustomizationGroup)]
     [MainView(RightEnum.MovementShow, "ArrowRightGreen16", 30, nameof(Captions.WarehouseMovements))]
     [MainViewGroup(Group.InteriorDocument, Group.None)]
-    [RequiredLicence]
+    [RequiredLicence(ZalmeMex.Common.License.LicenceType.Standard)]
     public class MovementDocumentCollectionView : BaseView
     {
         private readonly ReportTemplateHelper _reportTemplateHelper;

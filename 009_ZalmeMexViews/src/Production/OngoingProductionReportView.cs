@@ -12,7 +12,7 @@ namespace ZalmeMex.Views.Production
 {
     [RibbonStandardCommands(StandardRibbonCommand.All)]
     [RibbonGridCommand]
-    [MainView(RightEnum.ProductionView, iconName: "Gear16", sortOrder: 1000, menuDescription: "OngoingProduction")]
+    [MainView(RightEnum.ProductionView, icon: "Gear16", order: 1000, caption: "OngoingProduction")]
     [MainViewGroup(Group.Report, Group.ProductionSub)]
     [RequiredLicence(LicenceType.All, "Production")]
     public partial class OngoingProductionReportView : BaseView

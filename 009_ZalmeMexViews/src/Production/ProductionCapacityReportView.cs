@@ -22,7 +22,7 @@ namespace ZalmeMex.Views.Production
     [RibbonCommandsPublisher(WmsRibbonPage.Operations, WmsRibbonPageGroup.ProductionCapacity)]
     [RibbonStandardCommands(StandardRibbonCommand.All)]
     [RibbonGridCommand]
-    [MainView(RightEnum.ProductionView, iconName: "Capacity16", menuDescription: "ProductionCapacity", sortOrder: 50)]
+    [MainView(RightEnum.ProductionView, icon: "Capacity16", caption: "ProductionCapacity", order: 50)]
     [MainViewGroup(Group.Report, Group.ProductionSub)]
     [RequiredLicence(LicenceType.All, "Production")]
     public partial class ProductionCapacityReportView : BaseView

@@ -34,6 +34,7 @@ using ZalmeMex.Views.Helpers;
 using ZalmeMex.Views.Helpers.DataHelpers;
 using ZalmeMex.Views.Invoice;
 using PurchaseDocumentDataHelper = ZalmeMex.Views.Helpers.DataHelpers.PurchaseDocumentDataHelper;
+using ImageResources = ZalmeMex.Views.Resources.Icons;
 
 namespace ZalmeMex.Views.Purchase;
 
@@ -47,7 +48,7 @@ namespace ZalmeMex.Views.Purchase;
 [RibbonCommandsPublisher(WmsRibbonPage.DataExport, WmsRibbonPageGroup.Jpk)]
 [RibbonStandardCommands(StandardRibbonCommand.Export | StandardRibbonCommand.CustomizationGroup)]
 [RibbonGridCommand]
-[MainView(RightEnum.InvoiceG16, nameof(RightEnum.InvoiceG16), localization: "Purchase_documents", groupOrder: 10)]
+[MainView(RightEnum.InvoiceG16, nameof(RightEnum.InvoiceG16), caption: "Purchase_documents", order: 10)]
 [MainViewGroup(Group.ExteriorDocument)]
 [RequiredLicence(LicenceType.Basic)]
 public class PurchaseDocumentCollectionView : BaseViews.BaseView

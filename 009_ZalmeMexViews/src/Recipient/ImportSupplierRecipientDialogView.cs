@@ -53,7 +53,7 @@ namespace ZalmeMex.Views.Recipient {
                             // A failing row is counted and logged, and the loop carries on with
                             // the next row.
                             try {
-                                await ZalmeMex.Api.Client.ClientProvider.Provide<ZalmeMex.Api.Client.Interfaces.ISupplierClient>().Import(importDto);
+                                await ClientProvider.Provide<ZalmeMex.Api.Client.Interfaces.ISupplierClient>().Import(importDto);
                                 success++;
                                 memo += ZalmeMex.Resources.Messages.ImportedCorrectly_ + importDto.Reference + "\r\n";
                             }
@@ -67,7 +67,7 @@ namespace ZalmeMex.Views.Recipient {
                             break;
                         case Mode.Recipient:
                             try {
-                                await ZalmeMex.Api.Client.ClientProvider.Provide<ZalmeMex.Api.Client.Interfaces.IRecipientClient>().Import(importDto);
+                                await ClientProvider.Provide<ZalmeMex.Api.Client.Interfaces.IRecipientClient>().Import(importDto);
                                 success++;
                                 memo += ZalmeMex.Resources.Messages.ImportedCorrectly_ + importDto.Reference + "\r\n";
                             }

@@ -7,7 +7,6 @@ namespace ZalmeMex.Views.Reports
     using System.Drawing;
     using System.Windows.Forms;
     using ZalmeMex.Common.Enums;
-    using ZalmeMex.Common.Extensions;
     using ZalmeMex.ServiceInterfaces.DeliveryService;
     using ZalmeMex.Views.Common.Customization;
     using ZalmeMex.Views.Common.Ribbon;

@@ -26,9 +26,9 @@ namespace ZalmeMex.Views.Reports
     [RibbonGridCommand]
     [MainView(
         right: RightEnum.Kanban_KanbanOrderDocumentCollection256Download,
-        imageName: "ArrowDownOrange16",
+        icon: "ArrowDownOrange16",
         order: 40,
-        namedAlias: "MinimalStockLevels")]
+        caption: "MinimalStockLevels")]
     [MainViewGroup(Group.Report, Group.WarehouseStockSub)]
     [RequiredLicence(LicenceType.General)]
     public class WarehouseStockMinMaxReportView : BaseView

@@ -11,7 +11,7 @@ namespace ZalmeMex.Views.Reports
     [MainViewGroup(Group.Report, Group.WarehouseStockSub)]
     [RibbonGridCommand]
     [MainView(ZalmeMex.Common.RightSystem.RightEnum.InitProcess, "BookshelfGreen16", 30, "WarehouseStockPlaces")]
-    [RequiredLicence]
+    [RequiredLicence(ZalmeMex.Common.License.LicenceType.Standard)]
     public partial class WarehouseStockPlaceReportView : BaseView
     {
         public WarehouseStockPlaceReportView()

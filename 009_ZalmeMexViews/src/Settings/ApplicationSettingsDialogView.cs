@@ -24,7 +24,6 @@ namespace ZalmeMex.Views.Settings
         private readonly LocalSettings _settings;
         private ICollection<DbSettingDto> _dbSettings;
 
-        private IContainer components;
         private LayoutControl layoutControl1;
         private PanelControl panelControl1;
         private XtraTabControl xtraTabControl1;

@@ -281,7 +281,7 @@ namespace ZalmeMex.Views.Settings
 			}
 		}
 
-		[RibbonCommand(tag: WmsRibbonPage.Settings, group: WmsRibbonPageGroup.GeneralSettings, name: nameof(Resources.Captions.CourierSetting), icon: "Plane",
+		[RibbonCommand(ribbonPage: WmsRibbonPage.Settings, ribbonPageGroup: WmsRibbonPageGroup.GeneralSettings, caption: nameof(Resources.Captions.CourierSetting), iconName: "Plane",
 			Right = RightEnum.EditApplicationSettings)]
 		[RequiredLicence(LicenceType.None, nameof(CurrentLicense.WmsModuleEnum.CourierDocuments))]
 		private async Task CourierSettingCommand()
@@ -312,10 +312,10 @@ namespace ZalmeMex.Views.Settings
 			}
 		}
 
-		[RibbonCommand(tag: WmsRibbonPage.Settings,
-			group: WmsRibbonPageGroup.GeneralSettings,
-			name: "EcommerceSettings",
-			icon: "ECommerce48",
+		[RibbonCommand(ribbonPage: WmsRibbonPage.Settings,
+			ribbonPageGroup: WmsRibbonPageGroup.GeneralSettings,
+			caption: "EcommerceSettings",
+			iconName: "ECommerce48",
 			Right = RightEnum.EditApplicationSettings,
 			WmsAction = WmsActions.SettingGhostECommerceMenu,
 			ShowPopupOnAction = true)]

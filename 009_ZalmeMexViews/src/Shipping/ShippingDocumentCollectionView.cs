@@ -63,7 +63,7 @@ namespace ZalmeMex.Views.Shipping
     [RibbonStandardCommands(StandardRibbonCommand.Export | StandardRibbonCommand.CustomizationGroup)]
     [MainView(RightEnum.SeeShippingDocuments, "Shipment16", 40, "Shippings")]
     [MainViewGroup(Group.ExteriorDocument, Group.None)]
-    public partial class ShippingDocumentCollectionView : BaseView
+    public partial class ShippingDocumentCollectionView : BaseViews.BaseView
     {
         private readonly ReportTemplateHelper _reportTemplateHelper;
 

@@ -28,7 +28,7 @@ namespace ZalmeMex.Views.Shipping
     /// </summary>
     public partial class ShippingDocumentEditView : BaseEditView<ShippingDocumentDto>
     {
-        public override async Task FinishEdit(IList<ShowWindowToolstripButton> items)
+        protected override async Task InitializeEditingViewAsync()
         {
             documentNumberTextEdit.Enabled = false;
             simpleButtonNumeration.Enabled = false;
@@ -77,7 +77,7 @@ namespace ZalmeMex.Views.Shipping
 
         }
 
-        protected override async Task ScanCallback(string value)
+        protected override async Task OnSerialDataReceived(string value)
         {
             //当正在扫描的document不可以编辑时间
             if (!await CanBeEdited())

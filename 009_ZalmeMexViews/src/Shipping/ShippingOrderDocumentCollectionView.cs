@@ -69,7 +69,7 @@ namespace ZalmeMex.Views.Shipping
 
         #region Commands
 
-        [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.ShippingOrders, "Add", Right = RightEnum.ShippingOrderAdd)]
+        [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.ShippingOrders, "Add", "Add", Right = RightEnum.ShippingOrderAdd)]
         private async Task AddShippingOrderDocumentCommand()
         {
             using (var form = GetAddEditHost())
@@ -89,7 +89,7 @@ namespace ZalmeMex.Views.Shipping
                 nameof(ShippingDocumentCollectionView.AddShippingDocumentFromOrderCommand), shippingDocumentDto));
         }
 
-        [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.ShippingOrders, "Edit", Right = RightEnum.ShippingOrderEdit, WmsAction = WmsActions.ShippingOrderEditDocument)]
+        [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.ShippingOrders, "Edit", "Edit", Right = RightEnum.ShippingOrderEdit, WmsAction = WmsActions.ShippingOrderEditDocument)]
         [DefaultDoubleClickAction]
         private async Task EditShippingOrderDocumentCommand()
         {
@@ -203,7 +203,7 @@ namespace ZalmeMex.Views.Shipping
         }
 
 
-        [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.ShippingOrders, "Remove", Right = RightEnum.ShippingOrderRemove)]
+        [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.ShippingOrders, "Remove", "Remove", Right = RightEnum.ShippingOrderRemove)]
         private async Task RemoveShippingOrderDocumentCommand()
         {
             ValidationHelper.ValidateAtLeastOne(CurrentList);

@@ -70,7 +70,7 @@ namespace ZalmeMex.Views.Supplier
         private IEnumerable<SupplierDto> CurrentList => gridView.GetSelectedItems<SupplierDto>();
 
         [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.Suppliers,
-            caption: "AddSupplier", imageName: "Add", shortcut: Shortcut.None, Right = RightEnum.AddSupplier70)]
+            caption: "AddSupplier", iconName: "Add", shortcut: Shortcut.None, Right = RightEnum.AddSupplier70)]
         private async Task AddSupplierCommand()
         {
             using (var form = EditViewProvider<SupplierDto>.Provide(typeof(SupplierEditView)))
@@ -84,7 +84,7 @@ namespace ZalmeMex.Views.Supplier
 
         [DefaultDoubleClickAction]
         [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.Suppliers,
-            caption: "EditSupplier", imageName: "Edit", shortcut: Shortcut.None, Right = RightEnum.EditSupplier71)]
+            caption: "EditSupplier", iconName: "Edit", shortcut: Shortcut.None, Right = RightEnum.EditSupplier71)]
         private async Task EditSupplierCommand()
         {
             if (Current == null)
@@ -107,7 +107,7 @@ namespace ZalmeMex.Views.Supplier
         }
 
         [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.Suppliers,
-            caption: "RemoveSupplier", imageName: "Remove", shortcut: Shortcut.None, Right = RightEnum.RemoveSupplier72)]
+            caption: "RemoveSupplier", iconName: "Remove", shortcut: Shortcut.None, Right = RightEnum.RemoveSupplier72)]
         private async Task RemoveSupplierCommand()
         {
             if (Current == null)
@@ -128,7 +128,7 @@ namespace ZalmeMex.Views.Supplier
         }
 
         [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.Suppliers,
-            caption: "Delivery_positions", imageName: "Inventory48", shortcut: Shortcut.None,
+            caption: "Delivery_positions", iconName: "Inventory48", shortcut: Shortcut.None,
             Right = RightEnum.ViewContractorTransactions73)]
         private Task ShowContractorTransactionCommand()
         {
@@ -164,7 +164,7 @@ namespace ZalmeMex.Views.Supplier
         }
 
         [RibbonCommand(WmsRibbonPage.DataImport, WmsRibbonPageGroup.Suppliers,
-            caption: "SuppliersCatalogImport", imageName: "Import", shortcut: Shortcut.None, Right = RightEnum.AddSupplier70)]
+            caption: "SuppliersCatalogImport", iconName: "Import", shortcut: Shortcut.None, Right = RightEnum.AddSupplier70)]
         private async Task ImportSupplierCatalogCommand()
         {
             using (ImportSupplierRecipientDialogView form = new ImportSupplierRecipientDialogView { Mode = Mode.Supplier, StartPosition = FormStartPosition.CenterScreen })
@@ -206,7 +206,7 @@ namespace ZalmeMex.Views.Supplier
         }
 
         [RibbonCommand(WmsRibbonPage.PrintOuts, WmsRibbonPageGroup.TemplatePrinting,
-            caption: "PrintPreview", imageName: "TemplatePrintPreview48", shortcut: Shortcut.None)]
+            caption: "PrintPreview", iconName: "TemplatePrintPreview48", shortcut: Shortcut.None)]
         private async Task TemplatePrintPreviewCommand()
         {
             // At least one row must be selected before any template is printed.
@@ -215,7 +215,7 @@ namespace ZalmeMex.Views.Supplier
         }
 
         [RibbonCommand(WmsRibbonPage.PrintOuts, WmsRibbonPageGroup.TemplatePrinting,
-            caption: "Print", imageName: "TemplatePrintCalm48", shortcut: Shortcut.None,
+            caption: "Print", iconName: "TemplatePrintCalm48", shortcut: Shortcut.None,
             WmsAction = WmsActions.LogisticUnitReportViewTemplatePrint)]
         private async Task TemplatePrintCommand()
         {
@@ -224,7 +224,7 @@ namespace ZalmeMex.Views.Supplier
         }
 
         [RibbonCommand(WmsRibbonPage.PrintOuts, WmsRibbonPageGroup.TemplatePrinting,
-            caption: "FastPrint", imageName: "TemplateFastPrint48", shortcut: Shortcut.None,
+            caption: "FastPrint", iconName: "TemplateFastPrint48", shortcut: Shortcut.None,
             WmsAction = WmsActions.LogisticUnitReportViewTemplateFastPrint)]
         private async Task TemplateFastPrintCommand()
         {

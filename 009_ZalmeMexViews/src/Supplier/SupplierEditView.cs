@@ -47,7 +47,7 @@ namespace ZalmeMex.Views.Supplier
 
             // The checked combo lists the flags of the purchase tax procedure enum. The bound
             // value may combine several of them.
-            taxProcedureCheckedComboBoxEdit.Properties.SetFlags(typeof(Common.Enums.Delivery.PurchaseTaxProcedures));
+            taxProcedureCheckedComboBoxEdit.Properties.SetFlags(typeof(ZalmeMex.Common.Enums.Delivery.PurchaseTaxProcedures));
 
             // Registers the prices grid with GridsToSave.
             GridsToSave.Add(gridViewPlnSell);
@@ -235,7 +235,7 @@ namespace ZalmeMex.Views.Supplier
         {
             // When the local setting forbids it, the reference and both numbering buttons are
             // locked in edit mode.
-            if (!Common.Settings.LocalSettings.Read().SupplierAllowChangeReference)
+            if (!ZalmeMex.Common.Settings.LocalSettings.Read().SupplierAllowChangeReference)
             {
                 textEditReference.Enabled = false;
                 simpleButtonNumeration.Enabled = false;
@@ -252,7 +252,7 @@ namespace ZalmeMex.Views.Supplier
         {
             // Whitespace trimming and tax-number cleaning follow local settings and run only when
             // creating, never on update.
-            var settings = Common.Settings.LocalSettings.Read();
+            var settings = ZalmeMex.Common.Settings.LocalSettings.Read();
 
             if (settings.SupplierRemoveWhitespace)
             {

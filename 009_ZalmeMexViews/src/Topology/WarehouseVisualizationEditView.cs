@@ -41,7 +41,7 @@ namespace ZalmeMex.Views.Topology
     [RibbonCommandsPublisher(WmsRibbonPage.DataImport, WmsRibbonPageGroup.Place)]
     [RibbonCommandsPublisher(WmsRibbonPage.Operations, WmsRibbonPageGroup.Place)]
     [ShowableView("WarehouseTopology")]
-    [RequiredLicence()]
+    [RequiredLicence(ZalmeMex.Common.License.LicenceType.Standard)]
     public partial class WarehouseVisualizationEditView : BaseView
     {
         /// <summary>

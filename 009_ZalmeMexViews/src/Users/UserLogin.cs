@@ -15,6 +15,7 @@ using System.Windows.Forms;
 using ZalmeMex.Api.Client;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Communication;
+using ZalmeMex.Common.Exceptions;
 using ZalmeMex.Common.Helpers;
 using ZalmeMex.Resources;
 using ZalmeMex.ServiceInterfaces.UserService;

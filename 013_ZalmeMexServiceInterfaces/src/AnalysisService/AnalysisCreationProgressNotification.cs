@@ -14,8 +14,8 @@ namespace ZalmeMex.ServiceInterfaces.AnalysisService
         /// The type defaults to Info, so error notifications must pass Error explicitly.
         /// </summary>
         public AnalysisCreationProgressNotification(
-            string text,
-            int percent,
+            string text = null,
+            int percent = 0,
             NotificationType type = NotificationType.Info
             ) : base(text, percent)
         {

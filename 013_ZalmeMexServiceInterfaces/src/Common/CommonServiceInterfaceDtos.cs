@@ -116,7 +116,7 @@ namespace ZalmeMex.ServiceInterfaces.Common
 
         public int Percent { get; set; }
 
-        public BaseProgressNotification(string text, int percent)
+        public BaseProgressNotification(string text = null, int percent = 0)
         {
             Text = text;
             Percent = percent;

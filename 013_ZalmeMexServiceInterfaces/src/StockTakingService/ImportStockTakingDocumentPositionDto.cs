@@ -7,6 +7,7 @@ namespace ZalmeMex.ServiceInterfaces.StockTakingService
     {
         public int No { get; set; }
         public decimal? QuantityAfter { get; set; }
+        public decimal? PriceAfter { get; set; }
         public string PlaceAfterReference { get; set; }
         public string MaterialAfterReference { get; set; }
         public string LogisticUnitReference { get; set; }

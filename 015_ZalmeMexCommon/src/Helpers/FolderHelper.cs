@@ -15,7 +15,7 @@ namespace ZalmeMex.Common.Helpers
 
         private readonly string _company;
 
-        private FolderHelper(string company)
+        public FolderHelper(string company)
         {
             _company = company;
         }
@@ -28,6 +28,15 @@ namespace ZalmeMex.Common.Helpers
         public string GetRootFolder()
         {
             return Ensure(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), RootFolderName));
+        }
+
+        /// <summary>
+        /// The folder that holds one folder per company; with create it is made when missing.
+        /// </summary>
+        public string GetCompanyFolder(bool create = false)
+        {
+            var path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), RootFolderName);
+            return create ? Ensure(path) : path;
         }
 
         public string GetUserFolderPath()

@@ -133,7 +133,7 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
 
                         var browser = new BrowserFetcher(brosersrFeather);
                         var getchrome = await browser.DownloadAsync("848005");
-                        chromeExe = getchrome.ExecutablePath;
+                        chromeExe = getchrome.GetExecutablePath();
 
                         Log.Information("browse " + chromeExe);
                     }

@@ -4,6 +4,8 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
+using ZalmeMex.Common.Enums.Document;
+using ZalmeMex.Common.Enums.Shipping;
 using ZalmeMex.Common.Helpers;
 using ZalmeMex.Common.Logging;
 using ZalmeMex.DataModel.Shipment;
@@ -54,7 +56,7 @@ namespace ZalmeMex.Logic.Commands.Shipping
             {
                 nowVisible = worker.Session.Query<ShippingDocument>()
                     .Count(x => x.AvailableOnMobileDevices &&
-                                x.DocumentType == DocumentType.OutboundDocument &&
+                                x.DocumentType == ShippingDocumentType.Outbounding &&
                                 (x.DocumentStatus == DocumentStatus.InProgress ||
                                  x.DocumentStatus == DocumentStatus.Created));
                 // The limit counts documents that are already visible and still Created or
@@ -77,7 +79,7 @@ namespace ZalmeMex.Logic.Commands.Shipping
                 // current moment.
                 documents = worker.Session.Query<ShippingDocument>()
                     .Where(x =>
-                        x.DocumentType == DocumentType.OutboundDocument &&
+                        x.DocumentType == ShippingDocumentType.Outbounding &&
                         x.DocumentStatus == DocumentStatus.Created &&
                         x.PlannedDate <= DateTime.Now &&
                         x.PlannedDate >= DateTime.Now.AddDays(-request.Config.DaysBefore) &&

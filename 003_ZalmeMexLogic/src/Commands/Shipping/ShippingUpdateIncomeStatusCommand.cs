@@ -3,6 +3,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
+using ZalmeMex.Common.Enums.Delivery;
 using ZalmeMex.Common.Helpers;
 using ZalmeMex.DataModel.Deliveries;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;

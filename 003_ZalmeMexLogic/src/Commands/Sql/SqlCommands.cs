@@ -52,11 +52,11 @@ namespace ZalmeMex.Logic.Commands.Sql
                     request.DatabaseQueryDto.Reference = referenceOld + i;
                     i++;
                 }
-                var dbQuery = new DatabaseQuery{Source = DatabaseQuerySource.UserCreated};
+                var dbQuery = new DatabaseQuery{Source = DatabaseQuerySource.User};
                 DatabaseQueryMapper.MapToDomain(request.DatabaseQueryDto, dbQuery);
                 // Set again after mapping so that the source is always UserCreated, whatever the
                 // mapper copied from the object.
-                dbQuery.Source = DatabaseQuerySource.UserCreated;
+                dbQuery.Source = DatabaseQuerySource.User;
                 await worker.Session.SaveAsync(dbQuery, cancellationToken);
 
                 worker.Complete();

@@ -43,7 +43,7 @@ namespace ZalmeMex.Logic.Commands.StockTaking
             {
                 StockTakingDocument document = await _stockTakingDocumentRepository.FindByIdOrFailAsync(request.Id, cancellationToken);
 
-                var positions = _stockTakingDocumentPositionRepository.FindPositionsOfDocument(document, true, true, true);
+                var positions = _stockTakingDocumentPositionRepository.FindPositionsOfDocument(document, true, true, true, false);
 
                 //check document status == Confirmed
                 if (document.Status != StockTakingElementStatus.Confirmed)

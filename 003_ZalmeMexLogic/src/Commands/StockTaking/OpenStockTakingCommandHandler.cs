@@ -132,7 +132,7 @@ namespace ZalmeMex.Logic.Commands.StockTaking
                 Materials = materials,
                 Places = places,
                 Warehouses = warehouses,
-                Sites = new List<Site> { await _siteRepository.FindFirstWithAddressAsync() }
+                Sites = new List<DataModel.Topology.Site> { await _siteRepository.FindFirstWithAddressAsync() }
             };
             // Saved before the document because the document references it as OpeningCriteria.
             await _stockTakingOpeningCriteriaRepository.SaveAsync(criteria, cancellationToken);
@@ -264,14 +264,14 @@ namespace ZalmeMex.Logic.Commands.StockTaking
                 // Integer percent of processed units; e.g. 7 of 20 gives 35. Count is at least 1
                 // inside the loop, so no division by zero.
                 int percent = (counter * 100) / logisticUnits.Count;
-                request.ProgressChannel.OnNext(new BaseProgressNotification(progressInPercent: percent));
+                request.ProgressChannel.OnNext(new BaseProgressNotification(percent: percent));
                 // A text message only every tenth unit keeps the channel from being flooded; the
                 // numeric percent is sent every time.
                 if (counter % 10 == 0)
                 {
                     request.ProgressChannel.OnNext(
                         new BaseProgressNotification(string.Format(ZalmeMex.Resources.Messages._0LogisticUnitsAlreadyProcessed,
-                            counter, percent), progressInPercent: percent));
+                            counter, percent), percent: percent));
                 }
             }
 
@@ -280,8 +280,8 @@ namespace ZalmeMex.Logic.Commands.StockTaking
             worker.Complete();
             request.ProgressChannel.OnNext(
                 new BaseProgressNotification(string.Format(ZalmeMex.Resources.Messages._0LogisticUnitsAlreadyProcessed,
-                    counter, 100), progressInPercent: 100));
-            request.ProgressChannel.OnNext(new BaseProgressNotification(ZalmeMex.Resources.Messages.StopBlockingLogisticUnits, progressInPercent: 100));
+                    counter, 100), percent: 100));
+            request.ProgressChannel.OnNext(new BaseProgressNotification(ZalmeMex.Resources.Messages.StopBlockingLogisticUnits, percent: 100));
             request.ProgressChannel.OnCompleted();
             worker.Complete();
             return document.Id;

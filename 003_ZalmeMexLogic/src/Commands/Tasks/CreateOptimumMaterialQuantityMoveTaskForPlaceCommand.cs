@@ -10,6 +10,7 @@ namespace ZalmeMex.Logic.Commands.Tasks
     {
         public string PlaceReference { get; set; }
         public string MaterialReference { get; set; }
+        public long? ReplenishmentDetailId { get; set; }
 
         public CreateOptimumMaterialQuantityMoveTaskForPlaceCommand(string placeReference, string materialReference)
         {

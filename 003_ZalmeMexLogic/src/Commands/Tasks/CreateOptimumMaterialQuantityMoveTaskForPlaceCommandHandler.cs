@@ -170,7 +170,7 @@ namespace ZalmeMex.Logic.Commands.Tasks
             // written.
             using (var worker = _factory.Create(true, false))
             {
-                var optimizeUserActiveSetting = worker.Session.Query<DbSetting>().FirstOrDefault(x => x.Name == Common.Enums.Settings.DbSettingName.ContainerOptimizationEnabled);
+                var optimizeUserActiveSetting = worker.Session.Query<DbSetting>().FirstOrDefault(x => x.Name == Common.Settings.DbSettingEnum.ContainerOptimizationEnabled);
 
                 if (optimizeUserActiveSetting == null)
                     return null;
@@ -179,7 +179,7 @@ namespace ZalmeMex.Logic.Commands.Tasks
                 // fails the request.
                 if (!bool.Parse(optimizeUserActiveSetting.Value)) return null;
 
-                var optimizeUserSetting = worker.Session.Query<DbSetting>().FirstOrDefault(x => x.Name == Common.Enums.Settings.DbSettingName.ContainerOptimizationUser);
+                var optimizeUserSetting = worker.Session.Query<DbSetting>().FirstOrDefault(x => x.Name == Common.Settings.DbSettingEnum.ContainerOptimizationUser);
 
                 if (optimizeUserSetting == null)
                     return null;

@@ -22,7 +22,7 @@ namespace ZalmeMex.Logic.Commands.Topology
         public long SectorId { get; set; }
         public long PlaceId { get; set; }
 
-        public SavePlaceCommand(PlaceDto placeDto, long sectorId, long placeId)
+        public SavePlaceCommand(PlaceDto placeDto, long sectorId, long placeId = 0)
         {
             PlaceDto = placeDto;
             SectorId = sectorId;

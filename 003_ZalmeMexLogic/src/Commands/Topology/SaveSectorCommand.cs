@@ -22,7 +22,7 @@ namespace ZalmeMex.Logic.Commands.Topology
         public SectorDto SectorDto { get; set; }
         public long SectorId { get; set; }
 
-        public SaveSectorCommand(long warehouseId, SectorDto sectorDto, long sectorId)
+        public SaveSectorCommand(long warehouseId, SectorDto sectorDto, long sectorId = 0)
         {
             WarehouseId = warehouseId;
             SectorDto = sectorDto;

@@ -96,7 +96,7 @@ namespace ZalmeMex.Logic.Commands.Users
                 effective = await _mediator.Send(new PreviewEffectiveVisibleMaterialsQuery(visibleMaterials, forbiddenMaterials, visibleGroups, forbiddenGroups), cancellationToken);
             }
 
-            var current = await _userEffectiveVisibleMaterialRepository.FindAllAsync(user, materialFilter);
+            var current = await _userEffectiveVisibleMaterialRepository.FindAllAsync(user, materialFilter, false);
             var currentEffective = current.ToList();
 
             //Remove no longer valid materials
@@ -162,7 +162,7 @@ namespace ZalmeMex.Logic.Commands.Users
             var resources = new List<Resource>();
             if (user.B2BShowPhotos)
             {
-                resources = worker.Session.Query<Resource>().Where(x => x.ResourceTo == Common.Enums.Attachments.ResourceToEnum.Material && x.ResourceType == Common.Enums.Attachments.ResourceTypeEnum.Photo)
+                resources = worker.Session.Query<Resource>().Where(x => x.ResourceTo == Common.Enums.ResourceTo.Material && x.ResourceType == Common.Enums.ResourceType.Photo)
                     .ToList();
             }
 

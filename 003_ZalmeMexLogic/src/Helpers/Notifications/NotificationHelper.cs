@@ -3,6 +3,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using NHibernate.Criterion;
 using NHibernate.Linq;
+using ZalmeMex.Common.Enums.Delivery;
+using ZalmeMex.Common.Enums.Document;
+using ZalmeMex.Common.Enums.Shipping;
 using ZalmeMex.Common.Helpers;
 using ZalmeMex.DataModel.Deliveries;
 using ZalmeMex.DataModel.Shipment;
@@ -60,7 +63,7 @@ namespace ZalmeMex.Logic.Helpers.Notifications
         {
             using (var worker = _factory.Create())
             {
-                var notification = await worker.Session.Query<MobileNotification>().FirstOrDefaultAsync(x => x.UserItem == user && x.Type  == MobileNotificationTypeEnum.Tasks);
+                var notification = await worker.Session.Query<MobileNotification>().FirstOrDefaultAsync(x => x.UserItem == user && x.Type  == MobileNotificationTypeEnum.Task);
 
 
 
@@ -69,13 +72,13 @@ namespace ZalmeMex.Logic.Helpers.Notifications
                 {
                     // A new record starts five days back, so items dated within those five days
                     // are picked up on the first refresh.
-                    notification = new MobileNotification {DateCleared = DateTime.Now.AddDays(-5), DateUpdated = DateTime.Now.AddDays(-5), NumberOfItems = 0, Text = string.Empty, Type = MobileNotificationTypeEnum.Tasks, UserItem = user};
+                    notification = new MobileNotification {DateCleared = DateTime.Now.AddDays(-5), DateUpdated = DateTime.Now.AddDays(-5), NumberOfItems = 0, Text = string.Empty, Type = MobileNotificationTypeEnum.Task, UserItem = user};
                     worker.Session.Save(notification);
                 }
 
                 // Tasks compare RunDate with DateCleared inclusively (>=), while deliveries and
                 // shipping use a strict PlannedDate > DateCleared.
-                var docs = worker.Session.Query<ZalmeMex.DataModel.Tasks.Task>().Where(x => x.Worker == user && x.DownloadedTime == null && x.TaskStatus == TaskStatusEnum.Assigned && x.StartDate <= DateTime.Now && x.EndDate >= DateTime.Now && x.RunDate >= notification.DateCleared );
+                var docs = worker.Session.Query<ZalmeMex.DataModel.Tasks.Task>().Where(x => x.Worker == user && x.DownloadedTime == null && x.TaskStatus == ZalmeMex.Common.Enums.Tasks.TaskStatus.New && x.StartDate <= DateTime.Now && x.EndDate >= DateTime.Now && x.RunDate >= notification.DateCleared );
 
 
 
@@ -113,17 +116,17 @@ namespace ZalmeMex.Logic.Helpers.Notifications
         {
             using (var worker = _factory.Create())
             {
-                var notification = await worker.Session.Query<MobileNotification>().FirstOrDefaultAsync(x => x.UserItem == user && x.Type == MobileNotificationTypeEnum.Deliveries);
+                var notification = await worker.Session.Query<MobileNotification>().FirstOrDefaultAsync(x => x.UserItem == user && x.Type == MobileNotificationTypeEnum.Delivery);
                 if (notification == null)
                 {
-                    notification = new MobileNotification { DateCleared = DateTime.Now.AddDays(-5), DateUpdated = DateTime.Now.AddDays(-5), NumberOfItems = 0, Text = string.Empty, Type = MobileNotificationTypeEnum.Deliveries, UserItem = user };
+                    notification = new MobileNotification { DateCleared = DateTime.Now.AddDays(-5), DateUpdated = DateTime.Now.AddDays(-5), NumberOfItems = 0, Text = string.Empty, Type = MobileNotificationTypeEnum.Delivery, UserItem = user };
                     worker.Session.Save(notification);
                 }
 
                 // Only receipts in Saved or InProcess status, flagged for mobile devices and
                 // planned after the last clear, count as new deliveries.
-                var docs = worker.Session.Query<DeliveryDocument>().Where(x => x.DocumentStatus == DocumentStatusEnum.Saved || x.DocumentStatus == DocumentStatusEnum.InProcess)
-                                    .Where(x => x.DocumentType == DocumentTypeEnum.Receipt && x.PlannedDate > notification.DateCleared && x.AvailableOnMobileDevices);
+                var docs = worker.Session.Query<DeliveryDocument>().Where(x => x.DocumentStatus == DocumentStatus.New || x.DocumentStatus == DocumentStatus.InProgress)
+                                    .Where(x => x.DocumentType == DeliveryDocumentType.Intake && x.PlannedDate > notification.DateCleared && x.AvailableOnMobileDevices);
 
                 notification.NumberOfItems = 0;
                 notification.Text = string.Empty;
@@ -160,7 +163,7 @@ namespace ZalmeMex.Logic.Helpers.Notifications
 
                 // Only client-to-warehouse shipments in Saved or InProcess status, flagged for
                 // mobile devices and planned after the last clear, are listed.
-                var docs = worker.Session.Query<ShippingDocument>().Where(x => x.DocumentType == ShippingDocumentTypeEnum.FromClientToWarehouse && (x.DocumentStatus == ShippingDocumentStatusEnum.Saved || x.DocumentStatus == ShippingDocumentStatusEnum.InProcess))
+                var docs = worker.Session.Query<ShippingDocument>().Where(x => x.DocumentType == ShippingDocumentType.PendingReturn && (x.DocumentStatus == DocumentStatus.New || x.DocumentStatus == DocumentStatus.InProgress))
                     .Where(x => x.PlannedDate > notification.DateCleared && x.AvailableOnMobileDevices);
 
                 notification.NumberOfItems = 0;

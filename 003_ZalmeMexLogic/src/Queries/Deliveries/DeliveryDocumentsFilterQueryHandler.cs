@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using MediatR;
 using NHibernate.Criterion;
 using NHibernate.Transform;
+using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.ServiceInterfaces.DeliveryService;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.DataModel.Audit;

@@ -51,11 +51,11 @@ namespace ZalmeMex.Logic.Queries.Helpers
             {
                 // Only the first generated sample is used. First throws if the generator yields
                 // nothing.
-                sample = SampleGenerator.GenerateSampleData<ShippingDocumentDto>().Select(x => (object)x).ToList().First();
+                sample = SampleGenerator.GenerateSampleData<ShippingDocumentDto>(1, 4, 10).Select(x => (object)x).ToList().First();
             }
             else if (request.Type == typeof(ShippingDocumentPositionDto).ToString())
             {
-                sample = SampleGenerator.GenerateSampleData<ShippingDocumentPositionDto>().Select(x => (object)x).ToList().First();
+                sample = SampleGenerator.GenerateSampleData<ShippingDocumentPositionDto>(1, 4, 10).Select(x => (object)x).ToList().First();
             }
             else
             {
@@ -64,7 +64,7 @@ namespace ZalmeMex.Logic.Queries.Helpers
                 return null;
             }
             
-            var result = await this._customLineFunctionHelper.MapToPlain(request.CustomLineFunctionDto, sample);
+            var result = await this._customLineFunctionHelper.MapToPlain(request.CustomLineFunctionDto, sample, 0);
             return result.CustomLine;
         }
     }

@@ -5,7 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
 using NHibernate.Linq;
-using ZalmeMex.Common.Enums.Project;
+using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.DataModel.Shipment;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.DtoMappings.Common;
@@ -45,7 +45,7 @@ namespace ZalmeMex.Logic.Queries.Integrations
                 // Both ends of the period are inclusive. With DateTime bounds, a DateTo at
                 // midnight excludes projects closed later that same day.
                 var projects = await worker.Session.Query<DataModel.Common.Project>()
-                    .Where(x => x.DocumentStatus == ProjectStatus.Closed && x.ClosureDate >= request.DateFrom &&
+                    .Where(x => x.DocumentStatus == DocumentStatus.Closed && x.ClosureDate >= request.DateFrom &&
                                 x.ClosureDate <= request.DateTo).ToListAsync(cancellationToken);
                 
                 foreach (var project in projects)
@@ -58,7 +58,7 @@ namespace ZalmeMex.Logic.Queries.Integrations
                     // run lazily, one per project and one per position, so the number of database
                     // round-trips grows with the data.
                     var orders = worker.Session.Query<ShippingDocument>()
-                        .Where(x => x.Project == project && x.DocumentStatus == ShippingDocumentStatus.Closed);
+                        .Where(x => x.Project == project && x.DocumentStatus == DocumentStatus.Closed);
                     
                     foreach (var order in orders)
                     {

@@ -1,4 +1,5 @@
 using MediatR;
+using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.DataModel.Shipment;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Repositories.Shipment;

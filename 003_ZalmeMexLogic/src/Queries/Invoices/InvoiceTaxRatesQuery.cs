@@ -12,7 +12,7 @@ namespace ZalmeMex.Logic.Queries.Invoices
 {
     public class InvoiceTaxRatesQuery : Mediator.UserRequest<ICollection<InvoiceTaxRateDto>>
     {
-        public InvoiceTaxRatesQuery(long id, bool correction)
+        public InvoiceTaxRatesQuery(long id, bool correction = false)
         {
             Id = id;
             Correction = correction;

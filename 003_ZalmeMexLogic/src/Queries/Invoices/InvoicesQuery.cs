@@ -111,7 +111,7 @@ namespace ZalmeMex.Logic.Queries.Invoices
                             }
 
                             // Attributes from several batches are appended, never replaced.
-                            entity.Attributes.AddRange(item.ToList());
+                            entity.Attributes = entity.Attributes.Concat(item).ToList();
                         }
                     }
                 }

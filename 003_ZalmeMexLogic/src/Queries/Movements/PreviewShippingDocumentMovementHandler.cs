@@ -130,7 +130,7 @@ namespace ZalmeMex.Logic.Queries.Movements
                         DestinationWarehouse = destinationWarehouse.MapToDto(new WarehouseFilterDto()),
                         DocumentDate = DateTime.Now,
                         Priority = shippingDocument.ProductionDocumentPosition?.ProductionDocument?.Priority ?? default(int),
-                        ProductionDocumentPosition = shippingDocument.ProductionDocumentPosition?.MapToDto(),
+                        ProductionDocumentPosition = shippingDocument.ProductionDocumentPosition?.MapToDto(true),
                         ShippingDocument = shippingDocument.MapToDto(new ServiceInterfaces.ShipmentService.ShippingDocumentFilterDto { FetchAll = false }),
                         MovementDocumentType = MovementDocumentType.OutboundShipping,
                         Positions = new List<MovementDocumentPositionDto>()

@@ -44,7 +44,7 @@ namespace ZalmeMex.Logic.Queries.Productions
                 // The mapping runs inside the unit of work so that any lazily loaded members are
                 // read while the session is still open.
                 return (await _productionDocumentPositionRepository.FindPositionsOfDocumentAsync(document, cancellationToken))
-                    .Select(p => ProductionDocumentPositionMapper.MapToDto(p, fetchDocument: false))
+                    .Select(p => ProductionDocumentPositionMapper.MapToDto(p, mapDocument: false))
                     .ToList();
             }
         }

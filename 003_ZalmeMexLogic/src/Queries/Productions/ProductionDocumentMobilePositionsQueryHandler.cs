@@ -85,7 +85,7 @@ namespace ZalmeMex.Logic.Queries.Productions
                     .ThenBy(x => x.Id)
                     .Select(x => x.ProductionDocumentPosition)
                     .Distinct()
-                    .Select(x => x.MapToDto(fetchDocument: true))
+                    .Select(x => x.MapToDto(mapDocument: true))
                     .ToList();
 
                 return result;

@@ -41,7 +41,7 @@ namespace ZalmeMex.Logic.Queries.Productions
                     var query = await _productionDocumentPositionRepository.FindAllAsync(request.Filter, cancellationToken);
                     // FetchDocument in the filter decides whether each line is mapped with its
                     // parent order.
-                    result.Items = query.Select(x => x.MapToDto(fetchDocument: request.Filter.FetchDocument)).ToList();
+                    result.Items = query.Select(x => x.MapToDto(mapDocument: request.Filter.FetchDocument)).ToList();
                 }
 
                 return result;

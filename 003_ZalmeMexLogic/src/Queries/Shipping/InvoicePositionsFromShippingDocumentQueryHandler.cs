@@ -59,7 +59,7 @@ namespace ZalmeMex.Logic.Queries.Shipping
                         DiscountPercent = position.DiscountPercent,
                         TaxRate = TaxRateMapper.MapToDto(position.TaxRate),
                         Unit = MeasurementUnitMapper.MapToDto(position.MeasurementUnit),
-                        ListItem = MaterialMapper.MapToInvoiceListItem(position.Material),
+                        ListItem = MaterialMapper.MapToInvoiceListItem(position.Material, true, true),
                         TaxProcedures = position.Material.TaxProcedures,
 
 
@@ -107,7 +107,7 @@ namespace ZalmeMex.Logic.Queries.Shipping
                         Unit = MeasurementUnitMapper.MapToDto(service.MeasurementUnit),
                     };
 
-                    dto.ListItem = ServiceItemMapper.MapToInvoiceListItem(service.ServiceItem);
+                    dto.ListItem = ServiceItemMapper.MapToInvoiceListItem(service.ServiceItem, true, true);
                     result.Add(dto);
                 }
 

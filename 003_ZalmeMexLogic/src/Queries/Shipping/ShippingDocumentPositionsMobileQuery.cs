@@ -23,7 +23,9 @@ using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.Mobile;
 using ZalmeMex.ServiceInterfaces.ShipmentService;
 using ZalmeMex.ServiceInterfaces.TopologyService;
+using ZalmeMex.Common.Enums.Material;
 using ZalmeMex.Common.Enums.Users;
+using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.DataModel.Common;
 using System;
 using ZalmeMex.Logic.DtoMappings.Common;
@@ -89,7 +91,7 @@ namespace ZalmeMex.Logic.Queries.Shipping
                     .Inner.JoinAlias(x => x.Material, () => materialAlias)
                     .Inner.JoinAlias(x => x.ShippingDocument, () => documentAlias)
                     .Left.JoinAlias(doc => materialAlias.MeasurementUnit, () => unitAlias)
-                    .Where(() => materialAlias.Type != MaterialTypeEnum.Service)
+                    .Where(() => materialAlias.Type != MaterialType.Service)
                     .Where(() => documentAlias.Id == shippingDocument.Id)
                     .TransformUsing(Transformers.DistinctRootEntity)
                     .ListAsync(cancellationToken);

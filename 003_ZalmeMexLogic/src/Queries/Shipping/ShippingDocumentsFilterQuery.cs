@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.DataModel.Audit;
 using ZalmeMex.DataModel.Common;
 using ZalmeMex.DataModel.Shipment;
@@ -60,7 +61,7 @@ namespace ZalmeMex.Logic.Queries.Shipping
                 // Only documents in Created or MobileProcessing status with
                 // AvailableOnMobileDevices set are listed.
                 var query = worker.Session.QueryOver<ShippingDocument>()
-                    .Where(x => (DocumentProcessingEnums.ShippingDocumentStatusEnum.Created == x.DocumentStatus || DocumentProcessingEnums.ShippingDocumentStatusEnum.MobileProcessing == x.DocumentStatus) && x.AvailableOnMobileDevices) //Created or Mobile Processing and support mobile processing...
+                    .Where(x => (DocumentStatus.Created == x.DocumentStatus || DocumentStatus.InProgress == x.DocumentStatus) && x.AvailableOnMobileDevices) //Created or Mobile Processing and support mobile processing...
                     .Left.JoinAlias(doc => doc.Project, () => projectAlias)
                     .Left.JoinAlias(doc => doc.AuditDocument, () => auditDocumentAlias)
                     .TransformUsing(Transformers.DistinctRootEntity);

@@ -35,7 +35,7 @@ namespace ZalmeMex.Logic.Queries.Sql
             using (var worker = _factory.Create(true, false))
             {
                 return await worker.Session.Query<DatabaseQuery>()
-                    .Where(x=>x.Source == DatabaseQuerySource.System)
+                    .Where(x=>x.Source == DatabaseQuerySource.Predefined)
                     .Select(x => DatabaseQueryMapper.MapToDto(x))
                     .ToListAsync(cancellationToken);
             }

@@ -4,6 +4,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
 using NHibernate.Linq;
+using ZalmeMex.Common.Enums.Users;
 using ZalmeMex.DataModel.Users;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.DtoMappings.Users;
@@ -40,7 +41,7 @@ namespace ZalmeMex.Logic.Queries.Users
 			{
 				// The removed filter is applied in memory after loading every role, so removed
 				// roles are always fetched from the database.
-				List<User> users = await worker.Session.Query<User>().Where(x => x.UserType == UserType.ROLE).ToListAsync();
+				List<User> users = await worker.Session.Query<User>().Where(x => x.UserType == UserTypeEnum.Role).ToListAsync();
 
 			    if (!request.Removed)
 			    {

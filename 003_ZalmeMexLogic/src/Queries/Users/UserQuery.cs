@@ -45,7 +45,7 @@ namespace ZalmeMex.Logic.Queries.Users
 			{
 				// A null or empty login falls back to the id lookup; an id left at zero then finds
 				// no user and throws.
-				var user = request.Login.IsNullOrEmpty()
+				var user = string.IsNullOrEmpty(request.Login)
 					? await _userRepository.GetAsync(request.Id, cancellationToken)
 					: await _userRepository.FindByLoginAsync(request.Login, false);
 

@@ -4,6 +4,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
 using NHibernate.Linq;
+using ZalmeMex.Common.Enums.Users;
 using ZalmeMex.DataModel.Users;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.DtoMappings.Users;
@@ -43,7 +44,7 @@ namespace ZalmeMex.Logic.Queries.Users
 			{
 				// Loads every USER row; the Removed flag is filtered in memory below, so removed
 				// users are always fetched.
-				List<User> users = await worker.Session.Query<User>().Where(x => x.UserType == UserType.USER)
+				List<User> users = await worker.Session.Query<User>().Where(x => x.UserType == UserTypeEnum.Employee)
 					.ToListAsync();
 
 				if (!request.Removed)

@@ -27,6 +27,7 @@ using ZalmeMex.Views.Common.StatusBar;
 using ZalmeMex.Views.Helpers;
 using ZalmeMex.Views.Materials;
 using ZalmeMex.Views.Resources;
+using Captions = ZalmeMex.Resources.Captions;
 
 
 namespace ZalmeMex.Views.Analysis.Shipping
@@ -36,7 +37,7 @@ namespace ZalmeMex.Views.Analysis.Shipping
 	[RibbonCommandsPublisher(WmsRibbonPage.Operations, WmsRibbonPageGroup.Positions)]
     [RibbonGridCommand]
     [MainView(RightEnum.Read, "ArrowUpOrange16",10,"ShippingAnalysis")]
-    [MainViewGroup(group: Group.Analysis, mainViewGroup: Group.None)]
+    [MainViewGroup(group: Group.Analysis, subGroup: Group.None)]
     [RequiredLicence(LicenceType.Analysis, "AnalysisShipping")]
 
 

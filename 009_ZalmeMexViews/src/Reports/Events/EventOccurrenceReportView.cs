@@ -10,6 +10,7 @@ using ZalmeMex.Views.Common.Customization;
 using ZalmeMex.Views.Common.Ribbon;
 using ZalmeMex.Views.Helpers.DataHelpers;
 using ZalmeMex.Views.Resources;
+using Wms_Pages = ZalmeMex.Resources.Captions;
 
 namespace ZalmeMex.Views.Reports.Events
 {

@@ -28,6 +28,7 @@ using Refit;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace ZalmeMex.Views.Settings.Documents
@@ -39,7 +40,7 @@ namespace ZalmeMex.Views.Settings.Documents
     /// exception thrown after the first await, including the default case of the switch, is not
     /// returned to the caller.
     /// </summary>
-    public override async void OnFormLoad()
+    protected override async Task InitializeViewAsync()
     {
       Text = Captions.DocumentDefinitionSettings;
       EnumBinder<PriceStrategy>.BindToLookup(lookUpEditPriceStrategy);

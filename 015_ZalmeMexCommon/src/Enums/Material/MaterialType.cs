@@ -26,6 +26,9 @@ namespace ZalmeMex.Common.Enums.Material
         Product,
 
         [Description("Raw")]
-        Raw
+        Raw,
+
+        [Description("Service")]
+        Service
     }
 }

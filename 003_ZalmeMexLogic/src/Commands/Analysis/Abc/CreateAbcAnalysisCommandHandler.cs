@@ -90,7 +90,7 @@ internal class CreateAbcAnalysisCommandHandler : IRequestHandler<CreateAbcAnalys
                             DateFromAvailable = true,
                             DateTo = request.Parameters.DateTo,
                             DateToAvailable = true
-                        }), cancellationToken);
+                        }, Common.Enums.Shipping.ShippingDocumentType.External, null), cancellationToken);
 
                     position.Quantity += external.Sum(x => x.Quantity ?? 0);
                     documentValue += external.Sum(x => x.NetUnitPrice ?? (x.Quantity * 0 ?? 0));
@@ -107,7 +107,7 @@ internal class CreateAbcAnalysisCommandHandler : IRequestHandler<CreateAbcAnalys
                             DateTo = request.Parameters.DateTo,
                             DateToAvailable = true
                         }, 
-                        Common.Enums.Shipping.ShippingDocumentType.Internal), cancellationToken);
+                        Common.Enums.Shipping.ShippingDocumentType.Internal, null), cancellationToken);
 
                     position.Quantity += internalTrans.Sum(x => x.Quantity ?? 0);
                     documentValue += internalTrans.Sum(x => x.NetUnitPrice ?? (x.Quantity * 0 ?? 0));

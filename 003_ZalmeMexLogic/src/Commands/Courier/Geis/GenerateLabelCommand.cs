@@ -56,7 +56,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis
                 {
                     Format = (int)geisConfig.LabelType,
                     Resolution = 300,
-                    Position = geisConfig.LabelType == GeisLabelType.A4 ? 1 : System.Math.Min(labelItems.Count, 4),
+                    Position = geisConfig.LabelType == GeisLabelType.PDFA4 ? 1 : System.Math.Min(labelItems.Count, 4),
                     DistributionChannel = (int)docSetting.Service,
                     ShipmentNumbers = labelItems
                 }

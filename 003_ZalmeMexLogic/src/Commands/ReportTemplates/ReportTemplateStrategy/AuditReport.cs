@@ -30,11 +30,11 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates.ReportTemplateStrategy
         public async Task<ICollection<dynamic>> GetObjects(PrepareGeneratePdfReportCommand request, ReportTemplate reportTemplate, SiteDto site, UnitOfWorkItem worker,
             CancellationToken cancellationToken)
         {
-            var documents = await _auditDocumentRepository.FindAllAsync(new AuditDocumentFilterDto(new DateFilterDto
+            var documents = await _auditDocumentRepository.FindAllAsync(new AuditDocumentFilterDto
                                                                                                {
                                                                                                    IdList = request.ItemIdList.ToList(),
                                                                                                    IncludeAllId = false
-                                                                                               }));
+                                                                                               });
             var documentsDto = new List<AuditDocumentDto>();
             foreach (var document in documents)
             {

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using Humanizer;
 using MediatR;
 using ZalmeMex.Common.Enums.Reports;
-using ZalmeMex.Common.Extensions;
 using ZalmeMex.Common.Helpers;
 using ZalmeMex.DataModel.Documents;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;

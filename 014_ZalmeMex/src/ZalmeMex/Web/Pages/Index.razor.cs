@@ -1,6 +1,6 @@
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
-using ZalmeMex.ServiceInterfaces;
+using UserService = ZalmeMex.ServiceInterfaces.UserService;
 using ZalmeMex.Web.Client;
 using ZalmeMex.Web.Components.Suppliers;
 using ZalmeMex.Web.Shared;

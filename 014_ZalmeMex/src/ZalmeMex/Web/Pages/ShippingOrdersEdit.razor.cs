@@ -27,7 +27,6 @@ using ZalmeMex.Web.Components.Recipients;
 using ZalmeMex.Web.Shared;
 
 using PaymentWay = ZalmeMex.Common.Enums.PaymentWay;
-using ZalmeMex.Web.Components.Common.Popups;
 
 namespace ZalmeMex.Web.Pages;
 

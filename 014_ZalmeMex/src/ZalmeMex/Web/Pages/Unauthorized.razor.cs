@@ -10,7 +10,7 @@ namespace ZalmeMex.Web.Pages
     /// its own.
     /// </summary>
     [Route("/unauthorized/{type}")]
-    public class Unauthorized : ComponentBase
+    public partial class Unauthorized : ComponentBase
     {
 #pragma warning disable 8618
         [Parameter] public string Type { get; set; }

@@ -14,12 +14,6 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis.Client
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GService.Manager")]
-    public enum CourierType
-    {
-        Geis24Cargo,
-    }
-
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GService.Manager")]
     public class ExportResponse
     {
         public string PackNumber { get; set; }
@@ -52,7 +46,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis.Client
 
         [System.ServiceModel.OperationContractAttribute(Action="http://schemas.datacontract.org/2004/07/GService.Manager/CreatePickUp", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        System.Threading.Tasks.Task CreatePickUpAsync(object request);
+        System.Threading.Tasks.Task CreatePickUpAsync(ZalmeMex.Logic.Commands.Courier.Geis.Client.RequestOfPickUpRequestHUsxwOXq request);
     }
 
     public class GServiceClient : System.ServiceModel.ClientBase<IGService>, IGService
@@ -112,7 +106,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis.Client
             return base.Channel.ShipmentStatusAsync(request);
         }
 
-        public System.Threading.Tasks.Task CreatePickUpAsync(object request)
+        public System.Threading.Tasks.Task CreatePickUpAsync(ZalmeMex.Logic.Commands.Courier.Geis.Client.RequestOfPickUpRequestHUsxwOXq request)
         {
             return base.Channel.CreatePickUpAsync(request);
         }

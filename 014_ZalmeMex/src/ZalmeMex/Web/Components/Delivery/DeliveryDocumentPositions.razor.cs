@@ -1,7 +1,6 @@
 using System.Linq.Expressions;
 using System.Net.Http;
 using DevExpress.Blazor;
-using DevExpress.Blazor.Internal;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Forms;
 using Microsoft.JSInterop;

@@ -319,7 +319,7 @@ public partial class DeliveryDocumentsPartial
         var controlTemplate = templates.FirstOrDefault(x => x.IsDefault) ?? templates.OrderBy(x => x.Priority).FirstOrDefault() ?? templates.FirstOrDefault();
 
         var result = await _clientProvider!.Provide<IReportTemplateClient>().PrepareGenerateReport(controlTemplate!.Id,
-            new List<long> { _selectedRow.Id }, GenerateReportFormat.Pdf);
+            new List<long> { _selectedRow.Id });
 
         await _jsRuntime!.InvokeVoidAsync("downloadFromByteArray", new
         {

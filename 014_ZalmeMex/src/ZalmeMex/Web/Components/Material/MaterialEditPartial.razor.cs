@@ -13,7 +13,6 @@ using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.SequenceService;
 using ZalmeMex.ServiceInterfaces.SupplierService;
-using ZalmeMex.ServiceInterfaces.SystemSettingService;
 using ZalmeMex.ServiceInterfaces.UserService;
 using ZalmeMex.Web.Client;
 using ZalmeMex.Web.Components.Common;

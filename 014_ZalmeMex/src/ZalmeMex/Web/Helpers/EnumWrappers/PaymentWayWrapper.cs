@@ -1,5 +1,4 @@
 using ZalmeMex.Common.Enums;
-using static ZalmeMex.Common.Enums.Extensions.DescriptionExtension;
 
 namespace ZalmeMex.Web.Helpers.EnumWrappers;
 

@@ -1,4 +1,3 @@
-using ZalmeMex.ServiceInterfaces.Document;
 
 namespace ZalmeMex.Web.Helpers.EnumWrappers
 {

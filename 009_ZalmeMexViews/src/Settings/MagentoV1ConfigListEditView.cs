@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using DevExpress.XtraGrid.Views.Base;
+using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.ServiceInterfaces.Ecommerce;
+using ZalmeMex.Views.BaseViews;
+
+namespace ZalmeMex.Views.Settings
+{
+    /// <summary>
+    /// The Magento V1 shop connections. The list is read from the server when the view opens; the
+    /// editors show the connection focused in the list, and saving sends the whole list back,
+    /// so connections removed here are removed on the server.
+    /// </summary>
+    public partial class MagentoV1ConfigListEditView : BaseEditView<EmptyEntityDto>
+    {
+        private List<MagentoV1ConfigDto> _configs = new List<MagentoV1ConfigDto>();
+
+        public MagentoV1ConfigListEditView()
+        {
+            InitializeComponent();
+        }
+
+        protected override async Task InitializeViewAsync()
+        {
+            Text = "Magento V1";
+            _configs = (await ClientProvider.Provide<IEcommerceClient>().MagentoV1Configs()).ToList();
+            bindingSourceConfigs.DataSource = _configs;
+            ShowFocusedConfig();
+        }
+
+        protected override async Task PerformSaveAsync()
+        {
+            await ClientProvider.Provide<IEcommerceClient>().UpdateMagentoV1Config(_configs);
+        }
+
+        /// <summary>
+        /// Without a focused connection the editors are bound to nothing.
+        /// </summary>
+        private void ShowFocusedConfig()
+        {
+            var config = gridViewConfigs.GetFocusedRow() as MagentoV1ConfigDto;
+            bindingSourceConfig.DataSource = config != null ? (object) config : typeof(MagentoV1ConfigDto);
+        }
+
+        private void GridViewConfigsOnFocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
+        {
+            ShowFocusedConfig();
+        }
+
+        private void SimpleButtonAddOnClick(object sender, EventArgs e)
+        {
+            _configs.Add(new MagentoV1ConfigDto());
+            bindingSourceConfigs.ResetBindings(false);
+            gridViewConfigs.FocusedRowHandle = _configs.Count - 1;
+            ShowFocusedConfig();
+        }
+
+        private void SimpleButtonRemoveOnClick(object sender, EventArgs e)
+        {
+            if (gridViewConfigs.GetFocusedRow() is MagentoV1ConfigDto config)
+            {
+                _configs.Remove(config);
+                bindingSourceConfigs.ResetBindings(false);
+                ShowFocusedConfig();
+            }
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Threading.Tasks;
+using ZalmeMex.Resources;
+using ZalmeMex.ServiceInterfaces.ShipmentService;
+using ZalmeMex.Views.BaseViews;
+using ZalmeMex.Views.Helpers;
+
+namespace ZalmeMex.Views.Shipping
+{
+    /// <summary>
+    /// Edits the filter of the shipping document list in place: the list's filter helper passes its live filter
+    /// and, after OK, saves it and reloads the list. The fetch options say which related data the
+    /// list loads; with automatic fetching the visible columns decide it.
+    /// </summary>
+    public partial class ShippingDocumentFilterEditView : BaseEditView<ShippingDocumentFilterDto>
+    {
+        public ShippingDocumentFilterEditView()
+        {
+            InitializeComponent();
+            EnumBinder<ZalmeMex.ServiceInterfaces.Common.DateRangeEnum>.BindToLookup(lookUpEditIssueDateDateRange);
+            EnumBinder<ZalmeMex.ServiceInterfaces.Common.DateRangeEnum>.BindToLookup(lookUpEditClosureDateDateRange);
+        }
+
+        protected override Task InitializeViewAsync()
+        {
+            Text = Captions.Filter;
+            return Task.CompletedTask;
+        }
+    }
+}
