@@ -31,5 +31,20 @@ namespace ZalmeMex.Common
             };
             return JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(entity, settings), settings);
         }
+
+        /// <summary>
+        /// Copies every property that can be read and written from source onto this instance, Id
+        /// included, so a row already bound to a grid shows the newly fetched values.
+        /// </summary>
+        public void CopyPropertiesFrom(T source)
+        {
+            foreach (var property in typeof(T).GetProperties())
+            {
+                if (property.CanRead && property.CanWrite && property.GetIndexParameters().Length == 0)
+                {
+                    property.SetValue(this, property.GetValue(source));
+                }
+            }
+        }
     }
 }

@@ -9,9 +9,9 @@ namespace ZalmeMex.Views.BaseViews
         public object[] Parameters { get; set; }
 
         /// <summary>
-        /// When parameters are omitted, Parameters is null rather than an empty array.
+        /// When parameters are omitted, Parameters is an empty array.
         /// </summary>
-        public InvokeActionRequestEventArgs( Type baseViewType, string actionName, object[] parameters = null )
+        public InvokeActionRequestEventArgs( Type baseViewType, string actionName, params object[] parameters )
         {
             BaseViewType = baseViewType;
             ActionName = actionName;

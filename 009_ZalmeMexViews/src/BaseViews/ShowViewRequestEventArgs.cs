@@ -9,9 +9,9 @@ namespace ZalmeMex.Views.BaseViews
         public Action OnCloseAction { get; set; }
         public bool ForceClose { get; set; }
         /// <summary>
-        /// ForceClose defaults to false. The constructor does not check onCloseAction for null.
+        /// OnlyView and ForceClose default to false, OnCloseAction to null.
         /// </summary>
-        public ShowViewRequestEventArgs( Type baseViewType, bool onlyView, Action onCloseAction, bool forceClose = false )
+        public ShowViewRequestEventArgs( Type baseViewType, bool onlyView = false, Action onCloseAction = null, bool forceClose = false )
         {
             BaseViewType = baseViewType;
             OnlyView = onlyView;

@@ -385,7 +385,7 @@ namespace ZalmeMex.Views.Shipping
                         await DataHelper.RefreshCurrentList(false);
 
                     if (editSuccess && MessageBoxHelper.Question($"{Messages.OperationSucceeded}\n{Messages.ProceedToCourierDocuments}") == DialogResult.Yes)
-                        await InvokeShowViewRequest(new ShowViewRequestEventArgs(typeof(CourierDocumentCollectionView), addToNewTab: false));
+                        await InvokeShowViewRequest(new ShowViewRequestEventArgs(typeof(CourierDocumentCollectionView)));
                 }
             }
             else
@@ -396,7 +396,7 @@ namespace ZalmeMex.Views.Shipping
                     await DataHelper.RefreshCurrentList(false);
 
                 if (success && MessageBoxHelper.Question($"{Messages.OperationSucceeded}\n{Messages.ProceedToCourierDocuments}") == DialogResult.Yes)
-                    await InvokeShowViewRequest(new ShowViewRequestEventArgs(typeof(CourierDocumentCollectionView), addToNewTab: false));
+                    await InvokeShowViewRequest(new ShowViewRequestEventArgs(typeof(CourierDocumentCollectionView)));
             }
         }
 
@@ -447,7 +447,7 @@ namespace ZalmeMex.Views.Shipping
                 await DataHelper.RefreshCurrentList(false);
 
             if (success && MessageBoxHelper.Question($"{Messages.OperationSucceeded}\n{Messages.ProceedToDeliveryOrderDocuments}") == DialogResult.Yes)
-                await InvokeShowViewRequest(new ShowViewRequestEventArgs(typeof(DeliveryOrderDocumentCollectionView), addToNewTab: false));
+                await InvokeShowViewRequest(new ShowViewRequestEventArgs(typeof(DeliveryOrderDocumentCollectionView)));
         }
 
         [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.ConnectedDocuments, "Issue_a_sales_document", "Invoice48", Right = RightEnum.DeliveryInvoiceAdd, WmsAction = WmsActions.InvoiceAddDocument)]

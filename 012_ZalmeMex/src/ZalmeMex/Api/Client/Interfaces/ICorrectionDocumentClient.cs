@@ -50,7 +50,7 @@ namespace ZalmeMex.Api.Client.Interfaces
         /// the server.
         /// </summary>
         [Patch("/correction-documents/{id}/amount-paid")]
-        Task SetCorrectionDocumentAmountPaid(long id, decimal? value);
+        Task SetCorrectionDocumentAmountPaid(long id, decimal? value = null);
 
         /// <summary>
         /// The path has no {id} segment, so id is sent as a query-string value alongside the body.

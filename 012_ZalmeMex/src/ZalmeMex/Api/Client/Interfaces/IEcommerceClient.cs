@@ -117,6 +117,12 @@ namespace ZalmeMex.Api.Client.Interfaces
         [Put("/e-commerce/shoper")]
         Task UpdateShoperConfig([Body] IList<ShoperConfigDto> configs);
 
+        [Get("/e-commerce/shoplo")]
+        Task<IList<ShoploConfigDto>> ShoploConfigs();
+
+        [Put("/e-commerce/shoplo")]
+        Task UpdateShoploConfig([Body] IList<ShoploConfigDto> configs);
+
         /// <summary>
         /// Payments, statuses and delivery types come back as unparsed strings; callers must
         /// deserialize them themselves.

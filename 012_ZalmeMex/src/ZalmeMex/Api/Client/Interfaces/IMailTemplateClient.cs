@@ -15,7 +15,7 @@ namespace ZalmeMex.Api.Client.Interfaces
         /// Pass true to also receive removed templates.
         /// </summary>
         [Get("/mail-templates")]
-        public Task<ICollection<MailTemplateDto>> List(bool includeRemoved);
+        public Task<ICollection<MailTemplateDto>> List(bool includeRemoved = false);
 
         [Post("/mail-templates")]
         public Task<long> Create([Body] MailTemplateDto dto);

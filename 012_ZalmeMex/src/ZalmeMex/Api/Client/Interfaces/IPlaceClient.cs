@@ -56,8 +56,8 @@ namespace ZalmeMex.Api.Client.Interfaces
         [Post("/places/{placeId}/properties")]
         Task<long> CreatePlaceProperties([Body] PlacePropertiesDto placePropertiesDto, long placeId);
 
-        [Put("/places/{placeId}/properties")]
-        Task UpdatePlaceProperties([Body] PlacePropertiesDto placeProperties, long placeId);
+        [Put("/places/{placeId}/properties/{id}")]
+        Task UpdatePlaceProperties([Body] PlacePropertiesDto placeProperties, long placeId, long id);
 
         [Get("/places/{id}/properties")]
         Task<PlacePropertiesDto> PlaceProperties(long id);

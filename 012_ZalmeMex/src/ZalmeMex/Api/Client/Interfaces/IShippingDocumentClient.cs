@@ -92,7 +92,7 @@ namespace ZalmeMex.Api.Client.Interfaces
         /// reverseStock has no attribute, so it goes in the query.
         /// </summary>
         [Delete("/shipping-documents/{id}/confirmed")]
-        Task DeleteConfirmed(long id, bool reverseStock);
+        Task DeleteConfirmed(long id, bool reverseStock = false);
 
         /// <summary>
         /// The user id is sent as a bare JSON number body. The packing variant below follows the
@@ -127,7 +127,7 @@ namespace ZalmeMex.Api.Client.Interfaces
         /// The parameters object has no attribute, so on a GET it becomes query parameters.
         /// </summary>
         [Get("/shipping-documents/{id}/order-unhandled-positions")]
-        Task<ICollection<ShippingDocumentPositionDto>> OrderUnhandledPositions(long id, UnhandledPositionParamsDto parameters);
+        Task<ICollection<ShippingDocumentPositionDto>> OrderUnhandledPositions(long id, UnhandledPositionParamsDto parameters = null);
 
         [Put("/shipping-documents/{id}/order-finish")]
         Task OrderFinish(long id);
@@ -146,7 +146,7 @@ namespace ZalmeMex.Api.Client.Interfaces
         /// release and availability.
         /// </summary>
         [Put("/shipping-documents/{id}/auto-release")]
-        Task AutoRelease(long id, [Body] List<LogisticUnitSerialNumberDto> serialNumbers);
+        Task AutoRelease(long id, [Body] List<LogisticUnitSerialNumberDto> serialNumbers = null);
 
         /// <summary>
         /// No id in the route; the document to release travels in the body.
@@ -183,7 +183,7 @@ namespace ZalmeMex.Api.Client.Interfaces
         /// visible and notIfOlderThan are query values, and a null notIfOlderThan is omitted.
         /// </summary>
         [Patch("/shipping-documents/{id}/mobile-visibility")]
-        Task ChangeMobileVisibility(long id, bool visible, int? notIfOlderThan);
+        Task ChangeMobileVisibility(long id, bool visible, int? notIfOlderThan = null);
 
         /// <summary>
         /// PATCH with only query values, so no body is sent.

@@ -43,7 +43,7 @@ public interface ITopologyClient
     Task<IList<WarehouseDto>> Warehouses([Query] WarehouseFilterDto filter);
 
     [Get("/topology/warehouses/{id}")]
-    Task<WarehouseDto> Warehouse(long id, [Query] WarehouseFilterDto filter);
+    Task<WarehouseDto> Warehouse(long id, [Query] PlaceFilterDto filter);
 
     [Get("/topology/warehouses/count")]
     Task<long> CountWarehouses();
@@ -61,10 +61,11 @@ public interface ITopologyClient
     Task UpdateSector([Body] SectorDto sectorDto, long id, long sectorId);
 
     /// <summary>
-    /// Sector lookup by id is not nested under a warehouse, unlike create and update.
+    /// Sector lookup by the filter's Sectors list is not nested under a warehouse, unlike create
+    /// and update.
     /// </summary>
-    [Get("/topology/warehouses/sectors/{id}")]
-    Task<SectorDto> Sector(long id, [Query] PlaceFilterDto sector);
+    [Get("/topology/warehouses/sectors")]
+    Task<SectorDto> Sector([Query] PlaceFilterDto sector);
 
     [Get("/topology/warehouses/sectors")]
     Task<List<SectorDto>> Sectors([Query] SectorFilterDto sector);

@@ -147,7 +147,7 @@ public interface IUserClient
     /// removed selects deleted or active users; it is always sent.
     /// </summary>
     [Get("/users")]
-    Task<ICollection<UserDto>> List([Query] bool removed);
+    Task<ICollection<UserDto>> List([Query] bool removed = false);
 
     [Get("/users/{id}/rights")]
     Task<ICollection<RightDto>> UserRights(long id);

@@ -11,5 +11,8 @@ namespace ZalmeMex.Api.Client.Interfaces
     {
         [Get("/workers/config")]
         Task<WorkerConfigDto> Get();
+
+        [Put("/workers/config")]
+        Task Update([Body] WorkerConfigDto dto);
     }
 }
