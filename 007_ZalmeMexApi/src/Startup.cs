@@ -149,9 +149,10 @@ namespace ZalmeMex.Api
 			var hiberBootstrapper = new HibernateBootstrapper(Program.Config.Database.ConnString, Program.Config.Database.UseCache, showSql, Program.Config.Database.Provider);
 			// The database must exist before SchemaExist is asked, so CreateLocalDbDatabases runs
 			// first.
-			var schemaInitializer = new SchemaInitializer(Program.Config.Database.ConnString, null);
+			var schemaInitializer = new SchemaInitializer(Program.Config.Database.ConnString, null, Program.Config.Database.Provider);
 			schemaInitializer.CreateLocalDbDatabases();
 			var fullInitRequired = !schemaInitializer.SchemaExist();
+			var phonePrefixesAddress = ConfigurationHelper.Main().GetValue<string>("PhonePrefixesAddress");
 
 			// A missing schema means a fresh database: the session factory is told to build it,
 			// then only the version markers are written. An existing schema is upgraded in place
@@ -161,7 +162,7 @@ namespace ZalmeMex.Api
 			{
 				_logger.Information("Database: Updating version");
 				schemaInitializer.UpdateDbSchemaVersion();
-				var dataUpdater = new DataUpdater(new UnitOfWorkFactory(sessionFactory));
+				var dataUpdater = new DataUpdater(new UnitOfWorkFactory(sessionFactory), phonePrefixesAddress);
 				dataUpdater.UpdateDbDataVersion();
 				_logger.Information("Database: Updating version - finish");
 			}
@@ -169,7 +170,7 @@ namespace ZalmeMex.Api
 			{
 				_logger.Information("Database: Updating");
 				schemaInitializer.UpdateDatabase();
-				var dataUpdater = new DataUpdater(new UnitOfWorkFactory(sessionFactory));
+				var dataUpdater = new DataUpdater(new UnitOfWorkFactory(sessionFactory), phonePrefixesAddress);
 				dataUpdater.UpdateData();
 				_logger.Information("Database: Updating - finish");
 			}

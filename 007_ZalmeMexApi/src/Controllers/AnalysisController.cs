@@ -3,7 +3,6 @@ using Microsoft.AspNetCore.Mvc;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using ZalmeMex.Api.Common;
 using ZalmeMex.Logic.Commands.Analysis;
 using ZalmeMex.Logic.Commands.Analysis.Abc;
 using ZalmeMex.Logic.Commands.Analysis.LogisticUnits;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using MediatR;
 using Microsoft.AspNetCore.Mvc;
-using ZalmeMex.Common.Authorization;
 using ZalmeMex.Logic.Commands.Topology;
 using ZalmeMex.Logic.Queries.Topology;
 using ZalmeMex.ServiceInterfaces.TopologyService;

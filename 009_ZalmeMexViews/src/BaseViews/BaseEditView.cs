@@ -146,7 +146,7 @@ namespace ZalmeMex.Views.BaseViews
         /// </summary>
         /// <param name="showServices">Should contains services in list</param>
         /// <returns>async task</returns>
-        protected Task InitMaterialList(bool showServices)
+        protected Task InitMaterialList(bool showServices = false)
         {
             return ViewHolder.InitializeMaterials(Context, showServices);
         }
@@ -957,6 +957,19 @@ namespace ZalmeMex.Views.BaseViews
             // its text is empty.
             return await ValidateGridItem(grid, column, id => Task.FromResult(id == null || id.ToString() == string.Empty),
                 ErrorMessages.FieldCannotBeEmpty);
+        }
+
+        /// <summary>
+        ///     Waliduje czy pola kolumny nie sa puste, z podana wiadomoscia
+        /// </summary>
+        /// <param name="grid">Lista</param>
+        /// <param name="column">Kolumna ktora bedzie walidowana</param>
+        /// <param name="messageError">Wiadomosc wyswietlana w zaznaczonych wierszach</param>
+        /// <returns>Czy walidacja przeszla pomyslnie</returns>
+        protected Task<bool> ValidateGridItem(GridControl grid, GridColumn column, string messageError)
+        {
+            return ValidateGridItem(grid, column, id => Task.FromResult(id == null || id.ToString() == string.Empty),
+                messageError);
         }
 
         /// <summary>

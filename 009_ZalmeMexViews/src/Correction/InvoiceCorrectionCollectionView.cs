@@ -100,9 +100,9 @@ namespace ZalmeMex.Views.Correction
                     DocumentType = invoiceDto.InvoiceType == InvoiceType.PurchasingInvoice  ? CorrectionDocumentType.CorrectionPurchaseInvoice :
                     invoiceDto.InvoiceType == InvoiceType.SalesInvoice
                         ? CorrectionDocumentType.CorrectionSaleInvoice : CorrectionDocumentType.CorrectionInvoice,
-                    GrossValueBefore = invoiceDto.GrossValue,
+                    GrossValueBefore = invoiceDto.GrossValue.GetValueOrDefault(),
                     GrossValueBeforeInCurrency = invoiceDto.GrossValueInCurrency,
-                    NetValueBefore = invoiceDto.NetValue,
+                    NetValueBefore = invoiceDto.NetValue.GetValueOrDefault(),
                     NetValueBeforeInCurrency = invoiceDto.NetValueInCurrency,
                     Positions = new List<CorrectionDocumentPositionDto>(),
                     PaymentWay = invoiceDto.PaymentWay,
@@ -309,9 +309,9 @@ namespace ZalmeMex.Views.Correction
                     CurrencyExchangeRate = correctionDocumentDto.CurrencyExchangeRate,
                     CurrencyExchangeRateDate = invoice.ExchangeRateDate,
                     DocumentType = CorrectionDocumentType.CorrectionSaleInvoice,
-                    GrossValueBefore = invoice.GrossValue,
+                    GrossValueBefore = invoice.GrossValue.GetValueOrDefault(),
                     GrossValueBeforeInCurrency = invoice.GrossValueInCurrency,
-                    NetValueBefore = invoice.NetValue,
+                    NetValueBefore = invoice.NetValue.GetValueOrDefault(),
                     NetValueBeforeInCurrency = invoice.NetValueInCurrency,
                     Positions = new List<CorrectionDocumentPositionDto>(),
                     PaymentWay = invoice.PaymentWay,

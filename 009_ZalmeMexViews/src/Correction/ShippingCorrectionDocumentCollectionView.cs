@@ -87,7 +87,7 @@ namespace ZalmeMex.Views.Correction
                         TaxRateBefore = shippingPosition.TaxRate,
                         TaxRate = shippingPosition.TaxRate,
                         UserComment = shippingPosition.UserComment,
-                        ShippedUnitsValueBefore = shippingPosition.ShippedUnitsValue ?? default,
+                        ShippedUnitsValueBefore = shippingPosition.ShippedUnitsValue,
                         IsBasePosition = true
                     };
 

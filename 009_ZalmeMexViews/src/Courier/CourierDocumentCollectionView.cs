@@ -236,12 +236,12 @@ namespace ZalmeMex.Views.Courier
             // The dialog is shown only when the recipient has at least one.
             if (shippingAddressDto == null)
             {
-                using (var form = new ChooseRecipientAddressDialogView {
+                using (var dialog = new ChooseRecipientAddressDialogView {
                     ShippingAddresses = await ClientProvider.Provide<IRecipientClient>().ShippingAddresses(first.Recipient.Id),
                     StartPosition = FormStartPosition.CenterScreen
                })
                 {
-                    if (form.ShippingAddresses.Count > 0 && form.ShowDialog() == DialogResult.OK) shippingAddressDto = form.Result;
+                    if (dialog.ShippingAddresses.Count > 0 && dialog.ShowDialog() == DialogResult.OK) shippingAddressDto = dialog.Result;
                 }
             }
 

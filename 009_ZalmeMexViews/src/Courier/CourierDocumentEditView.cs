@@ -404,7 +404,7 @@ namespace ZalmeMex.Views.Courier
             if (_attributesEditView != null)
             {
                 await _attributesEditView.CreateFields(
-                    EnumConverter.ToDocumentType((CourierDocumentType) lookUpEditCourierDocumentType.EditValue));
+                    ZalmeMex.Common.Enums.EnumConverter.ToDocumentType((CourierDocumentType) lookUpEditCourierDocumentType.EditValue));
             }
         }
 
@@ -772,7 +772,7 @@ namespace ZalmeMex.Views.Courier
             // Attributes are built for the document type as loaded. HideTab and ShowTab let the
             // attribute view control whether its tab is visible.
             _attributesEditView = new AttributesEditView(DataSource.Id,
-                EnumConverter.ToDocumentType(DataSource.DocumentType), DataSource.Attributes, HideTab, ShowTab)
+                ZalmeMex.Common.Enums.EnumConverter.ToDocumentType(DataSource.DocumentType), DataSource.Attributes, HideTab, ShowTab)
             {
                 Dock = DockStyle.Fill
             };

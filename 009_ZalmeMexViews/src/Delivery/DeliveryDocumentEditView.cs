@@ -204,7 +204,7 @@ namespace ZalmeMex.Views.Delivery
             // ICollection and do not reach their NullReferenceException path on a new document.
             basePositionsBindingSource.DataSource = new System.Collections.ObjectModel.Collection<DeliveryDocumentPositionDto>();
             // Every control enumerated here is registered with the base view's save-waiting set.
-            SaveWaitingControls.AddRange(this.EnumerateComponents());
+            SaveWaitingControls.AddRange(this.EnumerateComponents<System.ComponentModel.Component>());
         }
 
         protected override async Task InitializeViewAsync()

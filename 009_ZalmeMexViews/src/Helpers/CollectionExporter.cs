@@ -58,7 +58,7 @@ namespace ZalmeMex.Views.Helpers
                 ICellStyle style = wb.CreateCellStyle();
 
                 // The thin border and grey solid fill are applied only to header cells.
-                style.BorderRight = style.BorderTop =  style.BorderLeft = style.BorderBottom  = BorderStyle.Thin;
+                style.BorderRight = style.BorderTop =  style.BorderLeft = style.BorderBottom  = NPOI.SS.UserModel.BorderStyle.Thin;
                 style.FillForegroundColor = IndexedColors.Grey25Percent.Index;
                 style.FillPattern = FillPattern.SolidForeground;
 

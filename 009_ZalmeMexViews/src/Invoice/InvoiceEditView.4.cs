@@ -274,7 +274,7 @@ namespace ZalmeMex.Views.Invoice
             gridViewPositions.RefreshData();
         }
 
-        async Task GetPreviousPrepayments(long id)
+        async Task GetPreviousPrepayments(long id = 0)
         {
             // An id of 0 skips loading earlier prepayments. The payment fields below are still
             // shown, so prepayment-style layout applies either way.

@@ -686,7 +686,7 @@ namespace ZalmeMex.Views.Materials
                 }
 
                 ICellStyle headerStyle = wb.CreateCellStyle();
-                headerStyle.BorderRight = headerStyle.BorderTop = headerStyle.BorderLeft = headerStyle.BorderBottom = BorderStyle.Thin;
+                headerStyle.BorderRight = headerStyle.BorderTop = headerStyle.BorderLeft = headerStyle.BorderBottom = NPOI.SS.UserModel.BorderStyle.Thin;
                 headerStyle.FillForegroundColor = IndexedColors.Grey25Percent.Index;
                 headerStyle.FillPattern = FillPattern.SolidForeground;
 
@@ -802,7 +802,7 @@ namespace ZalmeMex.Views.Materials
                 }
 
                 ICellStyle headerStyle = wb.CreateCellStyle();
-                headerStyle.BorderRight = headerStyle.BorderTop = headerStyle.BorderLeft = headerStyle.BorderBottom = BorderStyle.Thin;
+                headerStyle.BorderRight = headerStyle.BorderTop = headerStyle.BorderLeft = headerStyle.BorderBottom = NPOI.SS.UserModel.BorderStyle.Thin;
                 headerStyle.FillForegroundColor = IndexedColors.Grey25Percent.Index;
                 headerStyle.FillPattern = FillPattern.SolidForeground;
 
@@ -880,7 +880,7 @@ namespace ZalmeMex.Views.Materials
                 }
 
                 ICellStyle headerStyle = wb.CreateCellStyle();
-                headerStyle.BorderRight = headerStyle.BorderTop = headerStyle.BorderLeft = headerStyle.BorderBottom = BorderStyle.Thin;
+                headerStyle.BorderRight = headerStyle.BorderTop = headerStyle.BorderLeft = headerStyle.BorderBottom = NPOI.SS.UserModel.BorderStyle.Thin;
                 headerStyle.FillForegroundColor = IndexedColors.Grey25Percent.Index;
                 headerStyle.FillPattern = FillPattern.SolidForeground;
 

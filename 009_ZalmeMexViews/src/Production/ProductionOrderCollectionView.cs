@@ -214,7 +214,7 @@ namespace ZalmeMex.Views.Production
             ValidationHelper.ValidateNotNull(Current);
             // The list is reloaded before the editor opens, and Current is read again afterwards,
             // so the form edits the refreshed row and not the one fetched earlier.
-            await DataHelper.RefreshCurrentList(reloadData: true);
+            await DataHelper.RefreshCurrentList(fetchAll: true);
             using (var form = GetEditViewHost())
             {
                 form.DataSource = Current;
@@ -307,7 +307,7 @@ namespace ZalmeMex.Views.Production
                 {
                     // The capacity view may have created or changed documents, so the list is
                     // reloaded fully before offering to leave this screen.
-                    await DataHelper.RefreshCurrentList(reloadData: true);
+                    await DataHelper.RefreshCurrentList(fetchAll: true);
                     if (
                         MessageBoxHelper.Question(
                             ZalmeMex.Resources.Messages.OperationSucceeded

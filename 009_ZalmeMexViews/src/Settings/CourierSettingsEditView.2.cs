@@ -21,5 +21,14 @@ namespace ZalmeMex.Views.Settings
                 xtraTabPage.Text = $"*{xtraTabPage.Text}";
             }
         }
+
+        /// <summary>
+        /// Marks the carrier's tab when the licence extension named after the carrier (a date
+        /// property of the licence, e.g. Dhl) is missing or past.
+        /// </summary>
+        private static Task InitializeTabPageAsync(DevExpress.XtraTab.XtraTabPage xtraTabPage, string courier)
+        {
+            return MarkTabIfLicenceExceeding(xtraTabPage, new[] { courier });
+        }
     }
 }

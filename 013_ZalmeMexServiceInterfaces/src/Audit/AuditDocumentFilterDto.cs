@@ -11,6 +11,18 @@ namespace ZalmeMex.ServiceInterfaces.Audit
     [DataContract]
     public class AuditDocumentFilterDto : FilterDto<AuditDocumentFilterDto>
     {
+        public AuditDocumentFilterDto()
+        {
+        }
+
+        /// <summary>
+        /// A filter over the planned dates given.
+        /// </summary>
+        public AuditDocumentFilterDto(DateFilterDto planedDate)
+        {
+            PlanedDate = planedDate;
+        }
+
         [DataMember]
         public bool FetchProject { get; set; }
 

@@ -2,7 +2,6 @@ using MediatR;
 using Microsoft.AspNetCore.Mvc;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using ZalmeMex.Api.Base;
 using ZalmeMex.Logic.Commands.LogisticUnitFeatures;
 using ZalmeMex.Logic.Queries.LogisticUnitFeature;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;

@@ -1,7 +1,6 @@
 using MediatR;
 using Microsoft.AspNetCore.Mvc;
 using System.Threading.Tasks;
-using ZalmeMex.Api.Base;
 using ZalmeMex.Logic.Commands.Machines;
 using ZalmeMex.Logic.Queries.Machines;
 using ZalmeMex.ServiceInterfaces.Production;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using MediatR;
 using Microsoft.AspNetCore.Mvc;
-using ZalmeMex.Api.Base;
 using ZalmeMex.Logic.Commands.MaterialAvailableSizes;
 using ZalmeMex.Logic.Queries.MaterialAvailableSizes;
 using ZalmeMex.ServiceInterfaces.MaterialService;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using MediatR;
 using Microsoft.AspNetCore.Mvc;
-using ZalmeMex.Api.Base;
 using ZalmeMex.Logic.Commands.MaterialEcommerces;
 using ZalmeMex.Logic.Queries.MaterialEcommerces;
 using ZalmeMex.ServiceInterfaces.MaterialService;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using MediatR;
 using Microsoft.AspNetCore.Mvc;
-using ZalmeMex.Api.Base;
 using ZalmeMex.Logic.Commands.MaterialGroups;
 using ZalmeMex.Logic.Queries.MaterialGroups;
 using ZalmeMex.ServiceInterfaces.MaterialService;

@@ -1,7 +1,6 @@
 using MediatR;
 using Microsoft.AspNetCore.Mvc;
 using System.Threading.Tasks;
-using ZalmeMex.Api.Base;
 using ZalmeMex.Logic.Commands.MaterialPack;
 using ZalmeMex.Logic.Queries.Materials;
 using ZalmeMex.ServiceInterfaces.Common;

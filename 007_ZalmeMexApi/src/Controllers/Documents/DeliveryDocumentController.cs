@@ -9,7 +9,6 @@ using ZalmeMex.Logic.Queries.Delivery;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.CorrectionService;
 using ZalmeMex.ServiceInterfaces.DeliveryService;
-using ZalmeMex.ServiceInterfaces.Query;
 
 namespace ZalmeMex.Api.Controllers.Documents
 {

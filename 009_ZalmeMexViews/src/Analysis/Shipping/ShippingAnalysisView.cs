@@ -28,6 +28,8 @@ using ZalmeMex.Views.Helpers;
 using ZalmeMex.Views.Materials;
 using ZalmeMex.Views.Resources;
 using Captions = ZalmeMex.Resources.Captions;
+using ErrorMessages = ZalmeMex.Resources.ErrorMessages;
+using Messages = ZalmeMex.Resources.Messages;
 
 
 namespace ZalmeMex.Views.Analysis.Shipping

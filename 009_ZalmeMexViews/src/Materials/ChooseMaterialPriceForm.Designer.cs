@@ -1,0 +1,164 @@
+namespace ZalmeMex.Views.Materials
+{
+    partial class ChooseMaterialPriceForm
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.bindingSourceItems = new System.Windows.Forms.BindingSource(this.components);
+            this.gridControlItems = new DevExpress.XtraGrid.GridControl();
+            this.gridViewItems = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumnPriceGroupName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnCurrencySymbol = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPriceNetto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPriceBrutto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnTaxRateName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.simpleButtonOk = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonCancel = new DevExpress.XtraEditors.SimpleButton();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSourceItems)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlItems)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewItems)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // bindingSourceItems
+            // 
+            this.bindingSourceItems.DataSource = typeof(ZalmeMex.ServiceInterfaces.MaterialService.MaterialPriceDto);
+            // 
+            // gridControlItems
+            // 
+            this.gridControlItems.DataSource = this.bindingSourceItems;
+            this.gridControlItems.Location = new System.Drawing.Point(12, 12);
+            this.gridControlItems.MainView = this.gridViewItems;
+            this.gridControlItems.Name = "gridControlItems";
+            this.gridControlItems.Size = new System.Drawing.Size(616, 260);
+            this.gridControlItems.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridViewItems});
+            // 
+            // gridViewItems
+            // 
+            this.gridViewItems.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumnPriceGroupName,
+            this.gridColumnCurrencySymbol,
+            this.gridColumnPriceNetto,
+            this.gridColumnPriceBrutto,
+            this.gridColumnTaxRateName});
+            this.gridViewItems.GridControl = this.gridControlItems;
+            this.gridViewItems.Name = "gridViewItems";
+            this.gridViewItems.OptionsBehavior.Editable = false;
+            this.gridViewItems.OptionsView.ShowGroupPanel = false;
+            // 
+            // gridColumnPriceGroupName
+            // 
+            this.gridColumnPriceGroupName.Caption = "Price group";
+            this.gridColumnPriceGroupName.FieldName = "PriceGroup.Name";
+            this.gridColumnPriceGroupName.Name = "gridColumnPriceGroupName";
+            this.gridColumnPriceGroupName.Visible = true;
+            this.gridColumnPriceGroupName.VisibleIndex = 0;
+            // 
+            // gridColumnCurrencySymbol
+            // 
+            this.gridColumnCurrencySymbol.Caption = ZalmeMex.Resources.Captions.Currency;
+            this.gridColumnCurrencySymbol.FieldName = "Currency.Symbol";
+            this.gridColumnCurrencySymbol.Name = "gridColumnCurrencySymbol";
+            this.gridColumnCurrencySymbol.Visible = true;
+            this.gridColumnCurrencySymbol.VisibleIndex = 1;
+            // 
+            // gridColumnPriceNetto
+            // 
+            this.gridColumnPriceNetto.Caption = "Net price";
+            this.gridColumnPriceNetto.FieldName = "PriceNetto";
+            this.gridColumnPriceNetto.Name = "gridColumnPriceNetto";
+            this.gridColumnPriceNetto.Visible = true;
+            this.gridColumnPriceNetto.VisibleIndex = 2;
+            // 
+            // gridColumnPriceBrutto
+            // 
+            this.gridColumnPriceBrutto.Caption = "Gross price";
+            this.gridColumnPriceBrutto.FieldName = "PriceBrutto";
+            this.gridColumnPriceBrutto.Name = "gridColumnPriceBrutto";
+            this.gridColumnPriceBrutto.Visible = true;
+            this.gridColumnPriceBrutto.VisibleIndex = 3;
+            // 
+            // gridColumnTaxRateName
+            // 
+            this.gridColumnTaxRateName.Caption = ZalmeMex.Resources.Captions.TaxRate;
+            this.gridColumnTaxRateName.FieldName = "TaxRate.Name";
+            this.gridColumnTaxRateName.Name = "gridColumnTaxRateName";
+            this.gridColumnTaxRateName.Visible = true;
+            this.gridColumnTaxRateName.VisibleIndex = 4;
+            // 
+            // simpleButtonOk
+            // 
+            this.simpleButtonOk.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.simpleButtonOk.Location = new System.Drawing.Point(416, 280);
+            this.simpleButtonOk.Name = "simpleButtonOk";
+            this.simpleButtonOk.Size = new System.Drawing.Size(104, 28);
+            this.simpleButtonOk.Text = "OK";
+            // 
+            // simpleButtonCancel
+            // 
+            this.simpleButtonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.simpleButtonCancel.Location = new System.Drawing.Point(524, 280);
+            this.simpleButtonCancel.Name = "simpleButtonCancel";
+            this.simpleButtonCancel.Size = new System.Drawing.Size(104, 28);
+            this.simpleButtonCancel.Text = ZalmeMex.Resources.Captions.Cancel;
+            // 
+            // ChooseMaterialPriceForm
+            // 
+            this.AcceptButton = this.simpleButtonOk;
+            this.CancelButton = this.simpleButtonCancel;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(640, 320);
+            this.Controls.Add(this.gridControlItems);
+            this.Controls.Add(this.simpleButtonOk);
+            this.Controls.Add(this.simpleButtonCancel);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "ChooseMaterialPriceForm";
+            this.Text = "Prices";
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSourceItems)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlItems)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewItems)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private System.Windows.Forms.BindingSource bindingSourceItems;
+        private DevExpress.XtraGrid.GridControl gridControlItems;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewItems;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnPriceGroupName;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnCurrencySymbol;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnPriceNetto;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnPriceBrutto;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnTaxRateName;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonOk;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonCancel;
+    }
+}

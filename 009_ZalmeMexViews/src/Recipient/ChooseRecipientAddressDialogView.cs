@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using ZalmeMex.ServiceInterfaces.Common;
+using ZalmeMex.Views.BaseViews;
+using ZalmeMex.Views.Helpers;
+
+namespace ZalmeMex.Views.Recipient
+{
+    /// <summary>
+    /// Lets the user pick one of the recipient's shipping addresses; Result is the chosen address.
+    /// </summary>
+    public partial class ChooseRecipientAddressDialogView : BaseDialogView
+    {
+        public ChooseRecipientAddressDialogView()
+        {
+            InitializeComponent();
+            gridViewItems.DoubleClick += GridViewItemsOnDoubleClick;
+            simpleButtonOk.Click += SimpleButtonOkOnClick;
+        }
+
+        /// <summary>
+        /// The recipient's shipping addresses to choose from.
+        /// </summary>
+        public ICollection<ShippingAddressDto> ShippingAddresses
+        {
+            get => bindingSourceItems.DataSource as ICollection<ShippingAddressDto>;
+            set => bindingSourceItems.DataSource = value;
+        }
+
+        /// <summary>
+        /// The row focused when the dialog was confirmed.
+        /// </summary>
+        public ShippingAddressDto Result { get; private set; }
+
+        private void SimpleButtonOkOnClick(object sender, EventArgs e)
+        {
+            Result = gridViewItems.GetFocusedRow() as ShippingAddressDto;
+
+            // Nothing chosen keeps the dialog open.
+            if (Result == null)
+            {
+                MessageBoxHelper.Warning(ZalmeMex.Resources.ErrorMessages.NoItemSelected);
+                DialogResult = DialogResult.None;
+            }
+        }
+
+        private void GridViewItemsOnDoubleClick(object sender, EventArgs e)
+        {
+            if (gridViewItems.GetFocusedRow() is ShippingAddressDto)
+            {
+                simpleButtonOk.PerformClick();
+            }
+        }
+    }
+}
