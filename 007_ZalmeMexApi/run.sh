@@ -44,4 +44,15 @@ fi
 
 export WMS_CONFIG_DIR="${WMS_CONFIG_DIR:-$ROOT/007_ZalmeMexApi/configuration}"
 export WMS_CONN_STRING="${WMS_CONN_STRING:-Host=127.0.0.1;Port=$PGPORT;Username=postgres;Database=$DBNAME}"
-dotnet run --project "$ROOT/007_ZalmeMexApi/ZalmeMex.Api.csproj" -- "$@"
+# The API runs as a child so that TERM or INT stops it before the cluster is stopped.
+dotnet run --project "$ROOT/007_ZalmeMexApi/ZalmeMex.Api.csproj" -- "$@" &
+API_PID=$!
+trap 'kill -TERM "$API_PID" 2>/dev/null || true' TERM INT
+RC=0
+wait "$API_PID" || RC=$?
+# A signal ends the first wait early; this one waits until the API has stopped.
+if kill -0 "$API_PID" 2>/dev/null; then
+    RC=0
+    wait "$API_PID" || RC=$?
+fi
+exit "$RC"

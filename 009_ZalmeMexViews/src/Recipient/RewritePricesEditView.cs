@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
@@ -8,7 +9,8 @@ namespace ZalmeMex.Views.Recipient
 {
     /// <summary>
     /// Asks for the price group and currency whose prices the recipient editor copies into the
-    /// recipient's prices. Both are required; the caller reads them after OK.
+    /// recipient's prices, less a discount. Price group and currency are required; the caller reads
+    /// them after OK.
     /// </summary>
     public partial class RewritePricesEditView : BaseEditView<EmptyEntityDto>
     {
@@ -21,6 +23,11 @@ namespace ZalmeMex.Views.Recipient
 
         public CurrencyDto Currency => lookUpEditCurrency.EditValue as CurrencyDto;
 
+        /// <summary>
+        /// The discount as a fraction of the price: 10 entered as percent gives 0.1.
+        /// </summary>
+        public decimal PercentDiscount => Convert.ToDecimal(spinEditPercentDiscount.EditValue ?? 0m) / 100;
+
         protected override async Task InitializeViewAsync()
         {
             lookUpEditPriceGroup.Properties.DataSource = await ViewCache.GetPriceGroups();
@@ -32,6 +39,7 @@ namespace ZalmeMex.Views.Recipient
         {
             ValidateValueIsSelected(lookUpEditPriceGroup);
             ValidateValueIsSelected(lookUpEditCurrency);
+            ValidateValueIsInRange(spinEditPercentDiscount, 0, 100);
             return Task.CompletedTask;
         }
     }

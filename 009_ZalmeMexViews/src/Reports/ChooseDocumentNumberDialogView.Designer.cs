@@ -31,7 +31,8 @@ namespace ZalmeMex.Views.Reports
             this.bindingSourceItems = new System.Windows.Forms.BindingSource(this.components);
             this.gridControlItems = new DevExpress.XtraGrid.GridControl();
             this.gridViewItems = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.gridColumnName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnDocumentName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnDefinition = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumnNext = new DevExpress.XtraGrid.Columns.GridColumn();
             this.simpleButtonOk = new DevExpress.XtraEditors.SimpleButton();
             this.simpleButtonCancel = new DevExpress.XtraEditors.SimpleButton();
@@ -57,20 +58,29 @@ namespace ZalmeMex.Views.Reports
             // gridViewItems
             // 
             this.gridViewItems.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.gridColumnName,
+            this.gridColumnDocumentName,
+            this.gridColumnDefinition,
             this.gridColumnNext});
             this.gridViewItems.GridControl = this.gridControlItems;
             this.gridViewItems.Name = "gridViewItems";
             this.gridViewItems.OptionsBehavior.Editable = false;
             this.gridViewItems.OptionsView.ShowGroupPanel = false;
             // 
-            // gridColumnName
+            // gridColumnDocumentName
             // 
-            this.gridColumnName.Caption = ZalmeMex.Resources.Captions.Name;
-            this.gridColumnName.FieldName = "Name";
-            this.gridColumnName.Name = "gridColumnName";
-            this.gridColumnName.Visible = true;
-            this.gridColumnName.VisibleIndex = 0;
+            this.gridColumnDocumentName.Caption = ZalmeMex.Resources.Captions.Name;
+            this.gridColumnDocumentName.FieldName = "DocumentName";
+            this.gridColumnDocumentName.Name = "gridColumnDocumentName";
+            this.gridColumnDocumentName.Visible = true;
+            this.gridColumnDocumentName.VisibleIndex = 0;
+            // 
+            // gridColumnDefinition
+            // 
+            this.gridColumnDefinition.Caption = "Definition";
+            this.gridColumnDefinition.FieldName = "Definition";
+            this.gridColumnDefinition.Name = "gridColumnDefinition";
+            this.gridColumnDefinition.Visible = true;
+            this.gridColumnDefinition.VisibleIndex = 1;
             // 
             // gridColumnNext
             // 
@@ -78,7 +88,7 @@ namespace ZalmeMex.Views.Reports
             this.gridColumnNext.FieldName = "Next";
             this.gridColumnNext.Name = "gridColumnNext";
             this.gridColumnNext.Visible = true;
-            this.gridColumnNext.VisibleIndex = 1;
+            this.gridColumnNext.VisibleIndex = 2;
             // 
             // simpleButtonOk
             // 
@@ -123,7 +133,8 @@ namespace ZalmeMex.Views.Reports
         private System.Windows.Forms.BindingSource bindingSourceItems;
         private DevExpress.XtraGrid.GridControl gridControlItems;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewItems;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnName;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnDocumentName;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnDefinition;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumnNext;
         private DevExpress.XtraEditors.SimpleButton simpleButtonOk;
         private DevExpress.XtraEditors.SimpleButton simpleButtonCancel;

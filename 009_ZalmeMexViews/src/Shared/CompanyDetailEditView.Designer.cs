@@ -97,7 +97,7 @@ namespace ZalmeMex.Views.Shared
             // simpleButtonDownloadGusData
             // 
             this.simpleButtonDownloadGusData.Name = "simpleButtonDownloadGusData";
-            this.simpleButtonDownloadGusData.Text = "Download from GUS";
+            this.simpleButtonDownloadGusData.Text = ZalmeMex.Resources.Captions.Download_data_from_gus;
             this.simpleButtonDownloadGusData.StyleController = this.layoutControl;
             this.simpleButtonDownloadGusData.TabIndex = 3;
             // 

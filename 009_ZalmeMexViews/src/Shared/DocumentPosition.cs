@@ -20,6 +20,10 @@ namespace ZalmeMex.Views.Shared
 
         public CurrencyDto Currency { get; set; }
 
+        public decimal Quantity { get; set; }
+
+        public string Remarks { get; set; }
+
         public decimal? Length { get; set; }
 
         public string Remarks { get; set; }

@@ -55,7 +55,7 @@ public partial class RecipientEditPartial : IDisposable
     [CascadingParameter]
     private UserDto _user { get; init;}
     
-    private ICollection<ShippingAddressDto>  _addresses;
+    private ICollection<ShippingAddressDto>  _addresses = new List<ShippingAddressDto>();
     private string _message;
     ShippingAddressPartial _shippingAddressPartial;
     private ICollection<DocumentNumberDto> _list;
