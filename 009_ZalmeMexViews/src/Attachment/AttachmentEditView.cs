@@ -20,7 +20,7 @@ namespace ZalmeMex.Views.Attachment
         public AttachmentEditView()
         {
             InitializeComponent();
-            Text = ZalmeMex.Resources.Captions.Attachments;
+            Text = "Attachment";
         }
 
         protected override Task<bool> CanBeSaved()

@@ -20,7 +20,7 @@ namespace ZalmeMex.Views.Courier
         {
             InitializeComponent();
             EnumBinder<CourierTypeEnum>.BindToLookup(lookUpEditCourierType);
-            Text = ZalmeMex.Resources.Captions.EditMany;
+            Text = Resources.Captions.EditMany;
         }
 
         /// <summary>
