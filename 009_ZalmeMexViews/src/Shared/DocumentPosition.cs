@@ -20,10 +20,6 @@ namespace ZalmeMex.Views.Shared
 
         public CurrencyDto Currency { get; set; }
 
-        public decimal Quantity { get; set; }
-
-        public string Remarks { get; set; }
-
         public decimal? Length { get; set; }
 
         public string Remarks { get; set; }

@@ -3,7 +3,7 @@ using System.Runtime.Serialization;
 namespace ZalmeMex.ServiceInterfaces.CourierService
 {
     /// <summary>
-    /// Values are implicit positions 0 to 3 and serialize by name.
+    /// Values are implicit positions 0 to 4 and serialize by name.
     /// </summary>
     [DataContract]
     public enum AvisTypeEnum
@@ -19,5 +19,8 @@ namespace ZalmeMex.ServiceInterfaces.CourierService
 
         [EnumMember]
         A3,
+
+        [EnumMember]
+        Email,
     }
 }

@@ -18,6 +18,9 @@ namespace ZalmeMex.ServiceInterfaces.CourierService
         WD,
 
         [EnumMember]
-        FL
+        FL,
+
+        [EnumMember]
+        RecordTL
     }
 }

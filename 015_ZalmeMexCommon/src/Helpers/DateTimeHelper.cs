@@ -4,7 +4,7 @@ namespace ZalmeMex.Common.Helpers
 {
     public static class DateTimeHelper
     {
-        public static bool IsWeekend(DateTime date)
+        public static bool IsWeekend(this DateTime date)
         {
             return date.DayOfWeek == DayOfWeek.Saturday || date.DayOfWeek == DayOfWeek.Sunday;
         }
@@ -13,7 +13,7 @@ namespace ZalmeMex.Common.Helpers
         /// Public holidays in Poland: the fixed ones, Christmas Eve from 2025, and Easter Sunday,
         /// Easter Monday, Pentecost and Corpus Christi.
         /// </summary>
-        public static bool IsPolishHoliday(DateTime date)
+        public static bool IsPolishHoliday(this DateTime date)
         {
             var day = date.Date;
             switch (day.Month)

@@ -56,6 +56,8 @@ namespace ZalmeMex.Common.Settings
         TorritorApi = 17,
 
         Ups = 18,
-        UpsConfig = Ups
+        UpsConfig = Ups,
+
+        Inpost = 19
     }
 }

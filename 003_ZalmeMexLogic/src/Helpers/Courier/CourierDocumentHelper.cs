@@ -36,9 +36,9 @@ namespace ZalmeMex.Logic.Helpers.Courier
                     return await _mediator.Send(new GelConfigQuery(), cancellationToken);
                 case CourierTypeEnum.Torritor:
                     return await _mediator.Send(new TorritorConfigQuery(), cancellationToken);
-                case CourierTypeEnum.InPost:
+                case CourierTypeEnum.Inpost:
                     return await _mediator.Send(new InpostConfigQuery(), cancellationToken); 
-                case CourierTypeEnum.DHL:
+                case CourierTypeEnum.Dhl:
                     return await _mediator.Send(new DhlConfigQuery(), cancellationToken); 
                 case CourierTypeEnum.PolishPost:
                     return await _mediator.Send(new PolishPostConfigQuery(), cancellationToken);

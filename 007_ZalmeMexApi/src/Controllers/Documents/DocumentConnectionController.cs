@@ -3,7 +3,6 @@ using MediatR;
 using Microsoft.AspNetCore.Mvc;
 using ZalmeMex.Api.Hubs;
 using ZalmeMex.Logic.Commands.DocumentConnections;
-using ZalmeMex.Logic.Queries.DocumentConnections;
 using ZalmeMex.ServiceInterfaces.Common;
 
 namespace ZalmeMex.Api.Controllers.Documents

@@ -53,7 +53,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis
             // 0.
             var averagePackageInDay = (decimal)10;
 
-            if (geisDocumentConfig.Service == GeisService.CargoExpress)
+            if (geisDocumentConfig.Service == GeisService.Cargo)
             {
                 using (var session = _factory.Create(true, true))
                 {
@@ -105,7 +105,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis
                     DateFrom = pickupDate,
                     DateTo = pickupDate.Date + config.PickupTimeTo,
                     CountItems = request.CourierDocument.Packages.Count,
-                    TotalWeight = geisDocumentConfig.Service == GeisService.CargoExpress ? averagePackageInDay : 0,
+                    TotalWeight = geisDocumentConfig.Service == GeisService.Cargo ? averagePackageInDay : 0,
                     Contact = new Client.Contact
                     {
                         Email = config.EmailCommunication,
@@ -124,11 +124,11 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis
                 NoteDriver = request.CourierDocument.Comment,
                 Reference = request.CourierDocument.Number,
                 PickUpDate = pickupDate,
-                MergedShipment = request.CourierDocument.Packages.Count > 1 && geisDocumentConfig.Service == GeisService.ConnectExpress,
-                MergedPackages = (request.CourierDocument.Packages.Count > 1 && geisDocumentConfig.Service == GeisService.ConnectExpress)
+                MergedShipment = request.CourierDocument.Packages.Count > 1 && geisDocumentConfig.Service == GeisService.Parcel,
+                MergedPackages = (request.CourierDocument.Packages.Count > 1 && geisDocumentConfig.Service == GeisService.Parcel)
                     ? MergedPackedParceList(request.CourierDocument) : null,
-                Weight = geisDocumentConfig.Service == GeisService.ConnectExpress ? request.CourierDocument.Packages.First().Weight : 0,
-                ExportItems = geisDocumentConfig.Service == GeisService.CargoExpress
+                Weight = geisDocumentConfig.Service == GeisService.Parcel ? request.CourierDocument.Packages.First().Weight : 0,
+                ExportItems = geisDocumentConfig.Service == GeisService.Cargo
                     ? ExportPackedCargoList(request.CourierDocument, geisDocumentConfig)
                     : null
             };
@@ -152,7 +152,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis
             {
                 var dok = await _courierDocumentRepository.FindByIdAsync(request.CourierDocument.Id);
 
-                if (geisDocumentConfig.Service == GeisService.ConnectExpress)
+                if (geisDocumentConfig.Service == GeisService.Parcel)
                 {
                     // The first package receives PackNumber and package i receives
                     // MergedPackNumbers[i - 1]. This relies on ElementAt walking Packages in the
@@ -172,7 +172,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis
                 }
 
                 // A cargo shipment has one number, and every package gets that same number.
-                if (geisDocumentConfig.Service == GeisService.CargoExpress)
+                if (geisDocumentConfig.Service == GeisService.Cargo)
                 {
                     for (var i = 0; i < request.CourierDocument.Packages.Count; i++)
                     {

@@ -85,30 +85,30 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
             {
                 switch (_polishPostDocumentConfig.ServiceType)
                 {
-                    case PolishPostServiceType.POST_PARCEL:
+                    case PolishPostServiceType.Kurier48:
                         packages.Add(PrzesylkaBiznesowa(pack, address));
                         break;
-                    case PolishPostServiceType.POST_PACK:
+                    case PolishPostServiceType.PaczkaPocztowa:
                         packages.Add(PaczkaPocztowa(pack, address));
                         break;
-                    case PolishPostServiceType.COMPANY_REGISTERED_MAIL:
+                    case PolishPostServiceType.PrzesyłkaPoleconaFirmowa:
                         packages.Add(PrzesylkaFirmowaPolecona(pack, address));
                         break;
-                    case PolishPostServiceType.COURIER_SERVICE:
+                    case PolishPostServiceType.Kurier24:
                         packages.Add(UslugaKurierska(pack, address));
                         break;
-                    case PolishPostServiceType.NEXT_PARCEL_ALLEGRO:
+                    case PolishPostServiceType.AllegroKurier48:
                         var pb = PrzesylkaBiznesowa(pack, address);
                         // Each marketplace service uses its own fixed delivery method id.
                         pb.relatedToAllegro = GetRelatedToAllegro("6eced786-aee4-47ba-9cb6-e24f8b1d3182");
                         packages.Add(pb);
                         break;
-                    case PolishPostServiceType.COURIER_SERVICE_ALLEGRO:
+                    case PolishPostServiceType.AllegroKurier24:
                         var us = UslugaKurierska(pack, address);
                         us.relatedToAllegro = GetRelatedToAllegro("ecddabd8-ee16-49e3-bf55-5a959b385364");
                         packages.Add(us);
                         break;
-                    case PolishPostServiceType.POST_PACK_ALLEGRO:
+                    case PolishPostServiceType.AllegroPunktyPocztaŻabkaOrlenRuch:
                         var up = UslugaPaczkowa(pack, address);
                         up.relatedToAllegro = GetRelatedToAllegro("d44995ed-edd2-4abb-999f-a56bd0f12a68");
                         packages.Add(up);

@@ -10,7 +10,6 @@ using System.Linq;
 using System.Net.Security;
 using System.Xml.Linq;
 using ZalmeMex.Common.Exceptions;
-using ZalmeMex.Common.Extensions;
 using ZalmeMex.Common.Helpers;
 using ZalmeMex.Common.Settings;
 using ZalmeMex.DataModel.Materials;

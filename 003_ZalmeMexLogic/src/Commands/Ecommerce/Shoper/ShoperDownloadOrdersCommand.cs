@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using RestSharp;
 using ZalmeMex.Common.Enums;
-using ZalmeMex.Common.Extensions;
 using ZalmeMex.Common.Logging;
 using ZalmeMex.DataModel.Common;
 using ZalmeMex.DataModel.Documents;
