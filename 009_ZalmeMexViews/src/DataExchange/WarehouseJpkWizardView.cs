@@ -94,8 +94,8 @@ namespace ZalmeMex.Views.DataExchange
         private void InitializeCriteria()
         {
             simpleButtonOk.Click += SimpleButtonOkOnClick;
-            dateEditFrom.DateTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddMonths(-1);
-            dateEditTo.DateTime = dateEditFrom.DateTime.AddMonths(1).AddDays(-1);
+            dateEditDateFrom.DateTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddMonths(-1);
+            dateEditDateTo.DateTime = dateEditDateFrom.DateTime.AddMonths(1).AddDays(-1);
 
             // The lookup shows the office name and keeps its code.
             lookUpEditTaxOffice.Properties.DataSource = TaxOffices.toCodeTaxOffice;
@@ -125,8 +125,8 @@ namespace ZalmeMex.Views.DataExchange
                 throw new InvalidOperationException("No file has been chosen.");
             }
 
-            criteria.DateFrom = dateEditFrom.DateTime.Date;
-            criteria.DateTo = dateEditTo.DateTime.Date;
+            criteria.DateFrom = dateEditDateFrom.DateTime.Date;
+            criteria.DateTo = dateEditDateTo.DateTime.Date;
             criteria.TaxOfficeReference = (int) lookUpEditTaxOffice.EditValue;
             criteria.FirstTime = checkEditFirstTime.Checked;
 
@@ -138,9 +138,9 @@ namespace ZalmeMex.Views.DataExchange
         private DateFilterDto Period => new DateFilterDto
         {
             DateFromAvailable = true,
-            DateFrom = dateEditFrom.DateTime.Date,
+            DateFrom = dateEditDateFrom.DateTime.Date,
             DateToAvailable = true,
-            DateTo = dateEditTo.DateTime.Date.AddDays(1).AddTicks(-1)
+            DateTo = dateEditDateTo.DateTime.Date.AddDays(1).AddTicks(-1)
         };
 
         /// <summary>

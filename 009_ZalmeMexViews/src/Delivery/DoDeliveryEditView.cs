@@ -34,7 +34,6 @@ namespace ZalmeMex.Views.Delivery
 
         protected override async Task PerformSaveAsync()
         {
-            gridViewItems.PostEditor();
             DataSource.Positions = (List<DeliveryDocumentPositionDto>) bindingSourceItems.DataSource;
             await ClientProvider.Provide<IDeliveryDocumentClient>().Receive(DataSource.Id, DataSource);
         }

@@ -59,13 +59,9 @@ namespace ZalmeMex.Views.Invoice
         /// </summary>
         public ICollection<ShippingDocumentDto> CheckedDocuments
         {
-            get
-            {
-                gridViewItems.PostEditor();
-                return (bindingSourceItems.DataSource as IEnumerable<ShippingDocumentDto> ?? Enumerable.Empty<ShippingDocumentDto>())
-                    .Where(x => x.Selected)
-                    .ToList();
-            }
+            get => (bindingSourceItems.DataSource as IEnumerable<ShippingDocumentDto> ?? Enumerable.Empty<ShippingDocumentDto>())
+                .Where(x => x.Selected)
+                .ToList();
         }
     }
 }

@@ -27,11 +27,7 @@ namespace ZalmeMex.Views.Production
 
         public ICollection<MaterialRecipeDto> Products
         {
-            get
-            {
-                gridViewItems.PostEditor();
-                return bindingSourceItems.DataSource as ICollection<MaterialRecipeDto>;
-            }
+            get => bindingSourceItems.DataSource as ICollection<MaterialRecipeDto>;
             set => bindingSourceItems.DataSource = value?.ToList() ?? new List<MaterialRecipeDto>();
         }
 

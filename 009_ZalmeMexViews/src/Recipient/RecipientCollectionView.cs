@@ -21,7 +21,6 @@ using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.BaseViews.Attributes;
 using ZalmeMex.Views.Cache;
 using ZalmeMex.Views.Common.Customization;
-using ZalmeMex.Views.Common.Reports;
 using ZalmeMex.Views.Common.Ribbon;
 using ZalmeMex.Views.Helpers;
 using ZalmeMex.Views.Helpers.DataHelpers;

@@ -1334,7 +1334,6 @@ namespace ZalmeMex.Views.Recipient
             // 
             // barManager1
             // 
-            this.barManager1.Name = "barManager1";
             this.barManager1.DockControls.Add(this.barDockControlTop);
             this.barManager1.DockControls.Add(this.barDockControlBottom);
             this.barManager1.DockControls.Add(this.barDockControlLeft);
@@ -1756,7 +1755,7 @@ namespace ZalmeMex.Views.Recipient
             this.lookUpEditType.Properties.DataSource = this.bindingSourceType;
             this.lookUpEditType.Properties.DisplayMember = "Name";
             this.lookUpEditType.StyleController = this.layoutControl7;
-            this.lookUpEditType.CustomDisplayText += new DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler(this.lookUpEditType_CustomDisplayText);
+            this.lookUpEditType.Properties.CustomDisplayText += new DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler(this.lookUpEditType_CustomDisplayText);
             // 
             // bindingSourceType
             // 
@@ -1820,7 +1819,7 @@ namespace ZalmeMex.Views.Recipient
             this.lookUpEditStatus.Properties.DataSource = this.bindingSourceStatus;
             this.lookUpEditStatus.Properties.DisplayMember = "Name";
             this.lookUpEditStatus.StyleController = this.layoutControl7;
-            this.lookUpEditStatus.CustomDisplayText += new DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler(this.lookUpEditStatus_CustomDisplayText);
+            this.lookUpEditStatus.Properties.CustomDisplayText += new DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler(this.lookUpEditStatus_CustomDisplayText);
             // 
             // bindingSourceStatus
             // 

@@ -36,7 +36,6 @@ namespace ZalmeMex.Views.Reservations
 
         protected override async Task PerformSaveAsync()
         {
-            gridViewItems.PostEditor();
             await ClientProvider.Provide<IShippingDocumentClient>().ReservationUpdate(DataSource.Id, (List<ReservationDto>) bindingSourceItems.DataSource);
         }
 

@@ -34,7 +34,6 @@ namespace ZalmeMex.Views.Shipping
 
         protected override async Task PerformSaveAsync()
         {
-            gridViewItems.PostEditor();
             DataSource.Positions = (List<ShippingDocumentPositionDto>) bindingSourceItems.DataSource;
             await ClientProvider.Provide<IShippingDocumentClient>().Release(DataSource);
         }

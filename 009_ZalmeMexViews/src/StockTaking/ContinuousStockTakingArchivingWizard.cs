@@ -46,7 +46,6 @@ namespace ZalmeMex.Views.StockTaking
 
         private async Task Run()
         {
-            gridViewItems.PostEditor();
             var positions = (bindingSourceItems.DataSource as IEnumerable<ContinuousStockTakingPositionDto> ?? Enumerable.Empty<ContinuousStockTakingPositionDto>())
                 .Where(x => x.Selected)
                 .Select(x => x.Id)

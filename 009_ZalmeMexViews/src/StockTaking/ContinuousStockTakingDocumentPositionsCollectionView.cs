@@ -15,7 +15,6 @@ using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.StockTakingService;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Common.Customization;
-using ZalmeMex.Views.Common.Reports;
 using ZalmeMex.Views.Common.Ribbon;
 using ZalmeMex.Views.Common.StatusBar;
 using ZalmeMex.Views.Common.WaitForm;

@@ -21,6 +21,9 @@ namespace ZalmeMex.ServiceInterfaces.CourierService
         public string TrackingUrl { get; set; } = "https://sprawdz.dhl.com.pl/szukaj.aspx?m=0&sn=";
 
         [DataMember]
+        public string ServiceUrl { get; set; } = "https://dhl24.com.pl/webapi2/provider/service.html?ws=1";
+
+        [DataMember]
         public string Username { get; set; }
 
         [DataMember]

@@ -163,6 +163,24 @@ namespace ZalmeMex.ServiceInterfaces.Ecommerce
         public int OrderStatusUpdateHours { get; set; } = 20;
 
         [DataMember]
+        public int OrderStatusUpdateDays { get; set; } = 20;
+
+        [DataMember]
+        public int OrderDownloadDays { get; set; } = 5;
+
+        [DataMember]
+        public int OrderStatusWaitingId { get; set; }
+
+        [DataMember]
+        public int OrderStatusInProgressId { get; set; }
+
+        [DataMember]
+        public int OrderStatusCanceledId { get; set; }
+
+        [DataMember]
+        public int OrderStatusFinishedId { get; set; }
+
+        [DataMember]
         public int OrderPackageNumberSendDays { get; set; } = 5;
 
         [DataMember]

@@ -72,6 +72,9 @@ namespace ZalmeMex.ServiceInterfaces.Ecommerce
         public bool UseB2B { get; set; }
 
         [DataMember]
+        public B2BSendTypePrice B2BSendPrice { get; set; }
+
+        [DataMember]
         public bool UseMaterialExternalReference { get; set; } = false;
 
         [DataMember]

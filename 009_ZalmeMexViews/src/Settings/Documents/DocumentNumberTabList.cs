@@ -40,7 +40,8 @@ namespace ZalmeMex.Views.Settings.Documents
                 var index = documentNumbers.FindIndex(x => x.Id == _documentNumber?.Id);
                 if (index >= 0)
                 {
-                    gridViewItems.FocusedRowHandle = gridViewItems.GetRowHandle(index);
+                    // The list is neither sorted nor grouped in the grid, so the row handle is the index.
+                    gridViewItems.FocusedRowHandle = index;
                 }
             }
             catch (Exception exception)

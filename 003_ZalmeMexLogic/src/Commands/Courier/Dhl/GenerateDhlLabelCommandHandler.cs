@@ -41,7 +41,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Dhl
             };
             // A new client on the default endpoint is built per call, using HTTPS transport
             // security.
-            var client = new DHL24WebapiPortClient();
+            var client = new DHL24WebapiPortClient(DHL24WebapiPortClient.EndpointConfiguration.DHL24WebapiPort, dhlConfig.ServiceUrl);
             var itemToPrint = new ItemToPrint
             {
                 labelType = dhlConfig.LabelType.ToString(),

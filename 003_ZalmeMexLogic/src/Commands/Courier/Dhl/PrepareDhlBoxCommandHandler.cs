@@ -52,7 +52,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Dhl
                 password = dhlConfig.Password
             };
 
-            var client = new DHL24WebapiPortClient();
+            var client = new DHL24WebapiPortClient(DHL24WebapiPortClient.EndpointConfiguration.DHL24WebapiPort, dhlConfig.ServiceUrl);
 
             var createShipmentRequest = new CreateShipmentRequest();
 

@@ -47,7 +47,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Dhl
                 password = dhlConfig.Password
             };
 
-            var client = new DHL24WebapiPortClient();
+            var client = new DHL24WebapiPortClient(DHL24WebapiPortClient.EndpointConfiguration.DHL24WebapiPort, dhlConfig.ServiceUrl);
             // Uses the tracking numbers from the request's copy; a document never booked has none
             // to send.
             var response = await client.getTrackAndTraceInfoAsync(authData, request.CourierDocument.TrackingNumbers);

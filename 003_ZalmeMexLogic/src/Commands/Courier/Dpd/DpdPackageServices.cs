@@ -86,8 +86,10 @@ namespace ZalmeMex.Logic.DpdService
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]
-    public class outputDocPageFormatDSPEnumV1
+    public enum outputDocPageFormatDSPEnumV1
     {
+        A4,
+        LBL_PRINTER,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dpdservices.dpd.com.pl/")]

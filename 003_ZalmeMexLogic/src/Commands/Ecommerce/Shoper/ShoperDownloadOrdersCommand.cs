@@ -65,11 +65,13 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
     private readonly MaterialRepository _material;
     private readonly DocumentNumberSettingRepository _documentNumberSettingRepository;
     private readonly PaymentWayHelper _paymentWayHelper;
+    private readonly Helpers.Documents.SequenceHelper _sequenceHelper;
 
     public ShoperDownloadOrdersCommandHandler(IMediator mediator, UnitOfWorkFactory factory,
       DocumentNumberRepository documentNumber, CountryRepository country, CurrencyRepository currency,
       Helpers.Courier.CourierDocumentHelper courierDocumentHelper, IWmsCache cache, MaterialRepository material,
-      DocumentNumberSettingRepository documentNumberSettingRepository, PaymentWayHelper paymentWayHelper)
+      DocumentNumberSettingRepository documentNumberSettingRepository, PaymentWayHelper paymentWayHelper,
+      Helpers.Documents.SequenceHelper sequenceHelper)
     {
       _mediator = mediator;
       _factory = factory;
@@ -81,6 +83,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
       _material = material;
       _documentNumberSettingRepository = documentNumberSettingRepository;
       _paymentWayHelper = paymentWayHelper;
+      _sequenceHelper = sequenceHelper;
     }
 
     /// <summary>

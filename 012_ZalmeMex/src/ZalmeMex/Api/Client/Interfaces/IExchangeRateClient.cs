@@ -21,6 +21,12 @@ namespace ZalmeMex.Api.Client.Interfaces
         [Get("/exchange-rates/{symbol}")]
         Task<ExchangeRateDto> ExchangeRate(string symbol, DateTime dataTime);
 
+        [Post("/exchange-rates")]
+        Task<long> Create([Body] ExchangeRateDto dto);
+
+        [Put("/exchange-rates/{id}")]
+        Task Update(long id, [Body] ExchangeRateDto dto);
+
         [Post("/exchange-rates/import")]
         Task Import();
 

@@ -227,6 +227,9 @@ namespace ZalmeMex.Api.Client.Interfaces
         [Get("/shipping-documents/{id}/edi-csv")]
         Task<string[]> EdiCsv(long id);
 
+        [Post("/shipping-documents/edi-csv")]
+        Task ImportEdiCsv(string documentNumber, string ownerReference, bool useExternalNumber, [Body] string[] lines);
+
         /// <summary>
         /// The invoice positions the document would give, computed by the server and not saved.
         /// </summary>
