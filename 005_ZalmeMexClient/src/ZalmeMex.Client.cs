@@ -17,7 +17,6 @@ using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.Utils.Win;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Controls;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
@@ -38,7 +37,6 @@ using ZalmeMex.Common.Settings;
 using ZalmeMex.Resources;
 using ZalmeMex.Views;
 using ZalmeMex.Views.BaseViews;
-using ZalmeMex.Views.BaseViews.BaseGridView;
 using ZalmeMex.Views.Cache;
 using ZalmeMex.Views.Common.Actions;
 using ZalmeMex.Views.Common.Customization;
@@ -47,6 +45,9 @@ using ZalmeMex.Views.Common.StatusBar;
 using ZalmeMex.Views.Helpers;
 using ZalmeMex.Views.Panel;
 using ZalmeMex.Views.Resources;
+using Captions = ZalmeMex.Resources.Captions;
+using ErrorMessages = ZalmeMex.Resources.ErrorMessages;
+using Messages = ZalmeMex.Resources.Messages;
 using ZalmeMex.Views.Settings;
 using ZalmeMex.Views.Users;
 
@@ -523,7 +524,7 @@ namespace ZalmeMex.Client
                                     groupMemberAttribute.Order);
                                 AccordionControlElement navBarSubGroup = null;
 
-                                if (mainViewGroupAttribute.SubGroup != Group.Null)
+                                if (mainViewGroupAttribute.SubGroup != Group.None)
                                 {
                                     var subGroupMemberAttribute =
                                         mainViewGroupAttribute.SubGroup.GetType()
@@ -828,7 +829,7 @@ namespace ZalmeMex.Client
             baseViewHost.HostedView.Visible = true;
             _visibleBaseViewHost = baseViewHost;
             ActivePage.Text = baseViewHost.Name;
-            SelectPage(WmsRibbonPage.OperationsPage);
+            SelectPage(WmsRibbonPage.Operations);
 
             // A non-empty customView is the folder path taken from a custom menu item's Hint, and
             // it loads that saved grid layout into the view.
@@ -1099,7 +1100,7 @@ namespace ZalmeMex.Client
                 GetPageSetting(forSelected).visibleBaseViewHost.HostedView.Visible = true;
             }
 
-            SelectPage(WmsRibbonPage.OperationsPage);
+            SelectPage(WmsRibbonPage.Operations);
         }
 
         /// <summary>
@@ -1163,12 +1164,12 @@ namespace ZalmeMex.Client
         private void DisableRibbon()
         {
             _disabled = true;
-            SelectPage(WmsRibbonPage.OperationsPage);
-            GetRibbonPage(WmsRibbonPage.PrintPage).Visible = false;
-            GetRibbonPage(WmsRibbonPage.SettingsPage).Visible = false;
-            GetRibbonPage(WmsRibbonPage.ImportPage).Visible = false;
-            RemoveButtonFromRibbon(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.MainMenu, Captions.MainMenu);
-            RemoveRibbonPageGroup(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.MainMenu);
+            SelectPage(WmsRibbonPage.Operations);
+            GetRibbonPage(WmsRibbonPage.PrintOuts).Visible = false;
+            GetRibbonPage(WmsRibbonPage.Settings).Visible = false;
+            GetRibbonPage(WmsRibbonPage.DataImport).Visible = false;
+            RemoveButtonFromRibbon(WmsRibbonPage.Operations, WmsRibbonPageGroup.MainMenu, Captions.MainMenu);
+            RemoveRibbonPageGroup(WmsRibbonPage.Operations, WmsRibbonPageGroup.MainMenu);
         }
 
         /// <summary>
@@ -1178,10 +1179,10 @@ namespace ZalmeMex.Client
         private void EnableRibbon()
         {
             _disabled = false;
-            SelectPage(WmsRibbonPage.OperationsPage);
-            GetRibbonPage(WmsRibbonPage.PrintPage).Visible = true;
-            GetRibbonPage(WmsRibbonPage.SettingsPage).Visible = true;
-            GetRibbonPage(WmsRibbonPage.ImportPage).Visible = true;
+            SelectPage(WmsRibbonPage.Operations);
+            GetRibbonPage(WmsRibbonPage.PrintOuts).Visible = true;
+            GetRibbonPage(WmsRibbonPage.Settings).Visible = true;
+            GetRibbonPage(WmsRibbonPage.DataImport).Visible = true;
             AddStandardCommonRibbonButtons();
             RemoveFinishOnlyViewButton();
             SetVisibilityOfRibbonPages();
@@ -1236,19 +1237,19 @@ namespace ZalmeMex.Client
                     AddStandardGridViewExportRibbonItems();
                 }
 
-                if (standardCommandsAttribute.DefinesCommand(StandardRibbonCommand.ColumnChooser))
+                if (standardCommandsAttribute.DefinesCommand(StandardRibbonCommand.ShowColumnChooser))
                     AddStandardColumnChooserButton();
 
                 if (standardCommandsAttribute.DefinesCommand(StandardRibbonCommand.Refresh))
                     AddStandardRefreshRibbonItem();
 
-                if (standardCommandsAttribute.DefinesCommand(StandardRibbonCommand.ShowHideFilterRow))
+                if (standardCommandsAttribute.DefinesCommand(StandardRibbonCommand.ShowFilter))
                     AddStandardShowHideFilterRow();
 
-                if (standardCommandsAttribute.DefinesCommand(StandardRibbonCommand.OrganizeView))
+                if (standardCommandsAttribute.DefinesCommand(StandardRibbonCommand.OrganizationView))
                     AddOrganizeViewButton();
 
-                if (standardCommandsAttribute.DefinesCommand(StandardRibbonCommand.ViewCustomization))
+                if (standardCommandsAttribute.DefinesCommand(StandardRibbonCommand.CustomizationGroup))
                     AddStandardViewCustomizationGroup();
             }
 
@@ -1367,44 +1368,44 @@ namespace ZalmeMex.Client
             if (standardCommandsAttribute != null)
             {
                 if (standardCommandsAttribute.DefinesCommand(StandardRibbonCommand.Export))
-                    RemoveRibbonPageGroup(WmsRibbonPage.ExportPage, WmsRibbonPageGroup.Export);
+                    RemoveRibbonPageGroup(WmsRibbonPage.DataExport, WmsRibbonPageGroup.Export);
 
                 if (standardCommandsAttribute.DefinesCommand(StandardRibbonCommand.Refresh) ||
-                    standardCommandsAttribute.DefinesCommand(StandardRibbonCommand.ShowHideFilterRow) ||
-                    standardCommandsAttribute.DefinesCommand(StandardRibbonCommand.ColumnChooser))
-                    RemoveRibbonPageGroup(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.StandardView);
+                    standardCommandsAttribute.DefinesCommand(StandardRibbonCommand.ShowFilter) ||
+                    standardCommandsAttribute.DefinesCommand(StandardRibbonCommand.ShowColumnChooser))
+                    RemoveRibbonPageGroup(WmsRibbonPage.Operations, WmsRibbonPageGroup.View);
 
-                if (standardCommandsAttribute.DefinesCommand(StandardRibbonCommand.ViewCustomization))
-                    RemoveRibbonPageGroup(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.ViewCustomization);
+                if (standardCommandsAttribute.DefinesCommand(StandardRibbonCommand.CustomizationGroup))
+                    RemoveRibbonPageGroup(WmsRibbonPage.Operations, WmsRibbonPageGroup.ViewActions);
             }
 
             if (baseView.GetType().GetCustomAttributes(typeof(RibbonReportsCommandAttribute), false).Length != 0)
             {
                 // The print group stays while another active view can still print.
                 if (_activeViews.Count == 0 || _activeViews.All(v => !(v is IPrintableReportView)))
-                    RemoveRibbonPageGroup(WmsRibbonPage.PrintPage, WmsRibbonPageGroup.Print);
+                    RemoveRibbonPageGroup(WmsRibbonPage.PrintOuts, WmsRibbonPageGroup.Print);
             }
 
             // The grid layout group is always removed on hide. AddStandardGridRibbonItems
             // recreates it for the next view that asks for grid commands.
-            RemoveRibbonPageGroup(WmsRibbonPage.SettingsPage, WmsRibbonPageGroup.GridLayout);
+            RemoveRibbonPageGroup(WmsRibbonPage.Settings, WmsRibbonPageGroup.GridLayout);
         }
 
         private RibbonPage GetRibbonPage(WmsRibbonPage page)
         {
             switch (page)
             {
-                case WmsRibbonPage.OperationsPage:
+                case WmsRibbonPage.Operations:
                     return operationsRibbonPage;
-                case WmsRibbonPage.PrintPage:
+                case WmsRibbonPage.PrintOuts:
                     return printRibbonPage;
-                case WmsRibbonPage.ExportPage:
+                case WmsRibbonPage.DataExport:
                     return exportRibbonPage;
-                case WmsRibbonPage.HelpPage:
+                case WmsRibbonPage.Help:
                     return helpRibbonPage;
-                case WmsRibbonPage.SettingsPage:
+                case WmsRibbonPage.Settings:
                     return settingsRibbonPage;
-                case WmsRibbonPage.ImportPage:
+                case WmsRibbonPage.DataImport:
                     return importRibbonPage;
                 default:
                     throw new ArgumentOutOfRangeException(nameof(page));
@@ -1925,11 +1926,11 @@ namespace ZalmeMex.Client
 
         private void AddStandardShowHideFilterRow()
         {
-            AddRibbonPageGroupIfNotExist(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.StandardView);
+            AddRibbonPageGroupIfNotExist(WmsRibbonPage.Operations, WmsRibbonPageGroup.View);
             if (DoesRibbonButtonExist(Captions.ShowFilterRow))
                 return;
 
-            AddButtonToRibbon(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.StandardView, Captions.ShowFilterRow,
+            AddButtonToRibbon(WmsRibbonPage.Operations, WmsRibbonPageGroup.View, Captions.ShowFilterRow,
                 Icons.Filter32, () =>
                 {
                     var baseView = FindSelectedBaseView();
@@ -1946,11 +1947,11 @@ namespace ZalmeMex.Client
 
         private void AddStandardColumnChooserButton()
         {
-            AddRibbonPageGroupIfNotExist(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.StandardView);
+            AddRibbonPageGroupIfNotExist(WmsRibbonPage.Operations, WmsRibbonPageGroup.View);
             if (DoesRibbonButtonExist(Captions.VisiblemColumsSelection))
                 return;
 
-            AddButtonToRibbon(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.StandardView,
+            AddButtonToRibbon(WmsRibbonPage.Operations, WmsRibbonPageGroup.View,
                 Captions.VisiblemColumsSelection, Icons.Table3d48, () =>
                 {
                     var baseView = FindSelectedBaseView();
@@ -1966,11 +1967,11 @@ namespace ZalmeMex.Client
 
         private void AddOrganizeViewButton()
         {
-            AddRibbonPageGroupIfNotExist(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.StandardView);
+            AddRibbonPageGroupIfNotExist(WmsRibbonPage.Operations, WmsRibbonPageGroup.View);
             if (DoesRibbonButtonExist(Captions.OrganizeView))
                 return;
 
-            AddButtonToRibbon(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.StandardView, Captions.OrganizeView,
+            AddButtonToRibbon(WmsRibbonPage.Operations, WmsRibbonPageGroup.View, Captions.OrganizeView,
                 Icons.Grid48, async () =>
                 {
                     var baseView = FindSelectedBaseView();
@@ -1988,11 +1989,11 @@ namespace ZalmeMex.Client
 
         private void AddStandardRefreshRibbonItem()
         {
-            AddRibbonPageGroupIfNotExist(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.StandardView);
+            AddRibbonPageGroupIfNotExist(WmsRibbonPage.Operations, WmsRibbonPageGroup.View);
             if (DoesRibbonButtonExist(Captions.RefreshView))
                 return;
 
-            AddAsyncButtonToRibbon(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.StandardView, Captions.RefreshView,
+            AddAsyncButtonToRibbon(WmsRibbonPage.Operations, WmsRibbonPageGroup.View, Captions.RefreshView,
                 Icons.Refresh48, async () =>
                 {
                     var baseView = FindSelectedBaseView();
@@ -2012,11 +2013,11 @@ namespace ZalmeMex.Client
         /// </summary>
         private void AddStandardViewCustomizationGroup()
         {
-            AddRibbonPageGroupIfNotExist(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.ViewCustomization);
+            AddRibbonPageGroupIfNotExist(WmsRibbonPage.Operations, WmsRibbonPageGroup.ViewActions);
             if (DoesRibbonButtonExist(Captions.OrganizeView))
                 return;
 
-            AddAsyncButtonToRibbon(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.ViewCustomization,
+            AddAsyncButtonToRibbon(WmsRibbonPage.Operations, WmsRibbonPageGroup.ViewActions,
                 Captions.OrganizeView, Icons.Grid48, async () =>
                 {
                     var baseView = FindSelectedBaseView();
@@ -2031,7 +2032,7 @@ namespace ZalmeMex.Client
                         await dataHelper.ShowCustomizationForm();
                 }, true, WmsActions.OrganizeView, false, Shortcut.F11);
 
-            AddAsyncSubButtonToRibbon(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.ViewCustomization,
+            AddAsyncSubButtonToRibbon(WmsRibbonPage.Operations, WmsRibbonPageGroup.ViewActions,
                 WmsActions.OrganizeView, Captions.RefreshView, Icons.Refresh48, async () =>
                 {
                     var baseView = FindSelectedBaseView();
@@ -2044,7 +2045,7 @@ namespace ZalmeMex.Client
                     await baseView.ForceLoadData();
                 }, true, Shortcut.F5);
 
-            AddSubButtonToRibbon(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.ViewCustomization,
+            AddSubButtonToRibbon(WmsRibbonPage.Operations, WmsRibbonPageGroup.ViewActions,
                 WmsActions.OrganizeView, Captions.VisiblemColumsSelection, Icons.Table3d48, () =>
                 {
                     var baseView = FindSelectedBaseView();
@@ -2063,12 +2064,12 @@ namespace ZalmeMex.Client
         /// </summary>
         private void AddStandardGridRibbonItems()
         {
-            if (DoesRibbonPageGroupExist(WmsRibbonPage.SettingsPage, WmsRibbonPageGroup.GridLayout))
+            if (DoesRibbonPageGroupExist(WmsRibbonPage.Settings, WmsRibbonPageGroup.GridLayout))
                 return;
 
-            AddRibbonPageGroupIfNotExist(WmsRibbonPage.SettingsPage, WmsRibbonPageGroup.GridLayout);
+            AddRibbonPageGroupIfNotExist(WmsRibbonPage.Settings, WmsRibbonPageGroup.GridLayout);
 
-            AddButtonToRibbon(WmsRibbonPage.SettingsPage, WmsRibbonPageGroup.GridLayout, "Przywróc domyślny układ",
+            AddButtonToRibbon(WmsRibbonPage.Settings, WmsRibbonPageGroup.GridLayout, "Przywróc domyślny układ",
                 Icons.TableRestore, () =>
                 {
                     var baseView = FindSelectedBaseView();
@@ -2086,7 +2087,7 @@ namespace ZalmeMex.Client
                     }
                 });
 
-            AddButtonToRibbon(WmsRibbonPage.SettingsPage, WmsRibbonPageGroup.GridLayout, "Zapisz widok użytkownika",
+            AddButtonToRibbon(WmsRibbonPage.Settings, WmsRibbonPageGroup.GridLayout, "Zapisz widok użytkownika",
                 Icons.TableSave, () =>
                 {
                     var baseView = FindSelectedBaseView();
@@ -2106,16 +2107,16 @@ namespace ZalmeMex.Client
 
         private void AddStandardReportRibbonItems()
         {
-            if (DoesRibbonPageGroupExist(WmsRibbonPage.PrintPage, WmsRibbonPageGroup.Print))
+            if (DoesRibbonPageGroupExist(WmsRibbonPage.PrintOuts, WmsRibbonPageGroup.Print))
                 return;
 
-            AddRibbonPageGroupIfNotExist(WmsRibbonPage.PrintPage, WmsRibbonPageGroup.Print);
+            AddRibbonPageGroupIfNotExist(WmsRibbonPage.PrintOuts, WmsRibbonPageGroup.Print);
 
-            AddButtonToRibbon(WmsRibbonPage.PrintPage, WmsRibbonPageGroup.Print, "Drukuj", Icons.Printer48,
+            AddButtonToRibbon(WmsRibbonPage.PrintOuts, WmsRibbonPageGroup.Print, "Drukuj", Icons.Printer48,
                 () => FindSelectedPrintableReportView()?.ShowPrintDialog());
-            AddButtonToRibbon(WmsRibbonPage.PrintPage, WmsRibbonPageGroup.Print, "Podgląd wydruku",
+            AddButtonToRibbon(WmsRibbonPage.PrintOuts, WmsRibbonPageGroup.Print, "Podgląd wydruku",
                 Icons.PrintPreview48, () => FindSelectedPrintableReportView()?.ShowPrintPreview());
-            AddButtonToRibbon(WmsRibbonPage.PrintPage, WmsRibbonPageGroup.Print, "Projektant wydruku",
+            AddButtonToRibbon(WmsRibbonPage.PrintOuts, WmsRibbonPageGroup.Print, "Projektant wydruku",
                 Icons.ReportDesigner48, () => FindSelectedPrintableReportView()?.ShowReportDesigner());
         }
 
@@ -2125,38 +2126,38 @@ namespace ZalmeMex.Client
         /// </summary>
         private void AddStandardGridViewExportRibbonItems()
         {
-            if (DoesRibbonPageGroupExist(WmsRibbonPage.ExportPage, WmsRibbonPageGroup.Export))
+            if (DoesRibbonPageGroupExist(WmsRibbonPage.DataExport, WmsRibbonPageGroup.Export))
                 return;
 
-            AddRibbonPageGroupIfNotExist(WmsRibbonPage.ExportPage, WmsRibbonPageGroup.Export);
+            AddRibbonPageGroupIfNotExist(WmsRibbonPage.DataExport, WmsRibbonPageGroup.Export);
 
-            AddAsyncButtonToRibbon(WmsRibbonPage.ExportPage, WmsRibbonPageGroup.Export, "Excel 97-2003", Icons.Export,
+            AddAsyncButtonToRibbon(WmsRibbonPage.DataExport, WmsRibbonPageGroup.Export, "Excel 97-2003", Icons.Export,
                 () => ExportFocusedGridView(GridViewExportFileType.Xls));
-            AddAsyncButtonToRibbon(WmsRibbonPage.ExportPage, WmsRibbonPageGroup.Export, "Excel 2007-2015", Icons.Export,
+            AddAsyncButtonToRibbon(WmsRibbonPage.DataExport, WmsRibbonPageGroup.Export, "Excel 2007-2015", Icons.Export,
                 () => ExportFocusedGridView(GridViewExportFileType.Xlsx));
-            AddAsyncButtonToRibbon(WmsRibbonPage.ExportPage, WmsRibbonPageGroup.Export, "PDF", Icons.Export,
+            AddAsyncButtonToRibbon(WmsRibbonPage.DataExport, WmsRibbonPageGroup.Export, "PDF", Icons.Export,
                 () => ExportFocusedGridView(GridViewExportFileType.Pdf));
-            AddAsyncButtonToRibbon(WmsRibbonPage.ExportPage, WmsRibbonPageGroup.Export, "RTF", Icons.Export,
+            AddAsyncButtonToRibbon(WmsRibbonPage.DataExport, WmsRibbonPageGroup.Export, "RTF", Icons.Export,
                 () => ExportFocusedGridView(GridViewExportFileType.Rtf));
-            AddAsyncButtonToRibbon(WmsRibbonPage.ExportPage, WmsRibbonPageGroup.Export, "HTML", Icons.Export,
+            AddAsyncButtonToRibbon(WmsRibbonPage.DataExport, WmsRibbonPageGroup.Export, "HTML", Icons.Export,
                 () => ExportFocusedGridView(GridViewExportFileType.Html));
-            AddAsyncButtonToRibbon(WmsRibbonPage.ExportPage, WmsRibbonPageGroup.Export, "CSV", Icons.Export,
+            AddAsyncButtonToRibbon(WmsRibbonPage.DataExport, WmsRibbonPageGroup.Export, "CSV", Icons.Export,
                 () => ExportFocusedGridView(GridViewExportFileType.Csv));
-            AddAsyncButtonToRibbon(WmsRibbonPage.ExportPage, WmsRibbonPageGroup.Export, "Tekst", Icons.Export,
+            AddAsyncButtonToRibbon(WmsRibbonPage.DataExport, WmsRibbonPageGroup.Export, "Tekst", Icons.Export,
                 () => ExportFocusedGridView(GridViewExportFileType.Text));
         }
 
         private void AddFinishOnlyViewButton(Action action)
         {
-            AddRibbonPageGroupIfNotExist(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.OnlyView);
-            AddButtonToRibbon(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.OnlyView, Captions.Exit, Icons.Ok48,
+            AddRibbonPageGroupIfNotExist(WmsRibbonPage.Operations, WmsRibbonPageGroup.OnlyView);
+            AddButtonToRibbon(WmsRibbonPage.Operations, WmsRibbonPageGroup.OnlyView, Captions.Exit, Icons.Ok48,
                 action);
         }
 
         private void RemoveFinishOnlyViewButton()
         {
-            RemoveButtonFromRibbon(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.OnlyView, Captions.Exit);
-            RemoveRibbonPageGroup(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.OnlyView);
+            RemoveButtonFromRibbon(WmsRibbonPage.Operations, WmsRibbonPageGroup.OnlyView, Captions.Exit);
+            RemoveRibbonPageGroup(WmsRibbonPage.Operations, WmsRibbonPageGroup.OnlyView);
         }
 
         /// <summary>
@@ -2165,12 +2166,12 @@ namespace ZalmeMex.Client
         /// </summary>
         private void AddStandardCommonRibbonButtons()
         {
-            AddRibbonPageGroupIfNotExist(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.MainMenu);
-            AddButtonToRibbon(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.MainMenu, Captions.MainMenu,
+            AddRibbonPageGroupIfNotExist(WmsRibbonPage.Operations, WmsRibbonPageGroup.MainMenu);
+            AddButtonToRibbon(WmsRibbonPage.Operations, WmsRibbonPageGroup.MainMenu, Captions.MainMenu,
                 Icons.Menu2_48, ShowOrHideCustomizationForm, true, WmsActions.MainMenu);
-            AddSubButtonToRibbon(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.MainMenu, WmsActions.MainMenu,
+            AddSubButtonToRibbon(WmsRibbonPage.Operations, WmsRibbonPageGroup.MainMenu, WmsActions.MainMenu,
                 Captions.ShowPanel, Icons.Funcions48, ShowMainPanel);
-            AddSubButtonToRibbon(WmsRibbonPage.OperationsPage, WmsRibbonPageGroup.MainMenu, WmsActions.MainMenu,
+            AddSubButtonToRibbon(WmsRibbonPage.Operations, WmsRibbonPageGroup.MainMenu, WmsActions.MainMenu,
                 Captions.Logout, Icons.Logout48, CreateFileAndRestart);
         }
 

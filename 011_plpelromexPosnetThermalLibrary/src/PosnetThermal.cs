@@ -52,7 +52,7 @@ namespace pl.pelromex.PosnetThermalLibrary
 
         public enum TrybDzialania { onLine, offLine};
         public enum TrybyKaucji { kaucjaPobrana = 6, kaucjaWydana = 10, kaucjaStornoKaucjiPobranej = 7, kaucjaStornoKaucjiWydanej = 11 };
-        public enum KodowanieZnakow { std_Mazovia = 1, std_CP1250 = 2 };
+        public enum KodowanieZnakow { std_Mazovia = 1, std_CP1250 = 2, LatinII = 3 };
 
 
         #endregion
@@ -348,6 +348,7 @@ namespace pl.pelromex.PosnetThermalLibrary
 
             switch (standard)
             {
+                case KodowanieZnakow.LatinII:
                 case KodowanieZnakow.std_Mazovia:
                     wyslijSekwencjeZZakonczeniemMazovia(sekwencja);
                     break;
@@ -421,6 +422,7 @@ namespace pl.pelromex.PosnetThermalLibrary
 
             switch (standard)
             {
+                case KodowanieZnakow.LatinII:
                 case KodowanieZnakow.std_Mazovia:
                     wyslijSekwencjeZZakonczeniemMazovia(sekwencja);
                     break;
@@ -467,6 +469,7 @@ namespace pl.pelromex.PosnetThermalLibrary
 
             switch (standard)
             {
+                case KodowanieZnakow.LatinII:
                 case KodowanieZnakow.std_Mazovia:
                     wyslijSekwencjeZZakonczeniemMazovia(sekwencja);
                     break;
@@ -518,6 +521,7 @@ namespace pl.pelromex.PosnetThermalLibrary
 
             switch (standard)
             {
+                case KodowanieZnakow.LatinII:
                 case KodowanieZnakow.std_Mazovia:
                     wyslijSekwencjeZZakonczeniemMazovia(sekwencja);
                     break;
@@ -696,6 +700,7 @@ namespace pl.pelromex.PosnetThermalLibrary
 
             switch (standard)
             {
+                case KodowanieZnakow.LatinII:
                 case KodowanieZnakow.std_Mazovia:
                     wyslijSekwencjeZZakonczeniemMazovia(sekwencja);
                     break;
@@ -1230,9 +1235,9 @@ namespace pl.pelromex.PosnetThermalLibrary
         private void wyslijSekwencjeZZakonczeniemMazovia(string sekwencja)
         {
             string msgString = sekwencja;
-            Byte[] msg = Encoding.Default.GetBytes(msgString);
+            Byte[] msg = (standard == KodowanieZnakow.LatinII ? Encoding.GetEncoding(852) : Encoding.Default).GetBytes(msgString);
 
-            for (int i = 0; i < msg.Length; i++)
+            for (int i = 0; standard == KodowanieZnakow.std_Mazovia && i < msg.Length; i++)
             {
                 byte byteznaku = msg[i];
 
@@ -1468,7 +1473,8 @@ namespace pl.pelromex.PosnetThermalLibrary
                 
                     // Handshake is set after Open, which SerialPort allows on an open port.
                     // XOnXOff flow control is in effect for every later write.
-                    sp.DiscardNull = true;
+                    // Mono's SerialPort throws NotImplementedException on DiscardNull = true; the port works without it.
+                    try { sp.DiscardNull = true; } catch (NotImplementedException) { }
                     sp.Handshake = Handshake.XOnXOff;
                     locCzyPortOtwarty = true;
 

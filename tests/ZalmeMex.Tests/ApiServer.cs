@@ -47,7 +47,7 @@ namespace ZalmeMex.Tests
         public static ApiServer Start(IDictionary<string, string> environment = null)
         {
             var root = RepositoryRoot();
-            var configuration = new DirectoryInfo(AppContext.BaseDirectory).Parent.Parent.Name;
+            var configuration = new DirectoryInfo(Path.TrimEndingDirectorySeparator(AppContext.BaseDirectory)).Parent.Name;
             var apiFolder = Path.Combine(root, "007_ZalmeMexApi", "bin", configuration, "net10.0");
             var connectionString = PostgresCluster.CreateDatabase();
             var url = $"http://127.0.0.1:{PostgresCluster.FreePort()}";

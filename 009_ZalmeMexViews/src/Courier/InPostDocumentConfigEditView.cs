@@ -93,6 +93,9 @@ namespace ZalmeMex.Views.Courier
                 checkedComboBoxEditAddictionalServices.EditValue = null;
             }
 
+            // The two rules below name Polish Post products (Paczka, Pocztex, Guarantee levels) from another
+            // version of this config; the InPost enums hold InPost API literals and have none of them.
+#if false
             // These four service types allow no extra services. Disabling does not change an
             // item's check state.
             if ((InpostServiceTypeEnum) lookUpEditService.EditValue == InpostServiceTypeEnum.PaczkaPaczkomat ||
@@ -128,6 +131,7 @@ namespace ZalmeMex.Views.Courier
                         x.Enabled = false;
                     });
             }
+#endif
         }
 
 

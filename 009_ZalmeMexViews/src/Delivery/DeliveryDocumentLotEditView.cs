@@ -262,7 +262,7 @@ namespace ZalmeMex.Views.Delivery
             gridControl1.EmbeddedNavigator.ToolTipTitle = resources.GetString("gridControl1.EmbeddedNavigator.ToolTipTitle");
             gridControl1.MainView = gridView1;
             gridControl1.Name = "gridControl1";
-            gridControl1.ViewCollection.AddRange(new BaseView[] { gridView1 });
+            gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { gridView1 });
             // 
             // gridView1
             // 

@@ -58,7 +58,7 @@ namespace ZalmeMex.Views.Materials
         private void SetDates()
         {
             var dateRange = (DateRangeEnum) lookUpEditDateRange.EditValue;
-            if (dateRange == DateRangeEnum.Period)
+            if (dateRange == DateRangeEnum.Custom)
             {
                 // Enable everything first so the next two lines only need to narrow the date
                 // editors to their checkboxes.

@@ -376,7 +376,7 @@ namespace ZalmeMex.Views.Production
             gridControl.Name = "gridControl";
             gridControl.RepositoryItems.AddRange(new RepositoryItem[] { repositoryItemTextEditQuantity, repositoryItemSearchLookUpEditMachine });
             gridControl.TabStop = false;
-            gridControl.ViewCollection.AddRange(new BaseView[] { gridView });
+            gridControl.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { gridView });
 
             // materialMachinesBindingSource
             materialMachinesBindingSource.DataSource = typeof(MaterialMachineDto);

@@ -41,7 +41,7 @@ namespace ZalmeMex.Views.Production
             _mainView = GetGridView();
             _level1View = GetGridView();
             _gridControl = new GridControl { MainView = _mainView, Dock = System.Windows.Forms.DockStyle.Fill };
-            _gridControl.ViewCollection.AddRange(new BaseView[] { _mainView, _level1View });
+            _gridControl.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { _mainView, _level1View });
 
             Controls.Add(_gridControl);
         }

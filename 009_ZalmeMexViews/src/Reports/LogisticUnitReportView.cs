@@ -335,8 +335,7 @@ namespace ZalmeMex.Views.Reports
                     if (MessageBoxHelper.Question(Messages.TheTaskHasBeenAddedCorrectlyGoToTaskView) ==
                         DialogResult.Yes)
                         await InvokeShowViewRequest(
-                            new ShowViewRequestEventArgs(typeof(TaskQueueView), false,
-                                showInView: false));
+                            new ShowViewRequestEventArgs(typeof(TaskQueueView), false));
                 }
             }
         }

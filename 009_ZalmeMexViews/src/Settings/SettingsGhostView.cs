@@ -247,7 +247,7 @@ namespace ZalmeMex.Views.Settings
 			// The check runs behind a wait form, and the dialog below opens only after it
 			// finishes. A failed check shows an error, then still opens the dialog with CanUpdate
 			// false.
-			WaitForm.Do.ActionWithWaitForm(Resources.Messages.CheckingForUpdatesPleaseWait, this, () =>
+			Common.WaitForm.Do.ActionWithWaitForm(Resources.Messages.CheckingForUpdatesPleaseWait, this, () =>
 			{
 				try
 				{

@@ -451,7 +451,7 @@ namespace ZalmeMex.Views.Shipping
             // 
             // shippingDocumentDtoBindingSource
             // 
-            this.shippingDocumentDtoBindingSource.DataSource = typeof(ZalmeMex.ServiceInterfaces.ShippingService.ShippingDocumentDto);
+            this.shippingDocumentDtoBindingSource.DataSource = typeof(ZalmeMex.ServiceInterfaces.ShipmentService.ShippingDocumentDto);
             // 
             // gridControl
             // 
@@ -583,7 +583,7 @@ namespace ZalmeMex.Views.Shipping
             // 
             // positionsBindingSource
             // 
-            this.positionsBindingSource.DataSource = typeof(ZalmeMex.ServiceInterfaces.ShippingService.ShippingDocumentPositionDto);
+            this.positionsBindingSource.DataSource = typeof(ZalmeMex.ServiceInterfaces.ShipmentService.ShippingDocumentPositionDto);
             // 
             // colSingleUnitPriceInCurrency
             // 
@@ -1380,7 +1380,7 @@ namespace ZalmeMex.Views.Shipping
             // 
             // bindingSourceConnectedServices
             // 
-            this.bindingSourceConnectedServices.DataSource = typeof(ZalmeMex.ServiceInterfaces.ShippingService.ShippingDocumentConnectedServiceDto);
+            this.bindingSourceConnectedServices.DataSource = typeof(ZalmeMex.ServiceInterfaces.ShipmentService.ShippingDocumentConnectedServiceDto);
             // 
             // groupControlConnectedServices
             // 

@@ -123,7 +123,7 @@ namespace ZalmeMex.Views.StockTaking
         /// </summary>
         protected override async Task LoadDataAsync()
         {
-            var client = this.ClientProvider.Provide<IContinuousStockTakingClient>();
+            var client = ClientProvider.Provide<IContinuousStockTakingClient>();
 
             bindingSourceDocuments.DataSource = (await client.List(new ContinuousStockTakingDocumentFilterDto
             {
@@ -148,7 +148,7 @@ namespace ZalmeMex.Views.StockTaking
                 // The loading panel is hidden only after a successful await. If the Positions call
                 // throws, the panel stays visible.
                 positionsGridView.ShowLoadingPanel();
-                var client = this.ClientProvider.Provide<IContinuousStockTakingClient>();
+                var client = ClientProvider.Provide<IContinuousStockTakingClient>();
 
                 bindingSourcePositions.DataSource =
                     (await client.Positions(_currentDocument.Id, new ContinuousStockTakingPositionFilterDto
@@ -200,7 +200,7 @@ namespace ZalmeMex.Views.StockTaking
             }
 
             var item = GridViewHelper.GetRow<ContinuousStockTakingPositionDto>(view, e.RowHandle);
-            var client = this.ClientProvider.Provide<IContinuousStockTakingClient>();
+            var client = ClientProvider.Provide<IContinuousStockTakingClient>();
             this.FetchMasterRowChildren<ContinuousStockTakingDto>(e, client.PositionItems(item.Id)
                 );
         }

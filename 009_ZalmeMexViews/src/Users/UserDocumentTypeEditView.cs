@@ -187,7 +187,7 @@ namespace ZalmeMex.Views.Users
             gridControl.MainView = gridView;
             gridControl.Name = "gridControl";
             gridControl.RepositoryItems.AddRange(new RepositoryItem[] {repositoryItemCheckedComboBoxEdit1});
-            gridControl.ViewCollection.AddRange(new BaseView[] {gridView});
+            gridControl.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {gridView});
 
             resources.ApplyResources(gridView, "gridView");
             gridView.Columns.AddRange(new[] {colDocumentType, colAllVisible, colVisibleDocumentNumbers, colId});

@@ -23,6 +23,11 @@ namespace ZalmeMex.ServiceInterfaces.LogisticUnitService
         [DataMember]
         public decimal? NetUnitPrice { get; set; }
 
+        /// <summary>
+        /// Stock value of the unit: quantity times net unit price, null when either is unset.
+        /// </summary>
+        public decimal? Value => Quantity * NetUnitPrice;
+
         [DataMember]
         public decimal? Weight { get; set; }
 

@@ -513,7 +513,6 @@ namespace ZalmeMex.Common.RightSystem
         WithdrawsPrint = 506,
         WithdrawsSetVatPrices = 507,
         WithdrawsSettlement = 508,
-        Wms = 509,
         Workflow = 510,
         WorkflowEditTransitDestination = 511,
         WorkflowErrorCenter = 512,

@@ -896,7 +896,7 @@ namespace ZalmeMex.Logic.Commands.Users
 
         private async Task CreateRightsTree(CancellationToken cancellationToken = default)
         {
-            var rights = FluentRightTree.HasRoot(RightEnum.Wms)
+            var rights = FluentRightTree.HasRoot(RightEnum.Root)
                 .WalkToRoot()
                 .HasChild(RightEnum.DailySafeHandle)
                 .HasChild(RightEnum.DailySafeAddWorker)

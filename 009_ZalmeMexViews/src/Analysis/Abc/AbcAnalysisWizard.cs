@@ -576,7 +576,7 @@ namespace ZalmeMex.Views.Analysis.Abc
             gridControlMaterials.EmbeddedNavigator.ToolTipTitle = resources.GetString("gridControlMaterials.EmbeddedNavigator.ToolTipTitle");
             gridControlMaterials.MainView = gridViewMaterials;
             gridControlMaterials.Name = "gridControlMaterials";
-            gridControlMaterials.ViewCollection.AddRange(new BaseView[] { gridViewMaterials });
+            gridControlMaterials.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { gridViewMaterials });
             //
             // bindingSourceMaterials
             //

@@ -305,6 +305,15 @@ namespace ZalmeMex.Views.Common.Ribbon
         /// This is the last member. Append new groups after it so existing numbers stay the same.
         /// </summary>
         [LocalizedDescription(nameof(Captions.Positions_export), typeof(Captions))]
-        PositionsExport
+        PositionsExport,
+        // Groups the main window (005) builds itself.
+        [LocalizedDescription(nameof(Captions.Print), typeof(Captions))]
+        Print,
+        [LocalizedDescription(nameof(Captions.MainMenu), typeof(Captions))]
+        MainMenu,
+        [LocalizedDescription(nameof(Captions.Table), typeof(Captions))]
+        GridLayout,
+        [LocalizedDescription(nameof(Captions.View), typeof(Captions))]
+        OnlyView
     }
 }

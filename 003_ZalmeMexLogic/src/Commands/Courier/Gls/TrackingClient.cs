@@ -25,10 +25,11 @@ namespace ZalmeMex.Logic.GlsTracking
         public string Password { get; set; }
     }
 
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTuDetailResponse", WrapperNamespace="http://www.gls-group.eu/", IsWrapped=true)]
+    // A plain type, not a message contract: the request is a plain parameter, and WCF refuses an
+    // operation that mixes the two.
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.gls-group.eu/")]
     public class GetTuDetailResponse
     {
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.gls-group.eu/", Order=0)]
         public ZalmeMex.Logic.GlsTracking.TuDetailsResponseType TuDetailsResponse;
 
         public GetTuDetailResponse()

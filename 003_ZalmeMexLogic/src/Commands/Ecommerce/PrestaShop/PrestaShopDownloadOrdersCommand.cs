@@ -1,4 +1,5 @@
 using MediatR;
+using ZalmeMex.Common.Logging;
 using ZalmeMex.ServiceInterfaces.Ecommerce;
 using ZalmeMex.Logic.Mediator;
 
@@ -15,5 +16,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
     }
 
     public PrestaShopConfigDto Config { get; }
+
+    public IProcessReporter ProcessReporter { get; set; }
   }
 }

@@ -30,7 +30,7 @@ namespace ZalmeMex.Api.Client.Interfaces
             DateFilterDto dateFilterDto,
             List<DeliveryDocumentType> types,
             List<DocumentStatus> statuses,
-            CorrectionDocumentType? correctionDocumentType);
+            CorrectionDocumentType? correctionDocumentType = null);
 
         /// <summary>
         /// Unlike the delivery report, this one takes a single document type, not a list, and no
@@ -41,7 +41,7 @@ namespace ZalmeMex.Api.Client.Interfaces
             long materialId,
             DateFilterDto dateFilterDto,
             ShippingDocumentType documentType,
-            CorrectionDocumentType? correctionDocumentType);
+            CorrectionDocumentType? correctionDocumentType = null);
 
         [Get("/reports/movement-material-transactions")]
         Task<ICollection<TransactionDto>> MovementMaterialTransactions(
