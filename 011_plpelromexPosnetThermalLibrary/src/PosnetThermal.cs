@@ -910,7 +910,7 @@ namespace pl.pelromex.PosnetThermalLibrary
             // between reads, so a reply that arrives in pieces is joined into one string.
             while (tmp != "")
             {
-                tmp = sp.ReadExisting();
+                tmp = sp.BytesToRead > 0 ? sp.ReadExisting() : string.Empty; // Mono's ReadExisting blocks on an empty port.
                 Thread.Sleep(50);
                 bufor = bufor + tmp;
             }
@@ -977,7 +977,7 @@ namespace pl.pelromex.PosnetThermalLibrary
 
             while (_czytam == true)
             {
-                tmp = sp.ReadExisting();
+                tmp = sp.BytesToRead > 0 ? sp.ReadExisting() : string.Empty; // Mono's ReadExisting blocks on an empty port.
                 bufor = bufor + tmp;
                 if (string.Empty == tmp)
                 {
@@ -1116,7 +1116,7 @@ namespace pl.pelromex.PosnetThermalLibrary
             Thread.Sleep(timeOutDLE);
 
             int bufferWielkosc = sp.ReadBufferSize;
-            string output = sp.ReadExisting();
+            string output = sp.BytesToRead > 0 ? sp.ReadExisting() : string.Empty; // Mono's ReadExisting blocks on an empty port.
 
             int i; int j;
             try
@@ -1356,7 +1356,7 @@ namespace pl.pelromex.PosnetThermalLibrary
             Thread.Sleep(100);
             while (tmp != string.Empty)
             {
-                tmp = sp.ReadExisting();
+                tmp = sp.BytesToRead > 0 ? sp.ReadExisting() : string.Empty; // Mono's ReadExisting blocks on an empty port.
                 Thread.Sleep(30);
                 bufor = bufor + tmp;
             }

@@ -442,10 +442,14 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     }
 
     /// <summary>The WinForms ErrorProvider plus the list of controls that carry an error.</summary>
-    public class DXErrorProvider : Component
+    public class DXErrorProvider : Component, ISupportInitialize
     {
         private readonly ErrorProvider _provider = new ErrorProvider();
         private readonly Dictionary<Control, string> _errors = new Dictionary<Control, string>();
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
 
         public DXErrorProvider()
         {

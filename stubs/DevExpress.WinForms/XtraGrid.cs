@@ -53,6 +53,19 @@ namespace DevExpress.XtraGrid
 
     public class ViewRepositoryCollection : List<BaseView>
     {
+        /// <summary>
+        /// A view already held (the grid adds its MainView itself) is not added a second time.
+        /// </summary>
+        public new void AddRange(IEnumerable<BaseView> views)
+        {
+            foreach (var view in views)
+            {
+                if (!Contains(view))
+                {
+                    Add(view);
+                }
+            }
+        }
     }
 
     public class GridLevelNodeCollection : List<GridLevelNode>

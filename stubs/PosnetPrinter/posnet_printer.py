@@ -71,7 +71,9 @@ class Printer:
         if len(body) < 3 or body[-2:].upper() != checksum(body[:-2]):
             return self.fail(2)
         if self.no_paper() and command in PRINTING:
-            return self.fail(self.last_error)
+            print('  refused, no paper', flush=True)
+            self.command_ok = False
+            return None
         parameters = text[:match.start()].strip().split(';')
         data = text[match.end():-2]
         self.command_ok = True

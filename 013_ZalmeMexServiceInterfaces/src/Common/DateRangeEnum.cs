@@ -49,7 +49,5 @@ namespace ZalmeMex.ServiceInterfaces.Common
         [EnumMember]
         [Description("Poprzedni rok")]
         LastYear,
-
-        None = Custom,
     }
 }

@@ -71,7 +71,7 @@ namespace ZalmeMex.Logic.Commands.Analysis.Material
 					IncludeAllStatuses = false,
 					Statuses = new List<Common.Enums.Document.DocumentStatus> { Common.Enums.Document.DocumentStatus.StatusEnding },
 					PageSize = int.MaxValue,
-					IssueDateFilter = new DateFilterDto { DateRange = DateRangeEnum.None, DateFrom = request.Parameters.DateFrom, DateTo = request.Parameters.DateTo, DateFromAvailable = true, DateToAvailable = true }
+					IssueDateFilter = new DateFilterDto { DateRange = DateRangeEnum.Custom, DateFrom = request.Parameters.DateFrom, DateTo = request.Parameters.DateTo, DateFromAvailable = true, DateToAvailable = true }
 				}, cancellationToken);
 				request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification("", 17, AnalysisCreationProgressNotification.NotificationType.Normal));
 				var deliveryPositions = await this._deliveryDocumentPositionRepository.FindAllAsync(new DeliveryDocumentPositionFilterDto
@@ -84,13 +84,13 @@ namespace ZalmeMex.Logic.Commands.Analysis.Material
 					IncludeAllStatuses = false,
 					Statuses = new List<Common.Enums.Document.DocumentStatus> { Common.Enums.Document.DocumentStatus.StatusEnding },
 					PageSize = int.MaxValue,
-					IssueDateFilter = new DateFilterDto { DateRange = DateRangeEnum.None, DateFrom = request.Parameters.DateFrom, DateTo = request.Parameters.DateTo, DateFromAvailable = true, DateToAvailable = true }
+					IssueDateFilter = new DateFilterDto { DateRange = DateRangeEnum.Custom, DateFrom = request.Parameters.DateFrom, DateTo = request.Parameters.DateTo, DateFromAvailable = true, DateToAvailable = true }
 				}, cancellationToken);
 				request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification("", 34, AnalysisCreationProgressNotification.NotificationType.Normal));
 				var shippingDocuments =
 					await this._shippingDocumentRepository.FindAllAsync(new ShippingDocumentFilterDto
 					{
-						IssueDate = new DateFilterDto { DateRange = DateRangeEnum.None, DateFrom = request.Parameters.DateFrom, DateTo = request.Parameters.DateTo, DateFromAvailable = true, DateToAvailable = true },
+						IssueDate = new DateFilterDto { DateRange = DateRangeEnum.Custom, DateFrom = request.Parameters.DateFrom, DateTo = request.Parameters.DateTo, DateFromAvailable = true, DateToAvailable = true },
 						IncludeAllOwners = owner == null,
 						Owners = owner == null ? null : new List<long> { owner.Id },
 						IncludeAllTypes = false,
