@@ -361,11 +361,19 @@ namespace DevExpress.Utils.Behaviors
         internal abstract void Attach(object target);
     }
 
-    public class BehaviorManager : Component
+    public class BehaviorManager : Component, ISupportInitialize
     {
         public BehaviorManager(IContainer container)
         {
             container?.Add(this);
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
 
         public void SetBehaviors(object target, Behavior[] behaviors)
