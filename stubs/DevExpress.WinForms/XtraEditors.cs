@@ -477,8 +477,16 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class SeparatorControl : Control
+    public class SeparatorControl : Control, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         private Orientation _lineOrientation = Orientation.Horizontal;
 
         public SeparatorControl()
@@ -527,6 +535,23 @@ namespace DevExpress.XtraEditors
         protected virtual RepositoryItem CreateRepositoryItem()
         {
             return new RepositoryItem();
+        }
+
+        /// <summary>
+        /// Data bindings attach to their list only once the editor is created, as in the .NET
+        /// Framework; Mono would attach them at once, before the designer code has given the
+        /// binding source its DataSource.
+        /// </summary>
+        public override BindingContext BindingContext
+        {
+            get => IsHandleCreated ? base.BindingContext : null;
+            set => base.BindingContext = value;
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            OnBindingContextChanged(EventArgs.Empty);
         }
 
         [Browsable(false)]

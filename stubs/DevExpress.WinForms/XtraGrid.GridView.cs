@@ -520,6 +520,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.RowPostPaint += OnRowPostPaint;
             grid.Paint += OnGridPaint;
             grid.DataError += (s, e) => e.ThrowException = false;
+            grid.HandleCreated += (s, e) => UpdateFooter();
             grid.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
             grid.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
             grid.MouseClick += OnGridMouseClick;
@@ -897,10 +898,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             EndUpdate();
         }
 
-        /// <summary>The footer shows the column summaries (Sum, Count, Min, Max, Average, Custom).</summary>
+        /// <summary>The footer shows the column summaries (Sum, Count, Min, Max, Average, Custom).
+        /// They are calculated once the grid is created, as DevExpress does, not while the designer code
+        /// still sets the view up.</summary>
         private void UpdateFooter()
         {
-            if (GridControl == null || _grid == null)
+            if (GridControl == null || _grid == null || !_grid.IsHandleCreated)
                 return;
             if (!OptionsView.ShowFooter)
             {
