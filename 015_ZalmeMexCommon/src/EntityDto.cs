@@ -13,6 +13,23 @@ namespace ZalmeMex.Common
         public long Id { get; set; }
 
         /// <summary>
+        /// Two DTOs of one type stand for the same entity when they carry the same stored id
+        /// (the handlers' Contains/Remove on DTO lists rely on it); an unsaved one (id 0) equals
+        /// only itself.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (ReferenceEquals(this, obj))
+            {
+                return true;
+            }
+
+            return obj is T && obj.GetType() == GetType() && Id != 0 && ((EntityDto<T>)obj).Id == Id;
+        }
+
+        public override int GetHashCode() => Id != 0 ? Id.GetHashCode() : base.GetHashCode();
+
+        /// <summary>
         /// Deep copy through a JSON round trip. Replace makes the deserializer build new
         /// collections instead of adding to those made by the initializers; a reference back to
         /// an object already being copied is left out.

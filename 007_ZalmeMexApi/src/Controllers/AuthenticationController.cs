@@ -21,7 +21,7 @@ namespace ZalmeMex.Api.Controllers
         [HttpPost("auth/sign-in")]
         public Task<ActionResult<UserToken>> SignIn([FromBody]AuthenticationPayload payload)
         {
-            return HandleMediatorRequest(new SignInCommand { Payload = payload });
+            return HandleMediatorRequest(new SignInCommand { Payload = payload, Barcode = payload.Barcode });
         }
 
         [HttpPost("auth/barcode-sign-in")]

@@ -37,7 +37,7 @@ namespace ZalmeMex.Api.Controllers
             HandleMediatorRequest(new SynchronizePredefinedDatabaseQueriesCommand(language));
 
         [HttpPost("execute")]
-        public Task<ActionResult<string>> Execute(string queryString) =>
+        public Task<ActionResult<string>> Execute([FromBody] string queryString) =>
             HandleMediatorRequest<string>(new ExecuteSqlQuery(queryString));
     }
 }

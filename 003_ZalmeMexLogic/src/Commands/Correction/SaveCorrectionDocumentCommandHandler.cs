@@ -106,7 +106,7 @@ namespace ZalmeMex.Logic.Commands.Correction
                     // correction at all.
                     request.CorrectionDocumentDto.Positions.Remove(p);
                 }
-                else if (p.PlannedQuantity == p.QuantityBefore && p.NetUnitPriceInCurrency == p.NetUnitPriceBeforeInCurrency && p.TaxRate == p.TaxRateBefore)
+                else if (p.PlannedQuantity == p.QuantityBefore && p.NetUnitPriceInCurrency == p.NetUnitPriceBeforeInCurrency && Equals(p.TaxRate, p.TaxRateBefore))
                 {
                     // A line whose three values all equal their before-values changes nothing.
                     // Nullable comparison treats two nulls as equal, so a null quantity on both

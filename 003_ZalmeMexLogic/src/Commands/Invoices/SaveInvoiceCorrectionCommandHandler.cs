@@ -143,7 +143,7 @@ namespace ZalmeMex.Logic.Commands.Invoices
 						// to 10 with the same rate is removed.
 						if (position.PlannedQuantity == position.QuantityBefore
 							&& position.NetUnitPriceInCurrency == position.NetUnitPriceBeforeInCurrency
-							&& position.TaxRate == position.TaxRateBefore)
+							&& Equals(position.TaxRate, position.TaxRateBefore))
 							request.CorrectionDocumentDto.Positions.Remove(position);
 					}
 					// The filters above may leave nothing, and a correction must change at least

@@ -38,20 +38,20 @@ namespace ZalmeMex.Logic.Repositories.Recipients
         {
             PreprocessFilter(filter);
 
-            // Each Fetch flag turns its join from left outer into inner, which also drops
-            // recipients lacking that association, not only loads it.
+            // Each Fetch flag adds its association as a left outer join; without the flag the
+            // association is not joined (PreprocessFilter sets the flags the restrictions need).
             var crit = DetachedCriteria.For<Recipient>()
-                .CreateAlias("Address", "a", filter.FetchAddress ? JoinType.InnerJoin : JoinType.LeftOuterJoin)
-                .CreateAlias("CompanyDetail", "cd", filter.FetchDetails ? JoinType.InnerJoin : JoinType.LeftOuterJoin)
-                .CreateAlias("Country", "ctr", filter.FetchCountry ? JoinType.InnerJoin : JoinType.LeftOuterJoin)
-                .CreateAlias("PriceGroup", "priceGroup", filter.FetchPriceGroup ? JoinType.InnerJoin : JoinType.LeftOuterJoin)
-                .CreateAlias("priceGroup.DefaultCurrency", "defaultCurrency", filter.FetchPriceGroup ? JoinType.InnerJoin : JoinType.LeftOuterJoin)
-                .CreateAlias("NotificationSetting", "notificationSetting", filter.FetchNotificationSetting ? JoinType.InnerJoin : JoinType.LeftOuterJoin)
-                .CreateAlias("notificationSetting.NewOrderEmailTemplate", "newOrderEmailTemplate", filter.FetchNotificationSetting ? JoinType.InnerJoin : JoinType.LeftOuterJoin)
-                .CreateAlias("Currency", "currency", filter.FetchCurrency ? JoinType.InnerJoin : JoinType.LeftOuterJoin)
-                .CreateAlias("Region", "region", filter.FetchRegion ? JoinType.InnerJoin : JoinType.LeftOuterJoin)
-                .CreateAlias("Status", "status", filter.FetchStatus ? JoinType.InnerJoin : JoinType.LeftOuterJoin)
-                .CreateAlias("Type", "type", filter.FetchType ? JoinType.InnerJoin : JoinType.LeftOuterJoin);
+                .CreateAlias("Address", "a", filter.FetchAddress ? JoinType.LeftOuterJoin : JoinType.None)
+                .CreateAlias("CompanyDetail", "cd", filter.FetchDetails ? JoinType.LeftOuterJoin : JoinType.None)
+                .CreateAlias("Country", "ctr", filter.FetchCountry ? JoinType.LeftOuterJoin : JoinType.None)
+                .CreateAlias("PriceGroup", "priceGroup", filter.FetchPriceGroup ? JoinType.LeftOuterJoin : JoinType.None)
+                .CreateAlias("priceGroup.DefaultCurrency", "defaultCurrency", filter.FetchPriceGroup ? JoinType.LeftOuterJoin : JoinType.None)
+                .CreateAlias("NotificationSetting", "notificationSetting", filter.FetchNotificationSetting ? JoinType.LeftOuterJoin : JoinType.None)
+                .CreateAlias("notificationSetting.NewOrderEmailTemplate", "newOrderEmailTemplate", filter.FetchNotificationSetting ? JoinType.LeftOuterJoin : JoinType.None)
+                .CreateAlias("Currency", "currency", filter.FetchCurrency ? JoinType.LeftOuterJoin : JoinType.None)
+                .CreateAlias("Region", "region", filter.FetchRegion ? JoinType.LeftOuterJoin : JoinType.None)
+                .CreateAlias("Status", "status", filter.FetchStatus ? JoinType.LeftOuterJoin : JoinType.None)
+                .CreateAlias("Type", "type", filter.FetchType ? JoinType.LeftOuterJoin : JoinType.None);
 
 
             // Both joins here are inner, so with FetchLastCrm set, recipients without a last CRM

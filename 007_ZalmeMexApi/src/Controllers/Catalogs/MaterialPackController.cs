@@ -24,8 +24,8 @@ namespace ZalmeMex.Api.Controllers.Catalogs
             HandleMediatorRequest(new MaterialPacksQuery(filter));
 
         [HttpGet("single")]
-        public Task<ActionResult<MaterialPackDto>> Single(SingleMaterialPackFilterDto filter) =>
-            HandleMediatorRequest(new SingleMaterialPackQuery(filter));
+        public Task<ActionResult<MaterialPackDto>> Single(SingleMaterialPackFilterDto singleFilter) =>
+            HandleMediatorRequest(new SingleMaterialPackQuery(singleFilter));
 
         /// <summary>
         /// Looks up one pack by id, while "single" looks it up through a filter.

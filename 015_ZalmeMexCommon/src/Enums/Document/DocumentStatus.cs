@@ -4,11 +4,11 @@ namespace ZalmeMex.Common.Enums.Document
 {
     public enum DocumentStatus
     {
-        [Description("None")]
-        None,
-
         [Description("New")]
         New,
+
+        [Description("None")]
+        None,
 
         [Description("Status ending")]
         StatusEnding,

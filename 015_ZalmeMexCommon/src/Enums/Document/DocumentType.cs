@@ -88,9 +88,6 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("RW")]
         RW,
 
-        [Description("Picking order")]
-        PickingOrder,
-
         [Description("Service document")]
         ServiceDocument,
 
@@ -102,9 +99,6 @@ namespace ZalmeMex.Common.Enums.Document
 
         [Description("Stock taking")]
         StockTaking,
-
-        [Description("Warehouse receipt")]
-        WarehouseReceipt,
 
         [Description("Supplier")]
         Supplier,
@@ -169,14 +163,7 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("Storno reception")]
         StornoReception,
 
-        [Description("Converting")]
-        Converting,
 
-        [Description("Disposition of sale")]
-        DispositionOfSale,
-
-        [Description("Warehouse disassembling")]
-        WarehouseDisassembling,
 
         [Description("Kit")]
         Kit,
@@ -189,9 +176,6 @@ namespace ZalmeMex.Common.Enums.Document
 
         [Description("Administration")]
         Administration,
-
-        [Description("Pallet")]
-        Pallet,
 
         [Description("Shipping note se")]
         ShippingNoteSe,
@@ -494,6 +478,14 @@ namespace ZalmeMex.Common.Enums.Document
         WarehouseShipping,
 
         [Description("Bill of landing")]
-        BillOfLanding
+        BillOfLanding,
+
+        // The same counters under the names the setup and the create handlers use.
+        PickingOrder = Customer,
+        WarehouseReceipt = Supplier,
+        Converting = Material,
+        DispositionOfSale = Supplier,
+        WarehouseDisassembling = Customer,
+        Pallet = LogisticUnit
     }
 }

@@ -14,41 +14,41 @@ namespace ZalmeMex.Api.Client.Interfaces.Mobile
     public interface IMobileShippingDocumentClient
     {
         [Post(Resource.ShippingDocumentSplitPositionItem)]
-        Task SplitPositionItem(long itemId, decimal quantity);
+        Task SplitPositionItem(long itemId, [Body] decimal quantity);
 
-        [Post(Resource.ShippingDocumentConnectPackageToItem)]
-        Task PositionItemConnectPackage(long itemId, ShippingPositionItemConnectPackageDto data);
+        [Put(Resource.ShippingDocumentConnectPackageToItem)]
+        Task PositionItemConnectPackage(long itemId, [Body] ShippingPositionItemConnectPackageDto data);
 
         /// <summary>
         /// Returns the messages that would block closing, so call it before Close and treat an
         /// empty list as ready.
         /// </summary>
-        [Post(Resource.ShippingDocumentCheckClose)]
+        [Put(Resource.ShippingDocumentCheckClose)]
         Task<List<string>> CheckClose(long id);
 
-        [Post(Resource.ShippingDocumentDoubleCheck)]
+        [Put(Resource.ShippingDocumentDoubleCheck)]
         Task DoubleCheck(long id);
 
-        [Post(Resource.Close)]
+        [Put(Resource.Close)]
         Task Close(long id);
 
-        [Post(Resource.Finish)]
+        [Put(Resource.Finish)]
         Task Finish(long id);
 
         [Get(Resource.ShippingDocumentOpenPackage)]
         Task<ShippingPackageDto> OpenPackage(long id, long userId);
         
-        [Post(Resource.ShippingDocumentAddOptimalPackage)]
+        [Put(Resource.ShippingDocumentAddOptimalPackage)]
         Task<List<long>> AddOptimalPackage(long id);
         
         /// <summary>
         /// Returns the id of the new package; weightBrutto may be null and is then left out of the
         /// request.
         /// </summary>
-        [Post(Resource.ShippingDocumentAddPackageToPosition)]
+        [Put(Resource.ShippingDocumentAddPackageToPosition)]
         Task<long> AddPackage(long id, string materialReference, string packageReference, decimal? weightBrutto);
 
-        [Post(Resource.ShippingDocumentCancelPositionItem)]
+        [Put(Resource.ShippingDocumentCancelPositionItem)]
         Task CancelPositionItem(long itemId);
     }
 }
