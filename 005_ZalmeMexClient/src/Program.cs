@@ -1,6 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Skins;
 using DevExpress.Utils;
@@ -9,8 +11,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraSplashScreen;
 using Serilog;
+using ZalmeMex.Common.Helpers;
+using ZalmeMex.Common.License;
 using ZalmeMex.Common.Settings;
 using ZalmeMex.Resources;
+using ZalmeMex.Views.Helpers;
 
 namespace ZalmeMex.Client
 {
@@ -45,12 +50,37 @@ namespace ZalmeMex.Client
         [STAThread]
         public static void Main()
         {
+            PreInitialize();
+            Initialize();
+            ApplicationInfo.Company = ChooseCompany();
+            if (ApplicationInfo.Company == null)
+                return;
+            SerialReaderHelper.Initialize();
             LocalSettings settings = LocalSettings.Read();
             // Set before the main window is built so its controls pick up the saved size. Font
             // throws if the size is zero, negative or not finite.
             AppearanceObject.DefaultFont = new Font("Tahoma", settings.FontSize);
             var wms = new Wms();
             Application.Run(wms);
+        }
+
+        /// <summary>
+        /// The company profile the client works for: the first folder in the companies folder,
+        /// whose api.json gives the API address. With none yet the profile dialog creates one; null
+        /// when it is cancelled.
+        /// </summary>
+        private static string ChooseCompany()
+        {
+            var companyFolder = new FolderHelper(null).GetCompanyFolder(true);
+            if (Directory.GetDirectories(companyFolder).Length == 0)
+            {
+                using (var form = new ChooseCompanyEditFrom(null, false, true))
+                {
+                    form.ShowDialog();
+                }
+            }
+
+            return Directory.GetDirectories(companyFolder).Select(Path.GetFileName).OrderBy(x => x).FirstOrDefault();
         }
 
         private static void OnAppDomainUnhandledException(object sender, UnhandledExceptionEventArgs e)

@@ -50,13 +50,14 @@ namespace ZalmeMex.Views
             _panelButtons.Controls.Add(_simpleButtonSave);
             _panelButtons.Controls.Add(_simpleButtonCancel);
 
+            // Sized before the view is docked, while it still has its designed size.
+            ClientSize = new Size(EditView.Width, EditView.Height + ButtonPanelHeight);
             EditView.Dock = DockStyle.Fill;
             _panelEditView.Controls.Add(EditView);
 
             Controls.Add(_panelEditView);
             Controls.Add(_panelButtons);
 
-            ClientSize = new Size(EditView.Width, EditView.Height + ButtonPanelHeight);
             StartPosition = FormStartPosition.CenterParent;
             AcceptButton = null;
             CancelButton = _simpleButtonCancel;

@@ -38,6 +38,7 @@ namespace CarrierServices
             ["Dpd"] = new[] { "Zarejestrowano dane przesyłki", "Przesyłka odebrana przez Kuriera", "Przesyłka przyjęta w terminalu", "Wydanie przesyłki do doręczenia", "Przesyłka doręczona" },
             ["Dhl"] = new[] { "SORT", "PICKUP", "LP", "KP", "DOR" },
             ["Ups"] = new[] { "Order Processed: Ready for UPS", "Pickup Scan", "Departure Scan", "Out For Delivery Today", "Delivered" },
+            ["Gel"] = new[] { "Sendung erfasst", "Sendung abgeholt", "Im Depot", "In Zustellung", "Zugestellt" },
             ["InPost"] = new[] { "confirmed", "dispatched_by_sender", "collected_from_sender", "adopted_at_source_branch", "out_for_delivery", "delivered" },
         };
 

@@ -1,4 +1,4 @@
-// Stand-in for the carriers' web services (GLS, DPD, DHL24, UPS, InPost): one host that answers the
+// Stand-in for the carriers' web services (GLS, DPD, DHL24, UPS, InPost, GEL): one host that answers the
 // operations the program calls, over HTTP and HTTPS, with a self-signed certificate for localhost.
 using System;
 using System.IO;
@@ -52,6 +52,7 @@ namespace CarrierServices
 
             UpsEndpoints.Map(app);
             InPostEndpoints.Map(app);
+            GelEndpoints.Map(app);
             MapAdmin(app);
 
             app.Logger.LogInformation("Certificate of https://localhost:{Port} written to {Path}; trust it with SSL_CERT_FILE={Bundle}", configuration.GetValue("Https:Port", 48443), CertificateDirectory(configuration), Path.Combine(CertificateDirectory(configuration), "bundle.pem"));

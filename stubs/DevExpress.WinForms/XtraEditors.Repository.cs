@@ -103,6 +103,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public void EndInit()
         {
+            OwnerEdit?.OnPropertiesChanged();
         }
     }
 

@@ -965,7 +965,7 @@ namespace DevExpress.XtraEditors
 
         public override string Text
         {
-            get => Properties.GetDisplayText(EditValue);
+            get => Properties.GetDisplayText(EditValue) ?? string.Empty;
             set => base.Text = value;
         }
 
@@ -1465,7 +1465,7 @@ namespace DevExpress.XtraEditors
 
         public override string Text
         {
-            get => Properties.Caption;
+            get => Properties.Caption ?? string.Empty;
             set
             {
                 Properties.Caption = value;

@@ -616,6 +616,7 @@ namespace DevExpress.XtraWizard
         private readonly Button _next = new Button { Text = "Next >", Width = 90 };
         private readonly Button _finish = new Button { Text = "Finish", Width = 90 };
         private readonly Button _cancel = new Button { Text = "Cancel", Width = 90 };
+        private readonly Label _title = new Label { Dock = DockStyle.Top, Height = 40, Padding = new Padding(8, 4, 8, 4) };
         private BaseWizardPage _selectedPage;
 
         public WizardControl()
@@ -625,17 +626,22 @@ namespace DevExpress.XtraWizard
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.RightToLeft };
             buttons.Controls.AddRange(new Control[] { _cancel, _finish, _next, _back });
             Controls.Add(buttons);
+            Controls.Add(_title);
             _next.Click += (s, e) => OnNext();
             _back.Click += (s, e) => OnBack();
             _finish.Click += (s, e) =>
             {
                 var args = new CancelEventArgs();
                 FinishClick?.Invoke(this, args);
+                if (!args.Cancel)
+                    CloseForm();
             };
             _cancel.Click += (s, e) =>
             {
                 var args = new CancelEventArgs();
                 CancelClick?.Invoke(this, args);
+                if (!args.Cancel)
+                    CloseForm();
             };
         }
 
@@ -668,6 +674,14 @@ namespace DevExpress.XtraWizard
             var index = Pages.IndexOf(_selectedPage);
             if (index > 0)
                 ShowPage(Pages[index - 1], Direction.Backward, true);
+        }
+
+        /// <summary>Finish and Cancel close the form the wizard is on unless a handler cancels.</summary>
+        private void CloseForm()
+        {
+            var form = FindForm();
+            if (form != null && form.DialogResult == DialogResult.None)
+                form.Close();
         }
 
         private void OnNext()
@@ -707,6 +721,7 @@ namespace DevExpress.XtraWizard
         {
             var index = Pages.IndexOf(_selectedPage);
             var page = _selectedPage;
+            _title.Text = page == null ? "" : page.Text + Environment.NewLine + page.DescriptionText;
             _back.Enabled = page != null && page.AllowBack && index > 0;
             _next.Visible = index < Pages.Count - 1;
             _next.Enabled = page != null && page.AllowNext;
@@ -723,6 +738,8 @@ namespace DevExpress.XtraWizard
         {
             if (_selectedPage == null && Pages.Count > 0)
                 ShowPage(Pages[0], Direction.Forward, false);
+            else
+                UpdateButtons();
         }
     }
 }

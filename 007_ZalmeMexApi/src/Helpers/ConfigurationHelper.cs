@@ -98,7 +98,8 @@ namespace ZalmeMex.Api.Helpers
 				Modules = modules,
 				ApiUrls = main.GetValue("ApiUrls", ""),
 				ChromeExe = main.GetValue("ChromeExe", ""),
-				DownloadChromeLocal = main.GetValue("DownloadChromeLocal", "")
+				DownloadChromeLocal = main.GetValue("DownloadChromeLocal", ""),
+				NbpAddress = main.GetValue("NbpAddress", "https://www.nbp.pl")
 			};
 
 			var apiUrls = System.Environment.GetEnvironmentVariable("WMS_API_URLS");

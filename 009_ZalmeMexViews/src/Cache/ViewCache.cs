@@ -12,6 +12,7 @@ using ZalmeMex.Common.Communication;
 using ZalmeMex.Common.Context;
 using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.Common.License;
+using ZalmeMex.Common.Settings;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.Common.Reports;
 using ZalmeMex.ServiceInterfaces.CourierService;
@@ -879,7 +880,7 @@ namespace ZalmeMex.Views.Cache
                     // Take is lazy. The stored value is a query over the loaded items, limited to
                     // the first five, and it is re-enumerated on each use without reloading the
                     // feed.
-                    _rssFeeds = SyndicationFeed.Load(XmlReader.Create("http://news.example/feed/atom/")).Items.Take(5);
+                    _rssFeeds = SyndicationFeed.Load(XmlReader.Create(LocalSettings.Read().NewsFeedAddress)).Items.Take(5);
                 });
             }
             return _rssFeeds;

@@ -3,6 +3,7 @@ using System.IO;
 using System.Net;
 using System.Reflection;
 using ZalmeMex.Common.Helpers;
+using ZalmeMex.Common.Settings;
 
 namespace ZalmeMex.Views.Helpers
 {
@@ -24,7 +25,7 @@ namespace ZalmeMex.Views.Helpers
 
             }
             using (WebClient webClient = new WebClient())
-                webClient.DownloadFile(new Uri("http://updates.example/downloads/wms/version.txt"), Path.Combine(userFolder, "version.txt"));
+                webClient.DownloadFile(new Uri(LocalSettings.Read().UpdateServerAddress + "version.txt"), Path.Combine(userFolder, "version.txt"));
             var fs = File.Open(Path.Combine(userFolder, "version.txt"), FileMode.Open);
             var r = new StreamReader(fs);
             serverVersion = r.ReadLine();

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using ZalmeMex.Common.Settings;
 using ZalmeMex.Resources;
 using ZalmeMex.Views.BaseViews;
 
@@ -12,7 +13,7 @@ namespace ZalmeMex.Views.Settings
     /// </summary>
     public partial class ApplicationUpdateDialogView : BaseDialogView
     {
-        private const string DownloadAddress = "http://updates.example/downloads/wms/";
+        private static string DownloadAddress => LocalSettings.Read().UpdateServerAddress;
 
         public ApplicationUpdateDialogView()
         {

@@ -3,11 +3,14 @@ using FluentNHibernate.Cfg.Db;
 using NHibernate;
 using NHibernate.Caches.CoreMemoryCache;
 using NHibernate.Cfg;
+using NHibernate.Engine;
+using NHibernate.Mapping;
 using NHibernate.SqlCommand;
 using NHibernate.Tool.hbm2ddl;
 using NHibernate.Type;
 using System;
 using System.Data;
+using System.Data.Common;
 using System.Linq;
 using ZalmeMex.DataMapping.Conventions;
 using ZalmeMex.Logic.Mappings.Common;
@@ -122,12 +125,24 @@ namespace ZalmeMex.Infrastructure.Bootstrapping
                     if (property.Type is DateTimeOffsetType)
                     {
                         column.SqlType = "timestamptz";
+                        ((SimpleValue)property.Value).TypeName = typeof(TimestampTzType).AssemblyQualifiedName;
                     }
                     if (column.SqlType == "nvarchar(max)")
                     {
                         column.SqlType = "text";
                     }
                 }
+            }
+        }
+
+        /// <summary>
+        /// Npgsql hands a timestamptz back as a local DateTime.
+        /// </summary>
+        public class TimestampTzType : DateTimeOffsetType
+        {
+            public override object Get(DbDataReader rs, int index, ISessionImplementor session)
+            {
+                return new DateTimeOffset(rs.GetDateTime(index));
             }
         }
 

@@ -19,7 +19,6 @@ namespace ZalmeMex.Common.Settings
         AllegroWebAddress = 12,
         AttachmentFolder = 13,
         AttachmentRootPath = 14,
-        AttachmentsPath = 15,
         B2BEditDefinition = 16,
         B2BRegisterNewCustomerNotificationEmails = 17,
         BarcodesPrefix = 18,

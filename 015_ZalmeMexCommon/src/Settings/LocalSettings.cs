@@ -114,6 +114,16 @@ namespace ZalmeMex.Common.Settings
 
         public int PrinterPort { get; set; }
 
+        /// <summary>
+        /// Folder of the update server that holds version.txt and the application downloads.
+        /// </summary>
+        public string UpdateServerAddress { get; set; } = "http://127.0.0.1:48280/downloads/wms/";
+
+        /// <summary>
+        /// Address of the news feed (Atom) listed on the start panel.
+        /// </summary>
+        public string NewsFeedAddress { get; set; } = "http://127.0.0.1:48280/feed/atom/";
+
         public static LocalSettings Read()
         {
             var path = GetPath();

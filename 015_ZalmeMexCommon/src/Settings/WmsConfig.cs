@@ -21,5 +21,10 @@ namespace ZalmeMex.Common.Settings
         public string ChromeExe { get; set; }
 
         public string DownloadChromeLocal { get; set; }
+
+        /// <summary>
+        /// Address of the NBP exchange-rate tables (dir.txt and the table XML files).
+        /// </summary>
+        public string NbpAddress { get; set; }
     }
 }

@@ -104,12 +104,12 @@ namespace ZalmeMex.Logic.Commands.Deliveries
 
                         # region 生成下架单
 
-                        // Every position uses up its own number from the Unloading sequence, so a
+                        // Every position uses up its own number from the LogisticUnit sequence, so a
                         // document with three positions advances it three times.
                         var (number, lastNumber) =
                             await _sequenceHelper.GetAndUpdateLastNumber(new DocumentNumberDto
                             {
-                                DocumentType = DocumentType.Unloading
+                                DocumentType = DocumentType.LogisticUnit
                             });
 
                         var logisticUnit = new LogisticUnit

@@ -7,6 +7,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
 using NHibernate.Linq;
+using ZalmeMex.Common.Settings;
 using ZalmeMex.Logic.Repositories.Invoices;
 using ZalmeMex.DataModel.Invoices;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
@@ -26,11 +27,14 @@ namespace ZalmeMex.Logic.Commands.ExchangeRate
         private readonly UnitOfWorkFactory _factory;
         private readonly CurrencyRepository _currencyRepository;
         private readonly ExchangeRateRepository _exchangeRateRepository;
+        private readonly WmsConfig _wmsConfig;
 
         public ImportExchangeRatesCommandHandler(UnitOfWorkFactory factory,
             CurrencyRepository currencyRepository,
-            ExchangeRateRepository exchangeRateRepository)
+            ExchangeRateRepository exchangeRateRepository,
+            WmsConfig wmsConfig)
         {
+            _wmsConfig = wmsConfig;
             _factory = factory;
             _currencyRepository = currencyRepository;
             _exchangeRateRepository = exchangeRateRepository;
@@ -43,7 +47,7 @@ namespace ZalmeMex.Logic.Commands.ExchangeRate
                 var wc = new WebClient();
                 // Split with no arguments splits on whitespace, so line breaks produce empty
                 // entries; those are dropped by the prefix filter below.
-                var lines = wc.DownloadString("https://www.nbp.pl/Kursy/xml/dir.txt").Split();
+                var lines = wc.DownloadString(_wmsConfig.NbpAddress + "/Kursy/xml/dir.txt").Split();
 
                 var xml = lines.ToList();
 
@@ -55,7 +59,7 @@ namespace ZalmeMex.Logic.Commands.ExchangeRate
                 foreach (var file in xml.Where(x => x.StartsWith("a")))
                 {
                     var ds = new DataSet();
-                    ds.ReadXml("https://www.nbp.pl/kursy/xml/" + file + ".xml");
+                    ds.ReadXml(_wmsConfig.NbpAddress + "/kursy/xml/" + file + ".xml");
 
                     foreach (var currency in currencies)
                     {

@@ -63,10 +63,10 @@ namespace ZalmeMex.Logic.Commands.LogisticUnits
 
 
                 // An empty reference or one containing "?" is replaced by the next number of the
-                // HandlingUnit sequence.
+                // LogisticUnit sequence.
                 if (string.IsNullOrEmpty(logisticUnit.Reference) || logisticUnit.Reference.Contains("?"))
                 {
-                    var (lastNumber, generatedNumber) = await _sequenceHelper.GetAndUpdateLastNumber(new DocumentNumberDto { DocumentType = DocumentType.HandlingUnit });
+                    var (lastNumber, generatedNumber) = await _sequenceHelper.GetAndUpdateLastNumber(new DocumentNumberDto { DocumentType = DocumentType.LogisticUnit });
                     logisticUnit.Reference = lastNumber;
                     logisticUnit.LastNumber = generatedNumber;
                 }

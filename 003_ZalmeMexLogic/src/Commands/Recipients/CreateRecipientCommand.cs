@@ -109,7 +109,7 @@ namespace ZalmeMex.Logic.Commands.Recipients
                         await _sequenceHelper.GetAndUpdateLastNumber(
                             new DocumentNumberDto()
                             {
-                                DocumentType = DocumentType.PickingOrder,
+                                DocumentType = DocumentType.Customer,
                             }, model.Reference);
 
                     model.Reference = documentReferenceWithNr.Item1;

@@ -116,7 +116,8 @@ namespace ZalmeMex.Logic.Commands.Shipping
                     {
                         var parameters = new ServiceInterfaces.LogisticUnitService.LogisticUnitAdviserParamsDto
                         {
-                            Warehouses = StringHelper.ToLongList(request.Config.Warehouses)
+                            // As in the automatic shipment step: no list means every warehouse.
+                            Warehouses = warehouses.Count > 0 ? warehouses.Select(x => x.Id).ToList() : null
                         };
 
                         // Recalculates the document's stock figures for the configured warehouses

@@ -81,7 +81,7 @@ namespace ZalmeMex.Logic.Commands.Suppliers
 
                     // The sequence uses the warehouse receipt document type; the returned
                     // reference and last number overwrite those mapped from the input.
-                    var (reference, lastNumber) = await _sequenceHelper.GetAndUpdateLastNumber(new DocumentNumberDto() {  DocumentType = Common.Enums.Document.DocumentType.WarehouseReceipt}, supplier.Reference);
+                    var (reference, lastNumber) = await _sequenceHelper.GetAndUpdateLastNumber(new DocumentNumberDto() {  DocumentType = Common.Enums.Document.DocumentType.Supplier}, supplier.Reference);
                     supplier.Reference = reference;
                     supplier.LastNumber = lastNumber;
                     // Address and company details are saved before the supplier that refers to

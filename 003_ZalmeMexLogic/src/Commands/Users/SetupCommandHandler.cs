@@ -406,10 +406,19 @@ namespace ZalmeMex.Logic.Commands.Users
             await AddIfNotExist(DbSettingEnum.SettlementStartDate, DateTime.Now.ToString("yyyy-MM-dd"));
 
             var attachmentsDirectory = Path.Combine(ZalmeMex.Common.Helpers.FolderHelper.FromApplicationInfo.GetUserFolderPath(), "Attachments");
-            await AddIfNotExist(DbSettingEnum.AttachmentsPath, attachmentsDirectory);
+            await AddIfNotExist(DbSettingEnum.AttachmentRootPath, attachmentsDirectory);
 
             await AddIfNotExist(DbSettingEnum.NativeAccountantWpfsAddress, "");
             await AddIfNotExist(DbSettingEnum.NativeAccountantWpfsDocumentQuery, "0");
+            await AddIfNotExist(DbSettingEnum.MkKolumn, "");
+            await AddIfNotExist(DbSettingEnum.MkKonto, "");
+            await AddIfNotExist(DbSettingEnum.MkRejestr, "");
+            await AddIfNotExist(DbSettingEnum.MailServerName, "");
+            await AddIfNotExist(DbSettingEnum.MailServerPort, "587");
+            await AddIfNotExist(DbSettingEnum.MailServerSsl, bool.FalseString);
+            await AddIfNotExist(DbSettingEnum.MailAddress, "");
+            await AddIfNotExist(DbSettingEnum.MailFromName, "");
+            await AddIfNotExist(DbSettingEnum.MailPassword, "");
 
             await AddIfNotExist(DbSettingEnum.AllegroWebAddress, "https://allegro.pl/oferta");
             await AddIfNotExist(DbSettingEnum.AllegroApiWebAdress, "https://api.allegro.pl");
@@ -631,7 +640,7 @@ namespace ZalmeMex.Logic.Commands.Users
 
             await _documentNumberRepository.SaveAsync(new DocumentNumber
             {
-                DocumentType = DocumentType.Issue,
+                DocumentType = DocumentType.ShippingDocument,
                 DocumentName = "WZ",
                 ResetMonthly = false,
                 ResetYearly = true,
@@ -741,7 +750,7 @@ namespace ZalmeMex.Logic.Commands.Users
 
             await _documentNumberRepository.SaveAsync(new DocumentNumber
             {
-                DocumentType = DocumentType.Converting,
+                DocumentType = DocumentType.Material,
                 DocumentName = "MAT",
                 ResetMonthly = false,
                 ResetYearly = false,
@@ -752,7 +761,7 @@ namespace ZalmeMex.Logic.Commands.Users
 
             await _documentNumberRepository.SaveAsync(new DocumentNumber
             {
-                DocumentType = DocumentType.DispositionOfSale,
+                DocumentType = DocumentType.Supplier,
                 DocumentName = "DOS",
                 ResetMonthly = false,
                 ResetYearly = false,
@@ -763,7 +772,7 @@ namespace ZalmeMex.Logic.Commands.Users
 
             await _documentNumberRepository.SaveAsync(new DocumentNumber
             {
-                DocumentType = DocumentType.WarehouseDisassembling,
+                DocumentType = DocumentType.Customer,
                 DocumentName = "ODB",
                 ResetMonthly = false,
                 ResetYearly = false,
@@ -818,7 +827,7 @@ namespace ZalmeMex.Logic.Commands.Users
 
             await _documentNumberRepository.SaveAsync(new DocumentNumber
             {
-                DocumentType = DocumentType.Pallet,
+                DocumentType = DocumentType.LogisticUnit,
                 DocumentName = "JL",
                 ResetMonthly = false,
                 ResetYearly = false,

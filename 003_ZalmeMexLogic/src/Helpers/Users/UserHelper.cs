@@ -46,7 +46,7 @@ namespace ZalmeMex.Logic.Helpers.Users
             {
                 var user = await GetUserAsync(userId);
 
-                using (UnitOfWorkItem worker = _factory.Create())
+                using (UnitOfWorkItem worker = _factory.Create(true))
                 {
                     DataModel.Users.MobileSetting mobileSettingsModel;
                     DataModel.Topology.Warehouse settingWarehouseAlias = new DataModel.Topology.Warehouse();
@@ -102,7 +102,7 @@ namespace ZalmeMex.Logic.Helpers.Users
             // A missing user caches null under the key until it is removed.
             DataModel.Users.User user = await _cache.GetOrCreateAsync("User" + userId, async () =>
             {
-                using (UnitOfWorkItem worker = _factory.Create())
+                using (UnitOfWorkItem worker = _factory.Create(true))
                 {
                     DataModel.Users.User roleAlias = new DataModel.Users.User();
 

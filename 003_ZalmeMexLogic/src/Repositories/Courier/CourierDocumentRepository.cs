@@ -26,17 +26,17 @@ namespace ZalmeMex.Logic.Repositories.Courier
                 .CreateAlias("ShippingAddress", "shippingAddress",
                     filter.FetchShippingAddress ? NHibernate.SqlCommand.JoinType.InnerJoin : NHibernate.SqlCommand.JoinType.LeftOuterJoin)
                 .CreateAlias("Recipient", "recipient",
-                    filter.FetchRecipient ? NHibernate.SqlCommand.JoinType.InnerJoin : NHibernate.SqlCommand.JoinType.LeftOuterJoin)
+                    filter.FetchRecipient ? NHibernate.SqlCommand.JoinType.LeftOuterJoin : NHibernate.SqlCommand.JoinType.None)
                 .CreateAlias("Region", "region",
-                    filter.FetchRegion ? NHibernate.SqlCommand.JoinType.InnerJoin : NHibernate.SqlCommand.JoinType.LeftOuterJoin)
+                    filter.FetchRegion ? NHibernate.SqlCommand.JoinType.LeftOuterJoin : NHibernate.SqlCommand.JoinType.None)
                 .CreateAlias("Creator", "creator",
-                    filter.FetchCreator ? NHibernate.SqlCommand.JoinType.InnerJoin : NHibernate.SqlCommand.JoinType.LeftOuterJoin)
+                    filter.FetchCreator ? NHibernate.SqlCommand.JoinType.LeftOuterJoin : NHibernate.SqlCommand.JoinType.None)
                 .CreateAlias("CodCurrency", "codCurrency",
-                    filter.FetchCodCurrency ? NHibernate.SqlCommand.JoinType.InnerJoin : NHibernate.SqlCommand.JoinType.LeftOuterJoin)
+                    filter.FetchCodCurrency ? NHibernate.SqlCommand.JoinType.LeftOuterJoin : NHibernate.SqlCommand.JoinType.None)
                 .CreateAlias("CourierDocumentClaim", "courierDocumentClaim",
-                    filter.FetchClaim ? NHibernate.SqlCommand.JoinType.InnerJoin : NHibernate.SqlCommand.JoinType.LeftOuterJoin)
+                    filter.FetchClaim ? NHibernate.SqlCommand.JoinType.LeftOuterJoin : NHibernate.SqlCommand.JoinType.None)
                 .CreateAlias("CourierDocumentInfo", "courierDocumentInfo",
-                    filter.FetchInfo ? NHibernate.SqlCommand.JoinType.InnerJoin : NHibernate.SqlCommand.JoinType.LeftOuterJoin)
+                    filter.FetchInfo ? NHibernate.SqlCommand.JoinType.LeftOuterJoin : NHibernate.SqlCommand.JoinType.None)
                 .CreateAlias("DocumentNumber", "documentNumber",
                     NHibernate.SqlCommand.JoinType.InnerJoin);
 

@@ -26,12 +26,12 @@ namespace ZalmeMex.Logic.Repositories.ServiceItems
         {
             var crit = DetachedCriteria.For<ServiceItem>();
 
-            // These joins are inner, so a service item lacking any of these four associations
-            // never appears in any result here.
+            // The first three joins are inner, so a service item lacking any of them never
+            // appears in any result here; the region is optional.
             crit.CreateAlias("MeasurementUnit", "m", JoinType.InnerJoin);
             crit.CreateAlias("TaxRate", "t", JoinType.InnerJoin);
             crit.CreateAlias("MaterialTradeInfo", "mtr", JoinType.InnerJoin);
-            crit.CreateAlias("Region", "region", JoinType.InnerJoin);
+            crit.CreateAlias("Region", "region", JoinType.LeftOuterJoin);
 
             if (!filter.IncludeRemoved)
                 crit.Add(Restrictions.Eq("Removed", false));

@@ -43,9 +43,6 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("Cancelled")]
         Cancelled,
 
-        [Description("Created")]
-        Created,
-
         [Description("In process")]
         InProcess,
 
@@ -67,14 +64,8 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("Edit")]
         Edit,
 
-        [Description("Progress")]
-        Progress,
-
         [Description("Wait")]
         Wait,
-
-        [Description("Enter state")]
-        EnterState,
 
         [Description("Finished")]
         Finished,
@@ -108,12 +99,6 @@ namespace ZalmeMex.Common.Enums.Document
 
         [Description("Printed")]
         Printed,
-
-        [Description("Recorded")]
-        Recorded,
-
-        [Description("Partially received")]
-        PartiallyReceived,
 
         [Description("Shipped and finished")]
         ShippedAndFinished,
@@ -152,6 +137,15 @@ namespace ZalmeMex.Common.Enums.Document
         Initiated,
 
         [Description("Declared")]
-        Declared
+        Declared,
+
+        // The handheld's names for a receipt that is new or partly delivered.
+        Recorded = New,
+        PartiallyReceived = PartialyDelivered,
+
+        // The names the delete, reservation and handheld-list handlers give a new document.
+        EnterState = New,
+        Progress = New,
+        Created = New
     }
 }

@@ -139,9 +139,6 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("Pre pay")]
         PrePay,
 
-        [Description("Issue")]
-        Issue,
-
         [Description("Sale invoice")]
         SaleInvoice,
 
@@ -478,14 +475,6 @@ namespace ZalmeMex.Common.Enums.Document
         WarehouseShipping,
 
         [Description("Bill of landing")]
-        BillOfLanding,
-
-        // The same counters under the names the setup and the create handlers use.
-        PickingOrder = Customer,
-        WarehouseReceipt = Supplier,
-        Converting = Material,
-        DispositionOfSale = Supplier,
-        WarehouseDisassembling = Customer,
-        Pallet = LogisticUnit
+        BillOfLanding
     }
 }

@@ -7,9 +7,9 @@ namespace ZalmeMex.Common.Enums.Movement
         LogisticUnit,
         Sh,
         TargetDocumentPosition,
-        Base,
-        BasePosition,
-        DerivedPosition,
-        Regular
+        Base = Manual,
+        BasePosition = Manual,
+        DerivedPosition = Derived,
+        Regular = Manual
     }
 }

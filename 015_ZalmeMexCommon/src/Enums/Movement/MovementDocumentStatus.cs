@@ -4,6 +4,9 @@ namespace ZalmeMex.Common.Enums.Movement
 {
     public enum MovementDocumentStatus
     {
+        [Description("Draft")]
+        Draft,
+
         [Description("New")]
         New,
 
@@ -15,9 +18,6 @@ namespace ZalmeMex.Common.Enums.Movement
 
         [Description("Ended manually")]
         EndedManually,
-
-        [Description("Draft")]
-        Draft,
 
         [Description("Executed")]
         Executed,

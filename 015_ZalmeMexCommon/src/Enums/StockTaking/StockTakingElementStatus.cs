@@ -16,9 +16,6 @@ namespace ZalmeMex.Common.Enums.StockTaking
         [Description("Archived")]
         Archived,
 
-        [Description("Confirmed")]
-        Confirmed,
-
         [Description("Booked")]
         Booked,
 
@@ -30,9 +27,6 @@ namespace ZalmeMex.Common.Enums.StockTaking
 
         [Description("To do")]
         ToDo,
-
-        [Description("Free")]
-        Free,
 
         [Description("Done")]
         Done,
@@ -62,6 +56,12 @@ namespace ZalmeMex.Common.Enums.StockTaking
         Physical,
 
         [Description("Positional")]
-        Positional
+        Positional,
+
+        [Description("Free")]
+        Free = New,
+
+        [Description("Confirmed")]
+        Confirmed = New
     }
 }

@@ -33,6 +33,8 @@ namespace ZalmeMex.Logic.Queries.Users.Settings
                 ListLayoutShippingDocumentPosition = MobileLayoutHelper.CreateListLayoutShippingDocumentPositionDefault(),
                 ListLayoutMovementDocument = MobileLayoutHelper.CreateListLayoutMovementDocumentDefault(),
                 ListLayoutMovementDocumentPosition = MobileLayoutHelper.CreateListLayoutMovementDocumentPositionDefault(),
+                ListLayoutDeliveryDocument = MobileLayoutHelper.CreateListLayoutDeliveryDocumentDefault(),
+                ListLayoutDeliveryDocumentPosition = MobileLayoutHelper.CreateListLayoutDeliveryDocumentPositionDefault(),
             };
 
             // The method has no await, so it finishes synchronously.

@@ -95,6 +95,9 @@ namespace ZalmeMex.Api.Client
                new JsonSerializerSettings
                {
                   NullValueHandling = NullValueHandling.Ignore,
+                  // DTOs equal by id (EntityDto.Equals): a line's back reference to its document is
+                  // left out instead of being taken for a loop.
+                  ReferenceLoopHandling = ReferenceLoopHandling.Ignore,
                })
          };
 

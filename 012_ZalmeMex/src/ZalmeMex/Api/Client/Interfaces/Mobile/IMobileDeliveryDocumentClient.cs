@@ -51,7 +51,7 @@ public interface IMobileDeliveryDocumentClient
     /// PUT that returns a list of strings; Close is a separate call.
     /// </summary>
     [Put("/mobile/delivery-documents/{id}/check-close")]
-    Task<List<string>> CheckClose(long id);
+    Task<bool> CheckClose(long id);
 
     [Put("/mobile/delivery-documents/{id}/close")]
     Task Close(long id);

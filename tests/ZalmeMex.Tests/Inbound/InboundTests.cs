@@ -1,0 +1,199 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Xunit;
+using ZalmeMex.Api.Client;
+using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Api.Client.Interfaces.Mobile;
+using ZalmeMex.Common.Enums.Delivery;
+using ZalmeMex.Common.Enums.Document;
+using ZalmeMex.Common.Exceptions;
+using ZalmeMex.ServiceInterfaces.DeliveryService;
+using ZalmeMex.ServiceInterfaces.LogisticUnitService;
+using ZalmeMex.ServiceInterfaces.MaterialService;
+
+namespace ZalmeMex.Tests.Inbound
+{
+    public class InboundTests
+    {
+        [Fact]
+        public async Task IN02_a_delivery_received_at_the_desk_creates_logistic_units_and_closes_the_document()
+        {
+            var server = await ApiServer.Shared;
+            var client = server.AdminClient();
+
+            var stock = await StockFixture.CreateAsync(client, 10m, 4m);
+
+            var deliveries = client.ApiClientFactory.Create<IDeliveryDocumentClient>();
+            var document = await deliveries.Get(stock.DeliveryDocumentId);
+            Assert.Equal(DocumentStatus.Closed, document.DocumentStatus);
+            var positions = await deliveries.DocumentPositions(stock.DeliveryDocumentId);
+            Assert.Equal(new[] { 10m, 4m }, positions.OrderBy(p => p.PositionOrder).Select(p => p.Quantity.Value));
+
+            var units = await client.ApiClientFactory.Create<ILogisticUnitClient>().List(new LogisticUnitFilterDto
+            {
+                IncludeAllPlaces = false,
+                Places = { stock.PlaceId },
+            });
+            Assert.Equal(2, units.Items.Count);
+            Assert.Equal(10m, units.Items.Single(u => u.Material.Id == stock.MaterialIds[0]).Quantity);
+            Assert.Equal(4m, units.Items.Single(u => u.Material.Id == stock.MaterialIds[1]).Quantity);
+            Assert.All(units.Items, u => Assert.Equal(stock.PlaceReference, u.PlaceReference));
+        }
+
+        /// <summary>A warehouse place, a supplier, two materials and a new delivery of 10 and 4 of them.</summary>
+        private static async Task<(WmsApiClient Client, string Prefix, string PlaceReference, long PlaceId, long[] MaterialIds, long DocumentId)> NewDeliveryAsync(
+            DeliveryDocumentType type = DeliveryDocumentType.General)
+        {
+            var server = await ApiServer.Shared;
+            var client = server.AdminClient();
+            var prefix = "IN" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
+            var (_, _, placeId, placeReference) = await StockFixture.CreateTopologyAsync(client, prefix);
+            var supplierId = await StockFixture.CreateSupplierAsync(client, prefix);
+            var unit = await client.ApiClientFactory.Create<IMeasurementUnitClient>().GetDefault();
+            var taxRate = await client.ApiClientFactory.Create<ITaxRateClient>().GetDefault();
+            var materialIds = new[]
+            {
+                await StockFixture.CreateMaterialAsync(client, prefix + "-M1", unit, taxRate),
+                await StockFixture.CreateMaterialAsync(client, prefix + "-M2", unit, taxRate),
+            };
+            var documentId = await StockFixture.CreateDeliveryAsync(client, prefix + "/PZ", supplierId, materialIds, new[] { 10m, 4m }, unit, taxRate, type);
+            return (client, prefix, placeReference, placeId, materialIds, documentId);
+        }
+
+        [Fact]
+        public async Task IN01_delivery_documents_are_created_listed_extended_and_deleted()
+        {
+            var (client, prefix, _, _, materialIds, documentId) = await NewDeliveryAsync();
+            var deliveries = client.ApiClientFactory.Create<IDeliveryDocumentClient>();
+
+            var document = await deliveries.Get(documentId);
+            Assert.Equal(DocumentStatus.New, document.DocumentStatus);
+            Assert.True(await deliveries.Editable(documentId));
+            var first = (await deliveries.DocumentPositions(documentId)).First();
+            await deliveries.CreatePosition(documentId, new DeliveryDocumentPositionDto
+            {
+                PositionOrder = 3,
+                Material = new MaterialDto { Id = materialIds[1] },
+                PlannedQuantity = 6m,
+                Unit = first.Unit,
+                TaxRate = first.TaxRate,
+            });
+            Assert.Equal(new[] { 10m, 4m, 6m }, (await deliveries.DocumentPositions(documentId)).OrderBy(p => p.PositionOrder).Select(p => p.PlannedQuantity.Value));
+
+            var listed = await deliveries.FindAll(new DeliveryDocumentFilterDto());
+            Assert.Contains(listed.Items, d => d.Id == documentId);
+
+            await deliveries.Delete(documentId);
+            Assert.DoesNotContain((await deliveries.FindAll(new DeliveryDocumentFilterDto())).Items, d => d.Id == documentId);
+        }
+
+        [Fact]
+        public async Task IN02_a_closed_delivery_or_one_without_logistic_units_is_not_received()
+        {
+            var (client, prefix, placeReference, _, materialIds, documentId) = await NewDeliveryAsync();
+            var deliveries = client.ApiClientFactory.Create<IDeliveryDocumentClient>();
+            var document = await deliveries.Get(documentId);
+            document.Positions = await deliveries.DocumentPositions(documentId);
+            foreach (var position in document.Positions)
+                position.DeliveryDocument = null;
+
+            await Assert.ThrowsAsync<WmsException>(() => deliveries.Receive(documentId, document));
+
+            var position1 = document.Positions.First();
+            position1.LogisticUnits = new List<LogisticUnitDto>
+            {
+                new LogisticUnitDto { Reference = prefix + "-LU", Material = new MaterialDto { Id = position1.Material.Id }, PlaceReference = placeReference, Quantity = 3m },
+            };
+            await deliveries.Receive(documentId, document);
+            position1.LogisticUnits.Single().Reference = prefix + "-LU2";
+            await Assert.ThrowsAsync<WmsException>(() => deliveries.Receive(documentId, document));
+
+            Assert.Equal(3m, (await deliveries.Position(position1.Id)).Quantity);
+        }
+
+        [Fact]
+        public async Task IN03_a_delivery_is_received_on_a_handheld_scan_by_scan_and_closed()
+        {
+            var (client, prefix, placeReference, placeId, materialIds, documentId) = await NewDeliveryAsync();
+            var deliveries = client.ApiClientFactory.Create<IDeliveryDocumentClient>();
+            var mobile = client.ApiClientFactory.Create<IMobileDeliveryDocumentClient>();
+
+            Assert.DoesNotContain(await mobile.FilterDocuments(prefix, DeliveryDocumentType.General), d => d.Id == documentId);
+            await deliveries.ChangeMobileVisibility(documentId, true);
+            Assert.Contains(await mobile.FilterDocuments(prefix, DeliveryDocumentType.General), d => d.Id == documentId);
+            Assert.Equal(2, (await mobile.PositionsTemplate(documentId)).Count);
+
+            var positions = (await deliveries.DocumentPositions(documentId)).OrderBy(p => p.PositionOrder).ToList();
+            LogisticUnitDto Scan(int position, string label, decimal quantity) => new LogisticUnitDto
+            {
+                Reference = $"{prefix}-{label}",
+                Material = new MaterialDto { Id = positions[position].Material.Id },
+                PlaceReference = placeReference,
+                Quantity = quantity,
+            };
+            await Assert.ThrowsAsync<WmsException>(() => mobile.CreatePositionItem(positions[0].Id, Scan(0, "H9", 0m)));
+            await mobile.CreatePositionItem(positions[0].Id, Scan(0, "H0", 10m));
+            var cancelled = await mobile.CreatePositionItem(positions[1].Id, Scan(1, "H1", 3m));
+            await mobile.CancelPositionItem(cancelled);
+            await mobile.CreatePositionItem(positions[1].Id, Scan(1, "H2", 4m));
+            foreach (var position in positions)
+                await mobile.ConfirmPosition(position.Id);
+
+            Assert.True(await mobile.CheckClose(documentId));
+            await mobile.Close(documentId);
+
+            Assert.Equal(DocumentStatus.Close, (await deliveries.Get(documentId)).DocumentStatus);
+            var units = await client.ApiClientFactory.Create<ILogisticUnitClient>().List(new LogisticUnitFilterDto { IncludeAllPlaces = false, Places = { placeId } });
+            Assert.Equal(new[] { 4m, 10m }, units.Items.Where(u => u.Quantity > 0).Select(u => u.Quantity.Value).OrderBy(q => q));
+        }
+
+        [Fact]
+        public async Task IN04_a_delivery_order_lists_its_unhandled_positions_is_not_received_and_is_finished()
+        {
+            var (client, prefix, placeReference, _, materialIds, documentId) = await NewDeliveryAsync(DeliveryDocumentType.Order);
+            var deliveries = client.ApiClientFactory.Create<IDeliveryDocumentClient>();
+
+            var document = await deliveries.Get(documentId);
+            document.Positions = await deliveries.DocumentPositions(documentId);
+            var position = document.Positions.First();
+            position.DeliveryDocument = null;
+            document.Positions = new List<DeliveryDocumentPositionDto> { position };
+            position.LogisticUnits = new List<LogisticUnitDto>
+            {
+                new LogisticUnitDto { Reference = prefix + "-LU", Material = new MaterialDto { Id = position.Material.Id }, PlaceReference = placeReference, Quantity = 1m },
+            };
+            await Assert.ThrowsAsync<WmsException>(() => deliveries.Receive(documentId, document));
+
+            Assert.NotNull(await deliveries.OrderUnhandledPositions(documentId));
+            await deliveries.OrderFinish(documentId);
+            Assert.Equal(DocumentStatus.Close, (await deliveries.Get(documentId)).DocumentStatus);
+        }
+
+        [Fact]
+        public async Task IN05_in_orders_are_refused_for_a_delivery_that_is_not_open()
+        {
+            var (client, _, _, _, _, documentId) = await NewDeliveryAsync();
+            var deliveries = client.ApiClientFactory.Create<IDeliveryDocumentClient>();
+
+            await Assert.ThrowsAsync<WmsException>(() => deliveries.CreateInOrdersForDocument(documentId));
+
+            var number = (await deliveries.Get(documentId)).Number;
+            Assert.DoesNotContain(await deliveries.InOrders(), o => o.DeliveryDocumentNumber == number);
+        }
+
+        [Fact]
+        public async Task IN07_the_packing_list_of_a_received_delivery_lists_its_units()
+        {
+            var server = await ApiServer.Shared;
+            var client = server.AdminClient();
+            var stock = await StockFixture.CreateAsync(client, 7m, 2m);
+
+            var items = await client.ApiClientFactory.Create<IDeliveryDocumentClient>().PackingListItems(stock.DeliveryDocumentId);
+
+            Assert.Equal(new[] { 2m, 7m }, items.Select(i => i.Quantity).OrderBy(q => q));
+            Assert.Equal(new[] { stock.Prefix + "-M1", stock.Prefix + "-M2" }, items.Select(i => i.MaterialReference).OrderBy(r => r));
+        }
+    }
+}
