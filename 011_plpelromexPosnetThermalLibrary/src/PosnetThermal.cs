@@ -1166,13 +1166,13 @@ namespace pl.pelromex.PosnetThermalLibrary
             byte sumaKontrolnaByte = 255;
             byte[] sumaKontrolnaDoZwrotu = new byte[1];
 
-            Byte[] tabelaBajtow = Encoding.Default.GetBytes(sekwencja);
+            Byte[] tabelaBajtow = Encoding.GetEncoding(1250).GetBytes(sekwencja);
 
             for (int i = 2; i < sekwencja.Length; i++)
             {
                 // XOR of every byte from index 2 on, starting at 255; the first two bytes (ESC and
                 // P) are skipped. The loop bound is the string length, so it assumes one byte per
-                // character under Encoding.Default.
+                // character under CP1250.
                 sumaKontrolnaByte = sumaKontrolnaByte ^= tabelaBajtow[i];
             }
 
@@ -1467,6 +1467,7 @@ namespace pl.pelromex.PosnetThermalLibrary
                     // The bityStopu argument is never passed to SerialPort, so the default stop
                     // bits are used.
                     sp = new SerialPort(com, predkosc, parzystosc, bityDanych);
+                    sp.Encoding = Encoding.GetEncoding(1250); // text sent with WriteLine goes out as the CP1250 bytes sumaKontrolna sums
                 
                 //  Open port
                     sp.Open();

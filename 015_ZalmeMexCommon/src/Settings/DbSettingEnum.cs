@@ -101,7 +101,7 @@ namespace ZalmeMex.Common.Settings
         DpdShippingAddressPostalCode = 95,
         DpdShippingAddressStreet = 96,
         EdiCsvLastStockGenerationDate = 97,
-        EdiStockGenerationLastTime = 98,
+        EdiStockGenerationLastTime = EdiCsvLastStockGenerationDate,
         EditDeliveryDocumentOwner = 99,
         FiscalPage = 100,
         GlsPmClientApiId = 101,

@@ -419,6 +419,7 @@ namespace ZalmeMex.Logic.Commands.Users
             await AddIfNotExist(DbSettingEnum.MailAddress, "");
             await AddIfNotExist(DbSettingEnum.MailFromName, "");
             await AddIfNotExist(DbSettingEnum.MailPassword, "");
+            await AddIfNotExist(DbSettingEnum.EdiCsvLastStockGenerationDate, DateTime.MinValue.ToString(CultureInfo.InvariantCulture));
 
             await AddIfNotExist(DbSettingEnum.AllegroWebAddress, "https://allegro.pl/oferta");
             await AddIfNotExist(DbSettingEnum.AllegroApiWebAdress, "https://api.allegro.pl");

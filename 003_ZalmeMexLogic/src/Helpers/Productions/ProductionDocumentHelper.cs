@@ -155,9 +155,9 @@ namespace ZalmeMex.Logic.Helpers.Productions
     {
       // A missing or non-numeric setting leaves maxPositions at 0, so any document with one or
       // more positions is rejected.
-      int.TryParse((await _dbSettingRepository.FindByNameAsync(DbSettingEnum.MaximalNumberOfPositionOnDocument)).Value, out var maxPositions);
+      int.TryParse((await _dbSettingRepository.FindByNameAsync(DbSettingEnum.MaximalNumberOfPositionOnDocument))?.Value, out var maxPositions);
       // A null position list skips this limit and every check below.
-      if (dto.Positions != null && dto.Positions.Count > maxPositions)
+      if (dto.Positions != null && maxPositions > 0 && dto.Positions.Count > maxPositions)
       {
         throw new WmsException(ErrorMessages.MaximalNumberOfPositionOnDocumentIs0, maxPositions);
       }

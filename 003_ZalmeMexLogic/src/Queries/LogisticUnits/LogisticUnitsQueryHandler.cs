@@ -93,7 +93,7 @@ namespace ZalmeMex.Logic.Queries.LogisticUnits
         /// </summary>
         private async Task<ListDto<LogisticUnitDto>> FindHistoryLogisticUnits(LogisticUnitsQuery request)
         {
-            using (_factory.Create())
+            using (_factory.Create(true))
             {
                 // The report time is required here; the message is shown to the user as it stands.
                 if (request.Filter.ArchivalTime is null)

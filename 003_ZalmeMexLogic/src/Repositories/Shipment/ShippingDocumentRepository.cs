@@ -30,7 +30,7 @@ namespace ZalmeMex.Logic.Repositories.Shipment
             // association unjoined, so restrictions through an unjoined alias have nothing to
             // refer to.
             var criteria = DetachedCriteria.For<ShippingDocument>()
-                .CreateAlias("Recipient", "recipient", filter.FetchRecipient ? JoinType.LeftOuterJoin : JoinType.None)
+                .CreateAlias("Recipient", "recipient", filter.FetchRecipient || !string.IsNullOrEmpty(filter.FilterLike) ? JoinType.LeftOuterJoin : JoinType.None)
                 .CreateAlias("Invoice", "invoice", filter.FetchInvoice ? JoinType.LeftOuterJoin : JoinType.None)
                 .CreateAlias("Order", "order", filter.FetchOrder ? JoinType.LeftOuterJoin : JoinType.None)
                 .CreateAlias("Offer", "offer", filter.FetchOffer ? JoinType.LeftOuterJoin : JoinType.None)

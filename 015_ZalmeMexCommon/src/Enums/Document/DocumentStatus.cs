@@ -25,9 +25,6 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("Closed")]
         Closed,
 
-        [Description("Close")]
-        Close,
-
         [Description("Partialy delivered")]
         PartialyDelivered,
 
@@ -69,6 +66,9 @@ namespace ZalmeMex.Common.Enums.Document
 
         [Description("Finished")]
         Finished,
+
+        [Description("Close")]
+        Close = Finished,
 
         [Description("Work")]
         Work,

@@ -10,10 +10,10 @@ namespace ZalmeMex.Api.Client.Interfaces.Mobile
     /// </summary>
     public interface IMobileStockTakingClient
     {
-        [Post(Resource.StockTakingLogisticUnit)]
+        [Put(Resource.StockTakingLogisticUnit)]
         Task LogisticUnit(long shippingDocumentId, long logisticUnitId, decimal quantity);
 
-        [Post(Resource.StockTakingMaterialPlace)]
+        [Put(Resource.StockTakingMaterialPlace)]
         Task MaterialPlace(long documentId, long materialId, long placeId, decimal quantity);
 
         /// <summary>

@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Xunit;
+using ZalmeMex.Api.Client;
+using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Common.Enums.Document;
+using ZalmeMex.Common.Exceptions;
+using ZalmeMex.ServiceInterfaces.LogisticUnitService;
+using ZalmeMex.ServiceInterfaces.MaterialService;
+using ZalmeMex.ServiceInterfaces.Production;
+using ZalmeMex.ServiceInterfaces.RecipientService;
+using ZalmeMex.Tests.Inbound;
+using ZalmeMex.Tests.Stock;
+
+namespace ZalmeMex.Tests.Production
+{
+    public class ProductionTests
+    {
+        /// <summary>A product made of 2 x component 1 and 0.5 x component 2 (the stock setup's materials), with its recipe.</summary>
+        private static async Task<(StockSetup Stock, long ProductId)> ProductAsync(WmsApiClient client)
+        {
+            var stock = await StockSetup.CreateAsync(client, 10m, 4m);
+            var materials = client.ApiClientFactory.Create<IMaterialClient>();
+            var productId = await StockFixture.CreateMaterialAsync(client, stock.Prefix + "-PROD", stock.Unit, stock.TaxRate);
+            await materials.SaveRecipe(productId, new List<MaterialRecipeDto>
+            {
+                new MaterialRecipeDto { PositionOrder = 1, Product = new MaterialDto { Id = productId }, RawMaterial = new MaterialDto { Id = stock.MaterialIds[0] }, Quantity = 2m },
+                new MaterialRecipeDto { PositionOrder = 2, Product = new MaterialDto { Id = productId }, RawMaterial = new MaterialDto { Id = stock.MaterialIds[1] }, Quantity = 0.5m },
+            });
+            return (stock, productId);
+        }
+
+        private static async Task<long> OrderAsync(WmsApiClient client, string number, long productId, decimal quantity, string recipientSuffix = "")
+        {
+            var documentNumber = await Numbering.DefineAsync(client, DocumentType.ProductionDocument, "ZP");
+            var recipientId = await client.ApiClientFactory.Create<IRecipientClient>().Create(new RecipientDto { Reference = number + "-R" + recipientSuffix, Name = number + " customer" });
+            var currency = await client.ApiClientFactory.Create<ICurrencyClient>().GetDefault();
+            return await client.ApiClientFactory.Create<IProductionDocumentClient>().Create(new ProductionDocumentDto
+            {
+                Number = number,
+                IssueDate = DateTime.Now,
+                PlannedDate = DateTime.Now.AddDays(1),
+                DocumentNumber = documentNumber,
+                Recipient = new RecipientDto { Id = recipientId },
+                Currency = currency,
+                Positions = new List<ProductionDocumentPositionDto>
+                {
+                    new ProductionDocumentPositionDto { PositionOrder = 1, Material = new MaterialDto { Id = productId }, PlannedQuantity = quantity },
+                },
+            });
+        }
+
+        [Fact]
+        public async Task PRD01_a_production_order_with_a_line_is_created_listed_and_deleted()
+        {
+            var server = await ApiServer.Shared;
+            var client = server.AdminClient();
+            var (stock, productId) = await ProductAsync(client);
+            var production = client.ApiClientFactory.Create<IProductionDocumentClient>();
+
+            var id = await OrderAsync(client, stock.Prefix + "/ZP", productId, 3m);
+
+            var document = await production.Get(id);
+            Assert.Equal(stock.Prefix + "/ZP", document.Number);
+            var line = (await production.PositionsOfDocument(id)).Single();
+            Assert.Equal(productId, line.Material.Id);
+            Assert.Equal(3m, line.PlannedQuantity);
+            await Assert.ThrowsAsync<WmsException>(() => OrderAsync(client, stock.Prefix + "/ZP", productId, 1m, "-2"));
+
+            await production.Delete(id);
+            await Assert.ThrowsAnyAsync<Exception>(() => production.Get(id));
+        }
+
+        [Fact]
+        public async Task PRD03_a_production_line_gets_an_issue_of_both_components_and_a_receipt_of_the_product_once()
+        {
+            var server = await ApiServer.Shared;
+            var client = server.AdminClient();
+            var (stock, productId) = await ProductAsync(client);
+            await Numbering.DefineAsync(client, DocumentType.ZD, "ZD");
+            await Numbering.DefineAsync(client, DocumentType.RW, "RW");
+            await Numbering.DefineAsync(client, DocumentType.Income, "PW");
+            var production = client.ApiClientFactory.Create<IProductionDocumentClient>();
+            var id = await OrderAsync(client, stock.Prefix + "/ZP", productId, 3m);
+            var lineId = (await production.PositionsOfDocument(id)).Single().Id;
+
+            var issueId = await production.ProductionDocumentPositionOutcome(lineId);
+            var receiptId = await production.ProductionDocumentPositionIncome(lineId);
+
+            Assert.Equal(issueId, await production.ProductionDocumentPositionOutcome(lineId));
+            Assert.Equal(receiptId, await production.ProductionDocumentPositionIncome(lineId));
+            var issue = await client.ApiClientFactory.Create<IShippingDocumentClient>().Positions(issueId);
+            Assert.Equal(6m, issue.Single(p => p.Material.Id == stock.MaterialIds[0]).PlannedQuantity);
+            Assert.Equal(1.5m, issue.Single(p => p.Material.Id == stock.MaterialIds[1]).PlannedQuantity);
+            var deliveries = client.ApiClientFactory.Create<IDeliveryDocumentClient>();
+            var receipt = await deliveries.Get(receiptId);
+            receipt.Positions = await deliveries.DocumentPositions(receiptId);
+            var line = receipt.Positions.Single();
+            Assert.Equal(productId, line.Material.Id);
+            Assert.Equal(3m, line.PlannedQuantity);
+
+            line.LogisticUnits = new List<LogisticUnitDto>
+            {
+                new LogisticUnitDto { Material = new MaterialDto { Id = productId }, PlaceReference = stock.PlaceReferences[1], Quantity = 3m, NetUnitPrice = line.NetUnitPrice },
+            };
+            await deliveries.Receive(receiptId, receipt);
+
+            var produced = (await StockSetup.UnitsOnPlaceAsync(client, stock.PlaceIds[1])).Items.Single();
+            Assert.Equal(productId, produced.Material.Id);
+            Assert.Equal(3m, produced.Quantity);
+        }
+
+        [Fact]
+        public async Task PRD04_the_material_demand_of_an_order_sums_the_recipe_over_its_lines()
+        {
+            var server = await ApiServer.Shared;
+            var client = server.AdminClient();
+            var (stock, productId) = await ProductAsync(client);
+            var production = client.ApiClientFactory.Create<IProductionDocumentClient>();
+            var id = await OrderAsync(client, stock.Prefix + "/ZP", productId, 3m);
+            await production.CreatePosition(id, new ProductionDocumentPositionDto { PositionOrder = 2, Material = new MaterialDto { Id = productId }, PlannedQuantity = 1m });
+
+            var demand = await production.Demand(id);
+
+            Assert.Equal(2, demand.Count);
+            Assert.Equal(8m, demand.Single(d => d.Material.Id == stock.MaterialIds[0]).PlannedQuantity);
+            Assert.Equal(2m, demand.Single(d => d.Material.Id == stock.MaterialIds[1]).PlannedQuantity);
+        }
+    }
+}
