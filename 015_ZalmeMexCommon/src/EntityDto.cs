@@ -30,6 +30,14 @@ namespace ZalmeMex.Common
         public override int GetHashCode() => Id != 0 ? Id.GetHashCode() : base.GetHashCode();
 
         /// <summary>
+        /// The handlers compare DTOs with == and mean the same stored entity (e.g. a correction
+        /// line whose tax rate equals its rate before, a document in the default currency).
+        /// </summary>
+        public static bool operator ==(EntityDto<T> left, EntityDto<T> right) => Equals(left, right);
+
+        public static bool operator !=(EntityDto<T> left, EntityDto<T> right) => !Equals(left, right);
+
+        /// <summary>
         /// Deep copy through a JSON round trip. Replace makes the deserializer build new
         /// collections instead of adding to those made by the initializers; a reference back to
         /// an object already being copied is left out.

@@ -99,7 +99,8 @@ namespace ZalmeMex.Api.Helpers
 				ApiUrls = main.GetValue("ApiUrls", ""),
 				ChromeExe = main.GetValue("ChromeExe", ""),
 				DownloadChromeLocal = main.GetValue("DownloadChromeLocal", ""),
-				NbpAddress = main.GetValue("NbpAddress", "https://www.nbp.pl")
+				NbpAddress = main.GetValue("NbpAddress", "https://www.nbp.pl"),
+				TemplateServerAddress = main.GetValue("TemplateServerAddress", "https://manager.example/")
 			};
 
 			var apiUrls = System.Environment.GetEnvironmentVariable("WMS_API_URLS");

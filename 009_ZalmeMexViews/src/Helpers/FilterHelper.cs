@@ -117,6 +117,8 @@ namespace ZalmeMex.Views.Helpers
 
             switch (_filterType)
             {
+                case FilterType.Order:
+                case FilterType.InteriorIncomes:
                 case FilterType.Delivery:
                 case FilterType.MaterialAssignment:
                 case FilterType.GoodsReceipt:
@@ -128,12 +130,16 @@ namespace ZalmeMex.Views.Helpers
                     deliveryEditView.DataSource = _filter as DeliveryDocumentFilterDto;
                     if (await deliveryEditView.ShowDialogAsync() == DialogResult.OK) reload = true;
                     break;
+                case FilterType.ProdDocumentCollection:
                 case FilterType.Production:
                 case FilterType.ProductionDisassembly:
                     var productionEditView = EditViewProvider<ProductionDocumentFilterDto>.Provide(typeof(ProductionDocumentFilterEditView));
                     productionEditView.DataSource = _filter as ProductionDocumentFilterDto;
                     if (await productionEditView.ShowDialogAsync() == DialogResult.OK) reload = true;
                     break;
+                case FilterType.MaterialCollection:
+                case FilterType.MaterialDefault:
+                case FilterType.WarehousePhysicallyDocument:
                 case FilterType.Material:
                 case FilterType.MaterialWithBalance:
                 case FilterType.MaterialWithDefaultWarehouse:
@@ -142,12 +148,17 @@ namespace ZalmeMex.Views.Helpers
                     materialEditView.DataSource = _filter as MaterialFilterDto;
                     if (await materialEditView.ShowDialogAsync() == DialogResult.OK) reload = true;
                     break;
+                case FilterType.RecipientFilterForm:
+                case FilterType.RecipientList:
                 case FilterType.Recipients:
                 case FilterType.RecipientsWithBalance:
                     var recipientEditView = EditViewProvider<RecipientFilterDto>.Provide(typeof(RecipientFilterEditView));
                     recipientEditView.DataSource = _filter as RecipientFilterDto;
                     if (await recipientEditView.ShowDialogAsync() == DialogResult.OK) reload = true;
                     break;
+                case FilterType.G:
+                case FilterType.ShippingOfferDocument:
+                case FilterType.Orders:
                 case FilterType.Shipping:
                 case FilterType.ShippingWithSalesOrderBalance:
                 case FilterType.ShippingWithDefaultWarehouse:
@@ -157,6 +168,7 @@ namespace ZalmeMex.Views.Helpers
                     shippingEditView.DataSource = _filter as ShippingDocumentFilterDto;
                     if (await shippingEditView.ShowDialogAsync() == DialogResult.OK) reload = true;
                     break;
+                case FilterType.SupplierFilter:
                 case FilterType.Supplier:
                 case FilterType.SupplierWithBalance:
                     var supplierEditView = EditViewProvider<SupplierFilterDto>.Provide(typeof(SupplierFilterEditView));
@@ -169,11 +181,15 @@ namespace ZalmeMex.Views.Helpers
                     logisticUnitView.DataSource = _filter as LogisticUnitFilterDto;
                     if (await logisticUnitView.ShowDialogAsync() == DialogResult.OK) reload = true;
                     break;
+                case FilterType.DeliveryCorrection:
+                case FilterType.InvoicesCorrections:
+                case FilterType.ShippingCorrection:
                 case FilterType.Correction:
                     var correctionEditView = EditViewProvider<CorrectionDocumentFilterDto>.Provide(typeof(CorrectionDocumentFilterEditView));
                     correctionEditView.DataSource = _filter as CorrectionDocumentFilterDto;
                     if (await correctionEditView.ShowDialogAsync() == DialogResult.OK) reload = true;
                     break;
+                case FilterType.CourierDocuments:
                 case FilterType.CourierSelection:
                     var courierDocumentFilterEditView = EditViewProvider<CourierDocumentFilterDto>.Provide(typeof(CourierDocumentFilterEditView));
                     courierDocumentFilterEditView.DataSource = _filter as CourierDocumentFilterDto;
@@ -239,11 +255,13 @@ namespace ZalmeMex.Views.Helpers
                     complaintsCorrectionEditView.DataSource = _filter as CorrectionDocumentFilterDto;
                     if (await complaintsCorrectionEditView.ShowDialogAsync() == DialogResult.OK) reload = true;
                     break;
+                case FilterType.MovementDocumentList:
                 case FilterType.MovementDocument:
                     var movementDocumentFilterEditView = EditViewProvider<MovementDocumentFilterDto>.Provide(typeof(MovementDocumentFilterEditView));
                     movementDocumentFilterEditView.DataSource = _filter as MovementDocumentFilterDto;
                     if (await movementDocumentFilterEditView.ShowDialogAsync() == DialogResult.OK) reload = true;
                     break;
+                case FilterType.ServiceItemDefault:
                 case FilterType.ServiceItem:
                     var serviceItemsFilterEditView = EditViewProvider<ServiceItemFilterDto>.Provide(typeof(ServiceItemFilterEditView));
                     serviceItemsFilterEditView.DataSource = _filter as ServiceItemFilterDto;
@@ -267,6 +285,7 @@ namespace ZalmeMex.Views.Helpers
                     salesHistoryFilterEditView.DataSource = _filter as SalesHistoryFilterDto;
                     if (await salesHistoryFilterEditView.ShowDialogAsync() == DialogResult.OK) reload = true;
                     break;
+                case FilterType.InvoiceFilter:
                 case FilterType.Purchase:
                     var purchaseFilterEditView = EditViewProvider<PurchaseDocumentFilterDto>.Provide(typeof(PurchaseDocumentFilterEditView));
                     purchaseFilterEditView.DataSource = _filter as PurchaseDocumentFilterDto;

@@ -28,6 +28,16 @@ namespace ZalmeMex.Views.Panel
             Controls.Add(_labelControlNews);
         }
 
+        /// <summary>
+        /// The panel is shown with its tab, never made visible by the main window, so the news are
+        /// read when it is first shown.
+        /// </summary>
+        protected override async void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            await LoadDataAsync();
+        }
+
         protected override async Task LoadDataAsync()
         {
             _listBoxNews.Items.Clear();

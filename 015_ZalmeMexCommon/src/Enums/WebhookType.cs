@@ -2,5 +2,6 @@ namespace ZalmeMex.Common.Enums
 {
     public enum WebhookType
     {
+        None
     }
 }

@@ -26,5 +26,10 @@ namespace ZalmeMex.Common.Settings
         /// Address of the NBP exchange-rate tables (dir.txt and the table XML files).
         /// </summary>
         public string NbpAddress { get; set; }
+
+        /// <summary>
+        /// Address of the vendor's server that hands out the predefined report templates.
+        /// </summary>
+        public string TemplateServerAddress { get; set; }
     }
 }

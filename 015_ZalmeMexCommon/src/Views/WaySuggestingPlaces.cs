@@ -6,5 +6,6 @@ namespace ZalmeMex.Common.Views
     /// </summary>
     public enum WaySuggestingPlaces
     {
+        None
     }
 }

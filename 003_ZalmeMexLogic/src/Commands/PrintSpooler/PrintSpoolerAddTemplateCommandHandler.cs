@@ -48,7 +48,7 @@ namespace ZalmeMex.Logic.Commands.PrintSpooler
       list.Add(item);
       // The whole list is written back, replacing the entry; the 20-minute lifetimes match the age
       // filter above.
-      _cache.Create(ApplicationInfo.CachePrintSpooler, list, TimeSpan.FromMinutes(20), TimeSpan.FromMinutes(20));
+      _cache.Create(ApplicationInfo.CachePrintSpooler, list, TimeSpan.FromMinutes(20), TimeSpan.FromMinutes(20), true);
       return item.Guid;
     }
   }

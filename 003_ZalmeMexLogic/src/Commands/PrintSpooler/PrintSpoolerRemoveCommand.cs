@@ -39,7 +39,7 @@ namespace ZalmeMex.Logic.Commands.PrintSpooler
       // Expired items are pruned here as well. An unknown Guid is not an error: the list is just
       // written back without it.
       list = list.Where(x => x.Create > DateTimeOffset.UtcNow.AddMinutes(-20))?.Where(x => x.Guid != request.Guid).ToList();
-      _cache.Create(ApplicationInfo.CachePrintSpooler, list, TimeSpan.FromMinutes(20), TimeSpan.FromMinutes(20));
+      _cache.Create(ApplicationInfo.CachePrintSpooler, list, TimeSpan.FromMinutes(20), TimeSpan.FromMinutes(20), true);
       return Unit.Value;
     }
   }

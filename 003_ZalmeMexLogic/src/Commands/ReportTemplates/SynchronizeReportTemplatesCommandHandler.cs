@@ -5,6 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
 using RestSharp;
+using ZalmeMex.Common.Settings;
 using ZalmeMex.DataModel.Documents;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.DtoMappings.Common;
@@ -23,11 +24,13 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
     {
         readonly UnitOfWorkFactory _factory;
         readonly ReportTemplateRepository _reportTemplateRepository;
+        readonly WmsConfig _wmsConfig;
 
-        public SynchronizeReportTemplatesCommandHandler(UnitOfWorkFactory factory, ReportTemplateRepository reportTemplateRepository)
+        public SynchronizeReportTemplatesCommandHandler(UnitOfWorkFactory factory, ReportTemplateRepository reportTemplateRepository, WmsConfig wmsConfig)
         {
             _factory = factory;
             _reportTemplateRepository = reportTemplateRepository;
+            _wmsConfig = wmsConfig;
         }
 
         public async Task<Unit> Handle(SynchronizeReportTemplatesCommand request, CancellationToken cancellationToken)
@@ -48,7 +51,7 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
                     restRequest.AddParameter("languages", language);
                 }
 
-                var client = new RestClient("https://manager.example/");
+                var client = new RestClient(_wmsConfig.TemplateServerAddress);
                 var response = client.Execute<List<ReportTemplateDto>>(restRequest);
                 // response.Data is used without checking the response status, so a failed request
                 // surfaces as an exception here rather than as an empty sync.
@@ -71,6 +74,7 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
                         data.Name = data.Name + " " + i;
                         data.Removed = false;
                         await worker.Session.UpdateAsync(data, cancellationToken);
+                        await worker.Session.FlushAsync(cancellationToken);
                         // Clearing data sends the flow into the insert branch for the predefined
                         // template.
                         data = null;

@@ -729,7 +729,7 @@ namespace ZalmeMex.Logic.Commands.Users
 
             await _documentNumberRepository.SaveAsync(new DocumentNumber
             {
-                DocumentType = DocumentType.StornoIssue,
+                DocumentType = DocumentType.CorrectionDocumentMinus,
                 DocumentName = "WZK",
                 ResetMonthly = false,
                 ResetYearly = true,
@@ -740,7 +740,7 @@ namespace ZalmeMex.Logic.Commands.Users
 
             await _documentNumberRepository.SaveAsync(new DocumentNumber
             {
-                DocumentType = DocumentType.StornoReception,
+                DocumentType = DocumentType.CorrectionDocumentPlus,
                 DocumentName = "PZK",
                 ResetMonthly = false,
                 ResetYearly = true,
@@ -1399,6 +1399,16 @@ namespace ZalmeMex.Logic.Commands.Users
                 .HasChild(RightEnum.DetailedReportingEngineExport)
                 .WalkToRoot()
                 .ToRightList();
+
+            // The rights the views ask for that the tree above does not name hang under the root.
+            var root = rights[0];
+            foreach (RightEnum detailedRight in Enum.GetValues(typeof(RightEnum)))
+            {
+                if (rights.All(r => r.DetailedRight != detailedRight))
+                {
+                    rights.Add(new Right { DetailedRight = detailedRight, Parent = root, Level = 1 });
+                }
+            }
 
             foreach (var right in rights)
             {

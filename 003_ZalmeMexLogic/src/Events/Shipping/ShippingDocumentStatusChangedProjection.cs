@@ -117,8 +117,8 @@ namespace ZalmeMex.Logic.Events.Shipping
                     @event.Data.DocumentId, @event.Data.StatusBefore, @event.Data.StatusAfter, EventSource.Own,
                     cancellationToken);
 
-                // New causes no extra work, and any status not listed throws. A newly added
-                // DocumentStatus value therefore needs a case here.
+                // New and Finished (a finished order) cause no extra work, and any status not listed
+                // throws. A newly added DocumentStatus value therefore needs a case here.
                 switch (@event.Data.StatusAfter)
                 {
                     case DocumentStatus.Cancelled:
@@ -140,6 +140,7 @@ namespace ZalmeMex.Logic.Events.Shipping
                         await DocumentClosed(@event, scope, cancellationToken);
                         break;
                     case DocumentStatus.New:
+                    case DocumentStatus.Finished:
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();

@@ -55,7 +55,9 @@ namespace ZalmeMex.Logic.Helpers.Ecommerce
                     return PaymentWay.Unknown;
                 case DocumentSource.Allegro:
                 case DocumentSource.Alsen:
+                case DocumentSource.Baselinker:
                 case DocumentSource.Ebay:
+                case DocumentSource.Shoplo:
                 case DocumentSource.ShopApi:
                 case DocumentSource.ShopScript:
                     if (payments == null || !payments.Any())

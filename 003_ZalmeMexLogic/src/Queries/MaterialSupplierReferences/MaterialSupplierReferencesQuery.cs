@@ -43,7 +43,7 @@ namespace ZalmeMex.Logic.Queries.MaterialSupplierReferences
         {
             // The unit of work has to span both the fetch and the mapping, so the list is built
             // before disposal.
-            using (_factory.Create())
+            using (_factory.Create(true))
             {
                 // The filter is forwarded as is, and the cancellation token reaches the
                 // repository.

@@ -45,7 +45,7 @@ namespace ZalmeMex.Logic.Queries.Shipping
 
         public async Task<ICollection<TransactionDto>> Handle(ShippingMaterialTransactionsQuery request, CancellationToken cancellationToken)
         {
-            using (_factory.Create())
+            using (_factory.Create(true))
             {
                 var result = new List<TransactionDto>();
 

@@ -54,12 +54,11 @@ namespace ZalmeMex.Logic.Repositories.Recipients
                 .CreateAlias("Type", "type", filter.FetchType ? JoinType.LeftOuterJoin : JoinType.None);
 
 
-            // Both joins here are inner, so with FetchLastCrm set, recipients without a last CRM
-            // entry or its creator are excluded.
+            // Recipients without a last CRM entry stay in the list.
             if (filter.FetchLastCrm)
             {
-                crit.CreateAlias("LastCrmEntry", "lastCrmEntry", JoinType.InnerJoin);
-                crit.CreateAlias("lastCrmEntry.Creator", "lastCrmEntryCreator", JoinType.InnerJoin);
+                crit.CreateAlias("LastCrmEntry", "lastCrmEntry", JoinType.LeftOuterJoin);
+                crit.CreateAlias("lastCrmEntry.Creator", "lastCrmEntryCreator", JoinType.LeftOuterJoin);
             }
 
             // When IncludeAllId is false, only ids in IdList match; an empty list matches nothing.

@@ -15,6 +15,10 @@ public class Program
     public static void Main(string[] args)
     {
         var builder = WebApplication.CreateBuilder(args);
+        // The framework's scripts (_framework/blazor.server.js) and the stand-ins' files are
+        // static web assets; run from the build output they are found through its manifest in
+        // every environment, not only in Development.
+        builder.WebHost.UseStaticWebAssets();
 
         builder.Services.AddRazorPages();
         builder.Services.AddServerSideBlazor();

@@ -107,9 +107,6 @@ namespace ZalmeMex.Common.Enums.Correction
         WeightIncrease,
 
         [Description("Weight decrease")]
-        WeightDecrease,
-
-        [Description("Shipment")]
-        Shipment
+        WeightDecrease
     }
 }

@@ -5,5 +5,6 @@ namespace ZalmeMex.Common.Enums.Delivery
     [Flags]
     public enum PurchaseTaxProcedures
     {
+        None
     }
 }

@@ -43,9 +43,6 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("In process")]
         InProcess,
 
-        [Description("Canceled")]
-        Canceled,
-
         [Description("Przeslano do magazynu")]
         PrzeslanoDoMagazynu,
 

@@ -4,5 +4,6 @@ namespace ZalmeMex.Common.Enums.Document
 {
     public enum PriorityEnum
     {
+        Normal
     }
 }

@@ -2,5 +2,6 @@ namespace ZalmeMex.Common.Enums.Ecommerce
 {
     public enum AllegroSendStatus
     {
+        None
     }
 }

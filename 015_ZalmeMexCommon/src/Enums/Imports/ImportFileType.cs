@@ -2,5 +2,6 @@ namespace ZalmeMex.Common.Enums.Imports
 {
     public enum ImportFileType
     {
+        None
     }
 }

@@ -2,5 +2,6 @@ namespace ZalmeMex.Common.Enums.Imports
 {
     public enum ImportType
     {
+        None
     }
 }

@@ -4,5 +4,6 @@ namespace ZalmeMex.Common.Enums.Invoice
 {
     public enum Gtu
     {
+        None
     }
 }

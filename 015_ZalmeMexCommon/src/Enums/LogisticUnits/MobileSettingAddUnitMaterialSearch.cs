@@ -2,5 +2,6 @@ namespace ZalmeMex.Common.Enums.LogisticUnits
 {
     public enum MobileSettingAddUnitMaterialSearch
     {
+        None
     }
 }

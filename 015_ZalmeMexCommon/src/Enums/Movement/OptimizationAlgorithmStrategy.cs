@@ -2,5 +2,6 @@ namespace ZalmeMex.Common.Enums.Movement
 {
     public enum OptimizationAlgorithmStrategy
     {
+        None
     }
 }

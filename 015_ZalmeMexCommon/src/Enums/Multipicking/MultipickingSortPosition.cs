@@ -2,5 +2,6 @@ namespace ZalmeMex.Common.Enums.Multipicking
 {
     public enum MultipickingSortPosition
     {
+        None
     }
 }

@@ -4,5 +4,6 @@ namespace ZalmeMex.Common.Enums.Shipping
 {
     public enum MobileSettingShippingPackageVisibilityEnum
     {
+        None
     }
 }

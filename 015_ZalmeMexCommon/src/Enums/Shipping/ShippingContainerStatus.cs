@@ -2,5 +2,6 @@ namespace ZalmeMex.Common.Enums.Shipping
 {
     public enum ShippingContainerStatus
     {
+        New
     }
 }

@@ -2,5 +2,6 @@ namespace ZalmeMex.Common.Enums.Users
 {
     public enum B2BUserVisibleOrdersEnum
     {
+        All
     }
 }

@@ -103,7 +103,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Baselinker
             if (status == config.OrderStatusInProgressId)
                 return DocumentStatus.InProcess;
             if (status == config.OrderStatusCanceledId)
-                return DocumentStatus.Canceled;
+                return DocumentStatus.Cancelled;
             if (status == config.OrderStatusFinishedId)
                 return DocumentStatus.Completed;
             return DocumentStatus.Created;
@@ -118,7 +118,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Baselinker
                 return config.OrderStatusWaitingId;
             if (status == DocumentStatus.InProcess)
                 return config.OrderStatusInProgressId;
-            if (status == DocumentStatus.Canceled)
+            if (status == DocumentStatus.Cancelled)
                 return config.OrderStatusCanceledId;
             if (status == DocumentStatus.Completed)
                 return config.OrderStatusFinishedId;

@@ -41,7 +41,7 @@ namespace ZalmeMex.Logic.Commands.Shipping.Orders
                     var document =
                         await _shippingDocumentRepository.FindByIdOrFailAsync(request.Id, cancellationToken);
                     var statusBefore = document.DocumentStatus;
-                    document.DocumentStatus = DocumentStatus.Canceled;
+                    document.DocumentStatus = DocumentStatus.Cancelled;
                     await _shippingDocumentRepository.UpdateAsync(document, cancellationToken);
                     // The event carries the status read before the change, so a repeated cancel
                     // records Canceled to Canceled.

@@ -458,15 +458,15 @@ namespace ZalmeMex.Web.Pages
                     .Replace(_navigationManager.BaseUri + "shipping-corrections/" + Action + "?id=", ""), out long docCorrId))
             {
                 _documentCorrectionId = docCorrId;
-                var correctionDoc = await _requestHandler.GetResult(_clientProvider.Provide<ICorrectionDocumentClient>().Get(
-                    _documentCorrectionId, new CorrectionDocumentFilterDto()
+                var correctionDoc = await _requestHandler.GetResult(_clientProvider.Provide<ICorrectionDocumentClient>().List(
+                    new CorrectionDocumentFilterDto()
                     {
                         FetchRecipient = true,
                         FetchShippingDocument = true,
                         IncludeAllId = false,
                         IdList = new List<long>() { _documentCorrectionId }
                     }));
-                _correctionDocument = correctionDoc.Item1;
+                _correctionDocument = correctionDoc.Item1?.Items.FirstOrDefault();
                 // A missing correction or a missing owner is handled the same way as a foreign
                 // owner, so the form never shows data the supplier does not own.
                 if (_correctionDocument?.Owner == null ||
@@ -555,7 +555,7 @@ namespace ZalmeMex.Web.Pages
                 _loadingComponent.ShowLoadingPanel(string.Format(Captions.Adding_document_0, _correctionDocument.Number));
                 // Type, owner and source document are set just before sending. The owner comes
                 // from the signed-in user's supplier, not from anything entered in the form.
-                _correctionDocument.DocumentType = CorrectionDocumentType.Shipment;
+                _correctionDocument.DocumentType = CorrectionDocumentType.Shipping;
                 _correctionDocument.Owner = _user.Supplier;
                 _correctionDocument.ShippingDocument = _shippingDocument;
                 var (documentId, valid) = await _requestHandler.GetResult(_clientProvider

@@ -92,7 +92,7 @@ namespace ZalmeMex.Web.Components.Corrections
                 var layout = await _storageFactory.Locals.GetItem<string>(LayoutKey) ?? grid.SaveLayout();
                 _selectedFields = GetSelectedFields(layout);
             }
-            var (result, success) = await _requestHandler.GetResult(_clientProvider.Provide<ICorrectionDocumentClient>(null, cancellationToken).ListPost(new CorrectionDocumentFilterDto
+            var (result, success) = await _requestHandler.GetResult(_clientProvider.Provide<ICorrectionDocumentClient>(null, cancellationToken).List(new CorrectionDocumentFilterDto
             {
                 PageSize = options.Take,
                 Page = options.Skip / options.Take + 1,

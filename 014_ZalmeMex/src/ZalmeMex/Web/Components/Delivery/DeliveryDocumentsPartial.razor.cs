@@ -177,7 +177,7 @@ public partial class DeliveryDocumentsPartial
         {
             var (listDto, _) = await _requestHandler!.GetResult<DeliveryDocumentListDto>(_clientProvider!
                 .Provide<IDeliveryDocumentClient>(default, cancellationToken)
-                .ListPost(new DeliveryDocumentFilterDto
+                .FindAll(new DeliveryDocumentFilterDto
                 {
                     PageSize = options.Take,
                     Page = (options.Skip / options.Take) + 1,

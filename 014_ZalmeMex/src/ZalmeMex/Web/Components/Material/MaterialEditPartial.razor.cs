@@ -108,8 +108,8 @@ namespace ZalmeMex.Web.Components.Material
 
             if (Id != 0)
             {
-                var (value, _) = await _requestHandler.GetResult(_clientProvider.Provide<IMaterialClient>().Get(Id));
-                _material = value;
+                var (value, _) = await _requestHandler.GetResult(_clientProvider.Provide<IMaterialClient>().List(new MaterialFilterDto { IncludeAllId = false, IdList = new List<long> { Id } }));
+                _material = value?.Items.FirstOrDefault();
 
                 // A material with no owner is open to every supplier; only one owned by a
                 // different supplier sends the user away. NavigateTo does not stop this method, so

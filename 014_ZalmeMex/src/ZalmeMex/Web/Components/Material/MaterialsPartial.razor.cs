@@ -315,13 +315,13 @@ public class MaterialsPartial : ComponentBase
         CancellationToken cancellationToken)
     {
         LoadResult result = new LoadResult();
-        var tempSelectedFields = _selectedFields.ToList();
-
         if (_selectedFields == null)
         {
             var selectedFields = await _storageFactory.Locals.GetItem<string>("materials") ?? _grid.SaveLayout();
             _selectedFields = GetSelectedFields(selectedFields);
         }
+
+        var tempSelectedFields = _selectedFields.ToList();
 
         _selectedFields = tempSelectedFields.ToArray();
         

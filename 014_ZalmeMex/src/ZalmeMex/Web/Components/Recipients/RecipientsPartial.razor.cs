@@ -358,7 +358,7 @@ public class RecipientsPartial : ComponentBase
 
         // Only Item1 of the handler's result is used as the list.
         var list = (await _requestHandler.GetResult<ListDto<RecipientDto>>(
-            _clientProvider.Provide<IRecipientClient>(null, cancellationToken).ListPost(filterDto))).Item1;
+            _clientProvider.Provide<IRecipientClient>(null, cancellationToken).List(filterDto))).Item1;
 
         loadResult.data = list.Items.ToList();
         // The total is stored in _count so the header can show the item count. StateHasChanged

@@ -62,7 +62,7 @@ namespace ZalmeMex.Web.Components.Shipping
             };
 
             // Only Item1 of the handler's result is used.
-            ListDto<ServiceItemDto> list = (await _requestHandler.GetResult(_clientProvider.Provide<IServiceItemClient>().ListPost((ServiceItemFilterDto)filterDto))).Item1;
+            ListDto<ServiceItemDto> list = (await _requestHandler.GetResult(_clientProvider.Provide<IServiceItemClient>().FindAll((ServiceItemFilterDto)filterDto))).Item1;
             loadResult.data = list.Items;
             // The total drives the pager, so it must be the count of all matching items, not just
             // this page.

@@ -392,10 +392,10 @@ public class ShippingAddressPartial : ComponentBase
 
         if (RecipientId == 0)
         {
-            // Without a recipient, ids are assigned locally as one above the current maximum: ids
-            // {1, 2} give 3, and an empty list gives 1, because Max over nullable ids returns null
-            // on an empty sequence.
-            _selectedRow.Id = (_addresses.Max(x => x?.Id) ?? 0) + 1;
+            // Without a recipient, ids are assigned locally as one below the current minimum: ids
+            // {-1, -2} give -3, and an empty list gives -1, because Min over nullable ids returns
+            // null on an empty sequence. Saving creates the addresses whose id is zero or below.
+            _selectedRow.Id = (_addresses.Min(x => x?.Id) ?? 0) - 1;
         }
         else
         {

@@ -152,7 +152,7 @@ namespace ZalmeMex.Web.Components.Shipping
                     Array.Resize(ref _selectedFields, _selectedFields.Length + 1);
                     _selectedFields[_selectedFields.Length - 1] = "IsCorrected";
                 }
-                var (result, _) = await _requestHandler.GetResult(_clientProvider.Provide<IShippingDocumentClient>(null, cancellationToken).ListPost(new ShippingDocumentFilterDto
+                var (result, _) = await _requestHandler.GetResult(_clientProvider.Provide<IShippingDocumentClient>(null, cancellationToken).FindAll(new ShippingDocumentFilterDto
                 {
                     PageSize = options.Take,
                     Page = (options.Skip / options.Take) + 1,
@@ -168,7 +168,7 @@ namespace ZalmeMex.Web.Components.Shipping
                     var listIds = result.Items.Select(x => x.Recipient.Id).ToList();
                     if (listIds.Count > 0)
                     {
-                        var (recipients, _) = await _requestHandler.GetResult(_clientProvider.Provide<IRecipientClient>(null, cancellationToken).ListPost(new RecipientFilterDto
+                        var (recipients, _) = await _requestHandler.GetResult(_clientProvider.Provide<IRecipientClient>(null, cancellationToken).List(new RecipientFilterDto
                         {
                             PageSize = int.MaxValue,
                             FetchAddress = true,

@@ -323,7 +323,7 @@ public class SuppliersPartial : ComponentBase
 
         var (list, status) = await _requestHandler!.GetResult<SupplierListDto>(
             _clientProvider.Provide<ISupplierClient>(cancellationToken: cancellationToken)
-                .ListPost(filterDto));
+                .List(filterDto));
 
         loadResult.data = list.Items.ToList();
         // The total count is also kept in _count for the header's item count.

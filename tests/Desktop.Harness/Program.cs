@@ -1,0 +1,137 @@
+// Harness of the desktop job tests: runs the desktop client's own code (the views of 009, the sign-in
+// dialog, the update check, a list view's export) headless under Mono and prints one line "ok ..." (exit
+// 0) or the error (exit 1). The company profile (api.json, autologon.json) is the caller's, in the
+// folders of the HOME it is started with.
+using System;
+using System.IO;
+using System.IO.Ports;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using ZalmeMex.Common.Communication;
+using ZalmeMex.Common.License;
+using ZalmeMex.Common.RightSystem;
+using ZalmeMex.Common.Settings;
+using ZalmeMex.Views.BaseViews;
+using ZalmeMex.Views.Cache;
+using ZalmeMex.Views.Common.Customization;
+using ZalmeMex.Views.Helpers;
+using ZalmeMex.Views.Users;
+
+namespace Desktop.Harness
+{
+    public static class Program
+    {
+        [STAThread]
+        public static int Main(string[] args)
+        {
+            try
+            {
+                ApplicationInfo.Company = args.Length > 1 ? args[1] : null;
+                Console.WriteLine(Run(args[0], args.Skip(2).ToArray()));
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex);
+                return 1;
+            }
+        }
+
+        private static string Run(string command, string[] args)
+        {
+            switch (command)
+            {
+                case "views":
+                    return CreateViews();
+                case "signin":
+                    return SignIn();
+                case "update":
+                    return CheckForUpdates(args[0]);
+                case "scanner":
+                    return ReadScanner();
+                case "export":
+                    SignIn();
+                    return Export(args[0], args[1]);
+                default:
+                    throw new ArgumentException(command);
+            }
+        }
+
+        /// <summary>Every BaseView subclass, created as the main window's FillBaseViewList does.</summary>
+        private static string CreateViews()
+        {
+            var count = 0;
+            string panel = null;
+            foreach (var type in typeof(BaseView).Assembly.GetTypes())
+            {
+                if (type.IsSubclassOf(typeof(BaseView)))
+                {
+                    var view = Activator.CreateInstance(type) as BaseView;
+                    count++;
+                    if (type.GetCustomAttributes(typeof(PanelViewAttribute), false).Any())
+                        panel = type.Name;
+                    view.Dispose();
+                }
+            }
+            return $"ok views={count} panel={panel}";
+        }
+
+        /// <summary>The sign-in dialog with the profile's auto logon, then the licence as the main window reads it.</summary>
+        private static string SignIn()
+        {
+            using (var login = new UserLogin())
+            {
+                if (login.ShowDialog() != DialogResult.OK)
+                    throw new InvalidOperationException("sign-in cancelled");
+            }
+            var licence = Task.Run(() => ViewCache.GetLicence()).Result;
+            return $"ok login={Credentials.Login} user={Credentials.UserId} recipients={Credentials.UserHasRight(RightEnum.RecipientCollectionForm)} demo={licence.Demo} expired={licence.Expired}";
+        }
+
+        /// <summary>The barcode scanner as the client starts it: whether its serial port is open.</summary>
+        private static string ReadScanner()
+        {
+            SerialReaderHelper.Initialize();
+            var port = (SerialPort)typeof(SerialReaderHelper).GetField("_serialPort", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            return "ok listening=" + (port != null && port.IsOpen);
+        }
+
+        private static string CheckForUpdates(string address)
+        {
+            var settings = LocalSettings.Read();
+            settings.UpdateServerAddress = address;
+            settings.Save();
+            var newer = ApplicationUpdateHelper.NewerVersionExist(out var serverVersion, out var localVersion, out var changes);
+            return $"ok newer={newer} server={serverVersion} local={localVersion}";
+        }
+
+        /// <summary>A list view (by type name) loads as when it is shown, and its grid is exported to a spreadsheet.</summary>
+        private static string Export(string viewName, string path)
+        {
+            var type = typeof(BaseView).Assembly.GetTypes().Single(t => t.Name == viewName);
+            var view = (BaseView)Activator.CreateInstance(type);
+            view.Dock = DockStyle.Fill;
+            view.Visible = false;
+            var form = new Form { ShowInTaskbar = false, Width = 800, Height = 600 };
+            form.Controls.Add(view);
+            form.Shown += async (s, e) =>
+            {
+                try
+                {
+                    view.Visible = true;
+                    for (var i = 0; i < 100 && view.DefaultGridView.RowCount == 0; i++)
+                        await Task.Delay(100);
+                    view.DefaultGridView.ExportToXlsx(path);
+                }
+                finally
+                {
+                    form.Close();
+                }
+            };
+            Application.Run(form);
+            return $"ok rows={view.DefaultGridView.RowCount} file={path}";
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Xunit;
+using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Common.Exceptions;
+using ZalmeMex.ServiceInterfaces.Ecommerce;
+using ZalmeMex.ServiceInterfaces.Worker;
+
+namespace ZalmeMex.Tests.Ecommerce
+{
+    [Collection(EcommerceCollection.Name)]
+    public class BaselinkerTests
+    {
+        private readonly EcommerceFixture _fixture;
+
+        public BaselinkerTests(EcommerceFixture fixture)
+        {
+            _fixture = fixture;
+        }
+
+        private BaselinkerConfigDto Config(string name, string token = "baselinker-token") => new BaselinkerConfigDto
+        {
+            Name = name,
+            ApiUrl = _fixture.Shops.Url + "/baselinker/connector.php",
+            Token = token,
+            FolderId = 9001,
+        };
+
+        [Fact]
+        public async Task ECO13_baselinker_connections_are_saved_and_read_the_order_statuses()
+        {
+            var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
+            await _fixture.Shops.PutAsync("baselinker", "statuses", "[{\"id\":9001,\"name\":\"New\",\"name_for_customer\":\"New\"},{\"id\":9002,\"name\":\"Sent\",\"name_for_customer\":\"Sent\"}]");
+
+            await ecommerce.UpdateBaselinkerConfig(new[] { Config("eco13-a"), Config("eco13-b") });
+
+            Assert.Equal(new[] { "eco13-a", "eco13-b" }, (await ecommerce.BaselinkerConfigs()).Select(x => x.Name).OrderBy(x => x));
+            Assert.Contains("Sent", (await ecommerce.BaselinkerStatuses(Config("eco13-a"))).Select(x => x.name));
+        }
+
+        [Fact]
+        public async Task ECO13_a_wrong_baselinker_token_is_reported_with_the_shops_message()
+        {
+            var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
+            var error = await Assert.ThrowsAnyAsync<WmsException>(() => ecommerce.BaselinkerStatuses(Config("eco13-wrong", "wrong")));
+            Assert.Contains("Invalid user token", error.Message);
+        }
+
+        [Fact]
+        public async Task ECO14_the_worker_downloads_baselinker_orders()
+        {
+            var stock = await _fixture.ShopStockAsync();
+            var name = "eco14-" + stock.Prefix;
+            var confirmed = DateTimeOffset.Now.ToUnixTimeSeconds();
+            foreach (var id in new[] { 9301, 9302 })
+            {
+                await _fixture.Shops.PutAsync("baselinker", "orders", $"{{\"order_id\":{id},\"order_status_id\":9001,\"date_confirmed\":{confirmed},\"currency\":\"PLN\",\"payment_method\":\"Transfer\",\"payment_method_cod\":\"0\",\"payment_done\":0," +
+                    $"\"delivery_method\":\"Courier\",\"delivery_price\":10,\"delivery_fullname\":\"Ewa Buyer{id}\",\"delivery_company\":\"\",\"delivery_address\":\"Prosta {id}\",\"delivery_postcode\":\"00-001\",\"delivery_city\":\"Warszawa\",\"delivery_country\":\"Polska\",\"delivery_country_code\":\"PL\"," +
+                    $"\"email\":\"buyer{id}@example.test\",\"phone\":\"500100200\",\"want_invoice\":\"0\",\"invoice_fullname\":\"Ewa Buyer{id}\",\"invoice_company\":\"\",\"invoice_nip\":\"\",\"invoice_address\":\"Prosta {id}\",\"invoice_postcode\":\"00-001\",\"invoice_city\":\"Warszawa\",\"invoice_country\":\"Polska\",\"invoice_country_code\":\"PL\"," +
+                    $"\"products\":[{{\"sku\":\"{stock.Prefix}-M1\",\"ean\":\"\",\"price_brutto\":12.3,\"tax_rate\":23,\"quantity\":2}}]}}");
+            }
+            await _fixture.Client.ApiClientFactory.Create<IEcommerceClient>().UpdateBaselinkerConfig(new[] { Config(name) });
+
+            var config = new WorkerConfigDto();
+            config.BaselinkerWorkerConfigList.Add(new WorkerConfigBaselinkerDto { Name = name, DownloadOrders = true });
+            await _fixture.RunWorkerUntilAsync(config, async () => (await _fixture.OrdersFromAsync(name)).Count == 2);
+
+            Assert.Equal(new[] { "9301", "9302" }, (await _fixture.OrdersFromAsync(name)).Select(x => x.ExternalOrder));
+        }
+    }
+}

@@ -1,0 +1,97 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Threading.Tasks;
+using Xunit;
+using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.ServiceInterfaces.Ecommerce;
+using ZalmeMex.ServiceInterfaces.Worker;
+
+namespace ZalmeMex.Tests.Ecommerce
+{
+    [Collection(EcommerceCollection.Name)]
+    public class MagentoTests
+    {
+        private readonly EcommerceFixture _fixture;
+
+        public MagentoTests(EcommerceFixture fixture)
+        {
+            _fixture = fixture;
+        }
+
+        private MagentoV2ConfigDto ConfigV2(string name, string password = "magento2-pass") => new MagentoV2ConfigDto
+        {
+            Name = name,
+            ApiUri = _fixture.Shops.Url + "/magento2/",
+            ApiUser = "magento2-user",
+            ApiPassword = password,
+            OrderDownloadAll = true,
+        };
+
+        private MagentoV1ConfigDto ConfigV1(string name, string key = "magento1-key") => new MagentoV1ConfigDto
+        {
+            Name = name,
+            AddresApi = _fixture.Shops.Url + "/magento1/index.php/api/v2_soap/index",
+            ApiUser = "magento1-user",
+            ApiKey = key,
+            OrderDownloadAll = true,
+        };
+
+        [Fact]
+        public async Task ECO07_magento2_connections_are_saved_and_tested()
+        {
+            var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
+
+            await ecommerce.UpdateMagentoV2Config(new[] { ConfigV2("eco07-a"), ConfigV2("eco07-b") });
+
+            Assert.Equal(new[] { "eco07-a", "eco07-b" }, (await ecommerce.MagentoV2Configs()).Select(x => x.Name).OrderBy(x => x));
+            Assert.False(string.IsNullOrEmpty(await ecommerce.MagentoV2Test(ConfigV2("eco07-a"))));
+        }
+
+        [Fact]
+        public async Task ECO07_a_wrong_magento2_password_gives_no_token()
+        {
+            var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
+            Assert.True(string.IsNullOrEmpty(await ecommerce.MagentoV2Test(ConfigV2("eco07-wrong", "wrong"))));
+        }
+
+        [Fact]
+        public async Task ECO08_the_worker_downloads_magento2_orders_and_sends_stock()
+        {
+            var stock = await _fixture.ShopStockAsync();
+            var m1 = stock.Prefix + "-M1";
+            var name = "eco08-" + stock.Prefix;
+            await _fixture.Shops.PutAsync("magento2", "products", $"{{\"id\":8101,\"sku\":\"{m1}\",\"name\":\"{m1}\",\"price\":10,\"extension_attributes\":{{\"stock_item\":{{\"qty\":0,\"is_in_stock\":false}}}}}}");
+            foreach (var id in new[] { 8201, 8202 })
+            {
+                var address = $"{{\"entity_id\":{id},\"firstname\":\"Iga\",\"lastname\":\"Buyer{id}\",\"company\":\"\",\"street\":[\"Prosta {id}\"],\"city\":\"Warszawa\",\"postcode\":\"00-001\",\"country_id\":\"PL\",\"telephone\":\"500100200\",\"email\":\"buyer{id}@example.test\",\"vat_id\":\"\"}}";
+                await _fixture.Shops.PutAsync("magento2", "orders", $"{{\"entity_id\":{id},\"increment_id\":\"M{id}\",\"status\":\"processing\",\"store_name\":\"Main\",\"order_currency_code\":\"PLN\",\"customer_email\":\"buyer{id}@example.test\"," +
+                    $"\"created_at\":\"{DateTime.Now:yyyy-MM-dd HH:mm:ss}\",\"updated_at\":\"{DateTime.Now:yyyy-MM-dd HH:mm:ss}\",\"shipping_incl_tax\":10,\"status_histories\":[]," +
+                    $"\"items\":[{{\"sku\":\"{m1}\",\"qty_ordered\":2,\"price_incl_tax\":12.3,\"tax_percent\":23}}],\"billing_address\":{address}," +
+                    $"\"extension_attributes\":{{\"shipping_assignments\":[{{\"shipping\":{{\"address\":{address},\"method\":\"flatrate_flatrate\"}}}}]}}}}");
+            }
+            await _fixture.Client.ApiClientFactory.Create<IEcommerceClient>().UpdateMagentoV2Config(new[] { ConfigV2(name) });
+
+            var config = new WorkerConfigDto();
+            config.MagentoWorkerConfigList.Add(new WorkerConfigMagentoDto { Name = name, DownloadOrders = true, SendStock = true });
+            await _fixture.RunWorkerUntilAsync(config, async () =>
+                (await _fixture.OrdersFromAsync(name)).Count == 2 &&
+                (await _fixture.Shops.UpdatesAsync("magento2")).Any(x => (string)x["key"] == m1));
+
+            Assert.Equal(new[] { "M8201", "M8202" }, (await _fixture.OrdersFromAsync(name)).Select(x => x.ExternalOrder));
+            Assert.Equal(10m, decimal.Parse((string)(await _fixture.Shops.UpdatesAsync("magento2")).Last(x => (string)x["key"] == m1)["value"], CultureInfo.InvariantCulture));
+        }
+
+        [Fact]
+        public async Task ECO05_magento1_connections_are_saved_and_tested()
+        {
+            var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
+
+            await ecommerce.UpdateMagentoV1Config(new[] { ConfigV1("eco05-a"), ConfigV1("eco05-b") });
+
+            Assert.Equal(new[] { "eco05-a", "eco05-b" }, (await ecommerce.MagentoV1Configs()).Select(x => x.Name).OrderBy(x => x));
+            Assert.False(string.IsNullOrEmpty(await ecommerce.MagentoV1Test(ConfigV1("eco05-a"))));
+            await Assert.ThrowsAnyAsync<Exception>(() => ecommerce.MagentoV1Test(ConfigV1("eco05-wrong", "wrong")));
+        }
+    }
+}

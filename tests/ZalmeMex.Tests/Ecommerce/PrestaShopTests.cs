@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Threading.Tasks;
+using Newtonsoft.Json;
+using Xunit;
+using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Common.Enums.Scheduler;
+using ZalmeMex.ServiceInterfaces.Ecommerce;
+using ZalmeMex.ServiceInterfaces.Scheduler;
+using ZalmeMex.ServiceInterfaces.Worker;
+
+namespace ZalmeMex.Tests.Ecommerce
+{
+    [Collection(EcommerceCollection.Name)]
+    public class PrestaShopTests
+    {
+        private readonly EcommerceFixture _fixture;
+
+        public PrestaShopTests(EcommerceFixture fixture)
+        {
+            _fixture = fixture;
+        }
+
+        private PrestaShopConfigDto Config(string name, string token = "prestashop-key") => new PrestaShopConfigDto
+        {
+            Name = name,
+            ApiUri = _fixture.Shops.Url + "/prestashop/api/",
+            Token = token,
+            OrderDownloadStatusPaid = false,
+            SendStockUpdateHours = 5,
+        };
+
+        private Task ListsAsync() => Task.WhenAll(
+            _fixture.Shops.PutAsync("prestashop", "order_states", "[{\"id\":1,\"name\":\"Awaiting payment\",\"paid\":\"0\"},{\"id\":2,\"name\":\"Payment accepted\",\"paid\":\"1\"}]"),
+            _fixture.Shops.PutAsync("prestashop", "carriers", "[{\"id\":1,\"name\":\"Courier\"},{\"id\":2,\"name\":\"Pickup\"}]"),
+            _fixture.Shops.PutAsync("prestashop", "currencies", "[{\"id\":1,\"iso_code\":\"PLN\"}]"),
+            _fixture.Shops.PutAsync("prestashop", "countries", "[{\"id\":14,\"iso_code\":\"PL\"}]"));
+
+        [Fact]
+        public async Task ECO09_prestashop_connections_are_saved_and_read_states_and_carriers()
+        {
+            var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
+            await ListsAsync();
+
+            await ecommerce.UpdatePrestaShopConfig(new[] { Config("eco09-a"), Config("eco09-b") });
+
+            Assert.Equal(new[] { "eco09-a", "eco09-b" }, (await ecommerce.PrestaShopConfigs()).Select(x => x.Name).OrderBy(x => x));
+            var states = await ecommerce.PrestaShopStatuses(Config("eco09-a"));
+            Assert.Equal(new[] { false, true }, states.OrderBy(x => x.Id).Select(x => x.Paid));
+            Assert.Equal(new[] { "Courier", "Pickup" }, (await ecommerce.PrestaShopShippings(Config("eco09-a"))).Select(x => x.Name).OrderBy(x => x));
+        }
+
+        [Fact]
+        public async Task ECO10_the_scheduler_downloads_prestashop_orders_and_sends_stock()
+        {
+            var stock = await _fixture.ShopStockAsync();
+            var m1 = stock.Prefix + "-M1";
+            var name = "eco10-" + stock.Prefix;
+            await ListsAsync();
+            await _fixture.Shops.PutAsync("prestashop", "products", $"{{\"id\":5101,\"reference\":\"{m1}\",\"id_default_combination\":\"\"}}");
+            await _fixture.Shops.PutAsync("prestashop", "stock_availables", "{\"id\":5101,\"id_product\":5101,\"id_product_attribute\":0,\"quantity\":0}");
+            foreach (var id in new[] { 5201, 5202 })
+            {
+                await _fixture.Shops.PutAsync("prestashop", "customers", $"{{\"id\":{id},\"email\":\"buyer{id}@example.test\",\"firstname\":\"Olga\",\"lastname\":\"Buyer{id}\",\"company\":\"\"}}");
+                await _fixture.Shops.PutAsync("prestashop", "addresses", $"{{\"id\":{id},\"id_customer\":{id},\"firstname\":\"Olga\",\"lastname\":\"Buyer{id}\",\"company\":\"\",\"address1\":\"Prosta {id}\",\"address2\":\"\",\"postcode\":\"00-001\",\"city\":\"Warszawa\",\"phone\":\"500100200\",\"phone_mobile\":\"\",\"id_country\":14,\"vat_number\":\"\"}}");
+                await _fixture.Shops.PutAsync("prestashop", "orders", $"{{\"id\":{id},\"reference\":\"PS{id}\",\"id_customer\":{id},\"id_address_delivery\":{id},\"id_address_invoice\":{id},\"id_currency\":1,\"id_carrier\":1,\"current_state\":2,\"payment\":\"Transfer\",\"total_paid\":\"24.60\",\"total_shipping\":\"10.00\",\"date_upd\":\"{DateTime.Now:yyyy-MM-dd HH:mm:ss}\"," +
+                    $"\"associations\":{{\"order_rows\":[{{\"id\":{id}1,\"product_id\":5101,\"product_reference\":\"{m1}\",\"product_quantity\":\"2\",\"unit_price_tax_incl\":\"12.30\"}}]}}}}");
+            }
+            await _fixture.Client.ApiClientFactory.Create<IEcommerceClient>().UpdatePrestaShopConfig(new[] { Config(name) });
+
+            var scheduler = _fixture.Client.ApiClientFactory.Create<ISchedulerClient>();
+            await scheduler.Update(new List<SchedulerItemDto>
+            {
+                new SchedulerItemDto
+                {
+                    Name = name, Type = SchedulerType.Prestashop, Cron = "* * * * *",
+                    Parameters = JsonConvert.SerializeObject(new WorkerConfigPrestashopDto { Name = name, DownloadOrders = true, SendStock = true }),
+                },
+            });
+            try
+            {
+                var deadline = DateTime.UtcNow.AddMinutes(3);
+                while ((await _fixture.OrdersFromAsync(name)).Count < 2 || !(await _fixture.Shops.UpdatesAsync("prestashop")).Any(x => (string)x["key"] == m1))
+                {
+                    if (DateTime.UtcNow > deadline)
+                        throw new TimeoutException("The scheduled PrestaShop job did not finish:\n" + _fixture.Server.Log());
+                    await Task.Delay(1000);
+                }
+            }
+            finally
+            {
+                await scheduler.Update(new List<SchedulerItemDto>());
+            }
+
+            Assert.Equal(new[] { "PS5201", "PS5202" }, (await _fixture.OrdersFromAsync(name)).Select(x => x.ExternalOrder));
+            Assert.Equal(10m, decimal.Parse((string)(await _fixture.Shops.UpdatesAsync("prestashop")).Last(x => (string)x["key"] == m1)["value"], CultureInfo.InvariantCulture));
+        }
+    }
+}

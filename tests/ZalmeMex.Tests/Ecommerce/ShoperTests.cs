@@ -1,0 +1,82 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Threading.Tasks;
+using Xunit;
+using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.ServiceInterfaces.Ecommerce;
+using ZalmeMex.ServiceInterfaces.Worker;
+
+namespace ZalmeMex.Tests.Ecommerce
+{
+    [Collection(EcommerceCollection.Name)]
+    public class ShoperTests
+    {
+        private readonly EcommerceFixture _fixture;
+
+        public ShoperTests(EcommerceFixture fixture)
+        {
+            _fixture = fixture;
+        }
+
+        private ShoperConfigDto Config(string name, string password = "shoper-pass") => new ShoperConfigDto
+        {
+            Name = name,
+            ApiUri = _fixture.Shops.Url + "/shoper/webapi/rest/",
+            ApiUser = "shoper-user",
+            ApiPassword = password,
+            UseMaterialExternalReference = false,
+        };
+
+        [Fact]
+        public async Task ECO01_shoper_connections_are_saved_tested_and_read_their_lists()
+        {
+            var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
+            await _fixture.Shops.PutAsync("shoper", "statuses", "[{\"status_id\":1,\"name\":\"New\"},{\"status_id\":2,\"name\":\"Sent\"}]");
+            await _fixture.Shops.PutAsync("shoper", "payments", "[{\"payment_id\":1,\"name\":\"Transfer\"},{\"payment_id\":2,\"name\":\"Cash on delivery\"}]");
+
+            await ecommerce.UpdateShoperConfig(new[] { Config("eco01-a"), Config("eco01-b") });
+
+            Assert.Equal(new[] { "eco01-a", "eco01-b" }, (await ecommerce.ShoperConfigs()).Select(x => x.Name).OrderBy(x => x));
+            Assert.False(string.IsNullOrEmpty(await ecommerce.ShoperTest(Config("eco01-a"))));
+            Assert.Contains("Sent", await ecommerce.ShoperStatuses(Config("eco01-a")));
+            Assert.Contains("Cash on delivery", await ecommerce.ShoperPayments(Config("eco01-a")));
+        }
+
+        [Fact]
+        public async Task ECO01_a_wrong_shoper_password_gives_no_token()
+        {
+            var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
+            Assert.True(string.IsNullOrEmpty(await ecommerce.ShoperTest(Config("eco01-wrong", "wrong"))));
+        }
+
+        [Fact]
+        public async Task ECO02_the_worker_downloads_shoper_orders_and_sends_stock()
+        {
+            var stock = await _fixture.ShopStockAsync();
+            var m1 = stock.Prefix + "-M1";
+            var name = "eco02-" + stock.Prefix;
+            await _fixture.Shops.PutAsync("shoper", "products", $"[{{\"product_id\":7101,\"stock\":{{\"stock_id\":7101,\"stock\":0,\"code\":\"{m1}\"}}}}]");
+            await _fixture.Shops.PutAsync("shoper", "shippings", "[{\"shipping_id\":1,\"name\":\"Courier\"}]");
+            await _fixture.Shops.PutAsync("shoper", "currencies", "[{\"currency_id\":1,\"name\":\"PLN\"}]");
+            await _fixture.Shops.PutAsync("shoper", "payments", "[{\"payment_id\":1,\"name\":\"Transfer\"},{\"payment_id\":2,\"name\":\"Cash on delivery\"}]");
+            foreach (var id in new[] { 7201, 7202 })
+            {
+                var address = $"{{\"firstname\":\"Anna\",\"lastname\":\"Buyer{id}\",\"company\":\"\",\"city\":\"Warszawa\",\"country_code\":\"PL\",\"phone\":\"500100200\",\"postcode\":\"00-001\",\"street1\":\"Prosta {id}\",\"street2\":\"\"}}";
+                await _fixture.Shops.PutAsync("shoper", "orders", $"{{\"order_id\":{id},\"date\":\"{DateTime.Now:yyyy-MM-dd HH:mm:ss}\",\"email\":\"buyer{id}@example.test\",\"payment_id\":1,\"shipping_id\":1,\"status_id\":1,\"sum\":20,\"paid\":0,\"currency_id\":1,\"currency_rate\":1,\"shipping_cost\":10,\"notes\":\"\",\"deliveryAddress\":{address},\"billingAddress\":{address}}}");
+                await _fixture.Shops.PutAsync("shoper", "order-products", $"{{\"id\":{id}1,\"order_id\":{id},\"code\":\"{m1}\",\"quantity\":2,\"price\":5}}");
+            }
+            var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
+            await ecommerce.UpdateShoperConfig(new[] { Config(name) });
+
+            var config = new WorkerConfigDto();
+            config.ShoperWorkerConfigList.Add(new WorkerConfigShoperDto { Name = name, DownloadOrders = true, SendStock = true });
+            await _fixture.RunWorkerUntilAsync(config, async () =>
+                (await _fixture.OrdersFromAsync(name)).Count == 2 &&
+                (await _fixture.Shops.UpdatesAsync("shoper")).Any(x => (string)x["key"] == m1));
+
+            Assert.Equal(new[] { "7201", "7202" }, (await _fixture.OrdersFromAsync(name)).Select(x => x.ExternalOrder));
+            Assert.Equal(10m, decimal.Parse((string)(await _fixture.Shops.UpdatesAsync("shoper")).Last(x => (string)x["key"] == m1)["value"], CultureInfo.InvariantCulture));
+        }
+    }
+}

@@ -1,0 +1,108 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Xunit;
+using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Common.Enums.Invoice;
+using ZalmeMex.Common.Exceptions;
+using ZalmeMex.ServiceInterfaces.CorrectionService;
+using ZalmeMex.ServiceInterfaces.InvoiceService;
+
+namespace ZalmeMex.Tests.Finance
+{
+    public class InvoiceTests
+    {
+        [Fact]
+        public async Task FIN02_an_invoice_of_two_positions_with_two_tax_rates_is_issued_and_listed()
+        {
+            var data = await FinanceData.Create();
+            var invoice = await data.IssueTwoRateInvoice();
+            var invoices = data.Api<IInvoiceClient>();
+
+            Assert.Equal(81.00m, invoice.NetValueInCurrency);
+            Assert.Equal(10.98m, invoice.TaxValueInCurrency);
+            Assert.Equal(91.98m, invoice.GrossValueInCurrency);
+            var positions = await invoices.Positions(invoice.Id);
+            Assert.Equal(new[] { 3m, 2m }, positions.OrderBy(p => p.PositionOrder).Select(p => p.Quantity));
+            var listed = await invoices.List(new InvoiceFilterDto
+            {
+                IncludeAllRecipients = false, Recipients = { invoice.Recipient.Id }, IncludeAllTypes = false, Types = { InvoiceType.Invoice },
+            });
+            Assert.Equal(invoice.Number, Assert.Single(listed.Items).Number);
+        }
+
+        [Fact]
+        public async Task FIN04_correcting_one_position_records_the_difference_on_its_tax_rate()
+        {
+            var data = await FinanceData.Create();
+            var invoice = await data.IssueTwoRateInvoice();
+            var correction = await data.CorrectionOf(invoice);
+            correction.Positions.First(p => p.QuantityBefore == 3).PlannedQuantity = 2;
+
+            var id = await data.Api<IInvoiceClient>().CreateCorrection(invoice.Id, correction);
+
+            var positions = await data.Api<IInvoiceClient>().FindCorrectionPositions(id);
+            Assert.Equal(2m, Assert.Single(positions).PlannedQuantity);
+            var saved = (await data.Api<IInvoiceClient>().FindCorrections(new CorrectionDocumentFilterDto { IncludeAllId = false, IdList = { id } })).Items.Single();
+            Assert.Equal(-10.00m, saved.NetValueInCurrency);
+            Assert.Equal(-2.30m, saved.TaxValueInCurrency);
+            Assert.Equal(-12.30m, saved.GrossValueInCurrency);
+            Assert.Equal(91.98m, saved.GrossValueBeforeInCurrency);
+            Assert.True((await data.Api<IInvoiceClient>().FindInvoiceById(invoice.Id)).IsCorrected);
+            await Assert.ThrowsAsync<WmsException>(() => data.Api<IInvoiceClient>().Delete(invoice.Id));
+        }
+
+        [Fact]
+        public async Task FIN02_the_sales_history_of_a_recipient_holds_the_invoice_and_correction_lines()
+        {
+            var data = await FinanceData.Create();
+            var invoice = await data.IssueTwoRateInvoice();
+            var correction = await data.CorrectionOf(invoice);
+            correction.Positions.First(p => p.QuantityBefore == 2).PlannedQuantity = 1;
+            await data.Api<IInvoiceClient>().CreateCorrection(invoice.Id, correction);
+
+            var history = await data.Api<IInvoiceClient>().SalesHistory(new SalesHistoryFilterDto { IncludeAllRecipients = false, Recipients = { invoice.Recipient.Id } });
+
+            Assert.Equal(3, history.Count);
+            Assert.Equal(new[] { correction.Number, invoice.Number, invoice.Number }, history.Items.Select(h => h.DocumentNumber).OrderBy(n => n.StartsWith("FVK") ? 0 : 1));
+        }
+
+        [Fact]
+        public async Task FIN04_a_correction_that_changes_nothing_is_refused()
+        {
+            var data = await FinanceData.Create();
+            var invoice = await data.IssueTwoRateInvoice();
+            var correction = await data.CorrectionOf(invoice);
+
+            await Assert.ThrowsAsync<WmsException>(() => data.Api<IInvoiceClient>().CreateCorrection(invoice.Id, correction));
+
+            Assert.False((await data.Api<IInvoiceClient>().FindInvoiceById(invoice.Id)).IsCorrected);
+        }
+
+        [Fact]
+        public async Task FIN05_a_partial_payment_is_stored_and_no_value_means_paid_in_full()
+        {
+            var data = await FinanceData.Create();
+            var invoice = await data.IssueTwoRateInvoice();
+            var invoices = data.Api<IInvoiceClient>();
+
+            await invoices.SetInvoiceAmountPaid(invoice.Id, 40.00m);
+            Assert.Equal(40.00m, (await invoices.FindInvoiceById(invoice.Id)).AmountPaid);
+
+            await invoices.SetInvoiceAmountPaid(invoice.Id, null);
+            Assert.Equal(91.98m, (await invoices.FindInvoiceById(invoice.Id)).AmountPaid);
+        }
+
+        [Fact]
+        public async Task FIN05_a_payment_short_of_the_gross_by_less_than_a_grosz_counts_as_full()
+        {
+            var data = await FinanceData.Create();
+            var invoice = await data.IssueTwoRateInvoice();
+            var invoices = data.Api<IInvoiceClient>();
+
+            await invoices.SetInvoiceAmountPaid(invoice.Id, 91.975m);
+
+            Assert.Equal(91.98m, (await invoices.FindInvoiceById(invoice.Id)).AmountPaid);
+        }
+    }
+}

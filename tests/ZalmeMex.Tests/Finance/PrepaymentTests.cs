@@ -1,0 +1,47 @@
+using System.Threading.Tasks;
+using Xunit;
+using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Common.Enums.Invoice;
+using ZalmeMex.ServiceInterfaces.InvoiceService;
+
+namespace ZalmeMex.Tests.Finance
+{
+    public class PrepaymentTests
+    {
+        [Fact]
+        public async Task FIN03_a_prepayment_and_the_final_invoice_split_their_payments_by_the_order_tax_rates()
+        {
+            var data = await FinanceData.Create();
+            var invoices = data.Api<IInvoiceClient>();
+            var recipient = await data.Recipient();
+            var desk = await data.Material(data.Rate23);
+            var book = await data.Material(data.Rate8);
+            // The order: 20 x 100.00 at 23% (gross 2460.00) and 5 x 100.00 at 8% (gross 540.00), 3000.00 in all.
+            var prepayment = data.Invoice(recipient, data.Position(desk, data.Rate23, 20, 100m, 1), data.Position(book, data.Rate8, 5, 100m, 2));
+            prepayment.InvoiceType = InvoiceType.PrepaymentInvoiceNotInFlow;
+            prepayment.AmountPaid = 1000m;
+
+            var firstId = await invoices.Create(prepayment);
+
+            // 1000.00 splits 0.82 / 0.18: 820.00 (tax 820 * 23 / 123 = 153.33) and 180.00 (tax 13.33).
+            var first = await invoices.FindInvoiceById(firstId);
+            Assert.Equal(1000.00m, first.GrossValueInCurrency);
+            Assert.Equal(166.66m, first.TaxValueInCurrency);
+            Assert.Equal(833.34m, first.NetValueInCurrency);
+            Assert.Equal(System.Tuple.Create(2000.00m, 3000.00m), await invoices.LeftToPay(firstId));
+
+            var final = data.Invoice(recipient, data.Position(desk, data.Rate23, 20, 100m, 1), data.Position(book, data.Rate8, 5, 100m, 2));
+            final.InvoiceType = InvoiceType.FinalInvoiceNotInFlow;
+            final.PreviousAdvance = first;
+            final.AmountPaid = 2000m;
+            var finalId = await invoices.Create(final);
+
+            // 2000.00 splits into 1640.00 (tax 306.67) and 360.00 (tax 26.67).
+            var settled = await invoices.FindInvoiceById(finalId);
+            Assert.Equal(2000.00m, settled.GrossValueInCurrency);
+            Assert.Equal(333.34m, settled.TaxValueInCurrency);
+            Assert.Equal(System.Tuple.Create(0.00m, 3000.00m), await invoices.LeftToPay(finalId));
+            Assert.Equal(2, (await invoices.PreviousPrepaymentInvoices(finalId)).Count);
+        }
+    }
+}

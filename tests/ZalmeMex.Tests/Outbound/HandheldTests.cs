@@ -1,0 +1,143 @@
+using System.Linq;
+using System.Threading.Tasks;
+using Xunit;
+using ZalmeMex.Api.Client;
+using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Api.Client.Interfaces.Mobile;
+using ZalmeMex.Common.Enums.Document;
+using ZalmeMex.Common.Enums.Material;
+using ZalmeMex.Common.Exceptions;
+using ZalmeMex.ServiceInterfaces.LogisticUnitService;
+using ZalmeMex.ServiceInterfaces.MaterialService;
+using ZalmeMex.ServiceInterfaces.ShipmentService;
+using ZalmeMex.ServiceInterfaces.ShipmentService.Mobile;
+using ZalmeMex.Tests.Inbound;
+
+namespace ZalmeMex.Tests.Outbound
+{
+    public class HandheldTests
+    {
+        private static async Task<decimal[]> StockAsync(WmsApiClient client, StockFixtureResult stock)
+        {
+            var units = await client.ApiClientFactory.Create<ILogisticUnitClient>().List(new LogisticUnitFilterDto
+            {
+                IncludeAllPlaces = false,
+                Places = { stock.PlaceId },
+            });
+            return stock.MaterialIds.Select(m => units.Items.Where(u => u.Material.Id == m).Sum(u => u.Quantity ?? 0)).ToArray();
+        }
+
+        /// <summary>An issue document for 4 and 2 of the fixture's materials, made visible on handhelds.</summary>
+        private static async Task<(WmsApiClient Client, StockFixtureResult Stock, long DocumentId, ShippingDocumentPositionDto[] Positions)> ArrangeAsync()
+        {
+            var client = (await ApiServer.Shared).AdminClient();
+            var stock = await StockFixture.CreateAsync(client, 10m, 4m);
+            var recipientId = await OutboundData.CreateRecipientAsync(client, stock.Prefix);
+            var documentId = await OutboundData.CreateIssueAsync(client, stock, recipientId, stock.Prefix + "/WZ", null, 4m, 2m);
+            var documents = client.ApiClientFactory.Create<IShippingDocumentClient>();
+            await documents.ChangeMobileVisibility(documentId, true);
+            var positions = (await documents.Positions(documentId)).OrderBy(p => p.PositionOrder).ToArray();
+            return (client, stock, documentId, positions);
+        }
+
+        [Fact]
+        public async Task OUT07_a_document_is_picked_on_a_handheld_closed_and_finished()
+        {
+            var (client, stock, documentId, positions) = await ArrangeAsync();
+            var handheld = client.ApiClientFactory.Create<IHandheldShippingClient>();
+            var mobile = client.ApiClientFactory.Create<IMobileShippingDocumentClient>();
+            var documents = client.ApiClientFactory.Create<IShippingDocumentClient>();
+            Assert.True((await documents.Get(documentId)).AvailableOnMobileDevices);
+
+            var suggested = await handheld.SuggestedLogisticUnits(positions[0].Id);
+            Assert.Equal(stock.LogisticUnitIds[0], suggested.First().Id);
+            await handheld.PerformLogisticUnit(positions[0].Id, new PerformPositionLogisticUnitDto { LogisticUnitReference = suggested.First().Reference, Quantity = 4m });
+            await handheld.PerformMaterial(positions[1].Id, new PerformPositionMaterialDto { PlaceReference = stock.PlaceReference, Quantity = 2m });
+            await handheld.Confirm(positions[0].Id);
+
+            Assert.Empty(await mobile.CheckClose(documentId));
+            await mobile.Close(documentId);
+            await mobile.Finish(documentId);
+
+            Assert.Equal(DocumentStatus.Closed, (await documents.Get(documentId)).Status);
+            Assert.Equal(new[] { 6m, 2m }, await StockAsync(client, stock));
+        }
+
+        [Fact]
+        public async Task OUT07_a_picked_item_is_split_and_a_cancelled_item_returns_to_stock()
+        {
+            var (client, stock, documentId, positions) = await ArrangeAsync();
+            var handheld = client.ApiClientFactory.Create<IHandheldShippingClient>();
+            var mobile = client.ApiClientFactory.Create<IMobileShippingDocumentClient>();
+            var documents = client.ApiClientFactory.Create<IShippingDocumentClient>();
+            await handheld.PerformMaterial(positions[0].Id, new PerformPositionMaterialDto { PlaceReference = stock.PlaceReference, Quantity = 4m });
+
+            var item = (await documents.ItemsOfPosition(positions[0].Id)).Single();
+            await mobile.SplitPositionItem(item.Id, 1m);
+            var items = await documents.ItemsOfPosition(positions[0].Id);
+            Assert.Equal(new[] { 1m, 3m }, items.Select(i => i.Quantity).OrderBy(q => q));
+
+            await mobile.CancelPositionItem(items.First().Id);
+            Assert.Single(await documents.ItemsOfPosition(positions[0].Id));
+            Assert.Equal(10m - items.Skip(1).Single().Quantity, (await StockAsync(client, stock))[0]);
+        }
+
+        [Fact]
+        public async Task OUT07_picking_more_than_lies_on_the_place_is_refused()
+        {
+            var (client, stock, documentId, positions) = await ArrangeAsync();
+            var handheld = client.ApiClientFactory.Create<IHandheldShippingClient>();
+
+            await Assert.ThrowsAsync<WmsException>(() => handheld.PerformMaterial(positions[1].Id, new PerformPositionMaterialDto { PlaceReference = stock.PlaceReference, Quantity = 5m }));
+            await Assert.ThrowsAsync<WmsException>(() => handheld.PerformMaterial(positions[1].Id, new PerformPositionMaterialDto { PlaceReference = stock.PlaceReference, Quantity = 0m }));
+
+            Assert.Equal(new[] { 10m, 4m }, await StockAsync(client, stock));
+            Assert.Empty(await client.ApiClientFactory.Create<IShippingDocumentClient>().ItemsOfPosition(positions[1].Id));
+        }
+
+        [Fact]
+        public async Task OUT09_picked_items_are_packed_into_packages_listed_and_a_package_is_deleted()
+        {
+            var (client, stock, documentId, positions) = await ArrangeAsync();
+            var handheld = client.ApiClientFactory.Create<IHandheldShippingClient>();
+            var mobile = client.ApiClientFactory.Create<IMobileShippingDocumentClient>();
+            var documents = client.ApiClientFactory.Create<IShippingDocumentClient>();
+            var packages = client.ApiClientFactory.Create<IShippingPackageClient>();
+            var boxReference = stock.Prefix + "-BOX";
+            await client.ApiClientFactory.Create<IMaterialClient>().Create(new MaterialDto
+            {
+                Reference = boxReference, Name = boxReference, Type = MaterialType.Package, Unit = stock.Unit, TaxRate = stock.TaxRate,
+                Width = 10m, Length = 10m, Height = 10m,
+            });
+            await handheld.PerformMaterial(positions[0].Id, new PerformPositionMaterialDto { PlaceReference = stock.PlaceReference, Quantity = 4m });
+            await handheld.PerformMaterial(positions[1].Id, new PerformPositionMaterialDto { PlaceReference = stock.PlaceReference, Quantity = 2m });
+
+            var firstId = await mobile.AddPackage(documentId, boxReference, stock.Prefix + "-PK1", null);
+            var secondId = await mobile.AddPackage(documentId, boxReference, stock.Prefix + "-PK2", null);
+            var firstItem = (await documents.ItemsOfPosition(positions[0].Id)).Single();
+            var secondItem = (await documents.ItemsOfPosition(positions[1].Id)).Single();
+            await mobile.PositionItemConnectPackage(firstItem.Id, new ShippingPositionItemConnectPackageDto { ShippingPackageId = firstId });
+            await mobile.PositionItemConnectPackage(secondItem.Id, new ShippingPositionItemConnectPackageDto { ShippingPackageId = firstId });
+
+            var list = await packages.List(new ShippingPackageFilterDto { IncludeAllShippingDocumentIds = false, ShippingDocumentIds = { documentId } });
+            Assert.Equal(new[] { firstId, secondId }, list.Items.Select(p => p.Id).OrderBy(i => i));
+            Assert.Equal(stock.Prefix + "-PK1", (await packages.Get(firstId)).Reference);
+            var packingList = await documents.PackingListItems(documentId);
+            Assert.All(packingList, i => Assert.Equal((boxReference, firstId.ToString(), 6m), (i.PackageType, i.Reference, i.PackageQuantity)));
+
+            await packages.Delete(secondId);
+            list = await packages.List(new ShippingPackageFilterDto { IncludeAllShippingDocumentIds = false, ShippingDocumentIds = { documentId } });
+            Assert.Equal(firstId, list.Items.Single().Id);
+        }
+
+        [Fact]
+        public async Task OUT09_a_package_of_a_material_that_is_no_packaging_is_refused()
+        {
+            var (client, stock, documentId, positions) = await ArrangeAsync();
+            var mobile = client.ApiClientFactory.Create<IMobileShippingDocumentClient>();
+
+            await Assert.ThrowsAsync<WmsException>(() => mobile.AddPackage(documentId, stock.Prefix + "-M1", stock.Prefix + "-PK", null));
+            await Assert.ThrowsAsync<WmsException>(() => mobile.AddPackage(documentId, stock.Prefix + "-NONE", stock.Prefix + "-PK", null));
+        }
+    }
+}

@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Threading.Tasks;
+using Xunit;
+using ZalmeMex.Api.Client;
+using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Common.Enums.Reports;
+using ZalmeMex.Common.Enums;
+using ZalmeMex.ServiceInterfaces.Common.Reports;
+using ZalmeMex.ServiceInterfaces.PrintSpooler;
+using ZalmeMex.ServiceInterfaces.Common;
+using ZalmeMex.ServiceInterfaces.ReportService;
+using ZalmeMex.ServiceInterfaces.TopologyService;
+using ZalmeMex.Tests.Analyses;
+using ZalmeMex.Tests.Inbound;
+
+namespace ZalmeMex.Tests.Reports
+{
+    /// <summary>Report templates, their defaults, PDF printing and the print queue (REP05, REP07, REP08).</summary>
+    public class TemplateTests
+    {
+        /// <summary>A data type the PDF command routes to the delivery-document strategy.</summary>
+        private const ReportDataType DeliveryType = ReportDataType.IncomingConsignmentLocation;
+
+        private static Task<long> CreateTemplateAsync(WmsApiClient client, string name, ReportDataType type = DeliveryType) =>
+            client.ApiClientFactory.Create<IReportTemplateClient>().Create(new ReportTemplateDto
+            {
+                Name = name,
+                ReportDataType = type,
+                SinglePageTemplate = "<html><body><h1>@Model.Number</h1>@foreach (var p in Model.Positions) {<p>@p.Material.Reference @p.Quantity</p>}</body></html>",
+            });
+
+        /// <summary>Documents print with the company's data, so the server needs a site (P12).</summary>
+        private static async Task EnsureSiteAsync(WmsApiClient client)
+        {
+            var sites = client.ApiClientFactory.Create<ISiteClient>();
+            if ((await sites.List()).Count == 0)
+                await sites.Create(new SiteDto { Name = "Report site", NameLine1 = "Report site", Address = new AddressDto { City = "Gdańsk" } });
+        }
+
+        [Fact]
+        public async Task REP05_templates_are_saved_one_is_the_default_and_a_deleted_one_is_hidden()
+        {
+            var client = await AnalysisData.AdminAsync();
+            var templates = client.ApiClientFactory.Create<IReportTemplateClient>();
+            var name = "REP05-" + Guid.NewGuid().ToString("N");
+            var firstId = await CreateTemplateAsync(client, name + "-a", ReportDataType.AuditDocument);
+            var secondId = await CreateTemplateAsync(client, name + "-b", ReportDataType.AuditDocument);
+            var filter = new ReportTemplateFilterDto { IncludeAllDataTypes = false, DataTypes = { ReportDataType.AuditDocument } };
+
+            Assert.Equal(new[] { name + "-a", name + "-b" }, (await templates.GetReportTemplates(filter)).Where(t => t.Name.StartsWith(name)).Select(t => t.Name).OrderBy(n => n));
+            await templates.Default(firstId, true);
+            Assert.Equal(firstId, (await templates.GetDefault(filter)).Id);
+            await templates.Default(secondId, true);
+            Assert.Equal(secondId, (await templates.GetDefault(filter)).Id);
+            Assert.False((await templates.GetReportTemplates(filter)).Single(t => t.Id == firstId).IsDefault);
+
+            await templates.Delete(firstId);
+            Assert.DoesNotContain(firstId, (await templates.GetReportTemplates(filter)).Select(t => t.Id));
+            filter.IncludeRemoved = true;
+            Assert.Contains(firstId, (await templates.GetReportTemplates(filter)).Select(t => t.Id));
+        }
+
+        [Fact]
+        public async Task REP07_a_delivery_document_is_printed_to_pdf_from_its_template()
+        {
+            var client = await AnalysisData.AdminAsync();
+            var stock = await StockFixture.CreateAsync(client);
+            await EnsureSiteAsync(client);
+            var templateId = await CreateTemplateAsync(client, stock.Prefix + " PZ");
+
+            var pdf = await client.ApiClientFactory.Create<IReportTemplateClient>().PrepareGenerateReport(templateId, new List<long> { stock.DeliveryDocumentId }, 2);
+
+            Assert.Equal("%PDF", Encoding.ASCII.GetString(pdf, 0, 4));
+            var text = PdfText.Of(pdf);
+            Assert.Equal(2, text.Split(stock.Prefix + "/PZ").Length - 1);
+            Assert.Contains(stock.Prefix + "-M1 10", text);
+            Assert.Contains(stock.Prefix + "-M2 4", text);
+        }
+
+        [Fact]
+        public async Task REP07_a_template_is_previewed_with_sample_data()
+        {
+            var client = await AnalysisData.AdminAsync();
+
+            var pdf = await client.ApiClientFactory.Create<IReportTemplateClient>().Sample(new ReportTemplateDto
+            {
+                Name = "REP07 sample",
+                ReportDataType = ReportDataType.DeliveryLabel,
+                ManyItemsOnePage = true,
+                SinglePageTemplate = "<html><body>@foreach (var d in Model) {<p>SAMPLE @d.Positions.Count</p>}</body></html>",
+            }, 2);
+
+            Assert.Equal(2, PdfText.Of(pdf).Split("SAMPLE").Length - 1);
+        }
+
+        [Fact]
+        public async Task REP08_a_print_job_is_queued_for_a_printer_taken_by_its_client_and_removed()
+        {
+            var client = await AnalysisData.AdminAsync();
+            var stock = await StockFixture.CreateAsync(client);
+            await EnsureSiteAsync(client);
+            var printers = client.ApiClientFactory.Create<IPrinterClient>();
+            var printerId = await printers.Create(new PrinterDto { Name = stock.Prefix + " printer", Address = "127.0.0.1" });
+            var otherId = await printers.Create(new PrinterDto { Name = stock.Prefix + " other", Address = "127.0.0.2" });
+            var templateId = await CreateTemplateAsync(client, stock.Prefix + " PZ");
+            var spooler = client.ApiClientFactory.Create<IPrintSpoolerClient>();
+
+            var firstJob = await spooler.AddTemplate(new PrintAddTemplate { TemplateId = templateId, PrinterId = printerId, Items = new List<long> { stock.DeliveryDocumentId } });
+            var secondJob = await spooler.AddDocument(new PrintAddDocument { PrinterId = printerId, Base64 = Convert.ToBase64String(Encoding.ASCII.GetBytes("%PDF-1.4")), Extension = PrintSpoolerExtension.Pdf });
+
+            Assert.Null(await spooler.Get(otherId));
+            var taken = await spooler.Get(printerId);
+            Assert.Equal(firstJob, taken.Guid);
+            Assert.Contains(stock.Prefix + "/PZ", PdfText.Of(Convert.FromBase64String(taken.Base64)));
+            await spooler.Delete(firstJob);
+            Assert.Equal(secondJob, (await spooler.Get(printerId)).Guid);
+            await spooler.Delete(secondJob);
+            Assert.Null(await spooler.Get(printerId));
+
+            Assert.Contains(printerId, (await printers.List()).Select(p => p.Id));
+            await printers.Delete(otherId);
+            Assert.DoesNotContain(otherId, (await printers.List()).Select(p => p.Id));
+        }
+    }
+}

@@ -1,0 +1,134 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Xunit;
+using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Resources;
+using ZalmeMex.ServiceInterfaces.Common;
+using ZalmeMex.ServiceInterfaces.RecipientService;
+using ZalmeMex.ServiceInterfaces.SupplierService;
+using ZalmeMex.ServiceInterfaces.UserService;
+
+namespace ZalmeMex.Tests.Web
+{
+    /// <summary>
+    /// An API of its own (the recipients page lists the first page of all recipients, so other
+    /// areas' recipients on the shared server would push these off it), a supplier's user (the
+    /// web app is for users of a supplier), and the web app pointed at the API.
+    /// </summary>
+    public sealed class WebFixture : IDisposable
+    {
+        public const string Login = "web-user";
+        public const string Password = "web-pass1";
+
+        public ApiServer Api { get; }
+        public WebApp Web { get; }
+
+        public WebFixture()
+        {
+            Api = ApiServer.Start();
+            Api.Client().ApiClientFactory.Create<ISetupClient>().Setup(ApiServer.AdminLogin, ApiServer.AdminPassword).GetAwaiter().GetResult();
+            var admin = Api.AdminClient().ApiClientFactory;
+            admin.Create<ISupplierClient>().Create(new SupplierDto { Reference = "WEB-SUP", Name = "Web supplier", Address = new AddressDto() }).GetAwaiter().GetResult();
+            admin.Create<IUserClient>().CreateUser(new UserDto
+            {
+                Login = Login, Password = Password, Name = "Jan", Surname = "Web", Supplier = new SupplierDto { Reference = "WEB-SUP" }
+            }).GetAwaiter().GetResult();
+            Web = new WebApp(Api.Url);
+        }
+
+        public void Dispose()
+        {
+            Web.Dispose();
+            Api.Dispose();
+        }
+    }
+
+    public class RecipientsPageTests : IClassFixture<WebFixture>
+    {
+        // Finds the visible input under a form caption ("Name:") and types into it as a user does.
+        private const string Helpers = @"
+            var zmInput = c => [...document.querySelectorAll('label')].filter(l => l.innerText.trim() === c + ':')
+                .map(l => l.parentElement.querySelector('input')).filter(i => i && i.offsetParent !== null).pop();
+            var zmSet = (c, v) => { const i = zmInput(c); i.value = v;
+                i.dispatchEvent(new Event('input', {bubbles: true})); i.dispatchEvent(new Event('change', {bubbles: true})); };
+            var zmClick = (s, t) => [...document.querySelectorAll(s)].filter(e => e.innerText.trim() === t).pop().click();
+            var zmHas = t => document.body.innerText.includes(t);
+            ";
+
+        private readonly WebFixture _fixture;
+
+        public RecipientsPageTests(WebFixture fixture)
+        {
+            _fixture = fixture;
+        }
+
+        private static string Js(string script) => Helpers + script;
+
+        private static string True(string expression) => Helpers + "!!(" + expression + ")";
+
+        private async Task<Browser> SignIn()
+        {
+            var browser = await Browser.Start();
+            await browser.Navigate(_fixture.Web.Url + "/login");
+            await browser.WaitFor(True("document.querySelector('#userName')"));
+            await browser.Evaluate(Js($@"
+                for (const [id, v] of [['userName', '{WebFixture.Login}'], ['password', '{WebFixture.Password}']]) {{
+                    const i = document.getElementById(id); i.value = v; i.dispatchEvent(new Event('change', {{bubbles: true}}));
+                }}
+                document.querySelector('button[type=submit]').click();"));
+            await browser.WaitFor(True("location.pathname === '/recipients'"));
+            return browser;
+        }
+
+        [Fact]
+        public async Task Web_recipients_created_through_the_api_are_listed_after_sign_in()
+        {
+            var recipients = _fixture.Api.AdminClient().ApiClientFactory.Create<IRecipientClient>();
+            var tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            foreach (var name in new[] { "Listed A " + tag, "Listed B " + tag })
+                await recipients.Create(new RecipientDto { Reference = name.Replace(" ", "-"), Name = name, Address = new AddressDto { City = "Gdańsk" } });
+
+            using var browser = await SignIn();
+
+            await browser.WaitFor(True($"zmHas('Listed A {tag}') && zmHas('Listed B {tag}') && zmHas('Listed-B-{tag}')"));
+        }
+
+        [Fact]
+        public async Task Web_a_recipient_added_on_the_page_is_checked_and_saved_with_its_typed_shipping_address()
+        {
+            var tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            using var browser = await SignIn();
+            await browser.Navigate(_fixture.Web.Url + "/recipients/new");
+            await browser.WaitFor(True($"zmInput('{Captions.Name}')"));
+
+            // Nothing typed: the page's own checks answer, and nothing is sent.
+            await browser.Evaluate(Js($"zmClick('button', '{Captions.Add_recipient}')"));
+            await browser.WaitFor(True($"zmHas('{ErrorMessages.Name_is_requierd}') && zmHas('{ErrorMessages.The_shipping_address_is_required}')"));
+
+            await browser.Evaluate(Js($@"zmSet('{Captions.Reference}', 'WR-{tag}'); zmSet('{Captions.Name}', 'Web recipient {tag}');
+                zmSet('{Captions.Street}', 'Długa'); zmSet('{Captions.City}', 'Gdańsk'); zmSet('{Captions.PostalCode}', '80-001');
+                zmSet('{Captions.Home_number}', '5');"));
+            // A shipping address typed in on the second tab (it has no id on the server yet).
+            await browser.Evaluate(Js($"zmClick('a', '{Captions.ShippingAddresses}')"));
+            await browser.WaitFor(True($"[...document.querySelectorAll('button')].some(b => b.innerText.trim() === '{Captions.Add}')"));
+            await browser.Evaluate(Js($"zmClick('button', '{Captions.Add}')"));
+            await browser.WaitFor(True($"zmInput('{Captions.PostalCode}')"));
+            await browser.Evaluate(Js($@"zmSet('{Captions.City}', 'Sopot'); zmSet('{Captions.PostalCode}', '81-001'); zmSet('{Captions.Street}', 'Morska {tag}');
+                const s = document.querySelector('form select'); s.value = [...s.options].find(o => o.value !== '-1').value;
+                s.dispatchEvent(new Event('change', {{bubbles: true}}));"));
+            await browser.Evaluate(Js($"zmClick('form button', '{Captions.Add}')"));
+            await browser.WaitFor(True($"zmHas('Morska {tag}')"));
+            await browser.Evaluate(Js($"zmClick('a', '{Captions.Basic_informations}')"));
+            await browser.WaitFor(True($"zmInput('{Captions.Name}')"));
+            await browser.Evaluate(Js($"zmClick('button', '{Captions.Add_recipient}')"));
+            await browser.WaitFor(True("location.pathname === '/recipients'"));
+
+            var recipients = _fixture.Api.AdminClient().ApiClientFactory.Create<IRecipientClient>();
+            var saved = (await recipients.List(new RecipientFilterDto { ReferenceFilter = "WR-" + tag })).Items.Single();
+            Assert.Equal("Web recipient " + tag, saved.Name);
+            var address = Assert.Single(await recipients.ShippingAddresses(saved.Id));
+            Assert.Equal(("Sopot", "Morska " + tag), (address.City, address.Street));
+        }
+    }
+}
