@@ -88,8 +88,9 @@ namespace ZalmeMex.Tests.Outbound
             var shipment = shipments.Items.Single();
             Assert.Equal(ShippingDocumentType.Shipment, shipment.DocumentType);
             Assert.Equal(new[] { 3m, 2m }, (await documents.Positions(shipment.Id)).OrderBy(p => p.PositionOrder).Select(p => p.PlannedQuantity.Value));
-            // The order's status follows the shipment through the event projection.
-            await WaitForAsync(async () => (await documents.Get(coveredId)).Status == DocumentStatus.Closed, worker);
+            // The worker closes the covered order; the event projection then recalculates it from its
+            // shipment, which is not finished yet: the order ends in progress.
+            await WaitForAsync(async () => (await documents.Get(coveredId)).Status == DocumentStatus.InProgress, worker);
             Assert.Equal(DocumentStatus.New, (await documents.Get(shortId)).Status);
             Assert.Empty((await documents.FindAll(new ShippingDocumentFilterDto { IncludeAllOrders = false, Orders = { shortId } })).Items);
         }
