@@ -1,6 +1,7 @@
 using ZalmeMex.DataModel.Materials;
 using ZalmeMex.DataModel.Common;
 using ZalmeMex.DataModel.Crm;
+using ZalmeMex.DataModel.Deliveries;
 using ZalmeMex.DataModel.Invoices;
 using ZalmeMex.Common.Enums;
 using ZalmeMex.Common.Enums.Invoice;
@@ -80,6 +81,8 @@ namespace ZalmeMex.DataModel.Recipients
         public virtual RecipientType Type { get; set; }
 
         public virtual RecipientStatus Status { get; set; }
+
+        public virtual Supplier Owner { get; set; }
 
         public virtual CrmEntry LastCrmEntry { get; set; }
 

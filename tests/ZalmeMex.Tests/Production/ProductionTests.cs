@@ -6,6 +6,7 @@ using Xunit;
 using ZalmeMex.Api.Client;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Enums.Document;
+using ZalmeMex.Common.Enums.Production;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
@@ -74,7 +75,25 @@ namespace ZalmeMex.Tests.Production
         }
 
         [Fact]
-        public async Task PRD03_a_production_line_gets_an_issue_of_both_components_and_a_receipt_of_the_product_once()
+        public async Task PRD02_a_line_status_changes_until_the_line_is_cancelled()
+        {
+            var server = await ApiServer.Shared;
+            var client = server.AdminClient();
+            var (stock, productId) = await ProductAsync(client);
+            var production = client.ApiClientFactory.Create<IProductionDocumentClient>();
+            var id = await OrderAsync(client, stock.Prefix + "/ZP", productId, 2m);
+            var lineId = (await production.PositionsOfDocument(id)).Single().Id;
+
+            await production.ChangePositionStatus(lineId, ProductionDocumentPositionStatus.InProgress);
+            Assert.Equal(ProductionDocumentPositionStatus.InProgress, (await production.PositionsOfDocument(id)).Single().Status);
+            await production.ChangePositionStatus(lineId, ProductionDocumentPositionStatus.Cancelled);
+
+            Assert.Equal(ProductionDocumentPositionStatus.Cancelled, (await production.PositionsOfDocument(id)).Single().Status);
+            await Assert.ThrowsAsync<WmsException>(() => production.ChangePositionStatus(lineId, ProductionDocumentPositionStatus.New));
+        }
+
+        [Fact]
+        public async Task PRD03_a_production_line_issues_its_components_and_receives_the_product_once()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -110,6 +129,13 @@ namespace ZalmeMex.Tests.Production
             var produced = (await StockSetup.UnitsOnPlaceAsync(client, stock.PlaceIds[1])).Items.Single();
             Assert.Equal(productId, produced.Material.Id);
             Assert.Equal(3m, produced.Quantity);
+
+            await client.ApiClientFactory.Create<IShippingDocumentClient>().AutoRelease(issueId);
+
+            var components = (await StockSetup.UnitsOnPlaceAsync(client, stock.PlaceIds[0])).Items;
+            Assert.Equal(4m, components.Where(u => u.Material.Id == stock.MaterialIds[0]).Sum(u => u.Quantity ?? 0));
+            Assert.Equal(2.5m, components.Where(u => u.Material.Id == stock.MaterialIds[1]).Sum(u => u.Quantity ?? 0));
+            Assert.Equal(3m, (await StockSetup.UnitsOnPlaceAsync(client, stock.PlaceIds[1])).Items.Where(u => u.Material.Id == productId).Sum(u => u.Quantity ?? 0));
         }
 
         [Fact]

@@ -81,6 +81,28 @@ namespace ZalmeMex.Tests.Web
             return browser;
         }
 
+        // Types a recipient with one shipping address into the open new-recipient page and adds it.
+        private static async Task AddOnPage(Browser browser, string tag)
+        {
+            await browser.Evaluate(Js($@"zmSet('{Captions.Reference}', 'WR-{tag}'); zmSet('{Captions.Name}', 'Web recipient {tag}');
+                zmSet('{Captions.Street}', 'Długa'); zmSet('{Captions.City}', 'Gdańsk'); zmSet('{Captions.PostalCode}', '80-001');
+                zmSet('{Captions.Home_number}', '5');"));
+            // A shipping address typed in on the second tab (it has no id on the server yet).
+            await browser.Evaluate(Js($"zmClick('a', '{Captions.ShippingAddresses}')"));
+            await browser.WaitFor(True($"[...document.querySelectorAll('button')].some(b => b.innerText.trim() === '{Captions.Add}')"));
+            await browser.Evaluate(Js($"zmClick('button', '{Captions.Add}')"));
+            await browser.WaitFor(True($"zmInput('{Captions.PostalCode}')"));
+            await browser.Evaluate(Js($@"zmSet('{Captions.City}', 'Sopot'); zmSet('{Captions.PostalCode}', '81-001'); zmSet('{Captions.Street}', 'Morska {tag}');
+                const s = document.querySelector('form select'); s.value = [...s.options].find(o => o.value !== '-1').value;
+                s.dispatchEvent(new Event('change', {{bubbles: true}}));"));
+            await browser.Evaluate(Js($"zmClick('form button', '{Captions.Add}')"));
+            await browser.WaitFor(True($"zmHas('Morska {tag}')"));
+            await browser.Evaluate(Js($"zmClick('a', '{Captions.Basic_informations}')"));
+            await browser.WaitFor(True($"zmInput('{Captions.Name}')"));
+            await browser.Evaluate(Js($"zmClick('button', '{Captions.Add_recipient}')"));
+            await browser.WaitFor(True("location.pathname === '/recipients'"));
+        }
+
         [Fact]
         public async Task Web_recipients_created_through_the_api_are_listed_after_sign_in()
         {
@@ -106,29 +128,36 @@ namespace ZalmeMex.Tests.Web
             await browser.Evaluate(Js($"zmClick('button', '{Captions.Add_recipient}')"));
             await browser.WaitFor(True($"zmHas('{ErrorMessages.Name_is_requierd}') && zmHas('{ErrorMessages.The_shipping_address_is_required}')"));
 
-            await browser.Evaluate(Js($@"zmSet('{Captions.Reference}', 'WR-{tag}'); zmSet('{Captions.Name}', 'Web recipient {tag}');
-                zmSet('{Captions.Street}', 'Długa'); zmSet('{Captions.City}', 'Gdańsk'); zmSet('{Captions.PostalCode}', '80-001');
-                zmSet('{Captions.Home_number}', '5');"));
-            // A shipping address typed in on the second tab (it has no id on the server yet).
-            await browser.Evaluate(Js($"zmClick('a', '{Captions.ShippingAddresses}')"));
-            await browser.WaitFor(True($"[...document.querySelectorAll('button')].some(b => b.innerText.trim() === '{Captions.Add}')"));
-            await browser.Evaluate(Js($"zmClick('button', '{Captions.Add}')"));
-            await browser.WaitFor(True($"zmInput('{Captions.PostalCode}')"));
-            await browser.Evaluate(Js($@"zmSet('{Captions.City}', 'Sopot'); zmSet('{Captions.PostalCode}', '81-001'); zmSet('{Captions.Street}', 'Morska {tag}');
-                const s = document.querySelector('form select'); s.value = [...s.options].find(o => o.value !== '-1').value;
-                s.dispatchEvent(new Event('change', {{bubbles: true}}));"));
-            await browser.Evaluate(Js($"zmClick('form button', '{Captions.Add}')"));
-            await browser.WaitFor(True($"zmHas('Morska {tag}')"));
-            await browser.Evaluate(Js($"zmClick('a', '{Captions.Basic_informations}')"));
-            await browser.WaitFor(True($"zmInput('{Captions.Name}')"));
-            await browser.Evaluate(Js($"zmClick('button', '{Captions.Add_recipient}')"));
-            await browser.WaitFor(True("location.pathname === '/recipients'"));
+            await AddOnPage(browser, tag);
 
             var recipients = _fixture.Api.AdminClient().ApiClientFactory.Create<IRecipientClient>();
             var saved = (await recipients.List(new RecipientFilterDto { ReferenceFilter = "WR-" + tag })).Items.Single();
             Assert.Equal("Web recipient " + tag, saved.Name);
             var address = Assert.Single(await recipients.ShippingAddresses(saved.Id));
             Assert.Equal(("Sopot", "Morska " + tag), (address.City, address.Street));
+        }
+
+        [Fact]
+        public async Task Web_a_recipient_of_the_users_supplier_is_edited_on_the_page_and_listed_with_its_new_name()
+        {
+            var tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            using var browser = await SignIn();
+            await browser.Navigate(_fixture.Web.Url + "/recipients/new");
+            // The form is typed into only once the page has loaded its countries.
+            await browser.WaitFor(True($"zmInput('{Captions.Name}') && document.querySelector('form select option[value]:not([value=\"-1\"])')"));
+            await AddOnPage(browser, tag);
+            var recipients = _fixture.Api.AdminClient().ApiClientFactory.Create<IRecipientClient>();
+            var id = (await recipients.List(new RecipientFilterDto { ReferenceFilter = "WR-" + tag })).Items.Single().Id;
+
+            await browser.Navigate(_fixture.Web.Url + "/recipients/edit?id=" + id);
+            await browser.WaitFor(True($"zmInput('{Captions.Name}') && zmInput('{Captions.Name}').value === 'Web recipient {tag}'"));
+            await browser.Evaluate(Js($"zmSet('{Captions.Name}', 'Edited recipient {tag}')"));
+            await browser.Evaluate(Js($"zmClick('button', '{Captions.Update_recipient}')"));
+            await browser.WaitFor(True("location.pathname === '/recipients'"));
+            await browser.WaitFor(True($"zmHas('Edited recipient {tag}')"));
+
+            var saved = await recipients.Get(id);
+            Assert.Equal(("Edited recipient " + tag, "WEB-SUP"), (saved.Name, saved.Owner?.Reference));
         }
     }
 }

@@ -1,10 +1,12 @@
 using ZalmeMex.DataModel.Recipients;
 using ZalmeMex.Logic.DtoMappings.Common;
 using ZalmeMex.Logic.DtoMappings.Crm;
+using ZalmeMex.Logic.DtoMappings.Deliveries;
 using ZalmeMex.Logic.DtoMappings.Invoices;
 using ZalmeMex.Logic.DtoMappings.Materials;
 using ZalmeMex.ServiceInterfaces.CrmService;
 using ZalmeMex.ServiceInterfaces.RecipientService;
+using ZalmeMex.ServiceInterfaces.SupplierService;
 
 namespace ZalmeMex.Logic.DtoMappings.Recipients
 {
@@ -65,6 +67,8 @@ namespace ZalmeMex.Logic.DtoMappings.Recipients
                 retDto.Type = recipient.Type?.MapToDto();
             if (filterDto.FetchStatus)
                 retDto.Status = recipient.Status?.MapToDto();
+            if (filterDto.FetchOwner)
+                retDto.Owner = recipient.Owner?.MapToDto(new SupplierFilterDto { FetchAll = false });
             // The last CRM entry is mapped shallowly, with only its creator, to keep the nested
             // graph small.
             if (filterDto.FetchLastCrm)

@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using ZalmeMex.DataModel.Invoices;
 using ZalmeMex.DataModel.Recipients;
 using ZalmeMex.Logic.Repositories.Common;
+using ZalmeMex.Logic.Repositories.Deliveries;
 using ZalmeMex.Logic.Repositories.Invoices;
 using ZalmeMex.Logic.Repositories.Materials;
 using ZalmeMex.Logic.Repositories.Recipients;
@@ -19,6 +20,7 @@ namespace ZalmeMex.Logic.Helpers.Recipients
     private readonly RegionRepository _regionRepository;
     private readonly RecipientTypeRepository _recipientTypeRepository;
     private readonly RecipientStatusRepository _recipientStatusRepository;
+    private readonly SupplierRepository _supplierRepository;
 
     public RecipientHelper(
       CountryRepository countryRepository,
@@ -26,7 +28,8 @@ namespace ZalmeMex.Logic.Helpers.Recipients
       CurrencyRepository currencyRepository,
       RegionRepository regionRepository,
       RecipientTypeRepository recipientTypeRepository,
-      RecipientStatusRepository recipientStatusRepository)
+      RecipientStatusRepository recipientStatusRepository,
+      SupplierRepository supplierRepository)
     {
       _countryRepository = countryRepository;
       _priceGroupRepository = priceGroupRepository;
@@ -34,6 +37,7 @@ namespace ZalmeMex.Logic.Helpers.Recipients
       _regionRepository = regionRepository;
       _recipientTypeRepository = recipientTypeRepository;
       _recipientStatusRepository = recipientStatusRepository;
+      _supplierRepository = supplierRepository;
     }
 
 
@@ -51,6 +55,7 @@ namespace ZalmeMex.Logic.Helpers.Recipients
       recipient.Region = dto.Region == null ? null : await _regionRepository.LoadAsync(dto.Region.Id, cancellationToken);
       recipient.Type = dto.Type == null ? null : await _recipientTypeRepository.LoadAsync(dto.Type.Id, cancellationToken);
       recipient.Status = dto.Status == null ? null : await _recipientStatusRepository.LoadAsync(dto.Status.Id, cancellationToken);
+      recipient.Owner = dto.Owner == null ? null : await _supplierRepository.LoadAsync(dto.Owner.Id, cancellationToken);
     }
 
     public static bool EqualRecipients(RecipientDto recipientDto1, RecipientDto recipientDto2)

@@ -51,6 +51,7 @@ namespace ZalmeMex.Logic.Mappings.Recipient
             Map(x => x.TaxProcedures).Not.Nullable().Default(0.ToString(System.Globalization.CultureInfo.InvariantCulture));
             References(x => x.Type).Column("Type").ForeignKey("FKRecipientRecipientType").Nullable();
             References(x => x.Status).Column("Status").ForeignKey("FKRecipientRecipientStatus").Nullable();
+            References(x => x.Owner).Column("Owner").ForeignKey("FKRecipientOwner").Nullable();
             References(x => x.LastCrmEntry).Column("LastCrmEntry").ForeignKey("FKRecipientLastCrmEntry").Nullable();
             // Unlike the other defaulted flags this column stays nullable, so rows may hold null
             // as well as 0.
