@@ -423,7 +423,10 @@ namespace ZalmeMex.Logic.Commands.Users
 
             await AddIfNotExist(DbSettingEnum.AllegroWebAddress, "https://allegro.pl/oferta");
             await AddIfNotExist(DbSettingEnum.AllegroApiWebAdress, "https://api.allegro.pl");
-            await AddIfNotExist(DbSettingEnum.AllegroApiWebAdress, "https://allegro.pl/auth/oauth");
+            await AddIfNotExist(DbSettingEnum.AllegroUrlAuthentication, "https://allegro.pl/auth/oauth");
+            await AddIfNotExist(DbSettingEnum.AllegroApiHostToken, "https://allegro.pl/auth/oauth");
+            await AddIfNotExist(DbSettingEnum.AllegroBaseUrl, "https://api.allegro.pl");
+            await AddIfNotExist(DbSettingEnum.AllegroUrl, "https://api.allegro.pl");
             await AddIfNotExist(DbSettingEnum.BarcodesPrefix, "-");
 
             await AddIfNotExist(DbSettingEnum.IsSSLTurnOn, false.ToString());
