@@ -61,7 +61,7 @@ namespace ZalmeMex.Views.Analysis
             using (var dialog = new ChooseAnalysisDialogView
             {
                 Result = _analysisDocument,
-                DocumentType = AnalysisDocumentTypeEnum.WarehouseMovement,
+                DocumentType = AnalysisDocumentTypeEnum.LogisticUnit,
                 StartPosition = FormStartPosition.CenterScreen,
             })
             {

@@ -15,12 +15,13 @@ namespace ZalmeMex.Common.Enums
         WarehouseOccupancyVsQuantity,
         WarehouseMovement,
         XyzAnalysis,
-        OccupancyProductionStation,
-        MaterialQuantityInWarehouse,
-        DocumentAnalysis,
-        Pallet,
-        Shipping,
-        WarehouseStockTimes,
-        Xyz
+        // The desktop views name the kinds the server saves under these names.
+        OccupancyProductionStation = OccupancyProductionStations,
+        MaterialQuantityInWarehouse = MaterialQuantityInWarehouseAnalysis,
+        DocumentAnalysis = OccupancyProductionStations,
+        Pallet = PalletOperationsAnalysis,
+        Shipping = ShippingAnalysis,
+        WarehouseStockTimes = WarehouseOccupancyVsQuantity,
+        Xyz = XyzAnalysis
     }
 }
