@@ -55,7 +55,9 @@ namespace Desktop.Harness
                     SignIn();
                     return Export(args[0], args[1]);
                 default:
-                    throw new ArgumentException(command);
+                    // Commands of their own file: a class of this name with a static string Run(string[] args).
+                    var other = typeof(Program).Assembly.GetType("Desktop.Harness." + command) ?? throw new ArgumentException(command);
+                    return (string)other.GetMethod("Run").Invoke(null, new object[] { args });
             }
         }
 
@@ -79,7 +81,7 @@ namespace Desktop.Harness
         }
 
         /// <summary>The sign-in dialog with the profile's auto logon, then the licence as the main window reads it.</summary>
-        private static string SignIn()
+        internal static string SignIn()
         {
             using (var login = new UserLogin())
             {

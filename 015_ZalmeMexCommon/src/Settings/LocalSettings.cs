@@ -124,6 +124,11 @@ namespace ZalmeMex.Common.Settings
         /// </summary>
         public string NewsFeedAddress { get; set; } = "http://127.0.0.1:48280/feed/atom/";
 
+        /// <summary>
+        /// Address of the GUS registry search service (BIR) that company data is looked up in by NIP.
+        /// </summary>
+        public string GusServiceAddress { get; set; } = "https://wyszukiwarkaregon.stat.gov.pl/wsBIR/UslugaBIRzewnPubl.svc";
+
         public static LocalSettings Read()
         {
             var path = GetPath();

@@ -136,9 +136,20 @@ namespace ZalmeMex.Tests.Desktop
             return server;
         }
 
-        private string Harness(params string[] arguments) => HarnessPreloaded(null, arguments);
+        internal string Harness(params string[] arguments) => HarnessPreloaded(null, arguments);
 
-        private string HarnessPreloaded(string preload, params string[] arguments)
+        private string HarnessPreloaded(string preload, params string[] arguments) => HarnessOutput(preload, arguments).Trim().Split('\n').Last().Trim();
+
+        /// <summary>The lines of a view group's probe (tests/Desktop.Harness/ViewsGroup&lt;X&gt;.cs), run once under Mono, by view name.</summary>
+        internal static async Task<Dictionary<string, string>> ProbeViews(string group)
+        {
+            using var desktop = new DesktopClientTests();
+            await desktop.Profile();
+            return desktop.HarnessOutput(null, new[] { "ViewsGroup" + group }).Split('\n').Select(l => l.Trim().Split(' '))
+                .Where(l => l.Length > 1 && (l[0] == "ok" || l[0] == "fail")).ToDictionary(l => l[1], l => string.Join(" ", l));
+        }
+
+        private string HarnessOutput(string preload, string[] arguments)
         {
             var configuration = new DirectoryInfo(Path.TrimEndingDirectorySeparator(AppContext.BaseDirectory)).Parent.Name;
             var harness = Path.Combine(Root, "tests", "Desktop.Harness", "bin", configuration, "net48", "Desktop.Harness.exe");
@@ -155,9 +166,9 @@ namespace ZalmeMex.Tests.Desktop
             using var process = Process.Start(start);
             var error = process.StandardError.ReadToEndAsync();
             var output = process.StandardOutput.ReadToEnd();
-            Assert.True(process.WaitForExit(180000), "the harness did not end");
+            Assert.True(process.WaitForExit(600000), "the harness did not end");
             Assert.True(process.ExitCode == 0, output + error.Result);
-            return output.Trim().Split('\n').Last().Trim();
+            return output;
         }
 
         internal static string Root

@@ -7,6 +7,7 @@ using System.ServiceModel.Channels;
 using System.Text.RegularExpressions;
 using System.Xml.Serialization;
 using ZalmeMex.Common.Exceptions;
+using ZalmeMex.Common.Settings;
 using ZalmeMex.Resources;
 using ZalmeMex.Views.Helpers.Gus.Basic;
 using ZalmeMex.Views.Helpers.Gus.Limited;
@@ -36,12 +37,12 @@ namespace ZalmeMex.Views.Helpers.Gus
             binding.Security.Mode = SecurityMode.Transport;
             binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
             binding.MessageEncoding = WSMessageEncoding.Mtom;
-            EndpointAddress address = new EndpointAddress("https://wyszukiwarkaregon.stat.gov.pl/wsBIR/UslugaBIRzewnPubl.svc");
+            EndpointAddress address = new EndpointAddress(LocalSettings.Read().GusServiceAddress);
             UslugaBIRzewnPublClient client = new UslugaBIRzewnPublClient(binding, address);
             string sessionId = string.Empty;
             try
             {
-                client.Endpoint.ListenUri = new Uri("https://wyszukiwarkaregon.stat.gov.pl/wsBIR/UslugaBIRzewnPubl.svc");
+                client.Endpoint.ListenUri = address.Uri;
                 client.Open();
                 // The session id must be captured before any search so the finally block can sign
                 // out.
