@@ -40,6 +40,8 @@ namespace CarrierServices
             ["Ups"] = new[] { "Order Processed: Ready for UPS", "Pickup Scan", "Departure Scan", "Out For Delivery Today", "Delivered" },
             ["Gel"] = new[] { "Sendung erfasst", "Sendung abgeholt", "Im Depot", "In Zustellung", "Zugestellt" },
             ["InPost"] = new[] { "confirmed", "dispatched_by_sender", "collected_from_sender", "adopted_at_source_branch", "out_for_delivery", "delivered" },
+            ["PolishPost"] = new[] { "WYSLANY", "DOSTARCZONY", "PRZYJETY", "WALIDOWANY" },
+            ["Geis"] = new[] { "Zarejestrowana", "Odebrana od nadawcy", "W terminalu", "W doręczeniu", "Doręczona" },
         };
 
         private readonly object _lock = new object();

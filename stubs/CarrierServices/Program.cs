@@ -1,4 +1,4 @@
-// Stand-in for the carriers' web services (GLS, DPD, DHL24, UPS, InPost, GEL): one host that answers the
+// Stand-in for the carriers' web services (GLS, DPD, DHL24, UPS, InPost, GEL, Poczta Polska e-Nadawca, Geis): one host that answers the
 // operations the program calls, over HTTP and HTTPS, with a self-signed certificate for localhost.
 using System;
 using System.IO;
@@ -41,6 +41,8 @@ namespace CarrierServices
             builder.Services.AddSingleton<IDpdPackages, DpdPackages>();
             builder.Services.AddSingleton<IDpdEvents, DpdEvents>();
             builder.Services.AddSingleton<IDhl24, Dhl24>();
+            PolishPost.Add(builder.Services);
+            Geis.Add(builder.Services);
 
             var app = builder.Build();
 
@@ -49,6 +51,8 @@ namespace CarrierServices
             ((IApplicationBuilder)app).UseSoapEndpoint<IDpdPackages>("/dpd/DPDPackageObjServicesService/DPDPackageObjServices", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
             ((IApplicationBuilder)app).UseSoapEndpoint<IDpdEvents>("/dpd/DPDInfoServicesObjEventsService/DPDInfoServicesObjEvents", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
             ((IApplicationBuilder)app).UseSoapEndpoint<IDhl24>("/dhl/webapi2", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
+            PolishPost.Map(app);
+            Geis.Map(app);
 
             UpsEndpoints.Map(app);
             InPostEndpoints.Map(app);

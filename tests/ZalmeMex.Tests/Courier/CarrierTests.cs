@@ -36,14 +36,19 @@ namespace ZalmeMex.Tests.Courier
         /// Registers a document of two packages, fetches its label and refreshes its status; the
         /// label names both parcel numbers the carrier gave, and each package gets the carrier's status.
         /// </summary>
-        private async Task<CourierDocumentDto> ShipAsync(CourierTypeEnum type, string expectedFormat = "pdf", int parcelNumbers = 2, string customSettingJson = null, bool packageStatuses = true)
-        {
-            await CourierData.SenderAsync(_fixture.Server, _client);
-            var id = await CourierData.CreateAsync(_client, CourierData.Prefix(), type, customSettingJson);
+        private Task<CourierDocumentDto> ShipAsync(CourierTypeEnum type, string expectedFormat = "pdf", int parcelNumbers = 2, string customSettingJson = null, bool packageStatuses = true) =>
+            ShipAsync(_fixture, type, expectedFormat, parcelNumbers, customSettingJson, packageStatuses);
 
-            await _courier.PrepareBox(id);
-            var label = await _courier.Label(id);
-            var document = await _courier.Get(id);
+        internal static async Task<CourierDocumentDto> ShipAsync(CourierFixture fixture, CourierTypeEnum type, string expectedFormat = "pdf", int parcelNumbers = 2, string customSettingJson = null, bool packageStatuses = true)
+        {
+            var client = fixture.Server.AdminClient();
+            var courier = client.ApiClientFactory.Create<ICourierClient>();
+            await CourierData.SenderAsync(fixture.Server, client);
+            var id = await CourierData.CreateAsync(client, CourierData.Prefix(), type, customSettingJson);
+
+            await courier.PrepareBox(id);
+            var label = await courier.Label(id);
+            var document = await courier.Get(id);
 
             Assert.Equal(expectedFormat, label.Format);
             var numbers = document.TrackingNumbers.Split(' ', StringSplitOptions.RemoveEmptyEntries);
@@ -51,10 +56,10 @@ namespace ZalmeMex.Tests.Courier
             var text = CourierData.Text(label);
             Assert.All(numbers, number => Assert.Contains(number, text));
 
-            await _courier.Status(id);
-            document = await _courier.Get(id);
+            await courier.Status(id);
+            document = await courier.Get(id);
             Assert.False(string.IsNullOrWhiteSpace(document.Statuses));
-            var packages = await _courier.Packages(id);
+            var packages = await courier.Packages(id);
             Assert.Equal(2, packages.Count);
             if (packageStatuses)
                 Assert.All(packages, package => Assert.False(string.IsNullOrEmpty(package.Status)));

@@ -1078,12 +1078,16 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
     public class paczkaPocztowaType : przesylkaType
     {
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public int masa { get; set; }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public ZalmeMex.Logic.Commands.Courier.PolishPost.kategoriaType kategoria { get; set; }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public ZalmeMex.Logic.Commands.Courier.PolishPost.gabarytType gabaryt { get; set; }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public ZalmeMex.Logic.Commands.Courier.PolishPost.adresType adres { get; set; }
     }
 
@@ -1126,12 +1130,16 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
     public class przesylkaBiznesowaType : przesylkaType
     {
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public ZalmeMex.Logic.Commands.Courier.PolishPost.relatedToAllegroType relatedToAllegro { get; set; }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public int masa { get; set; }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public ZalmeMex.Logic.Commands.Courier.PolishPost.gabarytBiznesowaType gabaryt { get; set; }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public ZalmeMex.Logic.Commands.Courier.PolishPost.adresType adres { get; set; }
     }
 
@@ -1153,14 +1161,19 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
     public class przesylkaFirmowaPoleconaType : przesylkaType
     {
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public ZalmeMex.Logic.Commands.Courier.PolishPost.gabarytType gabaryt { get; set; }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public int iloscPotwierdzenOdbioru { get; set; }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public ZalmeMex.Logic.Commands.Courier.PolishPost.kategoriaType kategoria { get; set; }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public int masa { get; set; }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public ZalmeMex.Logic.Commands.Courier.PolishPost.adresType adres { get; set; }
     }
 
@@ -1486,18 +1499,23 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
     public class uslugaKurierskaType : przesylkaType
     {
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public ZalmeMex.Logic.Commands.Courier.PolishPost.relatedToAllegroType relatedToAllegro { get; set; }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public ZalmeMex.Logic.Commands.Courier.PolishPost.adresType adres { get; set; }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public ZalmeMex.Logic.Commands.Courier.PolishPost.terminKurierskaType termin { get; set; }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool terminSpecified { get; set; }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://e-nadawca.poczta-polska.pl")]
     public class uslugaPaczkowaType : przesylkaType
     {
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public ZalmeMex.Logic.Commands.Courier.PolishPost.relatedToAllegroType relatedToAllegro { get; set; }
     }
 

@@ -137,6 +137,7 @@ namespace ZalmeMex.Logic.Commands.Courier.PolishPost
             var response = await client.addShipmentAsync(new addShipment
             {
                 idBufor = Convert.ToInt32(request.CourierDocument.Id),
+                idBuforSpecified = true,
                 przesylki = packages.ToArray()
             });
 

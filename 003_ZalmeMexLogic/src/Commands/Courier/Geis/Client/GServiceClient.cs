@@ -57,12 +57,12 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis.Client
         }
 
         public GServiceClient(EndpointConfiguration endpointConfiguration, string remoteAddress) :
-                base(GServiceClient.GetBindingForEndpoint(endpointConfiguration), new System.ServiceModel.EndpointAddress(remoteAddress))
+                base(GServiceClient.GetBindingForEndpoint(endpointConfiguration, remoteAddress), new System.ServiceModel.EndpointAddress(remoteAddress))
         {
             this.Endpoint.Name = endpointConfiguration.ToString();
         }
 
-        private static System.ServiceModel.Channels.Binding GetBindingForEndpoint(EndpointConfiguration endpointConfiguration)
+        private static System.ServiceModel.Channels.Binding GetBindingForEndpoint(EndpointConfiguration endpointConfiguration, string remoteAddress)
         {
             if ((endpointConfiguration == EndpointConfiguration.BasicHttpBinding_IGService))
             {
@@ -71,6 +71,12 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis.Client
                 result.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
                 result.MaxReceivedMessageSize = int.MaxValue;
                 result.AllowCookies = true;
+                // The service's address (GeisConfigDto.ServiceUrl) is an https one.
+                if (remoteAddress.StartsWith("https:", StringComparison.OrdinalIgnoreCase))
+                {
+                    result.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.Transport;
+                }
+
                 return result;
             }
             throw new System.InvalidOperationException(string.Format("Could not find endpoint with name \'{0}\'.", endpointConfiguration));
@@ -244,6 +250,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis.Client
     public enum ResponseStatus
     {
         Processed,
+        Error,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GService.Manager")]
@@ -265,6 +272,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis.Client
     public enum StatusType
     {
         Success,
+        Error,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/GService.Manager")]
