@@ -20,7 +20,7 @@ namespace ZalmeMex.Tests.Production
     public class ProductionTests
     {
         /// <summary>A product made of 2 x component 1 and 0.5 x component 2 (the stock setup's materials), with its recipe.</summary>
-        private static async Task<(StockSetup Stock, long ProductId)> ProductAsync(WmsApiClient client)
+        internal static async Task<(StockSetup Stock, long ProductId)> ProductAsync(WmsApiClient client)
         {
             var stock = await StockSetup.CreateAsync(client, 10m, 4m);
             var materials = client.ApiClientFactory.Create<IMaterialClient>();
@@ -33,7 +33,7 @@ namespace ZalmeMex.Tests.Production
             return (stock, productId);
         }
 
-        private static async Task<long> OrderAsync(WmsApiClient client, string number, long productId, decimal quantity, string recipientSuffix = "")
+        internal static async Task<long> OrderAsync(WmsApiClient client, string number, long productId, decimal quantity, string recipientSuffix = "")
         {
             var documentNumber = await Numbering.DefineAsync(client, DocumentType.ProductionDocument, "ZP");
             var recipientId = await client.ApiClientFactory.Create<IRecipientClient>().Create(new RecipientDto { Reference = number + "-R" + recipientSuffix, Name = number + " customer" });

@@ -15,8 +15,8 @@ using NHibernate.Linq;
 namespace ZalmeMex.Logic.Commands.Movements
 {
     /// <summary>
-    /// Cancels one derived line. If the line was already processed, the stock is first moved back
-    /// to the source place. The line is then deleted and its base line's quantity reduced.
+    /// Cancels one derived line. If the line was already executed (finished), the stock is first
+    /// moved back to the source place. The line is then deleted and its base line's quantity reduced.
     /// </summary>
     public class CancelMovementDocumentCommandHandler : IRequestHandler<CancelPositionMovementDocumentCommand>
     {
@@ -51,7 +51,7 @@ namespace ZalmeMex.Logic.Commands.Movements
                     throw new WmsException(ErrorMessages.OnlyDerivedItemsCanBeCanceled);
                 }
 
-                if (position.Status == MovementDocumentPositionStatus.Processed)
+                if (position.Status == MovementDocumentPositionStatus.Executed)
                 {
                     // No unit reference means loose material. The quantity moves back from the
                     // destination place to the source place.

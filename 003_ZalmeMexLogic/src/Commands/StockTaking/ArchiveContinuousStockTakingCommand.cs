@@ -99,9 +99,9 @@ namespace ZalmeMex.Logic.Commands.StockTaking
 
 
                 // The status is checked only after the positions have been loaded; any other
-                // status than Completed aborts before anything is changed.
-                if (document.Status != StockTakingElementStatus.Completed)
-                    throw new WmsException(string.Format(ZalmeMex.Resources.ErrorMessages.ADocumentWithAStatusOtherThan0CannotBeCopiedToTheArchive, StockTakingElementStatus.Completed.ToDescription()));
+                // status than Booked (closed) aborts before anything is changed.
+                if (document.Status != StockTakingElementStatus.Booked)
+                    throw new WmsException(string.Format(ZalmeMex.Resources.ErrorMessages.ADocumentWithAStatusOtherThan0CannotBeCopiedToTheArchive, StockTakingElementStatus.Booked.ToDescription()));
 
                 document.Status = StockTakingElementStatus.Archived;
                 await worker.Session.UpdateAsync(document, cancellationToken);

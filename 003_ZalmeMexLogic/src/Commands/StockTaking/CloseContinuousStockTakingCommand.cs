@@ -55,11 +55,11 @@ namespace ZalmeMex.Logic.Commands.StockTaking
             {
                 ContinuousStockTakingDocument document = await _continuousStockTakingDocumentRepository.GetAsync(request.Id, cancellationToken);
 
-                // Only a document still in the Created status can be closed; any other status is
-                // rejected before anything is changed.
-                if (document.Status != StockTakingElementStatus.Created)
+                // Only a document still in the ToDo status it is opened with can be closed; any
+                // other status is rejected before anything is changed.
+                if (document.Status != StockTakingElementStatus.ToDo)
                 {
-                    throw new WmsException(string.Format(ErrorMessages.YouCannotCloseAdocumentWithaStatusOtherThan0, EnumHelper.ToDescription(StockTakingElementStatus.Created)));
+                    throw new WmsException(string.Format(ErrorMessages.YouCannotCloseAdocumentWithaStatusOtherThan0, EnumHelper.ToDescription(StockTakingElementStatus.ToDo)));
                 }
                 document.Status = StockTakingElementStatus.Booked;
                 await worker.Session.UpdateAsync(document, cancellationToken);

@@ -37,14 +37,14 @@ namespace ZalmeMex.Logic.Commands.StockTaking
         {
             using var worker = _factory.Create(false, true);
             var item = _continuousStockTakingRepository.Get(request.Id);
-            // Only finished items can be rechecked; a free or in-progress item is still being
-            // counted.
-            if (item.Status != StockTakingElementStatus.Done)
+            // Only counted (Checked) items can be rechecked; an item still to do is not counted
+            // yet.
+            if (item.Status != StockTakingElementStatus.Checked)
             {
                 throw new Common.Exceptions.WmsException(
                     string.Format(
                         ZalmeMex.Resources.ErrorMessages.OperationIsPossibleOnlyForTheItemWithStatus0,
-                        StockTakingElementStatus.Done.ToDescription()));
+                        StockTakingElementStatus.Checked.ToDescription()));
             }
 
             // Each item can be rechecked once; the new item created below carries its own flag.
@@ -60,7 +60,7 @@ namespace ZalmeMex.Logic.Commands.StockTaking
             var newCst = new DataModel.StockTaking.ContinuousStockTaking
             {
                 Id = 0,
-                Status = StockTakingElementStatus.Free,
+                Status = StockTakingElementStatus.ToDo,
                 OperationDate = null,
                 ContinuousStockTakingPosition = item.ContinuousStockTakingPosition,
                 QuantityAfter = item.QuantityAfter,

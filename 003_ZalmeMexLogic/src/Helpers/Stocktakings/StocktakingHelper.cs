@@ -32,7 +32,7 @@ namespace ZalmeMex.Logic.Helpers.Stocktakings
         public void CreateOrUpdateContinuousStockTakingItem(User user, Place place, Material material, LogisticUnit logisticUnit, decimal quantityBefore, decimal quantity, string documentNumber, bool byUnit)
         {
             // When byUnit is true the lookup matches the logistic unit only. Otherwise it matches
-            // the material and place pair. Either way only an uncounted ToProcess entry on an Open
+            // the material and place pair. Either way only an uncounted ToDo entry on an open (ToDo)
             // document qualifies.
             var itemOptional = GetOpenedItem(logisticUnit, place, material, byUnit);
 
@@ -62,7 +62,7 @@ namespace ZalmeMex.Logic.Helpers.Stocktakings
                     itemOptional = uow.Session.Query<ContinuousStockTaking>().FirstOrDefault(x =>
                                                                                     x.LogisticUnitReference == logisticUnit.Reference &&
                                                                                     x.OperationDate == null &&
-                                                                                    x.Status == StockTakingElementStatus.ToProcess &&
+                                                                                    x.Status == StockTakingElementStatus.ToDo &&
                                                                                     x.ContinuousStockTakingPosition.ContinuousStockTakingDocument.Status == StockTakingElementStatus.ToDo);
                 }
                 else
@@ -71,7 +71,7 @@ namespace ZalmeMex.Logic.Helpers.Stocktakings
                                                                                     x.MaterialReference == material.Reference &&
                                                                                     x.PlaceReference == place.Reference &&
                                                                                     x.OperationDate == null &&
-                                                                                    x.Status == StockTakingElementStatus.ToProcess &&
+                                                                                    x.Status == StockTakingElementStatus.ToDo &&
                                                                                     x.ContinuousStockTakingPosition.ContinuousStockTakingDocument.Status == StockTakingElementStatus.ToDo);
                 }
 
