@@ -1,5 +1,6 @@
 // Stand-in for the Magento 1 SOAP API v2 (/magento1/index.php/api/v2_soap/index), on the program's
-// own message and data contracts (003 MagentoWSDL): login with the configured user and API key,
+// own data contracts (003 MagentoWSDL) through the data contract serializer, as its client writes
+// and reads them: login with the configured user and API key,
 // then orders (list by complex filters, info), products (list, info by sku or id), customers and
 // stock updates. Records are the in-memory shop's "magento1" collections, read into the contract
 // types by their member names; stock updates change the product and are recorded.
@@ -19,35 +20,43 @@ using Microsoft.Extensions.Configuration;
 namespace ShopServices
 {
     /// <summary>
-    /// The operations of the shop's port that the program calls, under the port's contract name so
-    /// the actions and wrappers match the program's client.
+    /// The operations of the shop's port that the program calls, under the port's contract name:
+    /// each takes the members of the program's request message as parameters and answers with the
+    /// member of its response message ("result"), so the data contract serializer reads and writes
+    /// the same XML as the program's client.
     /// </summary>
     [ServiceContract(Name = "PortType")]
     public interface IMagento1Port
     {
         [OperationContract]
-        Task<loginResponse> loginAsync(loginRequest request);
+        [return: MessageParameter(Name = "result")]
+        Task<string> loginAsync(string username, string apiKey);
 
         [OperationContract]
-        Task<endSessionResponse> endSessionAsync(endSessionRequest request);
+        Task endSessionAsync(string sessionId);
 
         [OperationContract]
-        Task<salesOrderListResponse> salesOrderListAsync(salesOrderListRequest request);
+        [return: MessageParameter(Name = "result")]
+        Task<salesOrderListEntity[]> salesOrderListAsync(string sessionId, filters filters);
 
         [OperationContract]
-        Task<salesOrderInfoResponse> salesOrderInfoAsync(salesOrderInfoRequest request);
+        [return: MessageParameter(Name = "result")]
+        Task<salesOrderEntity> salesOrderInfoAsync(string sessionId, string orderIncrementId);
 
         [OperationContract]
-        Task<catalogProductListResponse> catalogProductListAsync(catalogProductListRequest request);
+        [return: MessageParameter(Name = "result")]
+        Task<catalogProductEntity[]> catalogProductListAsync(string sessionId, filters filters, string store);
 
         [OperationContract]
-        Task<catalogProductInfoResponse> catalogProductInfoAsync(catalogProductInfoRequest request);
+        [return: MessageParameter(Name = "result")]
+        Task<catalogProductReturnEntity> catalogProductInfoAsync(string sessionId, string productId, string store, catalogProductRequestAttributes attributes, string identifierType);
 
         [OperationContract]
-        Task<customerCustomerInfoResponse> customerCustomerInfoAsync(customerCustomerInfoRequest request);
+        [return: MessageParameter(Name = "result")]
+        Task<customerCustomerEntity> customerCustomerInfoAsync(string sessionId, int customerId, string[] attributes);
 
         [OperationContract]
-        Task<catalogInventoryStockItemUpdateResponse> catalogInventoryStockItemUpdateAsync(catalogInventoryStockItemUpdateRequest request);
+        Task catalogInventoryStockItemUpdateAsync(string sessionId, string productId, catalogInventoryStockItemUpdateEntity data);
     }
 
     public class Magento1Port : IMagento1Port
@@ -63,77 +72,77 @@ namespace ShopServices
             _configuration = configuration;
         }
 
-        public Task<loginResponse> loginAsync(loginRequest request)
+        public Task<string> loginAsync(string username, string apiKey)
         {
-            if (request.username != _configuration["Shops:Magento1:User"] || request.apiKey != _configuration["Shops:Magento1:ApiKey"])
+            if (username != _configuration["Shops:Magento1:User"] || apiKey != _configuration["Shops:Magento1:ApiKey"])
             {
                 throw new FaultException(new FaultReason("Access denied."), new FaultCode("2"), null);
             }
 
             var session = Guid.NewGuid().ToString("N");
             Sessions[session] = DateTime.Now.AddHours(1);
-            return Task.FromResult(new loginResponse { result = session });
+            return Task.FromResult(session);
         }
 
-        public Task<endSessionResponse> endSessionAsync(endSessionRequest request)
+        public Task endSessionAsync(string sessionId)
         {
-            Session(request.sessionId);
-            Sessions.TryRemove(request.sessionId, out _);
-            return Task.FromResult(new endSessionResponse());
+            Session(sessionId);
+            Sessions.TryRemove(sessionId, out _);
+            return Task.CompletedTask;
         }
 
-        public Task<salesOrderListResponse> salesOrderListAsync(salesOrderListRequest request)
+        public Task<salesOrderListEntity[]> salesOrderListAsync(string sessionId, filters filters)
         {
-            Session(request.sessionId);
-            var orders = Filter(_store.List(Platform, "orders"), request.filters);
-            return Task.FromResult(new salesOrderListResponse { result = orders.Select(Read<salesOrderListEntity>).ToArray() });
+            Session(sessionId);
+            var orders = Filter(_store.List(Platform, "orders"), filters);
+            return Task.FromResult(orders.Select(Read<salesOrderListEntity>).ToArray());
         }
 
-        public Task<salesOrderInfoResponse> salesOrderInfoAsync(salesOrderInfoRequest request)
+        public Task<salesOrderEntity> salesOrderInfoAsync(string sessionId, string orderIncrementId)
         {
-            Session(request.sessionId);
-            var order = _store.List(Platform, "orders").FirstOrDefault(x => ShopStore.Text(x["increment_id"]) == request.orderIncrementId);
+            Session(sessionId);
+            var order = _store.List(Platform, "orders").FirstOrDefault(x => ShopStore.Text(x["increment_id"]) == orderIncrementId);
             if (order == null)
             {
                 throw new FaultException(new FaultReason("Requested order not exists."), new FaultCode("100"), null);
             }
 
-            return Task.FromResult(new salesOrderInfoResponse { result = Read<salesOrderEntity>(order) });
+            return Task.FromResult(Read<salesOrderEntity>(order));
         }
 
-        public Task<catalogProductListResponse> catalogProductListAsync(catalogProductListRequest request)
+        public Task<catalogProductEntity[]> catalogProductListAsync(string sessionId, filters filters, string store)
         {
-            Session(request.sessionId);
-            var products = Filter(_store.List(Platform, "products"), request.filters);
-            return Task.FromResult(new catalogProductListResponse { result = products.Select(Read<catalogProductEntity>).ToArray() });
+            Session(sessionId);
+            var products = Filter(_store.List(Platform, "products"), filters);
+            return Task.FromResult(products.Select(Read<catalogProductEntity>).ToArray());
         }
 
-        public Task<catalogProductInfoResponse> catalogProductInfoAsync(catalogProductInfoRequest request)
+        public Task<catalogProductReturnEntity> catalogProductInfoAsync(string sessionId, string productId, string store, catalogProductRequestAttributes attributes, string identifierType)
         {
-            Session(request.sessionId);
-            return Task.FromResult(new catalogProductInfoResponse { result = Read<catalogProductReturnEntity>(Product(request.productId)) });
+            Session(sessionId);
+            return Task.FromResult(Read<catalogProductReturnEntity>(Product(productId)));
         }
 
-        public Task<customerCustomerInfoResponse> customerCustomerInfoAsync(customerCustomerInfoRequest request)
+        public Task<customerCustomerEntity> customerCustomerInfoAsync(string sessionId, int customerId, string[] attributes)
         {
-            Session(request.sessionId);
-            var customer = _store.Find(Platform, "customers", request.customerId.ToString(CultureInfo.InvariantCulture));
+            Session(sessionId);
+            var customer = _store.Find(Platform, "customers", customerId.ToString(CultureInfo.InvariantCulture));
             if (customer == null)
             {
                 throw new FaultException(new FaultReason("Customer not exists."), new FaultCode("102"), null);
             }
 
-            return Task.FromResult(new customerCustomerInfoResponse { result = Read<customerCustomerEntity>(customer) });
+            return Task.FromResult(Read<customerCustomerEntity>(customer));
         }
 
-        public Task<catalogInventoryStockItemUpdateResponse> catalogInventoryStockItemUpdateAsync(catalogInventoryStockItemUpdateRequest request)
+        public Task catalogInventoryStockItemUpdateAsync(string sessionId, string productId, catalogInventoryStockItemUpdateEntity data)
         {
-            Session(request.sessionId);
-            var product = Product(request.productId);
-            product["qty"] = request.data.qty;
-            product["is_in_stock"] = request.data.is_in_stock;
-            _store.Record("Magento1", "stock", ShopStore.Text(product["sku"]) ?? request.productId, request.data.qty);
-            return Task.FromResult(new catalogInventoryStockItemUpdateResponse());
+            Session(sessionId);
+            var product = Product(productId);
+            product["qty"] = data.qty;
+            product["is_in_stock"] = data.is_in_stock;
+            _store.Record("Magento1", "stock", ShopStore.Text(product["sku"]) ?? productId, data.qty);
+            return Task.CompletedTask;
         }
 
         private static void Session(string sessionId)

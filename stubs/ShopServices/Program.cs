@@ -34,7 +34,7 @@ namespace ShopServices
 
             var app = builder.Build();
 
-            ((IApplicationBuilder)app).UseSoapEndpoint<IMagento1Port>("/magento1/index.php/api/v2_soap/index", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
+            ((IApplicationBuilder)app).UseSoapEndpoint<IMagento1Port>("/magento1/index.php/api/v2_soap/index", new SoapEncoderOptions(), SoapSerializer.DataContractSerializer);
             ShoperEndpoints.Map(app);
             ShoploEndpoints.Map(app);
             Magento2Endpoints.Map(app);

@@ -4,7 +4,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xunit;
 using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.ServiceInterfaces.Ecommerce;
+using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.Worker;
 
 namespace ZalmeMex.Tests.Ecommerce
@@ -92,6 +94,47 @@ namespace ZalmeMex.Tests.Ecommerce
             Assert.Equal(new[] { "eco05-a", "eco05-b" }, (await ecommerce.MagentoV1Configs()).Select(x => x.Name).OrderBy(x => x));
             Assert.False(string.IsNullOrEmpty(await ecommerce.MagentoV1Test(ConfigV1("eco05-a"))));
             await Assert.ThrowsAnyAsync<Exception>(() => ecommerce.MagentoV1Test(ConfigV1("eco05-wrong", "wrong")));
+        }
+
+        [Fact]
+        public async Task ECO06_the_worker_downloads_magento1_materials_and_orders_and_sends_stock()
+        {
+            var stock = await _fixture.ShopStockAsync();
+            var m1 = stock.Prefix + "-M1";
+            var name = "eco06-" + stock.Prefix;
+            // The code sends stock for every shop position changed lately and stops at one the shop
+            // does not know, so the shop holds them all (those of the other shop tests too).
+            var materials = _fixture.Client.ApiClientFactory.Create<IMaterialClient>();
+            foreach (var material in (await materials.List(new MaterialFilterDto { ReferenceFilter = "SF%", FetchMaterialTradeInfo = true })).Items.Where(x => x.MaterialTradeInfo?.IsEcommerceShopPosition == true))
+                await _fixture.Shops.PutAsync("magento1", "products", $"{{\"sku\":\"{material.Reference}\",\"qty\":\"0\"}}");
+            // A product changed lately that the system does not hold yet.
+            await _fixture.Shops.PutAsync("magento1", "products", $"{{\"sku\":\"{stock.Prefix}-new\",\"name\":\"Shop product\",\"weight\":\"1.5\",\"updated_at\":\"{DateTime.Now:yyyy-MM-dd HH:mm:ss}\"}}");
+            var tax = (stock.TaxRate.Value * 100).ToString(CultureInfo.InvariantCulture);
+            foreach (var id in new[] { 6201, 6202 })
+            {
+                var address = $"{{\"address_id\":\"{id}\",\"company\":\"\",\"firstname\":\"Ola\",\"lastname\":\"Buyer{id}\",\"street\":\"Prosta {id}\",\"city\":\"Warszawa\",\"postcode\":\"00-001\",\"country_id\":\"PL\",\"telephone\":\"500100200\"}}";
+                await _fixture.Shops.PutAsync("magento1", "orders", $"{{\"order_id\":{id},\"increment_id\":\"V{id}\",\"status\":\"processing\",\"order_currency_code\":\"PLN\",\"created_at\":\"{DateTime.Now:yyyy-MM-dd HH:mm:ss}\"," +
+                    $"\"shipping_address_id\":\"{id}\",\"customer_email\":\"buyer{id}@example.test\",\"store_name\":\"Main\",\"shipping_amount\":\"0\",\"billing_address_id\":\"{id}\",\"shipping_address\":{address},\"billing_address\":{address}," +
+                    $"\"items\":[{{\"sku\":\"{m1}\",\"product_type\":\"simple\",\"qty_ordered\":\"2\",\"price\":\"10\",\"tax_percent\":\"{tax}\",\"tax_amount\":\"4.6\",\"row_total\":\"20\"}}],\"status_history\":[]}}");
+            }
+            // An order older than the download window stays in the shop.
+            await _fixture.Shops.PutAsync("magento1", "orders", $"{{\"order_id\":6203,\"increment_id\":\"V6203\",\"created_at\":\"{DateTime.Now.AddDays(-2):yyyy-MM-dd HH:mm:ss}\"}}");
+            var config1 = ConfigV1(name);
+            config1.MaterialAddNew = true;
+            // Without a numbering of its own the code falls back to a goods-receipt (PZ) one, which
+            // the setup does not hold.
+            config1.DocumentNumberTypeId = (await Courier.CourierData.DocumentNumberAsync(_fixture.Client, DocumentType.ShippingDocument)).Id;
+            await _fixture.Client.ApiClientFactory.Create<IEcommerceClient>().UpdateMagentoV1Config(new[] { config1 });
+
+            var config = new WorkerConfigDto();
+            config.MagentoV1WorkerConfigList.Add(new WorkerConfigMagentoV1Dto { Name = name, DownloadMaterials = true, DownloadOrders = true, SendStock = true });
+            await _fixture.RunWorkerUntilAsync(config, async () =>
+                (await _fixture.OrdersFromAsync(name)).Count == 2 &&
+                (await _fixture.Shops.UpdatesAsync("magento1")).Any(x => (string)x["key"] == m1));
+
+            Assert.Equal("Shop product", Assert.Single((await materials.List(new MaterialFilterDto { ReferenceFilter = stock.Prefix + "-NEW" })).Items).Name);
+            Assert.Equal(new[] { "V6201", "V6202" }, (await _fixture.OrdersFromAsync(name)).Select(x => x.ExternalOrder));
+            Assert.Equal(10m, decimal.Parse((string)(await _fixture.Shops.UpdatesAsync("magento1")).Last(x => (string)x["key"] == m1)["value"], CultureInfo.InvariantCulture));
         }
     }
 }

@@ -51,7 +51,7 @@ namespace ZalmeMex.Tests.Ecommerce
         }
 
         [Fact]
-        public async Task ECO02_the_worker_downloads_shoper_orders_and_sends_stock()
+        public async Task ECO02_the_worker_downloads_shoper_orders_and_sends_stock_and_statuses()
         {
             var stock = await _fixture.ShopStockAsync();
             var m1 = stock.Prefix + "-M1";
@@ -63,11 +63,12 @@ namespace ZalmeMex.Tests.Ecommerce
             foreach (var id in new[] { 7201, 7202 })
             {
                 var address = $"{{\"firstname\":\"Anna\",\"lastname\":\"Buyer{id}\",\"company\":\"\",\"city\":\"Warszawa\",\"country_code\":\"PL\",\"phone\":\"500100200\",\"postcode\":\"00-001\",\"street1\":\"Prosta {id}\",\"street2\":\"\"}}";
-                await _fixture.Shops.PutAsync("shoper", "orders", $"{{\"order_id\":{id},\"date\":\"{DateTime.Now:yyyy-MM-dd HH:mm:ss}\",\"email\":\"buyer{id}@example.test\",\"payment_id\":1,\"shipping_id\":1,\"status_id\":1,\"sum\":20,\"paid\":0,\"currency_id\":1,\"currency_rate\":1,\"shipping_cost\":10,\"notes\":\"\",\"deliveryAddress\":{address},\"billingAddress\":{address}}}");
+                await _fixture.Shops.PutAsync("shoper", "orders", $"{{\"order_id\":{id},\"date\":\"{DateTime.Now:yyyy-MM-dd HH:mm:ss}\",\"email\":\"buyer{id}@example.test\",\"payment_id\":1,\"shipping_id\":1,\"status_id\":5,\"sum\":20,\"paid\":0,\"currency_id\":1,\"currency_rate\":1,\"shipping_cost\":10,\"notes\":\"\",\"deliveryAddress\":{address},\"billingAddress\":{address}}}");
                 await _fixture.Shops.PutAsync("shoper", "order-products", $"{{\"id\":{id}1,\"order_id\":{id},\"code\":\"{m1}\",\"quantity\":2,\"price\":5}}");
             }
-            var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
-            await ecommerce.UpdateShoperConfig(new[] { Config(name) });
+            var shop = Config(name);
+            (shop.OrderStatusWaitingId, shop.OrderStatusInProgressId, shop.OrderStatusCanceledId, shop.OrderStatusFinishedId) = (5, 2, 3, 4);
+            await _fixture.Client.ApiClientFactory.Create<IEcommerceClient>().UpdateShoperConfig(new[] { shop });
 
             var config = new WorkerConfigDto();
             config.ShoperWorkerConfigList.Add(new WorkerConfigShoperDto { Name = name, DownloadOrders = true, SendStock = true });
@@ -77,6 +78,16 @@ namespace ZalmeMex.Tests.Ecommerce
 
             Assert.Equal(new[] { "7201", "7202" }, (await _fixture.OrdersFromAsync(name)).Select(x => x.ExternalOrder));
             Assert.Equal(10m, decimal.Parse((string)(await _fixture.Shops.UpdatesAsync("shoper")).Last(x => (string)x["key"] == m1)["value"], CultureInfo.InvariantCulture));
+
+            // The orders came in waiting (5) and stay new; the one cancelled in the warehouse goes
+            // back to the shop under the id of states outside the four mapped ones (1).
+            await _fixture.Client.ApiClientFactory.Create<IShippingDocumentClient>().OrderCancel((await _fixture.OrdersFromAsync(name)).Last().Id);
+            config = new WorkerConfigDto();
+            config.ShoperWorkerConfigList.Add(new WorkerConfigShoperDto { Name = name, SendOrderStatuses = true });
+            await _fixture.RunWorkerUntilAsync(config, async () => (await _fixture.Shops.UpdatesAsync("shoper")).Any(x => (string)x["kind"] == "status"));
+
+            var statuses = (await _fixture.Shops.UpdatesAsync("shoper")).Where(x => (string)x["kind"] == "status");
+            Assert.Equal(new[] { ("7202", "1") }, statuses.Select(x => ((string)x["key"], (string)x["value"])).Distinct());
         }
     }
 }
