@@ -28,13 +28,14 @@ namespace ZalmeMex.Common.Enums.Production
         [Description("Closed")]
         Closed,
 
-        [Description("Cancelled")]
-        Cancelled,
-
         [Description("Released")]
         Released,
 
         [Description("Started")]
-        Started
+        Started,
+
+        // The desktop cancels with Canceled; the server's commands and projections read Cancelled.
+        [Description("Cancelled")]
+        Cancelled = Canceled
     }
 }

@@ -13,9 +13,6 @@ namespace ZalmeMex.Common.Enums.Production
         [Description("Canceled")]
         Canceled,
 
-        [Description("Cancelled")]
-        Cancelled,
-
         [Description("Closed")]
         Closed,
 
@@ -32,6 +29,10 @@ namespace ZalmeMex.Common.Enums.Production
         Done,
 
         [Description("Started")]
-        Started
+        Started,
+
+        // The desktop cancels with Canceled; the server's commands and projections read Cancelled.
+        [Description("Cancelled")]
+        Cancelled = Canceled
     }
 }
