@@ -42,6 +42,8 @@ namespace CarrierServices
             ["InPost"] = new[] { "confirmed", "dispatched_by_sender", "collected_from_sender", "adopted_at_source_branch", "out_for_delivery", "delivered" },
             ["PolishPost"] = new[] { "WYSLANY", "DOSTARCZONY", "PRZYJETY", "WALIDOWANY" },
             ["Geis"] = new[] { "Zarejestrowana", "Odebrana od nadawcy", "W terminalu", "W doręczeniu", "Doręczona" },
+            ["Suus"] = new[] { "Zlecenie przyjęte", "Przesyłka odebrana od nadawcy", "Przesyłka w terminalu", "Przesyłka w doręczeniu", "Przesyłka doręczona" },
+            ["Torritor"] = new[] { "REGISTERED", "PICKED_UP", "IN_TRANSIT", "OUT_FOR_DELIVERY", "DELIVERED" },
         };
 
         private readonly object _lock = new object();

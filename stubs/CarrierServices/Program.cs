@@ -1,4 +1,4 @@
-// Stand-in for the carriers' web services (GLS, DPD, DHL24, UPS, InPost, GEL, Poczta Polska e-Nadawca, Geis): one host that answers the
+// Stand-in for the carriers' web services (GLS, DPD, DHL24, UPS, InPost, GEL, Poczta Polska e-Nadawca, Geis, Suus, Torritor): one host that answers the
 // operations the program calls, over HTTP and HTTPS, with a self-signed certificate for localhost.
 using System;
 using System.IO;
@@ -53,6 +53,8 @@ namespace CarrierServices
             ((IApplicationBuilder)app).UseSoapEndpoint<IDhl24>("/dhl/webapi2", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
             PolishPost.Map(app);
             Geis.Map(app);
+            SuusServices.Map(app);
+            TorritorServices.Map(app);
 
             UpsEndpoints.Map(app);
             InPostEndpoints.Map(app);

@@ -36,8 +36,10 @@ namespace ZalmeMex.Logic.TorritorTest
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:gs1:shared:shared_common:xsd:3")]
     public class AdditionalShipmentIdentificationType : object, System.ComponentModel.INotifyPropertyChanged
     {
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public string additionalShipmentIdentificationTypeCode { get; set; }
 
+        [System.Xml.Serialization.XmlTextAttribute()]
         public string Value { get; set; }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
@@ -180,6 +182,7 @@ namespace ZalmeMex.Logic.TorritorTest
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:gs1:shared:shared_common:xsd:3")]
     public class Description1000Type : object, System.ComponentModel.INotifyPropertyChanged
     {
+        [System.Xml.Serialization.XmlTextAttribute()]
         public string Value { get; set; }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
@@ -803,8 +806,10 @@ namespace ZalmeMex.Logic.TorritorTest
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:gs1:shared:shared_common:xsd:3")]
     public class TransportInstructionShipmentResponseType : object, System.ComponentModel.INotifyPropertyChanged
     {
+        [System.Xml.Serialization.XmlElementAttribute("additionalShipmentIdentification", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public ZalmeMex.Logic.TorritorTest.AdditionalShipmentIdentificationType[] additionalShipmentIdentification { get; set; }
 
+        [System.Xml.Serialization.XmlElementAttribute("note", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public ZalmeMex.Logic.TorritorTest.Description1000Type[] note { get; set; }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
@@ -902,6 +907,7 @@ namespace ZalmeMex.Logic.TorritorTest
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:gs1:shared:shared_common:xsd:3")]
     public class TransportStatusNotificationShipmentType : object, System.ComponentModel.INotifyPropertyChanged
     {
+        [System.Xml.Serialization.XmlElementAttribute("transportStatus", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public ZalmeMex.Logic.TorritorTest.TransportStatusType[] transportStatus { get; set; }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
@@ -934,6 +940,10 @@ namespace ZalmeMex.Logic.TorritorTest
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:gs1:shared:shared_common:xsd:3")]
     public class TransportStatusNotificationType : DocumentType
     {
+        [System.Xml.Serialization.XmlElementAttribute(Order = 3, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ZalmeMex.Logic.TorritorTest.EntityIdentificationType transportStatusNotificationIdentification { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("transportStatusNotificationShipment", Order = 4, Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public ZalmeMex.Logic.TorritorTest.TransportStatusNotificationShipmentType[] transportStatusNotificationShipment { get; set; }
     }
 
@@ -950,8 +960,10 @@ namespace ZalmeMex.Logic.TorritorTest
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:gs1:shared:shared_common:xsd:3")]
     public class TransportStatusType : object, System.ComponentModel.INotifyPropertyChanged
     {
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.DateTime transportStatusDateTime { get; set; }
 
+        [System.Xml.Serialization.XmlElementAttribute("transportStatusConditionCode", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public ZalmeMex.Logic.TorritorTest.TransportStatusConditionCodeType[] transportStatusConditionCode { get; set; }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;

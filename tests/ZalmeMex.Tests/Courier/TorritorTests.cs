@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.Threading.Tasks;
+using Xunit;
+using ZalmeMex.Api.Client;
+using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Common.Enums.Courier;
+using ZalmeMex.Common.Exceptions;
+using ZalmeMex.Common.Settings;
+
+namespace ZalmeMex.Tests.Courier
+{
+    /// <summary>
+    /// CUR19: Torritor through the API against the carriers' stand-in.
+    /// </summary>
+    [Collection(CourierCollection.Name)]
+    public class TorritorTests
+    {
+        private readonly CourierFixture _fixture;
+        private readonly WmsApiClient _client;
+        private readonly ICourierConfigClient _configs;
+
+        public TorritorTests(CourierFixture fixture)
+        {
+            _fixture = fixture;
+            _client = fixture.Server.AdminClient();
+            _configs = _client.ApiClientFactory.Create<ICourierConfigClient>();
+        }
+
+        /// <summary>
+        /// The stand-in's account with the customer's client certificate (a PKCS#12 file and its
+        /// password, as the settings view loads it) and the pickup address the carrier knows.
+        /// </summary>
+        private async Task ConfigureAsync(string password = "torritor-pass")
+        {
+            var config = await _configs.Torritor();
+            config.AddressApi = _fixture.Carriers.Https + "/torritor/CDM/tmsIntegrationService";
+            config.Username = "torritor-user";
+            config.Password = password;
+            using (var key = RSA.Create(2048))
+            using (var certificate = new CertificateRequest("CN=torritor-user", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1).CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddYears(1)))
+                config.Certificate = certificate.Export(X509ContentType.Pfx, "cert-pass");
+            config.CertificatePassword = "cert-pass";
+            config.PickupAddressReference = "MAGAZYN-POZNAN";
+            config.DescriptionGoods = "Części";
+            await _configs.UpdateTorritor(config);
+            await CourierData.SetDbSettingsAsync(_fixture.Server, _client, new Dictionary<DbSettingEnum, string>
+            {
+                [DbSettingEnum.TorritorSenderName] = "Magazyn Nadawca Sp. z o.o.",
+                [DbSettingEnum.TorritorSenderStreet] = "Magazynowa 1",
+                [DbSettingEnum.TorritorSenderPostalCode] = "60001",
+                [DbSettingEnum.TorritorSenderCity] = "Poznań",
+                [DbSettingEnum.TorritorSenderFirstName] = "Anna Nowak",
+                [DbSettingEnum.TorritorSenderEmail] = "wysylka@example.com",
+                [DbSettingEnum.TorritorSenderPhoneNumber] = "221234567",
+            });
+        }
+
+        [Fact]
+        public async Task CUR19_torritor_account_shipment_label_and_status()
+        {
+            await ConfigureAsync();
+            Assert.Equal("torritor-user", (await _configs.Torritor()).Username);
+
+            // A transport instruction of two logistic units has one shipment number, and its latest status is the document's.
+            var document = await CarrierTests.ShipAsync(_fixture, CourierTypeEnum.Torritor, parcelNumbers: 1, packageStatuses: false);
+
+            Assert.Equal("REGISTERED", document.Statuses);
+        }
+
+        [Fact]
+        public async Task CUR19_torritor_refuses_a_wrong_password_and_nothing_is_registered()
+        {
+            await ConfigureAsync("wrong");
+            await CourierData.SenderAsync(_fixture.Server, _client);
+            var id = await CourierData.CreateAsync(_client, CourierData.Prefix(), CourierTypeEnum.Torritor);
+
+            var courier = _client.ApiClientFactory.Create<ICourierClient>();
+            var error = await Assert.ThrowsAsync<WmsException>(() => courier.PrepareBox(id));
+            Assert.Contains("could not be authenticated", error.Message);
+            Assert.Null((await courier.Get(id)).TrackingNumbers);
+        }
+    }
+}
