@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Enums.Invoice;
+using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.ServiceItemService;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Cache;
@@ -30,6 +31,13 @@ namespace ZalmeMex.Views.ServiceItems
 
         protected override async Task PerformSaveAsync()
         {
+            // The server saves a new item's trade info with it; this view has no trade-info fields,
+            // so a new item (the caller's new ServiceItemDto) gets an empty one, as MaterialEditView does.
+            if (DataSource.MaterialTradeInfo == null)
+            {
+                DataSource.MaterialTradeInfo = new MaterialTradeInfoDto();
+            }
+
             DataSource.Id = await ClientProvider.Provide<IServiceItemClient>().Create(DataSource);
         }
 

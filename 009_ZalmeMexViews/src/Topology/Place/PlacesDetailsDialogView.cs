@@ -50,7 +50,7 @@ namespace ZalmeMex.Views.Topology.Place
 
         private void ShowLogisticUnits()
         {
-            var place = placeBindingSource.Current as PlaceDto;
+            var place = gridViewPlaces.GetFocusedRow() as PlaceDto;
             logisticUnitBindingSource.DataSource = place?.LogisticUnits?.ToList() ?? new List<LogisticUnitDto>();
         }
 

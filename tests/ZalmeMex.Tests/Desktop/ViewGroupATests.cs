@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace ZalmeMex.Tests.Desktop
+{
+    /// <summary>
+    /// Issue #28, group A (settings, users, start-up, helper dialogs): each view opened under Mono as its
+    /// caller opens it, with a DTO from the running API or the caller's own, one field filled, and what the
+    /// caller reads back is the value filled (tests/Desktop.Harness/ViewsGroupA.cs, one run for the class).
+    /// </summary>
+    public class ViewGroupATests
+    {
+        private static readonly Lazy<Task<Dictionary<string, string>>> Lines = new Lazy<Task<Dictionary<string, string>>>(() => DesktopClientTests.ProbeViews("A"));
+
+        public static TheoryData<string> Views => new TheoryData<string>
+        {
+            "SiteEditView", "WorkerConfigEditView", "CustomLineFunctionEditView", "ExportOptionsEditView",
+            "AllegroConfigListEditView", "BaselinkerConfigListEditView", "MagentoConfigListEditView", "MagentoV1ConfigListEditView", "PrestashopConfigListEditView", "ShoperConfigListEditView", "ShoploConfigListEditView",
+            "CorrectionDocumentFilterEditView", "CourierDocumentFilterEditView", "CourierPackageFilterEditView", "DeliveryDocumentFilterEditView", "DeliveryDocumentPositionFilterEditView", "DeliveryPositionItemFilterEditView", "EcommerceCourierFilterEditView", "EventOccurrenceFilterEditView", "InvoiceFilterEditView", "InvoiceHistoryFilterEditView", "MaterialFilterEditView", "ProductionPositionMobileFilterEditView", "PurchaseDocumentFilterEditView", "RecipientFilterEditView", "RegionFilterEditView", "ServiceItemFilterEditView",
+            // Not here, though probed: LogisticUnit-, Movement-, ProductionDocument-, ShippingDocument-, ShippingDocumentPosition- and
+            // ShippingPositionItemFilterEditView bind a check box to a bool? filter member that is null, which Mono's Binding
+            // cannot show (InvalidCastException from DBNull when the editor is created).
+            "SingleParamDialogView", "SearchEditView", "ChooseWhenNoWarehouseDialogView", "SupplierListDialogView", "LicenceExceedingForm", "ExceptionDialogView",
+        };
+
+        [Theory]
+        [MemberData(nameof(Views))]
+        public async Task Issue28_the_view_opens_as_its_caller_opens_it_and_gives_back_the_value_filled(string view)
+        {
+            var lines = await Lines.Value;
+
+            Assert.True(lines.TryGetValue(view, out var line), view + " was not probed");
+            Assert.StartsWith($"ok {view} ", line);
+        }
+    }
+}
