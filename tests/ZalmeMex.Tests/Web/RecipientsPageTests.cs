@@ -12,9 +12,9 @@ using ZalmeMex.ServiceInterfaces.UserService;
 namespace ZalmeMex.Tests.Web
 {
     /// <summary>
-    /// An API of its own (the recipients page lists the first page of all recipients, so other
-    /// areas' recipients on the shared server would push these off it), a supplier's user (the
-    /// web app is for users of a supplier), and the web app pointed at the API.
+    /// An API of its own (the supplier's reference is fixed), a supplier's user (the web app is
+    /// for users of a supplier, and its lists show that supplier's own records), and the web app
+    /// pointed at the API.
     /// </summary>
     public sealed class WebFixture : IDisposable
     {
@@ -23,13 +23,14 @@ namespace ZalmeMex.Tests.Web
 
         public ApiServer Api { get; }
         public WebApp Web { get; }
+        public long SupplierId { get; }
 
         public WebFixture()
         {
             Api = ApiServer.Start();
             Api.Client().ApiClientFactory.Create<ISetupClient>().Setup(ApiServer.AdminLogin, ApiServer.AdminPassword).GetAwaiter().GetResult();
             var admin = Api.AdminClient().ApiClientFactory;
-            admin.Create<ISupplierClient>().Create(new SupplierDto { Reference = "WEB-SUP", Name = "Web supplier", Address = new AddressDto() }).GetAwaiter().GetResult();
+            SupplierId = admin.Create<ISupplierClient>().Create(new SupplierDto { Reference = "WEB-SUP", Name = "Web supplier", Address = new AddressDto() }).GetAwaiter().GetResult();
             admin.Create<IUserClient>().CreateUser(new UserDto
             {
                 Login = Login, Password = Password, Name = "Jan", Surname = "Web", Supplier = new SupplierDto { Reference = "WEB-SUP" }
@@ -104,16 +105,19 @@ namespace ZalmeMex.Tests.Web
         }
 
         [Fact]
-        public async Task Web_recipients_created_through_the_api_are_listed_after_sign_in()
+        public async Task Web_recipients_of_the_users_supplier_created_through_the_api_are_listed_after_sign_in_and_no_others()
         {
-            var recipients = _fixture.Api.AdminClient().ApiClientFactory.Create<IRecipientClient>();
+            var admin = _fixture.Api.AdminClient().ApiClientFactory;
+            var recipients = admin.Create<IRecipientClient>();
             var tag = Guid.NewGuid().ToString("N").Substring(0, 6);
-            foreach (var name in new[] { "Listed A " + tag, "Listed B " + tag })
-                await recipients.Create(new RecipientDto { Reference = name.Replace(" ", "-"), Name = name, Address = new AddressDto { City = "Gdańsk" } });
+            var other = await admin.Create<ISupplierClient>().Create(new SupplierDto { Reference = "OTHER-" + tag, Name = "Other", Address = new AddressDto() });
+            foreach (var (name, owner) in new[] { ("Listed A " + tag, _fixture.SupplierId), ("Listed B " + tag, _fixture.SupplierId), ("Foreign " + tag, other) })
+                await recipients.Create(new RecipientDto { Reference = name.Replace(" ", "-"), Name = name, Owner = new SupplierDto { Id = owner }, Address = new AddressDto { City = "Gdańsk" } });
 
             using var browser = await SignIn();
 
             await browser.WaitFor(True($"zmHas('Listed A {tag}') && zmHas('Listed B {tag}') && zmHas('Listed-B-{tag}')"));
+            Assert.DoesNotContain("Foreign " + tag, await browser.Text());
         }
 
         [Fact]

@@ -40,7 +40,8 @@ namespace ZalmeMex.Logic.Repositories.Recipients
 
             // Each Fetch flag adds its association as a left outer join; without the flag the
             // association is not joined (PreprocessFilter sets the flags the restrictions need).
-            var crit = DetachedCriteria.For<Recipient>()
+            var query = QueryOver.Of<Recipient>();
+            var crit = query.DetachedCriteria
                 .CreateAlias("Address", "a", filter.FetchAddress ? JoinType.LeftOuterJoin : JoinType.None)
                 .CreateAlias("CompanyDetail", "cd", filter.FetchDetails ? JoinType.LeftOuterJoin : JoinType.None)
                 .CreateAlias("Country", "ctr", filter.FetchCountry ? JoinType.LeftOuterJoin : JoinType.None)
@@ -82,6 +83,8 @@ namespace ZalmeMex.Logic.Repositories.Recipients
             // When IncludeAllGln is false, only recipients whose GlnIln is in GlnFilterList match.
             if (!filter.IncludeAllGln)
                 crit.Add(Restrictions.In("GlnIln", filter.GlnFilterList));
+
+            ApplyDynamicFilter(query, filter.DynamicFilter);
 
             return crit;
         }

@@ -32,16 +32,20 @@ namespace ZalmeMex.Infrastructure.Repositories.Hibernate.DynamicFilter
         }
 
         /// <summary>
-        /// The name is matched case-insensitively, and only direct properties of TData are found.
-        /// For a dotted or unknown name, p is null and this throws. The comparison operators
-        /// therefore need a top-level member, while the string operators accept paths.
+        /// The name is matched case-insensitively, member by member along a dotted path such as
+        /// "Owner.Id". For an unknown name, p is null and this throws.
         /// </summary>
         private Type GetMemberType(string memberName)
         {
-            var p = _queriedType.GetProperty(memberName, System.Reflection.BindingFlags.IgnoreCase
-                                                         | System.Reflection.BindingFlags.Public
-                                                         | System.Reflection.BindingFlags.Instance);
-            return p.PropertyType;
+            var type = _queriedType;
+            foreach (var member in memberName.Split('.'))
+            {
+                var p = type.GetProperty(member, System.Reflection.BindingFlags.IgnoreCase
+                                                 | System.Reflection.BindingFlags.Public
+                                                 | System.Reflection.BindingFlags.Instance);
+                type = p.PropertyType;
+            }
+            return type;
         }
 
         public ICriterion Criterion => _result;
@@ -88,6 +92,8 @@ namespace ZalmeMex.Infrastructure.Repositories.Hibernate.DynamicFilter
                     return GreaterThanOrEqual(name, filter.Value);
                 case "<=":
                     return LessThanOrEqual(name, filter.Value);
+                case "IsIn":
+                    return IsIn(name, filter.ArrayValue);
 
             }
 
@@ -174,6 +180,13 @@ namespace ZalmeMex.Infrastructure.Repositories.Hibernate.DynamicFilter
             Type targetType = GetMemberType(memberPath);
             var cvalue = ConvertOperand(targetType, value);
             return Restrictions.Le(MakeCriterionProjection(memberPath), cvalue);
+        }
+
+        private ICriterion IsIn(string memberPath, string[] values)
+        {
+            Type targetType = GetMemberType(memberPath);
+            var cvalues = values.Select(x => ConvertOperand(targetType, x)).ToArray();
+            return Restrictions.In(MakeCriterionProjection(memberPath), cvalues);
         }
 
         private ICriterion NotEqual(string memberPath, string value)
