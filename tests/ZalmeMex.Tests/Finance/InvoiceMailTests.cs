@@ -32,19 +32,19 @@ namespace ZalmeMex.Tests.Finance
             _smtp.Dispose();
         }
 
-        /// <summary>The user's steps before mailing: company data, mail server, a template on the invoice numbering, the invoice's PDF.</summary>
+        /// <summary>The user's steps before mailing: company data, mail server (under the names the desk's settings dialog saves), a template on the invoice numbering, the invoice's PDF.</summary>
         private async Task<(FinanceData Data, long InvoiceId, string Number)> InvoiceReadyToMail()
         {
             var data = await FinanceData.Create(_server);
             await data.Api<ISiteClient>().Create(new SiteDto { Name = "FIN", NameLine1 = "Hurtownia FIN", Address = new AddressDto { City = "Warszawa" } });
             await data.Api<ISettingClient>().SaveDbSettings(new List<DbSettingDto>
             {
-                new DbSettingDto { Name = DbSettingEnum.MailServerName, Value = "127.0.0.1" },
-                new DbSettingDto { Name = DbSettingEnum.MailServerPort, Value = _smtp.Port.ToString() },
-                new DbSettingDto { Name = DbSettingEnum.MailServerSsl, Value = "False" },
-                new DbSettingDto { Name = DbSettingEnum.MailAddress, Value = "faktury@example.com" },
+                new DbSettingDto { Name = DbSettingEnum.MailSmtpHost, Value = "127.0.0.1" },
+                new DbSettingDto { Name = DbSettingEnum.MailSmtpPort, Value = _smtp.Port.ToString() },
+                new DbSettingDto { Name = DbSettingEnum.MailSmtpEnableSsl, Value = "False" },
+                new DbSettingDto { Name = DbSettingEnum.MailFromAddress, Value = "faktury@example.com" },
                 new DbSettingDto { Name = DbSettingEnum.MailFromName, Value = "Hurtownia FIN" },
-                new DbSettingDto { Name = DbSettingEnum.MailPassword, Value = "x" },
+                new DbSettingDto { Name = DbSettingEnum.MailFromPassword, Value = "x" },
             });
             var templateId = await data.Api<IMailTemplateClient>().Create(new MailTemplateDto
             {

@@ -497,15 +497,9 @@ namespace ZalmeMex.Logic.Commands.Users
             await AddIfNotExist(DbSettingEnum.MobileOptimizePicking, bool.FalseString);
             await AddIfNotExist(DbSettingEnum.MobilePickingOptimizeUser, "");
             await AddIfNotExist(DbSettingEnum.MobileAutomaticalyOptimizePickingWhileShipping, bool.FalseString);
-            await AddIfNotExist(DbSettingEnum.ProductionDocumentMaxItemsOnDocument, 0.ToString());
             await AddIfNotExist(DbSettingEnum.AttachmentFolder, "");
             await AddIfNotExist(DbSettingEnum.B2BRegisterNewCustomerNotificationEmails, "");
             await AddIfNotExist(DbSettingEnum.B2BEditDefinition, 0.ToString());
-            await AddIfNotExist(DbSettingEnum.MailFromAddress, "");
-            await AddIfNotExist(DbSettingEnum.MailFromPassword, "");
-            await AddIfNotExist(DbSettingEnum.MailSmtpHost, "");
-            await AddIfNotExist(DbSettingEnum.MailSmtpPort, "");
-            await AddIfNotExist(DbSettingEnum.MailSmtpEnableSsl, bool.FalseString);
 
             await AddIfNotExist(DbSettingEnum.IsSSLTurnOn, false.ToString());
             await AddIfNotExist(DbSettingEnum.IsPostgres, false.ToString());
