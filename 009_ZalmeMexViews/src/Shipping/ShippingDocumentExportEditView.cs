@@ -60,7 +60,7 @@ namespace ZalmeMex.Views.Shipping
 
             // A successful export locks the whole form. The flag also makes save and update return
             // without calling the service.
-            if(DataSource.Status == DocumentExportStatus.Successfull)
+            if(DataSource.Status == DocumentExportStatus.Success)
             {
                 this.Enabled = false;
                 this._readonly = true;

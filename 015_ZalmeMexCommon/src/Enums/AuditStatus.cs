@@ -4,17 +4,11 @@ namespace ZalmeMex.Common.Enums
 {
     public enum AuditStatus
     {
-        [Description("New")]
-        New,
-
         [Description("Plan")]
         Plan,
 
         [Description("Done")]
         Done,
-
-        [Description("Draft")]
-        Draft,
 
         [Description("Collection")]
         Collection,
@@ -22,7 +16,16 @@ namespace ZalmeMex.Common.Enums
         [Description("In progress")]
         InProgress,
 
-        [Description("Active")]
-        Active
+        // One state under the names its writers and readers use: an audit is created as Plan, which
+        // linking a delivery at the desk reads as Draft, a handheld delivery as New and a handheld
+        // shipment as Active.
+        [Description("Plan")]
+        Draft = Plan,
+
+        [Description("Plan")]
+        New = Plan,
+
+        [Description("Plan")]
+        Active = Plan
     }
 }

@@ -37,7 +37,7 @@ namespace ZalmeMex.Tests.Stock
             await places.UpdatePlaceProperties(properties, stock.PlaceIds[1], properties.Id);
         }
 
-        private static async Task<MovementDocumentDto> DocumentAsync(WmsApiClient client, StockSetup stock, params MovementDocumentPositionDto[] positions)
+        internal static async Task<MovementDocumentDto> DocumentAsync(WmsApiClient client, StockSetup stock, params MovementDocumentPositionDto[] positions)
         {
             var movements = client.ApiClientFactory.Create<IMovementDocumentClient>();
             var id = await movements.Create(new MovementDocumentDto

@@ -7,12 +7,6 @@ namespace ZalmeMex.Common.Enums.Movement
         [Description("Draft")]
         Draft,
 
-        [Description("New")]
-        New,
-
-        [Description("Not assigned")]
-        NotAssigned,
-
         [Description("Started manually")]
         StartedManually,
 
@@ -21,9 +15,6 @@ namespace ZalmeMex.Common.Enums.Movement
 
         [Description("Executed")]
         Executed,
-
-        [Description("In procces")]
-        InProcces,
 
         [Description("In progress")]
         InProgress,
@@ -35,6 +26,18 @@ namespace ZalmeMex.Common.Enums.Movement
         Completed,
 
         [Description("Staged")]
-        Staged
+        Staged,
+
+        // One state under the names its writers and readers use: a document is created as Draft,
+        // which the handheld take reads as New and the ad-hoc move as NotAssigned; the take writes
+        // InProcces, which the handheld list colours as InProgress.
+        [Description("Draft")]
+        New = Draft,
+
+        [Description("Draft")]
+        NotAssigned = Draft,
+
+        [Description("In progress")]
+        InProcces = InProgress
     }
 }
