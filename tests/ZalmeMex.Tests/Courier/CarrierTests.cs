@@ -43,7 +43,7 @@ namespace ZalmeMex.Tests.Courier
         {
             var client = fixture.Server.AdminClient();
             var courier = client.ApiClientFactory.Create<ICourierClient>();
-            await CourierData.SenderAsync(fixture.Server, client);
+            await CourierData.SenderAsync(client);
             var id = await CourierData.CreateAsync(client, CourierData.Prefix(), type, customSettingJson);
 
             await courier.PrepareBox(id);
@@ -169,7 +169,7 @@ namespace ZalmeMex.Tests.Courier
             config.Knr = "4711";
             config.ApiKey = "wrong";
             await _configs.UpdateGel(config);
-            await CourierData.SenderAsync(_fixture.Server, _client);
+            await CourierData.SenderAsync(_client);
             var id = await CourierData.CreateAsync(_client, CourierData.Prefix(), CourierTypeEnum.Gel);
 
             await Assert.ThrowsAsync<WmsException>(() => _courier.PrepareBox(id));

@@ -8,7 +8,6 @@ using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Enums.Courier;
 using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.Common.Settings;
-using Npgsql;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.CourierService;
 using ZalmeMex.ServiceInterfaces.SequenceService;
@@ -93,28 +92,15 @@ namespace ZalmeMex.Tests.Courier
 
         /// <summary>
         /// Gives database settings their values through the settings API, as the desk client's
-        /// settings view does. The view edits only rows that exist; on a fresh database rows that the
-        /// first-run setup does not make (the carriers' sender data) are added first, empty, as an
-        /// installation of the program holds them.
+        /// settings view does.
         /// </summary>
-        public static async Task SetDbSettingsAsync(ApiServer server, WmsApiClient client, IDictionary<DbSettingEnum, string> values)
+        public static async Task SetDbSettingsAsync(WmsApiClient client, IDictionary<DbSettingEnum, string> values)
         {
-            using (var connection = new NpgsqlConnection(server.ConnectionString))
-            {
-                await connection.OpenAsync();
-                foreach (var name in values.Keys)
-                {
-                    using var command = new NpgsqlCommand("INSERT INTO DbSettings (Name, Value) SELECT @name, '' WHERE NOT EXISTS (SELECT 1 FROM DbSettings WHERE Name = @name)", connection);
-                    command.Parameters.AddWithValue("name", (int)name);
-                    await command.ExecuteNonQueryAsync();
-                }
-            }
-
             await client.ApiClientFactory.Create<ISettingClient>().SaveDbSettings(values.Select(x => new DbSettingDto { Name = x.Key, Value = x.Value }).ToList());
         }
 
         /// <summary>The sender's data the carriers' handlers read from the database settings.</summary>
-        public static Task SenderAsync(ApiServer server, WmsApiClient client) => SetDbSettingsAsync(server, client, new Dictionary<DbSettingEnum, string>
+        public static Task SenderAsync(WmsApiClient client) => SetDbSettingsAsync(client, new Dictionary<DbSettingEnum, string>
         {
             [DbSettingEnum.AddReferenceOfUps] = "True",
             [DbSettingEnum.CompanyName] = "Magazyn Nadawca Sp. z o.o.",

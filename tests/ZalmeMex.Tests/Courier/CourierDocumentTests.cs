@@ -209,7 +209,7 @@ namespace ZalmeMex.Tests.Courier
                 Subject = "Twoja przesyłka",
                 Template = "Kurier [COURIER-NAME]: [TRACKING-NUMBER-URL] numery [TRACKING-NUMBER]",
             });
-            await CourierData.SetDbSettingsAsync(_fixture.Server, _client, new Dictionary<DbSettingEnum, string>
+            await CourierData.SetDbSettingsAsync(_client, new Dictionary<DbSettingEnum, string>
             {
                 [DbSettingEnum.CourierTrackingNumberMailTemplateId] = templateId.ToString(),
                 [DbSettingEnum.MailServerName] = "127.0.0.1",

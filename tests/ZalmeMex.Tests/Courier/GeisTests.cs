@@ -59,7 +59,7 @@ namespace ZalmeMex.Tests.Courier
         {
             var config = await ConfigureAsync("wrong");
             Assert.Empty(await _configs.GeisWrapList(config));
-            await CourierData.SenderAsync(_fixture.Server, _client);
+            await CourierData.SenderAsync(_client);
             var id = await CourierData.CreateAsync(_client, CourierData.Prefix(), CourierTypeEnum.Geis, JsonConvert.SerializeObject(config.DefaultDocumentConfig));
 
             var courier = _client.ApiClientFactory.Create<ICourierClient>();

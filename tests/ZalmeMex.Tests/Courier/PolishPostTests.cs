@@ -64,7 +64,7 @@ namespace ZalmeMex.Tests.Courier
             var config = await ConfigureAsync();
             config.Password = "wrong";
             await _configs.UpdatePolishPost(config);
-            await CourierData.SenderAsync(_fixture.Server, _client);
+            await CourierData.SenderAsync(_client);
             var id = await CourierData.CreateAsync(_client, CourierData.Prefix(), CourierTypeEnum.PolishPost, JsonConvert.SerializeObject(config.DefaultDocumentConfig));
 
             var courier = _client.ApiClientFactory.Create<ICourierClient>();

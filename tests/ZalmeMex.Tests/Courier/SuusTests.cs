@@ -35,7 +35,7 @@ namespace ZalmeMex.Tests.Courier
             config.Password = password;
             config.DescriptionGoods = "Części";
             await _configs.UpdateSuus(config);
-            await CourierData.SetDbSettingsAsync(_fixture.Server, _client, new Dictionary<DbSettingEnum, string>
+            await CourierData.SetDbSettingsAsync(_client, new Dictionary<DbSettingEnum, string>
             {
                 [DbSettingEnum.SuusSenderName] = "Magazyn Nadawca Sp. z o.o.",
                 [DbSettingEnum.SuusSenderStreet] = "Magazynowa 1",
@@ -62,7 +62,7 @@ namespace ZalmeMex.Tests.Courier
         public async Task CUR18_suus_refuses_a_wrong_password_and_nothing_is_registered()
         {
             await ConfigureAsync("wrong");
-            await CourierData.SenderAsync(_fixture.Server, _client);
+            await CourierData.SenderAsync(_client);
             var id = await CourierData.CreateAsync(_client, CourierData.Prefix(), CourierTypeEnum.Suus);
 
             var courier = _client.ApiClientFactory.Create<ICourierClient>();

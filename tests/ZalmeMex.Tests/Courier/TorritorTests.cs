@@ -46,7 +46,7 @@ namespace ZalmeMex.Tests.Courier
             config.PickupAddressReference = "MAGAZYN-POZNAN";
             config.DescriptionGoods = "Części";
             await _configs.UpdateTorritor(config);
-            await CourierData.SetDbSettingsAsync(_fixture.Server, _client, new Dictionary<DbSettingEnum, string>
+            await CourierData.SetDbSettingsAsync(_client, new Dictionary<DbSettingEnum, string>
             {
                 [DbSettingEnum.TorritorSenderName] = "Magazyn Nadawca Sp. z o.o.",
                 [DbSettingEnum.TorritorSenderStreet] = "Magazynowa 1",
@@ -74,7 +74,7 @@ namespace ZalmeMex.Tests.Courier
         public async Task CUR19_torritor_refuses_a_wrong_password_and_nothing_is_registered()
         {
             await ConfigureAsync("wrong");
-            await CourierData.SenderAsync(_fixture.Server, _client);
+            await CourierData.SenderAsync(_client);
             var id = await CourierData.CreateAsync(_client, CourierData.Prefix(), CourierTypeEnum.Torritor);
 
             var courier = _client.ApiClientFactory.Create<ICourierClient>();

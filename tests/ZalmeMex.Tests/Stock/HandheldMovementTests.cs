@@ -64,7 +64,7 @@ namespace ZalmeMex.Tests.Stock
             var client = server.AdminClient();
             var stock = await StockSetup.CreateAsync(client, 10m, 4m);
             await PickingPlaceAsync(client, stock);
-            await CourierData.SetDbSettingsAsync(server, client, new Dictionary<DbSettingEnum, string>
+            await CourierData.SetDbSettingsAsync(client, new Dictionary<DbSettingEnum, string>
             {
                 [DbSettingEnum.ContainerOptimizationEnabled] = "true",
                 [DbSettingEnum.ContainerOptimizationUser] = ApiServer.AdminLogin,

@@ -486,6 +486,9 @@ namespace ZalmeMex.Logic.Commands.Users
             await AddIfNotExist(DbSettingEnum.DocumentRegexForChildDocument, "");
             await AddIfNotExist(DbSettingEnum.DocumentSuffixForChildDocument, "");
 
+            await AddIfNotExist(DbSettingEnum.ContainerOptimizationEnabled, bool.FalseString);
+            await AddIfNotExist(DbSettingEnum.ContainerOptimizationUser, "");
+
             await AddIfNotExist(DbSettingEnum.MakeOwnerRequiredInDelivery, bool.FalseString);
             await AddIfNotExist(DbSettingEnum.EditDeliveryDocumentOwner, bool.FalseString);
             await AddIfNotExist(DbSettingEnum.DeliveryRequireOwner, bool.FalseString);
