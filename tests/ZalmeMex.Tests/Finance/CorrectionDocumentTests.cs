@@ -14,7 +14,7 @@ namespace ZalmeMex.Tests.Finance
     public class CorrectionDocumentTests
     {
         /// <summary>A correction of the shipment with every position as shipped, as the correction view starts it.</summary>
-        private static async Task<CorrectionDocumentDto> CorrectionOf(FinanceData data, ShippedGoods goods)
+        internal static async Task<CorrectionDocumentDto> CorrectionOf(FinanceData data, ShippedGoods goods)
         {
             var positions = await data.Api<IShippingDocumentClient>().Positions(goods.ShippingDocumentId);
             return new CorrectionDocumentDto

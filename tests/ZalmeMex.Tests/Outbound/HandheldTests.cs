@@ -28,7 +28,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         /// <summary>An issue document for 4 and 2 of the fixture's materials, made visible on handhelds.</summary>
-        private static async Task<(WmsApiClient Client, StockFixtureResult Stock, long DocumentId, ShippingDocumentPositionDto[] Positions)> ArrangeAsync()
+        internal static async Task<(WmsApiClient Client, StockFixtureResult Stock, long DocumentId, ShippingDocumentPositionDto[] Positions)> ArrangeAsync()
         {
             var client = (await ApiServer.Shared).AdminClient();
             var stock = await StockFixture.CreateAsync(client, 10m, 4m);

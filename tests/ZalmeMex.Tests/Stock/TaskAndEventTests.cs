@@ -16,7 +16,7 @@ namespace ZalmeMex.Tests.Stock
 {
     public class TaskAndEventTests
     {
-        private static TaskDto MoveTask(StockSetup stock, TaskStatus status) => new TaskDto
+        internal static TaskDto MoveTask(StockSetup stock, TaskStatus status) => new TaskDto
         {
             Description = stock.Prefix + " move",
             StartDate = DateTime.Now,

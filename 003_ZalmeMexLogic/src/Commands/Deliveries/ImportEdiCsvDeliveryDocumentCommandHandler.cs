@@ -110,7 +110,7 @@ namespace ZalmeMex.Logic.Commands.Deliveries
 
                     var deliveryDocumentExport = new DeliveryDocumentExport()
                     {
-                        Status = Common.Enums.Document.DocumentExportStatus.Waiting
+                        Status = Common.Enums.Document.DocumentExportStatus.New
                     };
                     worker.Session.Save(deliveryDocumentExport);
                    

@@ -139,7 +139,7 @@ namespace ZalmeMex.Logic.Commands.Shipping
                     var plannedDate = DateTime.ParseExact(wydanie.Data2, "yyyyMMdd",null);
 
                     // The new document starts queued for export.
-                    var shippingDocumentExport = new ShippingDocumentExport { Status = DocumentExportStatus.ToExport };
+                    var shippingDocumentExport = new ShippingDocumentExport { Status = DocumentExportStatus.New };
                     await worker.Session.SaveAsync(shippingDocumentExport, cancellationToken);
 
                     // Used both as the document's numbering series and for the sequence update at

@@ -7,9 +7,6 @@ namespace ZalmeMex.Common.Enums.Correction
         [Description("New")]
         New,
 
-        [Description("Edition")]
-        Edition,
-
         [Description("Closed")]
         Closed,
 
@@ -25,7 +22,13 @@ namespace ZalmeMex.Common.Enums.Correction
         [Description("Waiting for accept")]
         WaitingForAccept,
 
-        [Description("Planned")]
-        Planned
+        // One state under the names its writers and readers use: saving a correction writes
+        // Edition, which the web edit page and the shipping projection read as New and the web
+        // line toolbar as Planned.
+        [Description("New")]
+        Edition = New,
+
+        [Description("New")]
+        Planned = New
     }
 }

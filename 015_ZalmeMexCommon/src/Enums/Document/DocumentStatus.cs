@@ -106,9 +106,6 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("Partially finished")]
         PartiallyFinished,
 
-        [Description("Awaits processing")]
-        AwaitsProcessing,
-
         [Description("Confirmed")]
         Confirmed,
 
@@ -143,6 +140,11 @@ namespace ZalmeMex.Common.Enums.Document
         // The names the delete, reservation and handheld-list handlers give a new document.
         EnterState = New,
         Progress = New,
-        Created = New
+        Created = New,
+
+        // A correction's receipt and issue are created in Edition, which the desk's automatic
+        // receipt and issue of a correction read as AwaitsProcessing.
+        [Description("Edition")]
+        AwaitsProcessing = Edition
     }
 }

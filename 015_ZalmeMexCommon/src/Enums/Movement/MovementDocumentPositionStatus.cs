@@ -4,6 +4,9 @@ namespace ZalmeMex.Common.Enums.Movement
 {
     public enum MovementDocumentPositionStatus
     {
+        [Description("Draft")]
+        Draft,
+
         [Description("In progress")]
         InProgress,
 
@@ -13,22 +16,23 @@ namespace ZalmeMex.Common.Enums.Movement
         [Description("Processed")]
         Processed,
 
-        [Description("Not processed")]
-        NotProcessed,
-
         [Description("Executed")]
         Executed,
-
-        [Description("Draft")]
-        Draft,
-
-        [Description("Open")]
-        Open,
 
         [Description("Taken")]
         Taken,
 
-        [Description("Finished")]
-        Finished
+        // One state under the names its writers and readers use: a line the handheld has not
+        // taken yet is Draft (a line made at the desk starts at 0), which cancelling its last take
+        // writes as NotProcessed and the replenishment optimisation as Open; a finished line is
+        // Executed, which the handheld position layout colours as Finished.
+        [Description("Draft")]
+        NotProcessed = Draft,
+
+        [Description("Draft")]
+        Open = Draft,
+
+        [Description("Executed")]
+        Finished = Executed
     }
 }

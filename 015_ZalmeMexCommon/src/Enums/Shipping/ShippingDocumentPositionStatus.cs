@@ -22,9 +22,6 @@ namespace ZalmeMex.Common.Enums.Shipping
         [Description("Not completed")]
         NotCompleted,
 
-        [Description("Packed")]
-        Packed,
-
         [Description("In progress")]
         InProgress,
 
@@ -44,6 +41,11 @@ namespace ZalmeMex.Common.Enums.Shipping
         Started,
 
         [Description("Confirmed")]
-        Confirmed
+        Confirmed,
+
+        // One state under the names its writer and reader use: the handheld's confirm writes
+        // Packed, which the handheld position layout colours as Confirmed.
+        [Description("Confirmed")]
+        Packed = Confirmed
     }
 }

@@ -13,10 +13,12 @@ namespace ZalmeMex.Common.Enums.Tasks
         [Description("Rejected")]
         Rejected,
 
-        [Description("Draft")]
-        Draft,
-
         [Description("In progress")]
-        InProgress
+        InProgress,
+
+        // One state under the names its writers and readers use: a task is created New (and
+        // deleted only while New), which starting reads as Draft and suspending writes back.
+        [Description("New")]
+        Draft = New
     }
 }
