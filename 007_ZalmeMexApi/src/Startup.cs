@@ -25,6 +25,7 @@ using RazorEngine.Configuration;
 using RazorEngine.Templating;
 using Serilog;
 using Swashbuckle.AspNetCore.SwaggerUI;
+using ZalmeMex.Api.Formatter;
 using ZalmeMex.Api.Helpers;
 using ZalmeMex.Api.Hubs;
 using ZalmeMex.Api.Json;
@@ -58,7 +59,7 @@ namespace ZalmeMex.Api
 
 		public void ConfigureServices(IServiceCollection services)
 		{
-			services.AddControllers()
+			services.AddControllers(options => options.ModelBinderProviders.Insert(0, new DynamicFilterModelBinder()))
 				.AddJsonOptions(options => {
 					options.JsonSerializerOptions.Converters.Add(new TimeSpanToStringConverter());
 					options.JsonSerializerOptions.IgnoreNullValues = true;

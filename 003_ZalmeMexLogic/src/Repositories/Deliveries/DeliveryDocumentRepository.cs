@@ -40,10 +40,12 @@ namespace ZalmeMex.Logic.Repositories.Deliveries
         private DetachedCriteria GetCriteria(DeliveryDocumentFilterDto filter)
         {
             // The production position alias is also joined when filtering by production position,
-            // so the restriction can reach it even when nothing is fetched.
-            var criteria = DetachedCriteria.For<DeliveryDocument>()
+            // so the restriction can reach it even when nothing is fetched. The owner's alias is not
+            // "owner": the dynamic filter joins Owner under that alias for its "Owner.Id" condition.
+            var query = QueryOver.Of<DeliveryDocument>();
+            var criteria = query.DetachedCriteria
                 .CreateAlias("Order", "order", filter.FetchOrder ? JoinType.LeftOuterJoin : JoinType.None)
-                .CreateAlias("Owner", "owner", filter.FetchOwner ? JoinType.LeftOuterJoin : JoinType.None)
+                .CreateAlias("Owner", "documentOwner", filter.FetchOwner ? JoinType.LeftOuterJoin : JoinType.None)
                 .CreateAlias("AuditDocument", "auditDocument", filter.FetchAuditDocument ? JoinType.LeftOuterJoin : JoinType.None)
                 .CreateAlias("Project", "project", filter.FetchProject ? JoinType.LeftOuterJoin : JoinType.None)
                 .CreateAlias("Supplier", "supplier", filter.FetchSupplier ? JoinType.LeftOuterJoin : JoinType.None)
@@ -104,6 +106,8 @@ namespace ZalmeMex.Logic.Repositories.Deliveries
             {
                 criteria.Add(Restrictions.In("Id", filter.IdList));
             }
+
+            ApplyDynamicFilter(query, filter.DynamicFilter);
             return criteria;
         }
 

@@ -28,13 +28,15 @@ namespace ZalmeMex.Logic.Repositories.Shipment
         {
             // Each alias joins only when its fetch flag is set; JoinType.None leaves the
             // association unjoined, so restrictions through an unjoined alias have nothing to
-            // refer to.
-            var criteria = DetachedCriteria.For<ShippingDocument>()
+            // refer to. The owner's alias is not "owner": the dynamic filter joins Owner under that
+            // alias for its "Owner.Id" condition.
+            var query = QueryOver.Of<ShippingDocument>();
+            var criteria = query.DetachedCriteria
                 .CreateAlias("Recipient", "recipient", filter.FetchRecipient || !string.IsNullOrEmpty(filter.FilterLike) ? JoinType.LeftOuterJoin : JoinType.None)
                 .CreateAlias("Invoice", "invoice", filter.FetchInvoice ? JoinType.LeftOuterJoin : JoinType.None)
                 .CreateAlias("Order", "order", filter.FetchOrder ? JoinType.LeftOuterJoin : JoinType.None)
                 .CreateAlias("Offer", "offer", filter.FetchOffer ? JoinType.LeftOuterJoin : JoinType.None)
-                .CreateAlias("Owner", "owner", filter.FetchOwner ? JoinType.LeftOuterJoin : JoinType.None)
+                .CreateAlias("Owner", "documentOwner", filter.FetchOwner ? JoinType.LeftOuterJoin : JoinType.None)
                 .CreateAlias("CourierDocumentItem", "courierDocumentItem", filter.FetchCourierDocument ? JoinType.LeftOuterJoin : JoinType.None)
                 .CreateAlias("AuditDocument", "auditDocument", filter.FetchAuditDocument ? JoinType.LeftOuterJoin : JoinType.None)
                 .CreateAlias("Project", "project", filter.FetchProject ? JoinType.LeftOuterJoin : JoinType.None)
@@ -163,6 +165,8 @@ namespace ZalmeMex.Logic.Repositories.Shipment
             {
                 criteria.Add(Restrictions.In("advisedUser.Id", filter.AdvisedUsers.ToArray()));
             }
+
+            ApplyDynamicFilter(query, filter.DynamicFilter);
 
             return criteria;
         }

@@ -87,6 +87,7 @@ namespace ZalmeMex.Api.Client
          _config.RefitSettings = new RefitSettings()
          {
             CollectionFormat = CollectionFormat.Multi,
+            UrlParameterFormatterMap = { [typeof(ServiceInterfaces.Common.DynamicFilter)] = new DynamicFilterUrlParameterFormatter() },
             // Refit 16 wraps what the handler chain throws (WmsException, UnauthorizedException,
             // HttpRequestException) in ApiRequestException; passing it on unchanged keeps the
             // exceptions callers catch.
