@@ -56,6 +56,8 @@ namespace ZalmeMex.Tests.Web
             var list = await user.ApiClientFactory.Create<IShippingDocumentClient>().FindAll(new ShippingDocumentFilterDto
             {
                 PageSize = 20,
+                IncludeAllTypes = false,
+                Types = { ShippingDocumentType.ShippingDocument },
                 DynamicFilter = new DynamicFilter
                 {
                     Operator = "and", SortBy = new SortBy { Desc = true, Field = "Id" },

@@ -183,6 +183,7 @@ public partial class DeliveryDocumentsPartial
                     Page = (options.Skip / options.Take) + 1,
                     DynamicFilter = _filter,
                     IncludeAllTypes = false,
+                    Types = { Type },
                     SelectFields = _selectedFields
                 }));
 

@@ -158,6 +158,7 @@ namespace ZalmeMex.Web.Components.Shipping
                     Page = (options.Skip / options.Take) + 1,
                     DynamicFilter = filter,
                     IncludeAllTypes = false,
+                    Types = { Type },
                     SelectFields = _selectedFields,
                     FetchCreator = true,
                 }));
