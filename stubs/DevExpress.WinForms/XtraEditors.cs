@@ -548,9 +548,15 @@ namespace DevExpress.XtraEditors
             set => base.BindingContext = value;
         }
 
+        /// <summary>
+        /// An empty editor writes null back, as the .NET Framework's bindings do for a reference or
+        /// nullable member; Mono's would write DBNull, which fails validation and keeps the form open.
+        /// </summary>
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
+            foreach (Binding binding in DataBindings)
+                binding.DataSourceNullValue = null;
             OnBindingContextChanged(EventArgs.Empty);
         }
 
@@ -1488,7 +1494,8 @@ namespace DevExpress.XtraEditors
         public override object EditValue
         {
             get => base.EditValue;
-            set => base.EditValue = value is bool || value == null ? value : (object)Convert.ToBoolean(value);
+            // A null or DBNull value (a bound bool? that is empty) is the indeterminate state.
+            set => base.EditValue = value is bool || value == null ? value : value is DBNull ? null : (object)Convert.ToBoolean(value);
         }
 
         protected override void UpdateDisplay()

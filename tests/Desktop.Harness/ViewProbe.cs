@@ -3,13 +3,15 @@
 // accepts it as its OK button does and reads back what the caller reads. One line per view:
 // "ok <View> <member>=<value>" when the value read back is the value filled, else "fail <View> <error>".
 // A message box or error dialog that opens meanwhile, or a view that does not load or close within the
-// time limit, fails the view and is closed. See /work/briefs/viewprobe.md.
+// time limit, fails the view and is closed; a view that holds the UI thread past the limit ends the run
+// with its fail line (a watchdog thread). See /work/briefs/viewprobe.md.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -50,6 +52,12 @@ namespace Desktop.Harness
 
         /// <summary>What the caller reads after the form closed with OK.</summary>
         public Func<Form, Task<object>> Read { get; set; }
+
+        /// <summary>The result the form must close with (a wizard closes with Cancel, its caller reads no result).</summary>
+        public DialogResult Result { get; set; } = DialogResult.OK;
+
+        /// <summary>False when the form is only built as its caller builds it and read, not shown.</summary>
+        public bool Shown { get; set; } = true;
 
         /// <summary>An edit view through EditViewProvider, with the DTO its caller gives it; by default the DTO member filled is read back.</summary>
         public static ViewProbe Edit<T>(Type view, Func<Task<T>> dataSource, string member, object value, Func<T, Task<object>> read = null, Action<EditViewHost<T>> setup = null)
@@ -99,7 +107,8 @@ namespace Desktop.Harness
             // handling would end the program.
             Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
             Application.ThreadException += (s, e) => _current?.Fail(e.Exception);
-            var timer = new Timer { Interval = 10 };
+            StartWatchdog(lines);
+            var timer = new System.Windows.Forms.Timer { Interval = 10 };
             timer.Tick += async (s, e) =>
             {
                 timer.Stop();
@@ -107,13 +116,42 @@ namespace Desktop.Harness
                 {
                     var line = await probe.Probe();
                     Console.Error.WriteLine(line);
-                    lines.Add(line);
+                    lock (lines)
+                        lines.Add(line);
                 }
+                _current = null;
                 context.ExitThread();
             };
             timer.Start();
             Application.Run(context);
             return string.Join(Environment.NewLine, lines);
+        }
+
+        /// <summary>
+        /// A view that blocks the UI thread (the time limit above is kept on that thread) would hold the
+        /// run forever: past the limit and a grace, the lines so far and the view's fail line are printed
+        /// and the process ends.
+        /// </summary>
+        private static void StartWatchdog(List<string> lines)
+        {
+            new Thread(() =>
+            {
+                while (true)
+                {
+                    Thread.Sleep(1000);
+                    var current = _current;
+                    if (current == null || DateTime.Now < current._deadline.AddSeconds(30))
+                        continue;
+                    lock (lines)
+                    {
+                        lines.Add($"fail {current.View} TimeoutException: the UI thread did not return within {TimeLimit / 1000 + 30} s");
+                        Console.Error.WriteLine(lines.Last());
+                        Console.WriteLine(string.Join(Environment.NewLine, lines));
+                        Console.Out.Flush();
+                        Environment.Exit(0);
+                    }
+                }
+            }) { IsBackground = true }.Start();
         }
 
         private static ViewProbe _current;
@@ -133,13 +171,16 @@ namespace Desktop.Harness
             try
             {
                 form = _form = await Open();
-                var operation = Operate(form);
-                var result = form.ShowDialog();
-                await operation;
-                if (_failure != null)
-                    throw _failure;
-                if (result != DialogResult.OK)
-                    throw new InvalidOperationException("closed with " + result);
+                if (Shown)
+                {
+                    var operation = Operate(form);
+                    var result = form.ShowDialog();
+                    await operation;
+                    if (_failure != null)
+                        throw _failure;
+                    if (result != Result)
+                        throw new InvalidOperationException("closed with " + result);
+                }
                 var read = await Read(form);
                 var text = Convert.ToString(read, CultureInfo.InvariantCulture);
                 if (Member != null && text != Convert.ToString(Value, CultureInfo.InvariantCulture))
@@ -206,11 +247,11 @@ namespace Desktop.Harness
             typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { EventArgs.Empty });
         }
 
-        /// <summary>Presses a button by name, or the host's save button, or the form's OK button.</summary>
+        /// <summary>Presses a button by name (or caption), or the host's save button, or the form's OK button.</summary>
         public static void Press(Form form, string name = null)
         {
             var button = name != null
-                ? Controls(form).FirstOrDefault(c => c.Name == name) as IButtonControl
+                ? (Controls(form).FirstOrDefault(c => c.Name == name) ?? Controls(form).FirstOrDefault(c => c is IButtonControl && c.Text == name)) as IButtonControl
                 : form.GetType().GetField("_simpleButtonSave", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form) as IButtonControl
                   ?? form.AcceptButton
                   ?? Controls(form).OfType<IButtonControl>().FirstOrDefault(b => b.DialogResult == DialogResult.OK);

@@ -7,7 +7,9 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraWizard;
 using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Common.Settings;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.CorrectionService;
 using ZalmeMex.ServiceInterfaces.CourierService;
@@ -27,11 +29,13 @@ using ZalmeMex.ServiceInterfaces.SupplierService;
 using ZalmeMex.ServiceInterfaces.TopologyService;
 using ZalmeMex.Views;
 using ZalmeMex.Views.BaseViews;
+using ZalmeMex.Views.Cache;
 using ZalmeMex.Views.Correction;
 using ZalmeMex.Views.Courier;
 using ZalmeMex.Views.Delivery;
 using ZalmeMex.Views.Ecommerce;
 using ZalmeMex.Views.Invoice;
+using ZalmeMex.Views.Materials;
 using ZalmeMex.Views.Movement;
 using ZalmeMex.Views.Panel;
 using ZalmeMex.Views.Production;
@@ -44,15 +48,19 @@ using ZalmeMex.Views.Settings;
 using ZalmeMex.Views.Shared;
 using ZalmeMex.Views.Shipping;
 using ZalmeMex.Views.Supplier;
+using ZalmeMex.Views.Topology;
 using ZalmeMex.Views.Users.ListLayout;
 
 namespace Desktop.Harness
 {
     public static class ViewsGroupA
     {
+        private static readonly string Prefix = "VA" + DateTime.Now.ToString("MMddHHmmss");
+
         public static string Run(string[] args)
         {
             Program.SignIn();
+            Task.Run(Prepare).Wait();
             return ViewProbe.Run(Probes().Where(p => args.Length == 0 || args.Contains(p.View)));
         }
 
@@ -136,6 +144,157 @@ namespace Desktop.Harness
             // MessageBoxHelper.ExceptionError: the error shown, closed with OK.
             yield return ViewProbe.Dialog(() => new ExceptionDialogView { StartPosition = FormStartPosition.CenterParent, Exception = new InvalidOperationException("Błąd A"), Comment = null },
                 null, null, form => ViewProbe.FindEditor(form, "labelControlMessage").Text);
+
+            // The general tab's sender name is saved as a server setting; the carriers' settings go back as loaded.
+            yield return Courier(nameof(CourierSettingsEditView), "textEditCourierSenderName", "Nadawca A",
+                async () => (await ClientProvider.Provide<ISettingClient>().DbSettings()).First(s => s.Name == DbSettingEnum.CourierSenderName).Value);
+            yield return Carrier(typeof(DhlConfigEditView), "Dhl", async c => (await c.Dhl()).Name);
+            yield return Carrier(typeof(GeisConfigEditView), "Geis", async c => (await c.Geis()).Name);
+            yield return Carrier(typeof(GelConfigEditView), "Gel", async c => (await c.Gel()).Name);
+            yield return Carrier(typeof(InPostConfigEditView), "Inpost", async c => (await c.InPost()).Name);
+            yield return Carrier(typeof(PolishPostConfigEditView), "Poczta Polska", async c => (await c.PolishPost()).Name);
+            yield return Carrier(typeof(SuusConfigEditView), "Suus", async c => (await c.suus()).Name);
+            yield return Carrier(typeof(TorritorConfigEditView), "Torritor", async c => (await c.Torritor()).Name);
+
+            // The wizard's strategy page: one place for the whole site, saved by Next; the wizard then skips the
+            // warehouse page. The site is set back to warehouses afterwards for the other views.
+            var strategy = Wizard(typeof(ChoosePlaceStrategyView), "checkEditOnePlace", true, async form =>
+            {
+                var onePlace = (await ClientProvider.Provide<ISiteClient>().List()).First().OnlyPlace != null;
+                await ClientProvider.Provide<ITopologyClient>().SetIfSiteHasOnePlace(false);
+                ViewCache.CleanCurrentSite();
+                return onePlace;
+            });
+            strategy.Fill = async form =>
+            {
+                ((BaseEdit)ViewProbe.FindEditor(form, "checkEditOnePlace")).EditValue = true;
+                await Next(strategy, ViewProbe.Controls(form).OfType<WizardControl>().First());
+            };
+            yield return strategy;
+            // The wizard's list pages: what was made through the API is listed.
+            foreach (var listPage in new[] { (typeof(WarehouseWizardView), " magazyn"), (typeof(SupplierWizardView), " dostawca"), (typeof(RecipientWizardView), " odbiorca"), (typeof(MaterialWizardView), " material") })
+            {
+                var probe = Wizard(listPage.Item1, "Name", Prefix + listPage.Item2, Listed(listPage.Item1, Prefix + listPage.Item2));
+                probe.Fill = form => Task.CompletedTask;
+                yield return probe;
+            }
+
+            // MaterialHelper.EditMaterialSideProducts: the material with its side products read from the server; a ratio
+            // changed in the grid, saved, read back.
+            var sideProducts = ViewProbe.Edit(typeof(MaterialSideProductEditView), async () =>
+            {
+                var material = await ClientProvider.Provide<IMaterialClient>().Single(new SingleMaterialFilterDto { Filter = Prefix + "-M" });
+                material.SideProducts = await ClientProvider.Provide<IMaterialClient>().SideProductsList(material.Id);
+                return material;
+            }, "ValueRatio", 2.5, async material => (double)(await ClientProvider.Provide<IMaterialClient>().SideProductsList(material.Id)).Single().ValueRatio);
+            sideProducts.Fill = form =>
+            {
+                GridOf(form).SetRowCellValue(0, "ValueRatio", 2.5m);
+                return Task.CompletedTask;
+            };
+            yield return sideProducts;
+
+            // WorkerViewsHelper.SetButtonWarehouses (which nothing calls): the warehouses checked, which the caller reads.
+            var warehouses = Pick(ViewProbe.Dialog(() => new SelectWarehousesDialogView { WarehouseIds = new List<long>() }, "Name", Prefix + " magazyn",
+                form => string.Join(";", form.SelectedWarehouses.Select(w => w.Name))), form =>
+            {
+                foreach (var item in ((CheckedListBoxControl)ViewProbe.FindEditor(form, "checkedListBoxControlWarehouses")).Items)
+                    item.CheckState = ((WarehouseDto)item.Value).Name == Prefix + " magazyn" ? CheckState.Checked : CheckState.Unchecked;
+            });
+            warehouses.Loaded = form => ((CheckedListBoxControl)ViewProbe.FindEditor(form, "checkedListBoxControlWarehouses")).Items.Count > 0;
+            yield return warehouses;
+
+            // Built as their callers build them, not shown: the start-up account setup (ZalmeMex.Client, a new
+            // database), the update notice (SettingsGhostView.CheckForUpdatesCommand) and the wait form (Do.ActionWithWaitForm).
+            yield return Built(() => new SetupForm(), form => ViewProbe.FindEditor(form, "textEditLogin").Name);
+            yield return Built(() => new ApplicationUpdateDialogView { StartPosition = FormStartPosition.CenterScreen, LocalVersion = "1.0", ServerVersion = "1.1", CanUpdate = true, Changes = "" },
+                form => form.ServerVersion);
+            yield return Built(() =>
+            {
+                var wait = (Form)Activator.CreateInstance(typeof(ZalmeMex.Views.Common.WaitForm.Do).Assembly.GetType("ZalmeMex.Views.Common.WaitForm.WaitForm"), true);
+                wait.GetType().GetMethod("SetMessage").Invoke(wait, new object[] { "Proszę czekać" });
+                wait.StartPosition = FormStartPosition.CenterParent;
+                return wait;
+            }, form => ViewProbe.Controls(form).Single().Text, "WaitForm");
+        }
+
+        /// <summary>The records the wizard's pages and the side products list show, made through the API.</summary>
+        private static async Task Prepare()
+        {
+            await FirstSite();
+            await ClientProvider.Provide<ITopologyClient>().CreateWarehouse(new WarehouseDto { Name = Prefix + " magazyn", Reference = Prefix + "-W" });
+            await ClientProvider.Provide<ISupplierClient>().Create(new SupplierDto { Reference = Prefix + "-S", Name = Prefix + " dostawca" });
+            await ClientProvider.Provide<IRecipientClient>().Create(new RecipientDto { Reference = Prefix + "-R", Name = Prefix + " odbiorca" });
+            var unit = await ClientProvider.Provide<IMeasurementUnitClient>().GetDefault();
+            var taxRate = await ClientProvider.Provide<ITaxRateClient>().GetDefault();
+            var materials = ClientProvider.Provide<IMaterialClient>();
+            var sideProductId = await materials.Create(new MaterialDto { Reference = Prefix + "-SP", Name = Prefix + " produkt uboczny", Unit = unit, TaxRate = taxRate });
+            var materialId = await materials.Create(new MaterialDto { Reference = Prefix + "-M", Name = Prefix + " material", Unit = unit, TaxRate = taxRate });
+            await materials.SaveSideProducts(materialId, new MaterialDto
+            {
+                Id = materialId,
+                SideProducts = new List<MaterialSideProductDto> { new MaterialSideProductDto { SideProduct = new MaterialDto { Id = sideProductId }, ValueRatio = 1 } },
+            });
+        }
+
+        /// <summary>
+        /// SettingsGhostView.CourierSettingCommand: the server settings and every carrier's settings loaded (the carriers'
+        /// on their tabs), saved with the dialog, read back from the server.
+        /// </summary>
+        private static ViewProbe Courier(string view, string member, string value, Func<Task<string>> read)
+        {
+            var probe = ViewProbe.Edit<EmptyEntityDto>(typeof(CourierSettingsEditView), () => Task.FromResult<EmptyEntityDto>(null), member, value, async _ => await read());
+            probe.View = view;
+            // The view loads the carriers' settings in its own OnInitializeAsync and the server settings from its constructor.
+            probe.Loaded = form => ViewProbe.Controls(form).Where(c => c.GetType().Namespace == typeof(DhlConfigEditView).Namespace).All(c => ViewProbe.MemberValue(c, "DataSource") != null)
+                                   && ((BaseEdit)ViewProbe.FindEditor(form, "lookUpEditCourierIntegrationType")).EditValue != null;
+            return probe;
+        }
+
+        /// <summary>
+        /// A carrier's tab: on the trial licence its tab is marked and opens the licence notice only, so nothing is
+        /// filled there; the settings it loaded from the server are what the dialog's save sends back.
+        /// </summary>
+        private static ViewProbe Carrier(Type tab, string name, Func<ICourierConfigClient, Task<string>> read)
+        {
+            var probe = Courier(tab.Name, "Name", name, () => read(ClientProvider.Provide<ICourierConfigClient>()));
+            probe.Fill = form => Task.CompletedTask;
+            return probe;
+        }
+
+        /// <summary>
+        /// SettingsGhostView.InitialSettingCommand: the wizard paged with Next up to the page that shows the view;
+        /// the wizard is left with Cancel (its caller reads no result).
+        /// </summary>
+        private static ViewProbe Wizard(Type page, string member, object value, Func<Form, Task<object>> read)
+        {
+            var probe = ViewProbe.Dialog(() => new InitialSettingWizard { StartPosition = FormStartPosition.CenterParent }, member, value, form => null);
+            probe.View = page.Name;
+            probe.Before = async form =>
+            {
+                var wizard = ViewProbe.Controls(form).OfType<WizardControl>().First();
+                while (!ViewProbe.Controls(wizard.SelectedPage).Any(c => c.GetType() == page))
+                    await Next(probe, wizard);
+            };
+            probe.Read = read;
+            probe.Ok = "Cancel";
+            probe.Result = DialogResult.Cancel;
+            return probe;
+        }
+
+        /// <summary>The wizard's Next button, then the next page loaded (the wizard marks a page loaded in its Tag).</summary>
+        private static async Task Next(ViewProbe probe, WizardControl wizard)
+        {
+            var page = wizard.SelectedPage;
+            ViewProbe.Press(wizard.FindForm(), "Next >");
+            await probe.Until(() => wizard.SelectedPage != page && wizard.SelectedPage.Tag != null, "next page");
+        }
+
+        /// <summary>A wizard page's list: the name of the row made through the API.</summary>
+        private static Func<Form, Task<object>> Listed(Type page, string name)
+        {
+            return form => Task.FromResult<object>(ViewProbe.MemberValue(((System.Collections.IEnumerable)ViewProbe.Controls(ViewProbe.Controls(form).First(c => c.GetType() == page))
+                .OfType<DevExpress.XtraGrid.GridControl>().First().DataSource).Cast<object>().FirstOrDefault(row => Equals(ViewProbe.MemberValue(row, "Name"), name)), "Name"));
         }
 
         private static ViewProbe Filter<T>(Type view) where T : class, new()
@@ -152,6 +311,14 @@ namespace Desktop.Harness
                 ViewProbe.Press(form, "simpleButtonAdd");
                 return Task.CompletedTask;
             };
+            return probe;
+        }
+
+        private static ViewProbe Built<TForm>(Func<TForm> open, Func<TForm, object> read, string view = null) where TForm : Form
+        {
+            var probe = ViewProbe.Dialog(open, null, null, read);
+            probe.View = view ?? typeof(TForm).Name;
+            probe.Shown = false;
             return probe;
         }
 

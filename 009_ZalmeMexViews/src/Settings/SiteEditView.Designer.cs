@@ -31,8 +31,6 @@ namespace ZalmeMex.Views.Settings
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.layoutControlGroupRoot = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlGroupCompany = new DevExpress.XtraLayout.LayoutControlGroup();
-            this.textEditName = new DevExpress.XtraEditors.TextEdit();
-            this.layoutControlItemName = new DevExpress.XtraLayout.LayoutControlItem();
             this.textEditNameLine1 = new DevExpress.XtraEditors.TextEdit();
             this.layoutControlItemNameLine1 = new DevExpress.XtraLayout.LayoutControlItem();
             this.textEditNameLine2 = new DevExpress.XtraEditors.TextEdit();
@@ -77,8 +75,6 @@ namespace ZalmeMex.Views.Settings
             this.layoutControl.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroupRoot)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroupCompany)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textEditName.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItemName)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditNameLine1.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItemNameLine1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditNameLine2.Properties)).BeginInit();
@@ -126,7 +122,6 @@ namespace ZalmeMex.Views.Settings
             // 
             // layoutControl
             // 
-            this.layoutControl.Controls.Add(this.textEditName);
             this.layoutControl.Controls.Add(this.textEditNameLine1);
             this.layoutControl.Controls.Add(this.textEditNameLine2);
             this.layoutControl.Controls.Add(this.textEditNip);
@@ -163,20 +158,6 @@ namespace ZalmeMex.Views.Settings
             this.layoutControlGroupRoot.Size = new System.Drawing.Size(780, 348);
             this.layoutControlGroupRoot.TextVisible = false;
             // 
-            // textEditName
-            // 
-            this.textEditName.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.defaultBindingSource, "Name", true));
-            this.textEditName.Name = "textEditName";
-            this.textEditName.StyleController = this.layoutControl;
-            // 
-            // layoutControlItemName
-            // 
-            this.layoutControlItemName.Control = this.textEditName;
-            this.layoutControlItemName.Location = new System.Drawing.Point(0, 0);
-            this.layoutControlItemName.Name = "layoutControlItemName";
-            this.layoutControlItemName.Size = new System.Drawing.Size(356, 26);
-            this.layoutControlItemName.Text = ZalmeMex.Resources.Captions.Name;
-            // 
             // textEditNameLine1
             // 
             this.textEditNameLine1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.defaultBindingSource, "NameLine1", true));
@@ -186,7 +167,7 @@ namespace ZalmeMex.Views.Settings
             // layoutControlItemNameLine1
             // 
             this.layoutControlItemNameLine1.Control = this.textEditNameLine1;
-            this.layoutControlItemNameLine1.Location = new System.Drawing.Point(0, 26);
+            this.layoutControlItemNameLine1.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItemNameLine1.Name = "layoutControlItemNameLine1";
             this.layoutControlItemNameLine1.Size = new System.Drawing.Size(356, 26);
             this.layoutControlItemNameLine1.Text = "Name line1";
@@ -200,7 +181,7 @@ namespace ZalmeMex.Views.Settings
             // layoutControlItemNameLine2
             // 
             this.layoutControlItemNameLine2.Control = this.textEditNameLine2;
-            this.layoutControlItemNameLine2.Location = new System.Drawing.Point(0, 52);
+            this.layoutControlItemNameLine2.Location = new System.Drawing.Point(0, 26);
             this.layoutControlItemNameLine2.Name = "layoutControlItemNameLine2";
             this.layoutControlItemNameLine2.Size = new System.Drawing.Size(356, 26);
             this.layoutControlItemNameLine2.Text = "Name line2";
@@ -214,7 +195,7 @@ namespace ZalmeMex.Views.Settings
             // layoutControlItemNip
             // 
             this.layoutControlItemNip.Control = this.textEditNip;
-            this.layoutControlItemNip.Location = new System.Drawing.Point(0, 78);
+            this.layoutControlItemNip.Location = new System.Drawing.Point(0, 52);
             this.layoutControlItemNip.Name = "layoutControlItemNip";
             this.layoutControlItemNip.Size = new System.Drawing.Size(356, 26);
             this.layoutControlItemNip.Text = "Nip";
@@ -228,7 +209,7 @@ namespace ZalmeMex.Views.Settings
             // layoutControlItemPhone
             // 
             this.layoutControlItemPhone.Control = this.textEditPhone;
-            this.layoutControlItemPhone.Location = new System.Drawing.Point(0, 104);
+            this.layoutControlItemPhone.Location = new System.Drawing.Point(0, 78);
             this.layoutControlItemPhone.Name = "layoutControlItemPhone";
             this.layoutControlItemPhone.Size = new System.Drawing.Size(356, 26);
             this.layoutControlItemPhone.Text = "Phone";
@@ -242,7 +223,7 @@ namespace ZalmeMex.Views.Settings
             // layoutControlItemFax
             // 
             this.layoutControlItemFax.Control = this.textEditFax;
-            this.layoutControlItemFax.Location = new System.Drawing.Point(0, 130);
+            this.layoutControlItemFax.Location = new System.Drawing.Point(0, 104);
             this.layoutControlItemFax.Name = "layoutControlItemFax";
             this.layoutControlItemFax.Size = new System.Drawing.Size(356, 26);
             this.layoutControlItemFax.Text = ZalmeMex.Resources.Captions.Fax;
@@ -256,7 +237,7 @@ namespace ZalmeMex.Views.Settings
             // layoutControlItemBankAccount
             // 
             this.layoutControlItemBankAccount.Control = this.textEditBankAccount;
-            this.layoutControlItemBankAccount.Location = new System.Drawing.Point(0, 156);
+            this.layoutControlItemBankAccount.Location = new System.Drawing.Point(0, 130);
             this.layoutControlItemBankAccount.Name = "layoutControlItemBankAccount";
             this.layoutControlItemBankAccount.Size = new System.Drawing.Size(356, 26);
             this.layoutControlItemBankAccount.Text = "Bank account";
@@ -270,7 +251,7 @@ namespace ZalmeMex.Views.Settings
             // layoutControlItemBankName
             // 
             this.layoutControlItemBankName.Control = this.textEditBankName;
-            this.layoutControlItemBankName.Location = new System.Drawing.Point(0, 182);
+            this.layoutControlItemBankName.Location = new System.Drawing.Point(0, 156);
             this.layoutControlItemBankName.Name = "layoutControlItemBankName";
             this.layoutControlItemBankName.Size = new System.Drawing.Size(356, 26);
             this.layoutControlItemBankName.Text = "Bank name";
@@ -284,7 +265,7 @@ namespace ZalmeMex.Views.Settings
             // layoutControlItemWebsiteAddress
             // 
             this.layoutControlItemWebsiteAddress.Control = this.textEditWebsiteAddress;
-            this.layoutControlItemWebsiteAddress.Location = new System.Drawing.Point(0, 208);
+            this.layoutControlItemWebsiteAddress.Location = new System.Drawing.Point(0, 182);
             this.layoutControlItemWebsiteAddress.Name = "layoutControlItemWebsiteAddress";
             this.layoutControlItemWebsiteAddress.Size = new System.Drawing.Size(356, 26);
             this.layoutControlItemWebsiteAddress.Text = "Website address";
@@ -298,7 +279,7 @@ namespace ZalmeMex.Views.Settings
             // layoutControlItemEmailAddress
             // 
             this.layoutControlItemEmailAddress.Control = this.textEditEmailAddress;
-            this.layoutControlItemEmailAddress.Location = new System.Drawing.Point(0, 234);
+            this.layoutControlItemEmailAddress.Location = new System.Drawing.Point(0, 208);
             this.layoutControlItemEmailAddress.Name = "layoutControlItemEmailAddress";
             this.layoutControlItemEmailAddress.Size = new System.Drawing.Size(356, 26);
             this.layoutControlItemEmailAddress.Text = "Email address";
@@ -312,7 +293,7 @@ namespace ZalmeMex.Views.Settings
             // layoutControlItemGiosNumber
             // 
             this.layoutControlItemGiosNumber.Control = this.textEditGiosNumber;
-            this.layoutControlItemGiosNumber.Location = new System.Drawing.Point(0, 260);
+            this.layoutControlItemGiosNumber.Location = new System.Drawing.Point(0, 234);
             this.layoutControlItemGiosNumber.Name = "layoutControlItemGiosNumber";
             this.layoutControlItemGiosNumber.Size = new System.Drawing.Size(356, 26);
             this.layoutControlItemGiosNumber.Text = "Gios number";
@@ -320,7 +301,6 @@ namespace ZalmeMex.Views.Settings
             // layoutControlGroupCompany
             // 
             this.layoutControlGroupCompany.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
-            this.layoutControlItemName,
             this.layoutControlItemNameLine1,
             this.layoutControlItemNameLine2,
             this.layoutControlItemNip,
@@ -491,8 +471,6 @@ namespace ZalmeMex.Views.Settings
             this.layoutControl.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroupRoot)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroupCompany)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textEditName.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItemName)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditNameLine1.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItemNameLine1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditNameLine2.Properties)).EndInit();
@@ -540,8 +518,6 @@ namespace ZalmeMex.Views.Settings
         private DevExpress.XtraLayout.LayoutControl layoutControl;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupRoot;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupCompany;
-        private DevExpress.XtraEditors.TextEdit textEditName;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemName;
         private DevExpress.XtraEditors.TextEdit textEditNameLine1;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItemNameLine1;
         private DevExpress.XtraEditors.TextEdit textEditNameLine2;

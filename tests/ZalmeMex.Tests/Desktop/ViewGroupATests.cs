@@ -19,10 +19,11 @@ namespace ZalmeMex.Tests.Desktop
             "SiteEditView", "WorkerConfigEditView", "CustomLineFunctionEditView", "ExportOptionsEditView",
             "AllegroConfigListEditView", "BaselinkerConfigListEditView", "MagentoConfigListEditView", "MagentoV1ConfigListEditView", "PrestashopConfigListEditView", "ShoperConfigListEditView", "ShoploConfigListEditView",
             "CorrectionDocumentFilterEditView", "CourierDocumentFilterEditView", "CourierPackageFilterEditView", "DeliveryDocumentFilterEditView", "DeliveryDocumentPositionFilterEditView", "DeliveryPositionItemFilterEditView", "EcommerceCourierFilterEditView", "EventOccurrenceFilterEditView", "InvoiceFilterEditView", "InvoiceHistoryFilterEditView", "MaterialFilterEditView", "ProductionPositionMobileFilterEditView", "PurchaseDocumentFilterEditView", "RecipientFilterEditView", "RegionFilterEditView", "ServiceItemFilterEditView",
-            // Not here, though probed: LogisticUnit-, Movement-, ProductionDocument-, ShippingDocument-, ShippingDocumentPosition- and
-            // ShippingPositionItemFilterEditView bind a check box to a bool? filter member that is null, which Mono's Binding
-            // cannot show (InvalidCastException from DBNull when the editor is created).
+            "LogisticUnitFilterEditView", "MovementDocumentFilterEditView", "ProductionDocumentFilterEditView", "ShippingDocumentFilterEditView", "ShippingDocumentPositionFilterEditView", "ShippingPositionItemFilterEditView",
             "SingleParamDialogView", "SearchEditView", "ChooseWhenNoWarehouseDialogView", "SupplierListDialogView", "LicenceExceedingForm", "ExceptionDialogView",
+            "CourierSettingsEditView", "DhlConfigEditView", "GeisConfigEditView", "GelConfigEditView", "InPostConfigEditView", "PolishPostConfigEditView", "SuusConfigEditView", "TorritorConfigEditView",
+            "ChoosePlaceStrategyView", "WarehouseWizardView", "SupplierWizardView", "RecipientWizardView", "MaterialWizardView", "MaterialSideProductEditView", "SelectWarehousesDialogView",
+            "SetupForm", "ApplicationUpdateDialogView", "WaitForm",
         };
 
         [Theory]
@@ -32,7 +33,7 @@ namespace ZalmeMex.Tests.Desktop
             var lines = await Lines.Value;
 
             Assert.True(lines.TryGetValue(view, out var line), view + " was not probed");
-            Assert.StartsWith($"ok {view} ", line);
+            Assert.True(line.StartsWith($"ok {view} "), line);
         }
     }
 }
