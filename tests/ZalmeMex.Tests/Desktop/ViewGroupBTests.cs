@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace ZalmeMex.Tests.Desktop
+{
+    /// <summary>
+    /// Issue #29, group B (documents): each view opened under Mono as its caller opens it, with a DTO
+    /// from the running API or the caller's own, one field filled, and what the caller reads back is
+    /// the value filled (tests/Desktop.Harness/ViewsGroupB.cs, one run for the class).
+    /// </summary>
+    public class ViewGroupBTests
+    {
+        private static readonly Lazy<Task<Dictionary<string, string>>> Lines = new Lazy<Task<Dictionary<string, string>>>(() => DesktopClientTests.ProbeViews("B"));
+
+        // Not yet opened headless to the end (they stop on missing data or an error dialog), so not in the
+        // theory: AuditDocumentEditView, DoDeliveryEditView, DoShippingEditView,
+        // ChooseRecipientAddressDialogView, ChooseRecipientAddressOrNewDialogView, CourierDocumentsEditView,
+        // DhlDocumentConfigEditView, GeisDocumentConfigEditView, ImportCourierDocumentsEditView,
+        // DeliveryDocumentBindingPurchaseDocumentEditView, WarehouseJpkWizardView,
+        // FinishedShippingListDialogView, InvoiceJpkWizardView, MalaKsiegowoscSettingsForm, PdfPrintViewer,
+        // ImportShoperLogisticUnitResourcessWizard, ImportEdiCsvShippingDocumentDialogView,
+        // ShippingReservationEditView, UserListDialogView, ContinuousStockTakingArchivingWizard,
+        // ContinuousStockTakingOpeningWizard, StockTakingBookingWizard,
+        // StockTakingDocumentPositionImportView, StockTakingOpeningWizard.
+        public static TheoryData<string> Views => new TheoryData<string>
+        {
+            "AttachmentEditView",
+            "DateFilterEditView",
+            "DocumentNumberTabList",
+            "SetPaidAmountForm",
+            "CourierDocumentShippingDocumentListDialogView",
+            "ScanPackageDialogView",
+            "ShippingAddressEditView",
+            "AdvancedDeliveryDocumentEditView",
+            "ConfirmDeleteReverseDialogView",
+            "EditableTextDialogView",
+            "ImportDocumentPositionsEditView",
+            "Delivery.SelectOrderDialogView",
+            "Shipping.SelectOrderDialogView",
+            "Delivery.UnhandledPositionsEditView",
+            "Shipping.UnhandledPositionsEditView",
+            "DiscountEditView",
+            "ExchangeRateEditView",
+            "SalesHistoryDialogView",
+            "LogisticUnitEditView",
+            "MovementDocumentPositionEditView",
+            "ChooseMaterialPriceForm",
+            "ProductQuantityEditView",
+            "ProductionCapacityDialogView",
+            "ProductionDerivedEditView",
+            "UserEventOccurrenceDialogView",
+            "ReportTemplateEditView",
+            "TemplatePrintViewer",
+            "ChooseDocumentNumberDialogView",
+            "ChooseTemplateDialogView",
+            "TaskQueueView",
+            "AdvancedShippingDocumentEditView",
+            "EcommerceMaterialEditView",
+            "FlatPackingListEditView",
+            "StockTakingDocumentPositionEditView",
+            "PlaceListDialogView",
+        };
+
+        [Theory]
+        [MemberData(nameof(Views))]
+        public async Task Issue29_the_view_opens_as_its_caller_opens_it_and_gives_back_the_value_filled(string view)
+        {
+            var lines = await Lines.Value;
+
+            Assert.True(lines.TryGetValue(view, out var line), view + " was not probed");
+            Assert.StartsWith($"ok {view} ", line);
+        }
+    }
+}
