@@ -125,7 +125,6 @@ namespace ZalmeMex.Views.DataExchange
             // 
             // simpleButtonOk
             // 
-            this.simpleButtonOk.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.simpleButtonOk.Location = new System.Drawing.Point(296, 192);
             this.simpleButtonOk.Name = "simpleButtonOk";
             this.simpleButtonOk.Size = new System.Drawing.Size(104, 28);

@@ -82,7 +82,6 @@ namespace ZalmeMex.Views.Invoice
             // 
             // simpleButtonOk
             // 
-            this.simpleButtonOk.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.simpleButtonOk.Location = new System.Drawing.Point(236, 102);
             this.simpleButtonOk.Name = "simpleButtonOk";
             this.simpleButtonOk.Size = new System.Drawing.Size(104, 28);

@@ -50,7 +50,6 @@ namespace ZalmeMex.Views.LogisticUnit
             // 
             // simpleButtonOk
             // 
-            this.simpleButtonOk.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.simpleButtonOk.Location = new System.Drawing.Point(236, 42);
             this.simpleButtonOk.Name = "simpleButtonOk";
             this.simpleButtonOk.Size = new System.Drawing.Size(104, 28);

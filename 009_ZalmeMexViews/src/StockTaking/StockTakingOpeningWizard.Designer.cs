@@ -111,7 +111,6 @@ namespace ZalmeMex.Views.StockTaking
             // 
             // simpleButtonOk
             // 
-            this.simpleButtonOk.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.simpleButtonOk.Location = new System.Drawing.Point(236, 280);
             this.simpleButtonOk.Name = "simpleButtonOk";
             this.simpleButtonOk.Size = new System.Drawing.Size(104, 28);
