@@ -33,6 +33,20 @@ namespace ZalmeMex.Tests.Courier
         }
 
         /// <summary>
+        /// Registers a document of the carrier whose account the stand-in refuses: prepare box fails
+        /// with the error returned, and the document keeps no tracking number.
+        /// </summary>
+        internal static async Task<TException> RefusedAsync<TException>(WmsApiClient client, CourierTypeEnum type, string customSettingJson = null) where TException : Exception
+        {
+            await CourierData.SenderAsync(client);
+            var id = await CourierData.CreateAsync(client, CourierData.Prefix(), type, customSettingJson);
+            var courier = client.ApiClientFactory.Create<ICourierClient>();
+            var error = await Assert.ThrowsAsync<TException>(() => courier.PrepareBox(id));
+            Assert.Null((await courier.Get(id)).TrackingNumbers);
+            return error;
+        }
+
+        /// <summary>
         /// Registers a document of two packages, fetches its label and refreshes its status; the
         /// label names both parcel numbers the carrier gave, and each package gets the carrier's status.
         /// </summary>

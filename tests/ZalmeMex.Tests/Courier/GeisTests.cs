@@ -59,14 +59,9 @@ namespace ZalmeMex.Tests.Courier
         {
             var config = await ConfigureAsync("wrong");
             Assert.Empty(await _configs.GeisWrapList(config));
-            await CourierData.SenderAsync(_client);
-            var id = await CourierData.CreateAsync(_client, CourierData.Prefix(), CourierTypeEnum.Geis, JsonConvert.SerializeObject(config.DefaultDocumentConfig));
-
-            var courier = _client.ApiClientFactory.Create<ICourierClient>();
             // The carrier's refusal reaches the user as the API's system error.
-            var error = await Assert.ThrowsAsync<Exception>(() => courier.PrepareBox(id));
+            var error = await CarrierTests.RefusedAsync<Exception>(_client, CourierTypeEnum.Geis, JsonConvert.SerializeObject(config.DefaultDocumentConfig));
             Assert.Contains("Invalid customer code or password", error.Message);
-            Assert.Null((await courier.Get(id)).TrackingNumbers);
         }
     }
 }

@@ -64,14 +64,9 @@ namespace ZalmeMex.Tests.Courier
             var config = await ConfigureAsync();
             config.Password = "wrong";
             await _configs.UpdatePolishPost(config);
-            await CourierData.SenderAsync(_client);
-            var id = await CourierData.CreateAsync(_client, CourierData.Prefix(), CourierTypeEnum.PolishPost, JsonConvert.SerializeObject(config.DefaultDocumentConfig));
-
-            var courier = _client.ApiClientFactory.Create<ICourierClient>();
             // The carrier's refusal reaches the user as the API's system error.
-            var error = await Assert.ThrowsAsync<Exception>(() => courier.PrepareBox(id));
+            var error = await CarrierTests.RefusedAsync<Exception>(_client, CourierTypeEnum.PolishPost, JsonConvert.SerializeObject(config.DefaultDocumentConfig));
             Assert.Contains("nieprawidłowy login lub hasło", error.Message);
-            Assert.Null((await courier.Get(id)).TrackingNumbers);
         }
     }
 }

@@ -62,13 +62,8 @@ namespace ZalmeMex.Tests.Courier
         public async Task CUR18_suus_refuses_a_wrong_password_and_nothing_is_registered()
         {
             await ConfigureAsync("wrong");
-            await CourierData.SenderAsync(_client);
-            var id = await CourierData.CreateAsync(_client, CourierData.Prefix(), CourierTypeEnum.Suus);
-
-            var courier = _client.ApiClientFactory.Create<ICourierClient>();
-            var error = await Assert.ThrowsAsync<WmsException>(() => courier.PrepareBox(id));
+            var error = await CarrierTests.RefusedAsync<WmsException>(_client, CourierTypeEnum.Suus);
             Assert.Contains("Nieprawidłowy login lub hasło", error.Message);
-            Assert.Null((await courier.Get(id)).TrackingNumbers);
         }
     }
 }

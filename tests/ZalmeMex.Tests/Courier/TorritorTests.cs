@@ -74,13 +74,8 @@ namespace ZalmeMex.Tests.Courier
         public async Task CUR19_torritor_refuses_a_wrong_password_and_nothing_is_registered()
         {
             await ConfigureAsync("wrong");
-            await CourierData.SenderAsync(_client);
-            var id = await CourierData.CreateAsync(_client, CourierData.Prefix(), CourierTypeEnum.Torritor);
-
-            var courier = _client.ApiClientFactory.Create<ICourierClient>();
-            var error = await Assert.ThrowsAsync<WmsException>(() => courier.PrepareBox(id));
+            var error = await CarrierTests.RefusedAsync<WmsException>(_client, CourierTypeEnum.Torritor);
             Assert.Contains("could not be authenticated", error.Message);
-            Assert.Null((await courier.Get(id)).TrackingNumbers);
         }
     }
 }
