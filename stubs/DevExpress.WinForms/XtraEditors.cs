@@ -1257,8 +1257,12 @@ namespace DevExpress.XtraEditors
 
         private void OnPickerChanged()
         {
-            SetValue(Picker.Checked ? (object)Picker.Value : null, true);
+            // The picker shown from EditValue (UpdateDisplay) changes no value.
+            if (!_showing)
+                SetValue(Picker.Checked ? (object)Picker.Value : null, true);
         }
+
+        private bool _showing;
 
         protected override void UpdateDisplay()
         {
@@ -1273,6 +1277,7 @@ namespace DevExpress.XtraEditors
             }
             if (IsSettingFromEditor)
                 return;
+            _showing = true;
             if (EditValue is DateTime date)
             {
                 if (date >= DateTimePicker.MinimumDateTime && date <= DateTimePicker.MaximumDateTime)
@@ -1283,6 +1288,7 @@ namespace DevExpress.XtraEditors
             {
                 Picker.Checked = false;
             }
+            _showing = false;
         }
     }
 

@@ -103,10 +103,10 @@ namespace Desktop.Harness
             {
                 CreateDate = DateTime.Now, Content = new byte[] { 37, 80, 68, 70 }, Name = "umowa", Extension = ".pdf", Size = 4, AttachmentType = AttachmentType.PDF,
             }), "Comment", "Załącznik B");
-            // AuditDocumentCollectionView (add): the next number, dates of now; the server keeps the comment.
+            // AuditDocumentCollectionView (add): the next number of the user's audit numbering, dates of now; the server keeps the comment.
             yield return ViewProbe.Edit(typeof(AuditDocumentEditView), async () => new AuditDocumentDto
             {
-                PlannedDate = DateTime.Now, IssueDate = DateTime.Now, Number = (await NumberClientHelper.GetUserBaseType(DocumentType.AuditDocument))?.Next ?? Unique("AUD"),
+                PlannedDate = DateTime.Now, IssueDate = DateTime.Now, Number = (await AuditNumbering()).Next,
             }, "UserComment", "Audyt B", async audit => (await ClientProvider.Provide<IAuditDocumentClient>().List(new AuditDocumentFilterDto())).First(a => a.Id == audit.Id).UserComment);
             // AuditDocumentCollectionView.ShowFilterCriteriaCommand: the stored filter, read back by its key.
             yield return ViewProbe.Edit(typeof(DateFilterEditView), () => Task.FromResult(FilterHelperOld.GetFilter<DateFilterDto>("AuditDocument")), "DateFromAvailable", true,
@@ -114,21 +114,31 @@ namespace Desktop.Harness
 
             // Delivery and shipping documents at the desk: the quantity taken in / released of the first position.
             yield return Cell(ViewProbe.Edit(typeof(Delivery.DoDeliveryEditView), async () => await Api<IDeliveryDocumentClient>().Get((await D()).NewDeliveryId), "Quantity", 3m,
-                async doc => (await Api<IDeliveryDocumentClient>().DocumentPositions(doc.Id)).OrderBy(p => p.PositionOrder).First().Quantity));
+                async doc => (await Api<IDeliveryDocumentClient>().DocumentPositions(doc.Id)).OrderBy(p => p.PositionOrder).First().Quantity?.ToString("0.####", System.Globalization.CultureInfo.InvariantCulture)));
             yield return Cell(ViewProbe.Edit(typeof(DoShippingEditView), async () => await Api<IShippingDocumentClient>().Get((await D()).NewShippingId), "Quantity", 2m,
-                async doc => (await Api<IShippingDocumentClient>().Positions(doc.Id)).OrderBy(p => p.PositionOrder).First().Quantity));
+                async doc => (await Api<IShippingDocumentClient>().Positions(doc.Id)).OrderBy(p => p.PositionOrder).First().Quantity?.ToString("0.####", System.Globalization.CultureInfo.InvariantCulture)));
             // DeliveryDocumentCollectionView / ShippingDocumentCollectionView: the service edit; the server keeps the comment.
             yield return ViewProbe.Edit(typeof(Delivery.AdvancedDeliveryDocumentEditView), async () => await Api<IDeliveryDocumentClient>().Get((await D()).DeliveryId), "UserComment", "Serwis B",
                 async doc => (await Api<IDeliveryDocumentClient>().Get(doc.Id)).UserComment);
             yield return ViewProbe.Edit(typeof(AdvancedShippingDocumentEditView), async () => await Api<IShippingDocumentClient>().Get((await D()).ShippingId), "UserComment", "Serwis B",
                 async doc => (await Api<IShippingDocumentClient>().Get(doc.Id)).UserComment);
             // DeliveryDocumentCollectionView: the delivery bound to a purchase document of its supplier.
-            var binding = ViewProbe.Edit(typeof(Delivery.DeliveryDocumentBindingPurchaseDocumentEditView), async () => await Api<IDeliveryDocumentClient>().Get((await D()).DeliveryId),
-                "PurchaseDocument", null, async doc => (await Api<IDeliveryDocumentClient>().Get(doc.Id)).PurchaseDocument?.Number);
+            // The supplier's purchase document is made first; the caller then finds it bound to the delivery.
+            string purchaseNumber = null;
+            var binding = ViewProbe.Edit(typeof(Delivery.DeliveryDocumentBindingPurchaseDocumentEditView), async () =>
+                {
+                    var delivery = await Api<IDeliveryDocumentClient>().Get((await D()).DeliveryId);
+                    purchaseNumber = await BindingPurchaseDocument(delivery);
+                    return delivery;
+                },
+                "PurchaseDocument", null, async doc => (await Api<ZalmeMex.Api.Client.Interfaces.IPurchaseDocumentClient>().List(new ZalmeMex.ServiceInterfaces.PurchaseService.PurchaseDocumentFilterDto
+                {
+                    FetchAll = false, IncludeAllDeliveryDocuments = false, DeliveryDocuments = new List<long> { doc.Id }, PageSize = 1,
+                })).Items.FirstOrDefault()?.Number);
             binding.Fill = async form =>
             {
                 var editor = (LookUpEdit)ViewProbe.FindEditor(form, "PurchaseDocument");
-                var purchase = ((IEnumerable<ZalmeMex.ServiceInterfaces.PurchaseService.PurchaseDocumentDto>)editor.Properties.DataSource).First(p => p.Number == _data.PurchaseNumber);
+                var purchase = ((IEnumerable<ZalmeMex.ServiceInterfaces.PurchaseService.PurchaseDocumentDto>)editor.Properties.DataSource).First(p => p.Number == purchaseNumber);
                 binding.Value = purchase.Number;
                 editor.EditValue = purchase;
                 ViewProbe.Validate(editor);
@@ -147,7 +157,7 @@ namespace Desktop.Harness
             yield return Pick(ViewProbe.Dialog(() => new SelectOrderDialogView(), "SelectedOrder.Number", null, f => f.SelectedOrder?.Number), () => _data.ShippingOrderNumber, "Number", "Shipping.SelectOrderDialogView");
             // InteriorOutcomeOrderCollectionView: the reservations of an order; the server keeps the quantity.
             yield return Cell(ViewProbe.Edit(typeof(ShippingReservationEditView), async () => await Api<IShippingDocumentClient>().Get((await D()).ShippingOrderId), "Quantity", 1m,
-                async doc => (await Api<IShippingDocumentClient>().Reservations(new ReservationFilterDto { IncludeAllShippingDocuments = false, ShippingDocuments = new List<long> { doc.Id } })).FirstOrDefault()?.Quantity));
+                async doc => (await Api<IShippingDocumentClient>().Reservations(new ReservationFilterDto { IncludeAllShippingDocuments = false, ShippingDocuments = new List<long> { doc.Id } })).FirstOrDefault()?.Quantity.ToString("0.####", System.Globalization.CultureInfo.InvariantCulture)));
 
             // Collections' small dialogs.
             yield return ViewProbe.Dialog(() => new SetPaidAmountForm("FV/B/1", 123.45m, 0m, "PLN") { StartPosition = FormStartPosition.CenterScreen }, "spinEditAmountPaid", 40.5m, f => f.AmountPaid);
@@ -160,8 +170,8 @@ namespace Desktop.Harness
             yield return ViewProbe.Dialog(() => new DocumentNumberTabList(_data.ShippingNumbering), null, null, f => ((DocumentNumberDto)GridOf(f).GetFocusedRow())?.Id);
             yield return Pick(ViewProbe.Dialog(() => new UserListDialogView(), "User.Login", null, f => f.User?.Login), () => "admin", "Login");
             yield return Pick(ViewProbe.Dialog(() => new PlaceListDialogView { StartPosition = FormStartPosition.CenterScreen }, "Place.Reference", null, f => f.Place?.Reference), () => _data.PlaceReference, "Reference");
-            yield return Pick(ViewProbe.Dialog(() => new ChooseRecipientAddressDialogView { ShippingAddresses = _data.Addresses }, "Result.Name", null, f => f.Result?.Name), () => _data.Addresses.Last().Name, "Name");
-            yield return Pick(ViewProbe.Dialog(() => new ChooseRecipientAddressOrNewDialogView { ShippingAddresses = _data.Addresses }, "Result.Name", null, f => f.Result?.Name), () => _data.Addresses.Last().Name, "Name");
+            yield return ChooseRecipientAddress(a => new ChooseRecipientAddressDialogView { ShippingAddresses = a, StartPosition = FormStartPosition.CenterScreen }, f => f.Result);
+            yield return ChooseRecipientAddress(a => new ChooseRecipientAddressOrNewDialogView { ShippingAddresses = a, StartPosition = FormStartPosition.CenterScreen }, f => f.Result);
             yield return Pick(ViewProbe.Dialog(() => new CourierDocumentShippingDocumentListDialogView(_data.ShippingDocuments), "Result.Number", null, f => f.Result?.Number), () => _data.ShippingDocuments.Last().Number, "Number");
             yield return Pick(ViewProbe.Dialog(() => new ChooseMaterialPriceForm { MaterialSellDtos = _data.Prices, StartPosition = FormStartPosition.CenterScreen }, "Result.PriceNetto", null, f => f.Result?.PriceNetto), () => _data.Prices.Last().PriceNetto, "PriceNetto");
             yield return Pick(ViewProbe.Dialog(() => new ChooseDocumentNumberDialogView { DocumentNumbers = _data.Numberings }, "Result.Id", null, f => f.Result?.Id), () => _data.ShippingNumbering.Id, "Id");
@@ -178,45 +188,96 @@ namespace Desktop.Harness
             var ecommerceNumber = Unique("SKU");
             yield return ViewProbe.Edit(typeof(EcommerceMaterialEditView), async () => new MaterialEcommerceDto { EcommerceNumber = ecommerceNumber, Material = (await D()).Material }, "EcommerceNumber", ecommerceNumber,
                 async m => (await Api<IMaterialEcommerceClient>().List(ecommerceNumber)).FirstOrDefault()?.EcommerceNumber, host => host.EditingMode = true);
-            // RecipientEditView (add address): the caller reads the new address.
-            yield return ViewProbe.Edit(typeof(ShippingAddressEditView), () => Task.FromResult(new ShippingAddressDto()), "City", "Gdańsk");
+            // RecipientEditView (add address): the address is stored, the caller links it by its id.
+            yield return ViewProbe.Edit(typeof(ShippingAddressEditView), () => Task.FromResult(new ShippingAddressDto()), "City", "Gdańsk",
+                async address => (await Api<IShippingAddressClient>().One(address.Id)).City);
             // MovementDocumentEditView (add position): the position with a material picked; the caller keeps it.
             yield return ViewProbe.Edit(typeof(MovementDocumentPositionEditView), async () => new MovementDocumentPositionDto { Id = 0, Material = (await D()).Material }, "PlannedQuantity", 5m);
-            // StockTakingDocumentPositionsCollectionView (add): a position of the open stock-taking.
+            // StockTakingDocumentPositionsCollectionView (add): a position of the open stock-taking; the one added is the newest
+            // (the server lists the positions in no set order).
             yield return ViewProbe.Edit(typeof(StockTakingDocumentPositionEditView), async () => new StockTakingDocumentPositionDto { StockTakingDocumentId = (await D()).StockTaking.Id, PlaceAfterReference = _data.PlaceReference, MaterialAfterReference = _data.Material.Reference },
-                "QuantityAfter", 7m, async p => (await Api<IStockTakingClient>().Positions(p.StockTakingDocumentId.Value)).Select(x => x.QuantityAfter?.ToString("0.####", System.Globalization.CultureInfo.InvariantCulture)).LastOrDefault());
+                "QuantityAfter", 7m, async p => (await Api<IStockTakingClient>().Positions(p.StockTakingDocumentId.Value)).OrderBy(x => x.Id).Select(x => x.QuantityAfter?.ToString("0.####", System.Globalization.CultureInfo.InvariantCulture)).LastOrDefault());
             // CourierDocumentCollectionView (edit many): the planned delivery date given to the documents.
             var courier = ViewProbe.Edit(typeof(CourierDocumentsEditView), async () => (await Api<ICourierClient>().Get((await D()).CourierId)).Clone(), "Comment", null);
             courier.Member = "DatePackageShipping";
             courier.Value = DateTime.Today.AddDays(3);
             courier.Read = async form => (await Api<ICourierClient>().Get(_data.CourierId)).DatePackageShipping;
+            // The documents selected in the list (Items) are the ones the changes are given to.
+            courier.Before = async form => ((CourierDocumentsEditView)((EditViewHost<CourierDocumentDto>)form).EditView).Items = new List<CourierDocumentDto> { await Api<ICourierClient>().Get(_data.CourierId) };
             yield return courier;
             yield return CourierSettings<DhlDocumentConfigDto>(typeof(DhlDocumentConfigEditView), CourierTypeEnum.DHL, "ServiceType", DhlServiceType.D09);
-            yield return CourierSettings<GeisDocumentConfigDto>(typeof(GeisDocumentConfigEditView), CourierTypeEnum.Geis, "Wrap", "Folia B");
+            yield return GeisAccount(CourierSettings<GeisDocumentConfigDto>(typeof(GeisDocumentConfigEditView), CourierTypeEnum.Geis, "Wrap", "Folia B"));
 
             // File and wizard dialogs: the file is named in the editor the file dialog fills.
-            yield return Acknowledged(ViewProbe.Dialog(() => new WarehouseJpkWizardView(), "buttonEditExportPath", "/tmp/viewsB-jpk-mag.xml", f => ViewProbe.FindEditor(f, "buttonEditExportPath").Text));
-            yield return Acknowledged(ViewProbe.Dialog(() => new InvoiceJpkWizardView(), "buttonEditExportPath", "/tmp/viewsB-jpk-fa.xml", f => ViewProbe.FindEditor(f, "buttonEditExportPath").Text));
+            yield return CompanyData(Acknowledged(ViewProbe.Dialog(() => new WarehouseJpkWizardView(), "buttonEditExportPath", "/tmp/viewsB-jpk-mag.xml", f => ViewProbe.FindEditor(f, "buttonEditExportPath").Text)));
+            yield return CompanyData(Acknowledged(ViewProbe.Dialog(() => new InvoiceJpkWizardView(), "buttonEditExportPath", "/tmp/viewsB-jpk-fa.xml", f => ViewProbe.FindEditor(f, "buttonEditExportPath").Text)));
             var settings = ViewProbe.Dialog(() => new MalaKsiegowoscSettingsForm { StartPosition = FormStartPosition.CenterScreen }, "textEditKonto", "201-B", f => f);
             settings.Read = async f => (await Api<ISettingClient>().DbSettings()).First(s => s.Name == DbSettingEnum.MkKonto).Value;
             yield return settings;
-            yield return ViewProbe.Edit(typeof(ImportCourierDocumentsEditView), () => Task.FromResult<EmptyEntityDto>(null), "buttonEditFile", WriteFile("viewsB-courier.csv", ""), null);
-            yield return ViewProbe.Edit(typeof(ImportEdiCsvShippingDocumentDialogView), () => Task.FromResult<ShippingDocumentDto>(null), "buttonEditFile", WriteFile("viewsB-edi.csv", ""), null);
+            yield return ImportCourierDocuments();
+            // ShippingDocumentCollectionView.ImportEdiOrderCommand: the file picked; the list then shows the document imported under the number proposed.
+            var ediExternal = Unique("EDI");
+            var edi = ViewProbe.Edit(typeof(ImportEdiCsvShippingDocumentDialogView), () => Task.FromResult<ShippingDocumentDto>(null), "Number", null, setup: host => host.CustomSaveText = "OK");
+            edi.Fill = async form =>
+            {
+                edi.Value = ViewProbe.FindEditor(form, "textEditDocumentNumber").Text;
+                await Set(form, "buttonEditFile", await ImportEdiCsvFile(ediExternal));
+            };
+            edi.Read = async form => (await Api<IShippingDocumentClient>().FindAll(new ShippingDocumentFilterDto { ExternalOrderLike = ediExternal })).Items.FirstOrDefault()?.Number;
+            yield return edi;
             // InvoiceEditView (import): the positions are read when the file dialog closes, so none are read here; the caller reads Result.
             var positions = ViewProbe.Edit(typeof(ImportDocumentPositionsEditView), () => Task.FromResult<EmptyEntityDto>(null), null, null);
             positions.Read = form => Task.FromResult<object>(((ImportDocumentPositionsEditView)((EditViewHost<EmptyEntityDto>)form).EditView).Result.Count);
             yield return positions;
-            yield return ViewProbe.Dialog(() => new StockTakingDocumentPositionImportView(_data.StockTaking, new Dictionary<string, string>()), "buttonEditFile", "/tmp/viewsB-stocktaking.xlsx", null);
-            yield return ViewProbe.Dialog(() => new StockTakingOpeningWizard { StartPosition = FormStartPosition.CenterParent }, "textEditName", "Inwentaryzacja B", f => f.StockTakingDocument?.Name);
+            // StockTakingDocumentPositionsCollectionView (import): the open stock-taking, the positions grid's captions; the count of a unit read back.
+            yield return StockTakingImport();
             var booking = ViewProbe.Dialog(() => new StockTakingBookingWizard { StockTakingDocument = _data.StockTaking, StartPosition = FormStartPosition.CenterParent }, "checkEditCreateInternalDocuments", false, f => f);
             booking.Read = async f => (await Api<IStockTakingClient>().Get(_data.StockTaking.Id)).Status;
             booking.Member = null;
             yield return booking;
-            yield return ViewProbe.Dialog(() => new ContinuousStockTakingOpeningWizard { StartPosition = FormStartPosition.CenterParent }, "memoEditComment", "Ciągła B", f => (_continuous = f.StockTakingDocument)?.Comment);
+            // StockTakingDocumentPositionsCollectionView (add stock-taking): opened over all units, which a unit blocked by another
+            // stock-taking stops; so once the one above is booked, any other left open on the server is cancelled first, and the
+            // one opened is cancelled after, as the list's CancelStockTakingCommand does, so it blocks no later units.
+            var opening = ViewProbe.Dialog(() => new StockTakingOpeningWizard { StartPosition = FormStartPosition.CenterParent }, "textEditName", "Inwentaryzacja B", f => f);
+            var openingOpen = opening.Open;
+            opening.Open = async () =>
+            {
+                await StockTakingBaseNumbering(DocumentType.StockTaking, "INW");
+                var takings = Api<IStockTakingClient>();
+                foreach (var open in (await takings.List(new StockTakingDocumentFilterDto { FetchAutomatically = false, IncludeAllStatuses = false, StatusesList = new List<ZalmeMex.Common.Enums.StockTaking.StockTakingElementStatus> { ZalmeMex.Common.Enums.StockTaking.StockTakingElementStatus.New } })).Items)
+                    await takings.Delete(open.Id);
+                return await openingOpen();
+            };
+            opening.Read = async f =>
+            {
+                var opened = ((StockTakingOpeningWizard)f).StockTakingDocument;
+                if (opened != null)
+                    await Api<IStockTakingClient>().Delete(opened.Id);
+                return opened?.Name;
+            };
+            yield return opening;
+            var continuous = ViewProbe.Dialog(() => new ContinuousStockTakingOpeningWizard { StartPosition = FormStartPosition.CenterParent }, "memoEditComment", "Ciągła B", f => (_continuous = f.StockTakingDocument)?.Comment);
+            var continuousOpen = continuous.Open;
+            continuous.Open = async () =>
+            {
+                await StockTakingBaseNumbering(DocumentType.ContinuousStockTaking, "IC");
+                return await continuousOpen();
+            };
+            yield return continuous;
             // ContinuousStockTakingDocumentPositionsCollectionView: the document just opened; the first position checked is archived.
-            yield return Cell(ViewProbe.Dialog(() => new ContinuousStockTakingArchivingWizard { StockTakingDocument = _continuous, StartPosition = FormStartPosition.CenterParent }, "Selected", true,
+            // It is closed first (ContinuousStockTakingClosingWizard), which books it; the list then gives the booked document.
+            var archiving = Cell(ViewProbe.Dialog(() => new ContinuousStockTakingArchivingWizard { StockTakingDocument = _continuous, StartPosition = FormStartPosition.CenterParent }, "Selected", true,
                 f => ((ZalmeMex.ServiceInterfaces.StockTakingService.ContinuousStockTakingPositionDto)GridOf(f).GetRow(0)).Selected));
-            yield return ViewProbe.Dialog(() => new ImportShoperLogisticUnitResourcessWizard { StartPosition = FormStartPosition.CenterScreen }, null, null, f => f.DialogResult);
+            var archivingOpen = archiving.Open;
+            archiving.Open = async () =>
+            {
+                await Api<IContinuousStockTakingClient>().Close(_continuous.Id);
+                _continuous = await Api<IContinuousStockTakingClient>().Get(_continuous.Id);
+                return await archivingOpen();
+            };
+            yield return archiving;
+            // LogisticUnitCollectionView.ImportShoperLogisticUnitResourcesCommand: the user picks the Shoper connection, OK imports.
+            yield return ImportShoperLogisticUnitResourcessWizard();
             yield return Cell(ViewProbe.Dialog(() => new FinishedShippingListDialogView { StartPosition = FormStartPosition.CenterScreen }, "Selected", true, f => f.CheckedDocuments.Count == 1));
 
             // Dialogs that only show: closed as the user closes them; the rows shown are read.
@@ -377,11 +438,73 @@ namespace Desktop.Harness
             {
                 var document = await Api<ICourierClient>().Get(_data.CourierId);
                 document.CourierType = type;
+                // CourierDocumentCollectionView.EditCourierDocument loads the packages and shipping documents first.
+                document.Packages = await Api<ICourierClient>().Packages(document.Id);
+                document.ShippingDocuments = await Api<ICourierClient>().Shipping(document.Id);
                 return document;
             }, member, value, async doc => ViewProbe.MemberValue(Newtonsoft.Json.JsonConvert.DeserializeObject<TConfig>((await Api<ICourierClient>().Get(doc.Id)).CustomSettingJson ?? "null"), member),
                 host => host.EditingMode = true);
             probe.View = view.Name;
             probe.Loaded = form => ViewProbe.Controls(form).Any(c => c.GetType() == view);
+            // The settings are on the Advanced tab, which the user opens first.
+            probe.Before = form =>
+            {
+                ((DevExpress.XtraTab.XtraTabControl)ViewProbe.FindEditor(form, "xtraTabControlAttributes")).SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)ViewProbe.FindEditor(form, "xtraTabPageAdvanced");
+                return Task.CompletedTask;
+            };
+            return probe;
+        }
+
+        /// <summary>
+        /// ShippingDocumentEditView / CourierDocumentEditView: the dialog lists the addresses the API keeps for the
+        /// recipient. The server attaches stored addresses by id, so two are stored and attached first (once).
+        /// </summary>
+        private static ViewProbe ChooseRecipientAddress<TForm>(Func<IList<ShippingAddressDto>, TForm> open, Func<TForm, ShippingAddressDto> result) where TForm : Form
+        {
+            IList<ShippingAddressDto> addresses = null;
+            var probe = Pick(ViewProbe.Dialog<TForm>(() => null, "Result.Name", null, f => result(f)?.Name), () => addresses.Last().Name, "Name");
+            probe.Open = async () =>
+            {
+                var recipientId = _data.ShippingDocuments[0].Recipient.Id;
+                var recipients = Api<IRecipientClient>();
+                if ((await recipients.ShippingAddresses(recipientId)).Count == 0)
+                {
+                    for (var i = 1; i <= 2; i++)
+                        await recipients.AddShippingAddress(recipientId, await Api<IShippingAddressClient>().Create(new ShippingAddressDto { Name = _data.PlaceReference + " magazyn " + i, Street = "Długa " + i, PostalCode = "80-001", City = "Gdańsk" }));
+                }
+                addresses = await recipients.ShippingAddresses(recipientId);
+                return open(addresses);
+            };
+            return probe;
+        }
+
+        /// <summary>
+        /// CourierDocumentCollectionView (import from CSV): the file chosen holds one carrier record, fields by position
+        /// as ImportCourierDocumentsCommandHandler reads them; the list reloaded shows the document made.
+        /// </summary>
+        private static ViewProbe ImportCourierDocuments()
+        {
+            var number = Unique("VBIMP");
+            var probe = ViewProbe.Edit(typeof(ImportCourierDocumentsEditView), () => Task.FromResult<EmptyEntityDto>(null), "Number", number,
+                async _ => (await Api<ICourierClient>().List(new CourierDocumentFilterDto { NumberFilterProcessed = number })).Items.Single().Number, host => host.CustomSaveText = "OK");
+            probe.Fill = async form =>
+            {
+                // The imported documents take the numbering of courier documents (DocumentType.CourierDocuments).
+                if (!(await Api<IDocumentNumberClient>().List(new DocumentNumberFilterDto())).Any(n => n.DocumentType == DocumentType.CourierDocuments && n.Definition == null))
+                    await Api<IDocumentNumberClient>().Create(new DocumentNumberDto { DocumentType = DocumentType.CourierDocuments, DocumentName = "IMP", ActualPattern = "[Name]/[Year]/[Number]", ResetYearly = true, Parent = new DocumentNumberDto() });
+                var fields = Enumerable.Repeat(string.Empty, 40).ToArray();
+                fields[8] = DateTime.Today.AddDays(2).ToString("dd.MM.yyyy");
+                fields[9] = number;
+                fields[10] = "Empfänger GmbH";
+                fields[12] = "Hauptstraße 5";
+                fields[13] = "D";
+                fields[14] = "10115";
+                fields[15] = "Berlin";
+                fields[34] = "+4930123456";
+                fields[36] = "K1|5|40|30|20";
+                fields[39] = "empfang@example.com";
+                await Set(form, "buttonEditFile", WriteFile("viewsB-courier.csv", string.Join(";", fields)));
+            };
             return probe;
         }
 
@@ -413,9 +536,237 @@ namespace Desktop.Harness
             return path;
         }
 
+        /// <summary>A one-page PDF as a reader parses it: the objects, the table of their offsets (xref) and where it starts.</summary>
         private static byte[] Pdf()
         {
-            return System.Text.Encoding.ASCII.GetBytes("%PDF-1.4\n1 0 obj<</Type/Catalog/Pages 2 0 R>>endobj 2 0 obj<</Type/Pages/Kids[3 0 R]/Count 1>>endobj 3 0 obj<</Type/Page/Parent 2 0 R/MediaBox[0 0 200 200]>>endobj\ntrailer<</Root 1 0 R>>\n%%EOF");
+            var objects = new[] { "<</Type/Catalog/Pages 2 0 R>>", "<</Type/Pages/Kids[3 0 R]/Count 1>>", "<</Type/Page/Parent 2 0 R/MediaBox[0 0 200 200]/Resources<<>>>>" };
+            var pdf = new System.Text.StringBuilder("%PDF-1.4\n");
+            var offsets = new List<int>();
+            for (var i = 0; i < objects.Length; i++)
+            {
+                offsets.Add(pdf.Length);
+                pdf.Append($"{i + 1} 0 obj\n{objects[i]}\nendobj\n");
+            }
+            var xref = pdf.Length;
+            pdf.Append($"xref\n0 {objects.Length + 1}\n0000000000 65535 f \n");
+            foreach (var offset in offsets)
+                pdf.Append($"{offset:D10} 00000 n \n");
+            pdf.Append($"trailer\n<</Size {objects.Length + 1}/Root 1 0 R>>\nstartxref\n{xref}\n%%EOF\n");
+            return System.Text.Encoding.ASCII.GetBytes(pdf.ToString());
+        }
+
+        /// <summary>
+        /// ImportShoperLogisticUnitResourcessWizard: a Shoper connection to the shops' stand-in (stubs/ShopServices, started
+        /// here on a free port) whose product has one image; a unit of the connection's photo feature, its material's index
+        /// the product's id. The connection is picked, OK imports; the unit's photo (the image's address) is read back.
+        /// </summary>
+        private static ViewProbe ImportShoperLogisticUnitResourcessWizard()
+        {
+            var prefix = Unique("SHP");
+            var product = new Random().Next(100000, 999999);
+            ZalmeMex.ServiceInterfaces.Ecommerce.ShoperConfigDto shop = null;
+            var probe = ViewProbe.Dialog(() => new ImportShoperLogisticUnitResourcessWizard { StartPosition = FormStartPosition.CenterScreen }, "Photo", null, f => f);
+            var open = probe.Open;
+            probe.Open = async () =>
+            {
+                var url = await StartShopStandIn();
+                using (var web = new System.Net.WebClient())
+                {
+                    web.Headers[System.Net.HttpRequestHeader.ContentType] = "application/json";
+                    await web.UploadStringTaskAsync(url + "/admin/shoper/product-images", $"[{{\"gfx_id\":{product},\"product_id\":{product},\"unic_name\":\"{prefix}\"}}]");
+                }
+                var feature = prefix + "-IMG";
+                var featureId = await Api<ILogisticUnitFeatureClient>().Create(new LogisticUnitFeatureDto { Reference = feature, Name = feature });
+                var material = (await D()).Material;
+                var materialId = await Api<IMaterialClient>().Create(new MaterialDto { Reference = prefix + "-M", Name = prefix, Index = product.ToString(), Unit = material.Unit, TaxRate = material.TaxRate });
+                await Api<ILogisticUnitClient>().Create(new LogisticUnitDto
+                {
+                    Reference = prefix + "-LU", Material = new MaterialDto { Id = materialId }, PlaceReference = _data.PlaceReference, Quantity = 1m, Feature = new LogisticUnitFeatureDto { Id = featureId },
+                });
+                shop = new ZalmeMex.ServiceInterfaces.Ecommerce.ShoperConfigDto
+                {
+                    Name = prefix, ApiUri = url + "/shoper/webapi/rest/", ApiUser = "shoper-user", ApiPassword = "shoper-pass", ImageBaseUri = url + "/shoper/userdata/gfx/",
+                    LogisticUnitPhotoFeatureName = feature, LogisticUnitDownloadThreadSleep = 0,
+                };
+                var shops = (await Api<IEcommerceClient>().ShoperConfigs()).ToList();
+                shops.Add(shop);
+                await Api<IEcommerceClient>().UpdateShoperConfig(shops);
+                probe.Value = shop.ImageBaseUri + prefix + ".jpg";
+                return await open();
+            };
+            probe.Loaded = form => ((LookUpEdit)ViewProbe.FindEditor(form, "lookUpEditShop")).Properties.DataSource != null;
+            probe.Fill = form =>
+            {
+                var editor = (LookUpEdit)ViewProbe.FindEditor(form, "lookUpEditShop");
+                editor.EditValue = ((IEnumerable<ZalmeMex.ServiceInterfaces.Ecommerce.ShoperConfigDto>)editor.Properties.DataSource).First(s => s.Name == shop.Name);
+                return Task.CompletedTask;
+            };
+            probe.Read = async form => (await Api<IResourceClient>().List(ResourceTo.LogisticUnit, prefix + "-LU")).FirstOrDefault()?.Value;
+            return probe;
+        }
+
+        /// <summary>The shops' stand-in (stubs/ShopServices, built with the tests) on a free port, ended with the harness; its address.</summary>
+        private static async Task<string> StartShopStandIn()
+        {
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            var folder = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            var configuration = folder.Parent.Name;
+            while (!File.Exists(Path.Combine(folder.FullName, "ZalmeMex.sln")))
+                folder = folder.Parent;
+            var stand = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("dotnet", "ShopServices.dll --Http:Port=" + port)
+            {
+                WorkingDirectory = Path.Combine(folder.FullName, "stubs", "ShopServices", "bin", configuration, "net10.0"),
+                UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true,
+            });
+            stand.OutputDataReceived += (s, e) => { };
+            stand.ErrorDataReceived += (s, e) => { };
+            stand.BeginOutputReadLine();
+            stand.BeginErrorReadLine();
+            AppDomain.CurrentDomain.ProcessExit += (s, e) =>
+            {
+                if (!stand.HasExited)
+                    stand.Kill();
+            };
+            var url = "http://127.0.0.1:" + port;
+            for (var i = 0; ; i++)
+            {
+                try
+                {
+                    using (var web = new System.Net.WebClient())
+                        await web.DownloadStringTaskAsync(url + "/admin/shoper/statuses");
+                    return url;
+                }
+                catch (System.Net.WebException) when (i < 100 && !stand.HasExited)
+                {
+                    await Task.Delay(100);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The Geis settings view lists the additional services Geis offers for the recipient's country, so the site's
+        /// Geis account is set to the carriers' stand-in (stubs/CarrierServices, built with the tests), started here.
+        /// </summary>
+        private static ViewProbe GeisAccount(ViewProbe probe)
+        {
+            var open = probe.Open;
+            probe.Open = async () =>
+            {
+                var configs = Api<ICourierConfigClient>();
+                var config = await configs.Geis();
+                config.ServiceUrl = await StartCarrierStandIn() + "/geis/GService.svc";
+                config.CustomerCode = "geis-customer";
+                config.Password = "geis-pass";
+                await configs.UpdateGeis(config);
+                return await open();
+            };
+            // The user works in the settings once the services are listed.
+            probe.Loaded = form => ViewProbe.Controls(form).OfType<GeisDocumentConfigEditView>().Any(v => ViewProbe.Controls(v).OfType<CheckedListBoxControl>().Any(l => l.Items.Count > 0));
+            return probe;
+        }
+
+        /// <summary>The carriers' stand-in (stubs/CarrierServices) on free ports, ended with the harness; its http address.</summary>
+        private static async Task<string> StartCarrierStandIn()
+        {
+            var ports = new int[2];
+            for (var i = 0; i < ports.Length; i++)
+            {
+                var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+                listener.Start();
+                ports[i] = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+                listener.Stop();
+            }
+            var folder = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            var configuration = folder.Parent.Name;
+            while (!File.Exists(Path.Combine(folder.FullName, "ZalmeMex.sln")))
+                folder = folder.Parent;
+            var certificates = Path.Combine(Path.GetTempPath(), "zalmemex-carriers-" + Guid.NewGuid().ToString("N"));
+            var stand = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("dotnet", $"CarrierServices.dll --Http:Port={ports[0]} --Https:Port={ports[1]} --Https:CertificateDirectory={certificates}")
+            {
+                WorkingDirectory = Path.Combine(folder.FullName, "stubs", "CarrierServices", "bin", configuration, "net10.0"),
+                UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true,
+            });
+            stand.OutputDataReceived += (s, e) => { };
+            stand.ErrorDataReceived += (s, e) => { };
+            stand.BeginOutputReadLine();
+            stand.BeginErrorReadLine();
+            AppDomain.CurrentDomain.ProcessExit += (s, e) =>
+            {
+                if (!stand.HasExited)
+                    stand.Kill();
+            };
+            var url = "http://127.0.0.1:" + ports[0];
+            for (var i = 0; ; i++)
+            {
+                try
+                {
+                    using (var web = new System.Net.WebClient())
+                        await web.DownloadStringTaskAsync(url + "/admin/parcels");
+                    return url;
+                }
+                catch (System.Net.WebException) when (i < 150 && !stand.HasExited)
+                {
+                    await Task.Delay(100);
+                }
+            }
+        }
+
+        /// <summary>
+        /// StockTakingOpeningWizard / ContinuousStockTakingOpeningWizard take the user's base numbering of their type, which a user
+        /// defines in the settings before the first document (a numbering made under another one is not a base one).
+        /// </summary>
+        private static async Task StockTakingBaseNumbering(DocumentType type, string name)
+        {
+            var numbers = Api<IDocumentNumberClient>();
+            if ((await numbers.List(new DocumentNumberFilterDto { BaseNumbers = true, IncludeAllTypes = false, Types = { type } })).Count == 0)
+                await numbers.Create(new DocumentNumberDto { DocumentType = type, DocumentName = name, ActualPattern = "[Name]/[Year]/[Number]", ResetYearly = true, Parent = new DocumentNumberDto() });
+        }
+
+        /// <summary>
+        /// StockTakingDocumentPositionImportView as ImportTakingPositionCommand opens it: the captions of the positions grid
+        /// name the columns of the file the file dialog gives; a unit of the stock-taking is counted in it.
+        /// </summary>
+        private static ViewProbe StockTakingImport()
+        {
+            var path = Path.Combine(Path.GetTempPath(), "viewsB-stocktaking.xlsx");
+            StockTakingDocumentPositionDto counted = null;
+            return new ViewProbe
+            {
+                View = nameof(StockTakingDocumentPositionImportView), Member = "QuantityAfter", Value = 6m,
+                Open = async () =>
+                {
+                    Dictionary<string, string> columns;
+                    using (var list = new StockTakingDocumentPositionsCollectionView())
+                        columns = ((GridView)((DevExpress.XtraGrid.GridControl)ViewProbe.Controls(list).First(c => c.Name == "gridControlPositions")).MainView).Columns.ToDictionary(x => x.FieldName, x => x.Caption);
+                    // The first unit the opening counted (the server lists the positions in no set order).
+                    counted = (await Api<IStockTakingClient>().Positions(_data.StockTaking.Id)).OrderBy(p => p.Id).First();
+                    var book = new NPOI.XSSF.UserModel.XSSFWorkbook();
+                    var sheet = book.CreateSheet();
+                    var fields = new[] { "LogisticUnitReference", "MaterialAfterReference", "PlaceAfterReference", "QuantityAfter" };
+                    var header = sheet.CreateRow(0);
+                    for (var i = 0; i < fields.Length; i++)
+                        header.CreateCell(i).SetCellValue(columns.TryGetValue(fields[i], out var caption) ? caption : fields[i]);
+                    var row = sheet.CreateRow(1);
+                    row.CreateCell(0).SetCellValue(counted.LogisticUnitReference);
+                    row.CreateCell(1).SetCellValue(counted.MaterialBeforeReference);
+                    row.CreateCell(2).SetCellValue(counted.PlaceBeforeReference);
+                    row.CreateCell(3).SetCellValue(6d);
+                    using (var file = File.Create(path))
+                        book.Write(file);
+                    return new StockTakingDocumentPositionImportView(_data.StockTaking, columns) { StartPosition = FormStartPosition.CenterScreen };
+                },
+                Fill = form =>
+                {
+                    var editor = (BaseEdit)ViewProbe.FindEditor(form, "buttonEditFile");
+                    editor.EditValue = path;
+                    ViewProbe.Validate(editor);
+                    return Task.CompletedTask;
+                },
+                Read = async form => (object)(await Api<IStockTakingClient>().Positions(_data.StockTaking.Id)).First(p => p.Id == counted.Id).QuantityAfter?.ToString("0.####", System.Globalization.CultureInfo.InvariantCulture),
+            };
         }
 
         private static T Api<T>() => ClientProvider.Provide<T>();
@@ -550,6 +901,81 @@ namespace Desktop.Harness
                 });
                 return data;
             }
+        }
+
+        /// <summary>DeliveryDocumentBindingPurchaseDocumentEditView: a purchase document of the delivery's supplier (and the purchase numbering, when none is set up); its number.</summary>
+        private static async Task<string> BindingPurchaseDocument(DeliveryDocumentDto delivery)
+        {
+            var numbers = Api<IDocumentNumberClient>();
+            var numbering = (await numbers.List(new DocumentNumberFilterDto())).FirstOrDefault(n => n.DocumentType == DocumentType.Purchase_document)
+                            ?? new DocumentNumberDto { Id = await numbers.Create(new DocumentNumberDto { DocumentType = DocumentType.Purchase_document, DocumentName = "ZK", ActualPattern = "[Name]/[Year]/[Number]", ResetYearly = true, Parent = new DocumentNumberDto() }) };
+            var rate = await Api<ITaxRateClient>().GetDefault();
+            var number = Unique("ZK");
+            await Api<ZalmeMex.Api.Client.Interfaces.IPurchaseDocumentClient>().Create(new ZalmeMex.ServiceInterfaces.PurchaseService.PurchaseDocumentDto
+            {
+                Type = ZalmeMex.Common.Enums.Purchase.PurchaseDocumentType.Regular, Number = number, IssueTime = DateTime.Today, ServiceTime = DateTime.Today, PaymentTime = DateTime.Today.AddDays(7),
+                Supplier = delivery.Supplier, Currency = await Api<ICurrencyClient>().GetDefault(), DocumentNumber = numbering, PositionAmountCalculationType = PositionAmountCalculationType.Netto,
+                Positions = new List<ZalmeMex.ServiceInterfaces.PurchaseService.PurchaseDocumentPositionDto>
+                {
+                    new ZalmeMex.ServiceInterfaces.PurchaseService.PurchaseDocumentPositionDto { PositionOrder = 1, Name = "Towar B", Quantity = 1, NetUnitPriceInCurrency = 10m, NetValueInCurrency = 10m, TaxRate = rate, MeasurementUnit = await Api<IMeasurementUnitClient>().GetDefault() },
+                },
+            });
+            return number;
+        }
+
+        /// <summary>
+        /// ImportEdiCsvShippingDocumentDialogView: an EDI file as the server's reader (EdiCsvConverter.ImportDokument) parses it,
+        /// a header of 23 columns and a position of 11, ';'-separated; the warehouse code it names is a logistic unit feature.
+        /// </summary>
+        private static async Task<string> ImportEdiCsvFile(string external)
+        {
+            var features = Api<ILogisticUnitFeatureClient>();
+            if (!(await features.List()).Any(f => f.Reference == "EDI-B"))
+                await features.Create(new LogisticUnitFeatureDto { Reference = "EDI-B", Name = "EDI B" });
+            var unit = await Api<IMeasurementUnitClient>().GetDefault();
+            var head = new[] { "H", external, external, DateTime.Today.ToString("yyyyMMdd"), DateTime.Today.AddDays(1).ToString("yyyyMMdd"), "1200", "", external + "-R", "Odbiorca EDI", "Jan Nowak",
+                "Morska 5", "", "", "81-001", "Gdynia", "PL", "500600700", "", "", external, "kurier", "EDI-B", "" };
+            var position = new[] { "P", external, "1", _data.Material.Reference, "", "2", unit.Description, "EDI-B", "", "", "" };
+            return WriteFile("viewsB-edi.csv", string.Join(";", head) + Environment.NewLine + string.Join(";", position));
+        }
+
+        /// <summary>AuditDocumentEditView: the audit numbering a user defines in the settings before the first audit; the caller takes its next number.</summary>
+        private static async Task<DocumentNumberDto> AuditNumbering()
+        {
+            var numbers = Api<IDocumentNumberClient>();
+            if ((await numbers.List(new DocumentNumberFilterDto { BaseNumbers = true, IncludeAllTypes = false, Types = { DocumentType.Audit } })).Count == 0)
+                await numbers.Create(new DocumentNumberDto { DocumentType = DocumentType.Audit, DocumentName = "AUD", ActualPattern = "[Name]/[Year]/[Number]", ResetYearly = true, Parent = new DocumentNumberDto() });
+            return await NumberClientHelper.GetUserBaseType(DocumentType.Audit);
+        }
+
+        /// <summary>
+        /// WarehouseJpkWizardView / InvoiceJpkWizardView: the file names the company of the first site, whose data a user enters
+        /// first (the start-up wizard's site page): name, NIP and the address with house number, province, county and commune.
+        /// </summary>
+        private static ViewProbe CompanyData(ViewProbe probe)
+        {
+            var before = probe.Before;
+            probe.Before = async form =>
+            {
+                string Or(string value, string given) => string.IsNullOrEmpty(value) ? given : value;
+                var sites = Api<ISiteClient>();
+                var site = (await sites.List()).FirstOrDefault() ?? new SiteDto { NameLine1 = "ZalmeMex", Address = new AddressDto() };
+                site.Nip = Or(site.Nip, "525-000-00-28");
+                var a = site.Address;
+                a.Street = Or(a.Street, "Polna");
+                a.HomeNumber = Or(a.HomeNumber, "1");
+                a.PostalCode = Or(a.PostalCode, "00-001");
+                a.City = Or(a.City, "Warszawa");
+                a.Province = Or(a.Province, "mazowieckie");
+                a.County = Or(a.County, "Warszawa");
+                a.Commune = Or(a.Commune, "Warszawa");
+                if (site.Id == 0)
+                    await sites.Create(site);
+                else
+                    await sites.Update(site.Id, site);
+                await before(form);
+            };
+            return probe;
         }
     }
 }

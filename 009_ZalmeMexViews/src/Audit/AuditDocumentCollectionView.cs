@@ -274,7 +274,7 @@ namespace ZalmeMex.Views.Audit
             {
                 // The number is requested before the dialog opens, so the user sees it while the
                 // document is being created.
-                var number = (await NumberClientHelper.GetUserBaseType(DocumentType.AuditDocument)).Next;
+                var number = (await NumberClientHelper.GetUserBaseType(DocumentType.Audit)).Next;
                 form.DataSource = new ServiceInterfaces.Audit.AuditDocumentDto
                 {
                     PlannedDate = System.DateTime.Now, IssueDate = System.DateTime.Now, Number = number

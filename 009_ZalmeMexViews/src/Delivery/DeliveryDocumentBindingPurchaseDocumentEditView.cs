@@ -5,11 +5,12 @@ using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.ServiceInterfaces.DeliveryService;
 using ZalmeMex.ServiceInterfaces.PurchaseService;
 using ZalmeMex.Views.BaseViews;
+using ZalmeMex.Views.Helpers;
 
 namespace ZalmeMex.Views.Delivery
 {
     /// <summary>
-    /// Binds a delivery document to one of the purchase documents of its supplier; the link is stored with the details of the delivery.
+    /// Binds a delivery document to one of the purchase documents of its supplier; the server links them (and the purchase number becomes the delivery's invoice number).
     /// </summary>
     public partial class DeliveryDocumentBindingPurchaseDocumentEditView : BaseEditView<DeliveryDocumentDto>
     {
@@ -29,7 +30,8 @@ namespace ZalmeMex.Views.Delivery
 
         protected override async Task PerformSaveAsync()
         {
-            await ClientProvider.Provide<IDeliveryDocumentClient>().UpdateDetails(DataSource.Id, DataSource);
+            ValidationHelper.ValidateNotNull(DataSource.PurchaseDocument);
+            await ClientProvider.Provide<IDeliveryDocumentClient>().AssignPurchaseDocument(DataSource.Id, DataSource.PurchaseDocument.Id);
         }
 
         protected override Task PerformUpdateAsync()

@@ -2,7 +2,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Common.Enums.Delivery;
 using ZalmeMex.ServiceInterfaces.DeliveryService;
+using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.Views.BaseViews;
 
 namespace ZalmeMex.Views.Delivery
@@ -35,6 +37,17 @@ namespace ZalmeMex.Views.Delivery
         protected override async Task PerformSaveAsync()
         {
             DataSource.Positions = (List<DeliveryDocumentPositionDto>) bindingSourceItems.DataSource;
+            // The server books what the logistic units of a position bring in: one unit of the quantity
+            // received, on the place the server suggests for the material.
+            foreach (var position in DataSource.Positions.Where(x => x.Quantity > 0))
+            {
+                var place = (await ClientProvider.Provide<IPlaceClient>().DeliverySuggested(position.Material.Id, null, DeliveryPlaceSuggestStrategy.DefaultPalletLocation)).FirstOrDefault();
+                position.LogisticUnits = new List<LogisticUnitDto>
+                {
+                    new LogisticUnitDto { Material = position.Material, Quantity = position.Quantity, NetUnitPrice = position.NetUnitPrice, PlaceReference = place?.Reference, Owner = DataSource.Owner },
+                };
+            }
+
             await ClientProvider.Provide<IDeliveryDocumentClient>().Receive(DataSource.Id, DataSource);
         }
 

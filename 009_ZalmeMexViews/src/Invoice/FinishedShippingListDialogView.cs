@@ -10,7 +10,7 @@ using ZalmeMex.Views.Helpers;
 namespace ZalmeMex.Views.Invoice
 {
     /// <summary>
-    /// The completed shipping documents that have no sales document yet; the checked ones become one sales document.
+    /// The closed (released) shipping documents that have no sales document yet; the checked ones become one sales document.
     /// </summary>
     public partial class FinishedShippingListDialogView : BaseDialogView
     {
@@ -33,7 +33,7 @@ namespace ZalmeMex.Views.Invoice
                 var documents = await ClientProvider.Provide<IShippingDocumentClient>().FindAll(new ShippingDocumentFilterDto
                 {
                     IncludeAllStatuses = false,
-                    Statuses = new List<DocumentStatus> { DocumentStatus.Completed },
+                    Statuses = new List<DocumentStatus> { DocumentStatus.Closed },
                     IncludeOnlyInvoiced = false,
                     IncludeAllTypes = true,
                     IncludeAllDefinitions = true,

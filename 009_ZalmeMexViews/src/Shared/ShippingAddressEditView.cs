@@ -1,5 +1,6 @@
 using System.Threading.Tasks;
 using DevExpress.XtraEditors.Controls;
+using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Cache;
@@ -32,6 +33,20 @@ namespace ZalmeMex.Views.Shared
         protected override async Task InitializeViewAsync()
         {
             lookUpEditCountry.Properties.DataSource = await ViewCache.GetCountries();
+        }
+
+        /// <summary>
+        /// As a dialog of its own (a recipient's address list), the address is stored here: the list
+        /// links the recipient to its addresses by their ids.
+        /// </summary>
+        protected override async Task PerformSaveAsync()
+        {
+            DataSource.Id = await ClientProvider.Provide<IShippingAddressClient>().Create(DataSource);
+        }
+
+        protected override Task PerformUpdateAsync()
+        {
+            return ClientProvider.Provide<IShippingAddressClient>().Update(DataSource.Id, DataSource);
         }
 
         private void LookUpEditCountryOnEditValueChanging(object sender, ChangingEventArgs e)

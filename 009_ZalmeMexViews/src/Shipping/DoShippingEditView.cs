@@ -1,7 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.ShipmentService;
 using ZalmeMex.Views.BaseViews;
 
@@ -23,18 +25,26 @@ namespace ZalmeMex.Views.Shipping
 
         protected override async Task InitializeViewAsync()
         {
-            var positions = await ClientProvider.Provide<IShippingDocumentClient>().Positions(DataSource.Id);
-            foreach (var position in positions.Where(x => x.Quantity == null))
-            {
-                position.Quantity = position.PlannedQuantity;
-            }
-
-            bindingSourceItems.DataSource = positions.OrderBy(x => x.PositionOrder).ToList();
+            // The server proposes the logistic units each position is released from (as the list's release does).
+            var positions = (await ClientProvider.Provide<IShippingDocumentClient>().PreviewDocumentWithUnits(DataSource.Id, new LogisticUnitAdviserParamsDto())).Positions.OrderBy(x => x.PositionOrder).ToList();
+            positions.ForEach(x => x.ShippingDocument = null);
+            bindingSourceItems.DataSource = positions;
         }
 
         protected override async Task PerformSaveAsync()
         {
             DataSource.Positions = (List<ShippingDocumentPositionDto>) bindingSourceItems.DataSource;
+            // The quantity entered is taken from the units proposed, in their order.
+            foreach (var position in DataSource.Positions)
+            {
+                var left = position.Quantity ?? 0;
+                foreach (var unit in position.LogisticUnits)
+                {
+                    unit.ShippingQuantity = Math.Min(unit.ShippingQuantity ?? 0, left);
+                    left -= unit.ShippingQuantity.Value;
+                }
+            }
+
             await ClientProvider.Provide<IShippingDocumentClient>().Release(DataSource);
         }
 

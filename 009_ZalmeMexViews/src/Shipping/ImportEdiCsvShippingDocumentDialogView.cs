@@ -29,7 +29,7 @@ namespace ZalmeMex.Views.Shipping
         {
             lookUpEditOwner.Properties.DisplayMember = nameof(SupplierDto.Name);
             lookUpEditOwner.Properties.DataSource = await ViewCache.GetOwnersAsync();
-            textEditDocumentNumber.EditValue = (await NumberClientHelper.GetUserBaseType(DocumentType.OutcomeDocument))?.Next;
+            textEditDocumentNumber.EditValue = (await NumberClientHelper.GetUserBaseType(DocumentType.ShippingDocument))?.Next;
         }
 
         private void ButtonEditFileOnButtonClick(object sender, ButtonPressedEventArgs e)

@@ -145,7 +145,9 @@ namespace ZalmeMex.Tests.Desktop
         {
             using var desktop = new DesktopClientTests();
             await desktop.Profile();
-            return desktop.HarnessOutput(null, new[] { "ViewsGroup" + group }).Split('\n').Select(l => l.Trim().Split(' '))
+            // PROBE_VIEWS (names, space-separated) probes only those views of the group, while one is being worked on.
+            var only = (Environment.GetEnvironmentVariable("PROBE_VIEWS") ?? "").Split(' ', StringSplitOptions.RemoveEmptyEntries);
+            return desktop.HarnessOutput(null, new[] { "ViewsGroup" + group }.Concat(only).ToArray()).Split('\n').Select(l => l.Trim().Split(' '))
                 .Where(l => l.Length > 1 && (l[0] == "ok" || l[0] == "fail")).ToDictionary(l => l[1], l => string.Join(" ", l));
         }
 

@@ -14,7 +14,6 @@ namespace ZalmeMex.Tests.Desktop
     {
         private static readonly Lazy<Task<Dictionary<string, string>>> Lines = new Lazy<Task<Dictionary<string, string>>>(() => DesktopClientTests.ProbeViews("A"));
 
-        // ChoosePlaceStrategyView passes alone but not after group B on the shared server (the site it reads back).
         public static TheoryData<string> Views => new TheoryData<string>
         {
             "SiteEditView", "WorkerConfigEditView", "CustomLineFunctionEditView", "ExportOptionsEditView",
@@ -23,7 +22,7 @@ namespace ZalmeMex.Tests.Desktop
             "LogisticUnitFilterEditView", "MovementDocumentFilterEditView", "ProductionDocumentFilterEditView", "ShippingDocumentFilterEditView", "ShippingDocumentPositionFilterEditView", "ShippingPositionItemFilterEditView",
             "SingleParamDialogView", "SearchEditView", "ChooseWhenNoWarehouseDialogView", "SupplierListDialogView", "LicenceExceedingForm", "ExceptionDialogView",
             "CourierSettingsEditView", "DhlConfigEditView", "GeisConfigEditView", "GelConfigEditView", "InPostConfigEditView", "PolishPostConfigEditView", "SuusConfigEditView", "TorritorConfigEditView",
-            "WarehouseWizardView", "SupplierWizardView", "RecipientWizardView", "MaterialWizardView", "MaterialSideProductEditView", "SelectWarehousesDialogView",
+            "ChoosePlaceStrategyView", "WarehouseWizardView", "SupplierWizardView", "RecipientWizardView", "MaterialWizardView", "MaterialSideProductEditView", "SelectWarehousesDialogView",
             "SetupForm", "ApplicationUpdateDialogView", "WaitForm",
         };
 

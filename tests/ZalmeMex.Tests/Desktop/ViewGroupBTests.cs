@@ -14,17 +14,6 @@ namespace ZalmeMex.Tests.Desktop
     {
         private static readonly Lazy<Task<Dictionary<string, string>>> Lines = new Lazy<Task<Dictionary<string, string>>>(() => DesktopClientTests.ProbeViews("B"));
 
-        // Not yet opened headless to the end (they stop on missing data or an error dialog), so not in the
-        // theory: AuditDocumentEditView, DoDeliveryEditView, DoShippingEditView,
-        // ChooseRecipientAddressDialogView, ChooseRecipientAddressOrNewDialogView, CourierDocumentsEditView,
-        // DhlDocumentConfigEditView, GeisDocumentConfigEditView, ImportCourierDocumentsEditView,
-        // DeliveryDocumentBindingPurchaseDocumentEditView, WarehouseJpkWizardView,
-        // FinishedShippingListDialogView, InvoiceJpkWizardView, MalaKsiegowoscSettingsForm, PdfPrintViewer,
-        // ImportShoperLogisticUnitResourcessWizard, ImportEdiCsvShippingDocumentDialogView,
-        // ShippingReservationEditView, UserListDialogView, ContinuousStockTakingArchivingWizard,
-        // ContinuousStockTakingOpeningWizard, StockTakingBookingWizard,
-        // StockTakingDocumentPositionImportView, StockTakingOpeningWizard.
-        // StockTakingDocumentPositionEditView passes alone but not after the other groups on the shared server.
         public static TheoryData<string> Views => new TheoryData<string>
         {
             "AttachmentEditView",
@@ -61,6 +50,31 @@ namespace ZalmeMex.Tests.Desktop
             "EcommerceMaterialEditView",
             "FlatPackingListEditView",
             "PlaceListDialogView",
+            "AuditDocumentEditView",
+            "WarehouseJpkWizardView",
+            "InvoiceJpkWizardView",
+            "MalaKsiegowoscSettingsForm",
+            "DoDeliveryEditView",
+            "DoShippingEditView",
+            "DeliveryDocumentBindingPurchaseDocumentEditView",
+            "ShippingReservationEditView",
+            "FinishedShippingListDialogView",
+            "ImportEdiCsvShippingDocumentDialogView",
+            "CourierDocumentsEditView",
+            "DhlDocumentConfigEditView",
+            "GeisDocumentConfigEditView",
+            "ImportCourierDocumentsEditView",
+            "ChooseRecipientAddressDialogView",
+            "ChooseRecipientAddressOrNewDialogView",
+            "PdfPrintViewer",
+            "ImportShoperLogisticUnitResourcessWizard",
+            "UserListDialogView",
+            "StockTakingDocumentPositionEditView",
+            "StockTakingOpeningWizard",
+            "StockTakingBookingWizard",
+            "ContinuousStockTakingOpeningWizard",
+            "ContinuousStockTakingArchivingWizard",
+            "StockTakingDocumentPositionImportView",
         };
 
         [Theory]

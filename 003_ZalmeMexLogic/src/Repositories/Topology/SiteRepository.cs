@@ -9,6 +9,10 @@ using ZalmeMex.Infrastructure.Repositories.Hibernate;
 
 namespace ZalmeMex.Logic.Repositories.Topology
 {
+    /// <summary>
+    /// Sites come in the order they were made (by Id), so the first one, the current site, stays the
+    /// same whatever rows were updated since.
+    /// </summary>
     public class SiteRepository : HibernateRepository<Site>
     {
         public SiteRepository(UnitOfWorkFactory factory) : base(factory)
@@ -21,7 +25,7 @@ namespace ZalmeMex.Logic.Repositories.Topology
         public new Task<IList<Site>> FindAllAsync()
         {
             // A left join keeps sites that have no address.
-            var where = DetachedCriteria.For<Site>().CreateAlias("Address", "a", JoinType.LeftOuterJoin);
+            var where = DetachedCriteria.For<Site>().CreateAlias("Address", "a", JoinType.LeftOuterJoin).AddOrder(Order.Asc("Id"));
             return base.FindAllAsync(where);
         }
 
@@ -31,13 +35,13 @@ namespace ZalmeMex.Logic.Repositories.Topology
         /// </summary>
         public Site FindFirstWithAddress()
         {
-            var where = DetachedCriteria.For<Site>().CreateAlias("Address", "a", JoinType.LeftOuterJoin);
+            var where = DetachedCriteria.For<Site>().CreateAlias("Address", "a", JoinType.LeftOuterJoin).AddOrder(Order.Asc("Id"));
             return base.FindFirst(where);
         }
 
         public async Task<Site> FindFirstWithAddressAsync()
         {
-            var where = DetachedCriteria.For<Site>().CreateAlias("Address", "a", JoinType.LeftOuterJoin);
+            var where = DetachedCriteria.For<Site>().CreateAlias("Address", "a", JoinType.LeftOuterJoin).AddOrder(Order.Asc("Id"));
             // Passes no cancellation token, so this lookup cannot be cancelled.
             return await base.FindFirstAsync(where, CancellationToken.None);
         }

@@ -322,7 +322,7 @@ namespace ZalmeMex.Api.Controllers.Catalogs
         /// constructor.
         /// </summary>
         [HttpPost("shoper/import-logistic-units")]
-        public Task<ActionResult<Unit>> ShoperImportLogisticUnit(ShoperConfigDto config)
+        public Task<ActionResult<Unit>> ShoperImportLogisticUnit([FromBody] ShoperConfigDto config)
         {
             return HandleMediatorRequest(new ShoperImportLogisticUnitResourcesCommand {Config = config});
         }
@@ -331,7 +331,7 @@ namespace ZalmeMex.Api.Controllers.Catalogs
         /// This POST triggers a materials download from Shoper and returns Unit.
         /// </summary>
         [HttpPost("shoper/import-materials")]
-        public Task<ActionResult<Unit>> ShoperImportMaterials(ShoperConfigDto config)
+        public Task<ActionResult<Unit>> ShoperImportMaterials([FromBody] ShoperConfigDto config)
         {
             return HandleMediatorRequest(new ShoperDownloadMaterialsCommand{Config = config});
         }

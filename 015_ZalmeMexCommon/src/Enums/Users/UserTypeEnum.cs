@@ -2,8 +2,8 @@ namespace ZalmeMex.Common.Enums.Users
 {
     public enum UserTypeEnum
     {
-        Role,
         Employee,
+        Role,
         Contractor,
         Mobile,
         Wms

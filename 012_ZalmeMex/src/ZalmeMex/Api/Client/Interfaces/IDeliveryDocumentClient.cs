@@ -94,6 +94,9 @@ namespace ZalmeMex.Api.Client.Interfaces
         [Get("/delivery-documents/{id}/editable")]
         Task<bool> Editable(long id);
 
+        [Put("/delivery-documents/{id}/assign-purchase-document")]
+        Task AssignPurchaseDocument(long id, [Body] long purchaseDocumentId);
+
         [Get("/delivery-documents/in-orders")]
         Task<ICollection<InOrderDto>> InOrders();
 

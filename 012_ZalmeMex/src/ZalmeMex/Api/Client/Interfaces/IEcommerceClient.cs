@@ -140,8 +140,7 @@ namespace ZalmeMex.Api.Client.Interfaces
         Task<string> ShoperTest(ShoperConfigDto config);
 
         /// <summary>
-        /// The configuration has no Body attribute, so on this POST Refit sends it as query
-        /// parameters rather than as a body.
+        /// The configuration has no Body attribute; on this POST Refit sends it as the body.
         /// </summary>
         [Post("/e-commerce/shoper/import-logistic-units")]
         Task ShoperImportLogisticUnit(ShoperConfigDto config);
