@@ -456,26 +456,11 @@ namespace Desktop.Harness
         }
 
         /// <summary>
-        /// ShippingDocumentEditView / CourierDocumentEditView: the dialog lists the addresses the API keeps for the
-        /// recipient. The server attaches stored addresses by id, so two are stored and attached first (once).
+        /// ShippingDocumentEditView / CourierDocumentEditView: the dialog lists the addresses the API keeps for the recipient.
         /// </summary>
         private static ViewProbe ChooseRecipientAddress<TForm>(Func<IList<ShippingAddressDto>, TForm> open, Func<TForm, ShippingAddressDto> result) where TForm : Form
         {
-            IList<ShippingAddressDto> addresses = null;
-            var probe = Pick(ViewProbe.Dialog<TForm>(() => null, "Result.Name", null, f => result(f)?.Name), () => addresses.Last().Name, "Name");
-            probe.Open = async () =>
-            {
-                var recipientId = _data.ShippingDocuments[0].Recipient.Id;
-                var recipients = Api<IRecipientClient>();
-                if ((await recipients.ShippingAddresses(recipientId)).Count == 0)
-                {
-                    for (var i = 1; i <= 2; i++)
-                        await recipients.AddShippingAddress(recipientId, await Api<IShippingAddressClient>().Create(new ShippingAddressDto { Name = _data.PlaceReference + " magazyn " + i, Street = "Długa " + i, PostalCode = "80-001", City = "Gdańsk" }));
-                }
-                addresses = await recipients.ShippingAddresses(recipientId);
-                return open(addresses);
-            };
-            return probe;
+            return Pick(ViewProbe.Dialog<TForm>(() => open(_data.Addresses), "Result.Name", null, f => result(f)?.Name), () => _data.Addresses.Last().Name, "Name");
         }
 
         /// <summary>
@@ -781,7 +766,7 @@ namespace Desktop.Harness
             public string PlaceReference;
             public MaterialDto Material;
             public long DeliveryId, NewDeliveryId, DeliveryOrderId, ShippingId, NewShippingId, ShippingOrderId, LogisticUnitId, CourierId, ProductionId;
-            public string DeliveryOrderNumber, ShippingOrderNumber, PurchaseNumber;
+            public string DeliveryOrderNumber, ShippingOrderNumber;
             public List<ShippingAddressDto> Addresses;
             public List<ShippingDocumentDto> ShippingDocuments;
             public List<MaterialPriceDto> Prices;
@@ -807,7 +792,7 @@ namespace Desktop.Harness
                 // The numberings the settings define before these documents are made.
                 var numbers = Api<IDocumentNumberClient>();
                 var defined = await numbers.List(new DocumentNumberFilterDto());
-                foreach (var type in new[] { DocumentType.StockTaking, DocumentType.ContinuousStockTaking, DocumentType.ProductionDocument, DocumentType.CourierDocument, DocumentType.AuditDocument })
+                foreach (var type in new[] { DocumentType.StockTaking, DocumentType.ContinuousStockTaking, DocumentType.ProductionDocument, DocumentType.CourierDocument })
                 {
                     if (!defined.Any(n => n.DocumentType == type && n.Definition == null))
                         await numbers.Create(new DocumentNumberDto { DocumentType = type, DocumentName = type.ToString().Substring(0, 3).ToUpperInvariant(), ActualPattern = "[Name]/[Year]/[Number]", ResetYearly = true, Parent = new DocumentNumberDto() });
@@ -846,11 +831,15 @@ namespace Desktop.Harness
                     Reference = prefix + "-R", Name = prefix + " odbiorca",
                     Address = new AddressDto { Street = "Polna", HomeNumber = "1", PostalCode = "00-001", City = "Warszawa", Country = "PL" },
                 });
-                await recipients.UpdateShippingAddresses(recipientId, new List<ShippingAddressDto>
+                // As RecipientEditView stores them: each address through its own edit view, then the list by ids.
+                var addresses = new List<ShippingAddressDto>
                 {
                     new ShippingAddressDto { Name = prefix + " magazyn 1", Street = "Długa 1", PostalCode = "80-001", City = "Gdańsk" },
                     new ShippingAddressDto { Name = prefix + " magazyn 2", Street = "Krótka 2", PostalCode = "30-001", City = "Kraków" },
-                });
+                };
+                foreach (var address in addresses)
+                    address.Id = await Api<IShippingAddressClient>().Create(address);
+                await recipients.UpdateShippingAddresses(recipientId, addresses);
                 data.Addresses = (await recipients.ShippingAddresses(recipientId)).ToList();
                 var recipient = await recipients.Get(recipientId);
                 var shippings = Api<IShippingDocumentClient>();
