@@ -100,7 +100,8 @@ namespace ZalmeMex.Api.Helpers
 				ChromeExe = main.GetValue("ChromeExe", ""),
 				DownloadChromeLocal = main.GetValue("DownloadChromeLocal", ""),
 				NbpAddress = main.GetValue("NbpAddress", "https://www.nbp.pl"),
-				TemplateServerAddress = main.GetValue("TemplateServerAddress", "https://manager.example/")
+				TemplateServerAddress = main.GetValue("TemplateServerAddress", "https://manager.example/"),
+				GusServiceAddress = main.GetValue("GusServiceAddress", new LocalSettings().GusServiceAddress)
 			};
 
 			var apiUrls = System.Environment.GetEnvironmentVariable("WMS_API_URLS");

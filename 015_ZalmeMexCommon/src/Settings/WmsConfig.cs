@@ -31,5 +31,10 @@ namespace ZalmeMex.Common.Settings
         /// Address of the vendor's server that hands out the predefined report templates.
         /// </summary>
         public string TemplateServerAddress { get; set; }
+
+        /// <summary>
+        /// Address of the GUS registry search service (BIR) for the company look-up by NIP.
+        /// </summary>
+        public string GusServiceAddress { get; set; }
     }
 }

@@ -166,17 +166,6 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C06_the_gus_lookup_the_clients_call_is_not_served_by_the_api()
-        {
-            // The registry is reached only by the desktop client (GusHelper); no action serves
-            // recipients/gus or suppliers/gus, which the web pages call.
-            var recipients = await Catalog.Client<IRecipientClient>();
-            var suppliers = await Catalog.Client<ISupplierClient>();
-            await Assert.ThrowsAnyAsync<WmsException>(() => recipients.GetFromGus("5260250274"));
-            await Assert.ThrowsAnyAsync<WmsException>(() => suppliers.GetFromGus("5260250274"));
-        }
-
-        [Fact]
         public async Task C07_crm_entries_are_kept_per_recipient()
         {
             var recipients = await Catalog.Client<IRecipientClient>();

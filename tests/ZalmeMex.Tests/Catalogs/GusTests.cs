@@ -1,9 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Sockets;
+using System.Text.Json.Nodes;
 using System.Threading;
+using System.Threading.Tasks;
 using Xunit;
+using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Common.Exceptions;
 using ZalmeMex.Tests.Desktop;
 
 namespace ZalmeMex.Tests.Catalogs
@@ -11,7 +16,8 @@ namespace ZalmeMex.Tests.Catalogs
     /// <summary>
     /// C06 as the desktop client does it: the desktop harness (tests/Desktop.Harness/Gus.cs) runs the registry
     /// helper of the recipient and supplier edit views under Mono against the GUS stand-in (stubs/Gus), whose
-    /// address it puts in the workstation settings.
+    /// address it puts in the workstation settings; and as the web pages do it, through the API, whose
+    /// setting GusServiceAddress names the stand-in.
     /// </summary>
     public class GusTests : IDisposable
     {
@@ -43,6 +49,24 @@ namespace ZalmeMex.Tests.Catalogs
 
             Assert.StartsWith("refused ", refused);
             Assert.Contains("FaultException: Nieprawidłowy klucz użytkownika", refused);
+        }
+
+        [Fact]
+        public async Task C06_the_api_looks_a_company_up_in_the_registry_for_the_web_pages()
+        {
+            using var gus = new GusStandIn("YOUR_GUS_API_KEY");
+            using var server = ApiServer.Start(gus.ApiEnvironment());
+            await server.Client().ApiClientFactory.Create<ISetupClient>().Setup(ApiServer.AdminLogin, ApiServer.AdminPassword);
+            var recipients = server.AdminClient().ApiClientFactory.Create<IRecipientClient>();
+
+            var recipient = await recipients.GetFromGus("778-301-24-53");
+            var supplier = await server.AdminClient().ApiClientFactory.Create<ISupplierClient>().GetFromGus("7783012453");
+
+            Assert.Equal("HURTOWNIA METALI POLMET SPÓŁKA Z OGRANICZONĄ ODPOWIEDZIALNOŚCIĄ", recipient.Name);
+            Assert.Equal("Poznań 12/3", recipient.Address.City + " " + recipient.Address.HomeNumber);
+            Assert.Equal(recipient.Name, supplier.Name);
+            var none = await Assert.ThrowsAnyAsync<WmsException>(() => recipients.GetFromGus("5210447632"));
+            Assert.Contains("recipients/gus", none.Message);
         }
 
         public void Dispose() => _desktop.Dispose();
@@ -82,6 +106,18 @@ namespace ZalmeMex.Tests.Catalogs
                     }
                 }
                 throw new TimeoutException("The GUS stand-in did not answer");
+            }
+
+            /// <summary>The API's settings with GusServiceAddress pointing at the stand-in, whose certificate the API trusts.</summary>
+            public IDictionary<string, string> ApiEnvironment()
+            {
+                var config = Directory.CreateDirectory(Path.Combine(_certificates, "configuration")).FullName;
+                foreach (var file in Directory.GetFiles(Path.Combine(DesktopClientTests.Root, "007_ZalmeMexApi", "configuration")))
+                    File.Copy(file, Path.Combine(config, Path.GetFileName(file)));
+                var main = JsonNode.Parse(File.ReadAllText(Path.Combine(config, "main.json")));
+                main["GusServiceAddress"] = Address;
+                File.WriteAllText(Path.Combine(config, "main.json"), main.ToJsonString());
+                return new Dictionary<string, string> { ["WMS_CONFIG_DIR"] = config, ["SSL_CERT_FILE"] = Certificate };
             }
 
             public void Dispose()

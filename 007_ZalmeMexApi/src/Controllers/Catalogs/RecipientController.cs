@@ -42,6 +42,16 @@ namespace ZalmeMex.Api.Controllers.Catalogs
         }
 
         /// <summary>
+        /// A new recipient filled from the GUS registry; 404 when the registry holds no such tax number.
+        /// </summary>
+        [HttpGet("gus")]
+        public async Task<ActionResult<RecipientDto>> GetFromGus([FromQuery] string taxNumber)
+        {
+            var result = await HandleMediatorRequest<RecipientDto>(new RecipientFromGusQuery(taxNumber));
+            return result.Result == null && result.Value == null ? NotFound() : result;
+        }
+
+        /// <summary>
         /// Responds with the new recipient's id as produced by the create handler.
         /// </summary>
         [HttpPost]

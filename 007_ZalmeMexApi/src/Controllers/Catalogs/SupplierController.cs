@@ -59,6 +59,16 @@ namespace ZalmeMex.Api.Controllers.Catalogs
             return HandleMediatorRequest<SupplierListDto>(new SuppliersQuery(filterDto));
         }
 
+        /// <summary>
+        /// A new supplier filled from the GUS registry; 404 when the registry holds no such tax number.
+        /// </summary>
+        [HttpGet("gus")]
+        public async Task<ActionResult<SupplierDto>> GetFromGus([FromQuery] string taxNumber)
+        {
+            var result = await HandleMediatorRequest<SupplierDto>(new SupplierFromGusQuery(taxNumber));
+            return result.Result == null && result.Value == null ? NotFound() : result;
+        }
+
         [HttpGet("{id:long}")]
         public Task<ActionResult<SupplierDto>> Get(long id)
         {

@@ -1,4 +1,3 @@
-using DevExpress.XtraEditors;
 using System;
 using System.IO;
 using System.Linq;
@@ -27,6 +26,15 @@ namespace ZalmeMex.Views.Helpers.Gus
         /// </summary>
         public static GusDataDto GetGusData(string nip)
         {
+            return GetGusData(nip, LocalSettings.Read().GusServiceAddress);
+        }
+
+        /// <summary>
+        /// The same look-up against the registry at the given address (the API passes its own
+        /// setting GusServiceAddress).
+        /// </summary>
+        public static GusDataDto GetGusData(string nip, string serviceAddress)
+        {
             // Strips every non-digit, so "123-456-78-90" becomes "1234567890"; a null argument
             // throws here, before the try.
             nip = Regex.Replace(nip, "[^0-9]", "");
@@ -37,12 +45,15 @@ namespace ZalmeMex.Views.Helpers.Gus
             binding.Security.Mode = SecurityMode.Transport;
             binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
             binding.MessageEncoding = WSMessageEncoding.Mtom;
-            EndpointAddress address = new EndpointAddress(LocalSettings.Read().GusServiceAddress);
+            EndpointAddress address = new EndpointAddress(serviceAddress);
             UslugaBIRzewnPublClient client = new UslugaBIRzewnPublClient(binding, address);
             string sessionId = string.Empty;
             try
             {
+#if NETFRAMEWORK
+                // A client endpoint has no ListenUri on .NET (the API links this file).
                 client.Endpoint.ListenUri = address.Uri;
+#endif
                 client.Open();
                 // The session id must be captured before any search so the finally block can sign
                 // out.

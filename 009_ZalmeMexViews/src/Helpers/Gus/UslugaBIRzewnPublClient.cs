@@ -15,6 +15,8 @@ namespace ZalmeMex.Views.Helpers.Gus
         {
         }
 
+#if NETFRAMEWORK
+        // Endpoints named in a configuration file exist on .NET Framework only (the API links this file).
         public UslugaBIRzewnPublClient(string endpointConfigurationName)
             : base(endpointConfigurationName)
         {
@@ -29,6 +31,7 @@ namespace ZalmeMex.Views.Helpers.Gus
             : base(endpointConfigurationName, remoteAddress)
         {
         }
+#endif
 
         public UslugaBIRzewnPublClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress)
             : base(binding, remoteAddress)
