@@ -591,44 +591,10 @@ namespace Desktop.Harness
         }
 
         /// <summary>The shops' stand-in (stubs/ShopServices, built with the tests) on a free port, ended with the harness; its address.</summary>
-        private static async Task<string> StartShopStandIn()
+        private static Task<string> StartShopStandIn()
         {
-            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            var folder = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            var configuration = folder.Parent.Name;
-            while (!File.Exists(Path.Combine(folder.FullName, "ZalmeMex.sln")))
-                folder = folder.Parent;
-            var stand = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("dotnet", "ShopServices.dll --Http:Port=" + port)
-            {
-                WorkingDirectory = Path.Combine(folder.FullName, "stubs", "ShopServices", "bin", configuration, "net10.0"),
-                UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true,
-            });
-            stand.OutputDataReceived += (s, e) => { };
-            stand.ErrorDataReceived += (s, e) => { };
-            stand.BeginOutputReadLine();
-            stand.BeginErrorReadLine();
-            AppDomain.CurrentDomain.ProcessExit += (s, e) =>
-            {
-                if (!stand.HasExited)
-                    stand.Kill();
-            };
-            var url = "http://127.0.0.1:" + port;
-            for (var i = 0; ; i++)
-            {
-                try
-                {
-                    using (var web = new System.Net.WebClient())
-                        await web.DownloadStringTaskAsync(url + "/admin/shoper/statuses");
-                    return url;
-                }
-                catch (System.Net.WebException) when (i < 100 && !stand.HasExited)
-                {
-                    await Task.Delay(100);
-                }
-            }
+            var port = FreePort();
+            return StartStandIn("ShopServices", "--Http:Port=" + port, port, "/admin/shoper/statuses", 100);
         }
 
         /// <summary>
@@ -654,24 +620,32 @@ namespace Desktop.Harness
         }
 
         /// <summary>The carriers' stand-in (stubs/CarrierServices) on free ports, ended with the harness; its http address.</summary>
-        private static async Task<string> StartCarrierStandIn()
+        private static Task<string> StartCarrierStandIn()
         {
-            var ports = new int[2];
-            for (var i = 0; i < ports.Length; i++)
-            {
-                var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-                listener.Start();
-                ports[i] = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
-                listener.Stop();
-            }
+            int http = FreePort(), https = FreePort();
+            var certificates = Path.Combine(Path.GetTempPath(), "zalmemex-carriers-" + Guid.NewGuid().ToString("N"));
+            return StartStandIn("CarrierServices", $"--Http:Port={http} --Https:Port={https} --Https:CertificateDirectory={certificates}", http, "/admin/parcels", 150);
+        }
+
+        private static int FreePort()
+        {
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        /// <summary>A stand-in of stubs/ (built with the tests) started on the given port, ended with the harness; its address once it answers.</summary>
+        private static async Task<string> StartStandIn(string name, string arguments, int port, string ready, int tries)
+        {
             var folder = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
             var configuration = folder.Parent.Name;
             while (!File.Exists(Path.Combine(folder.FullName, "ZalmeMex.sln")))
                 folder = folder.Parent;
-            var certificates = Path.Combine(Path.GetTempPath(), "zalmemex-carriers-" + Guid.NewGuid().ToString("N"));
-            var stand = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("dotnet", $"CarrierServices.dll --Http:Port={ports[0]} --Https:Port={ports[1]} --Https:CertificateDirectory={certificates}")
+            var stand = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("dotnet", name + ".dll " + arguments)
             {
-                WorkingDirectory = Path.Combine(folder.FullName, "stubs", "CarrierServices", "bin", configuration, "net10.0"),
+                WorkingDirectory = Path.Combine(folder.FullName, "stubs", name, "bin", configuration, "net10.0"),
                 UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true,
             });
             stand.OutputDataReceived += (s, e) => { };
@@ -683,16 +657,16 @@ namespace Desktop.Harness
                 if (!stand.HasExited)
                     stand.Kill();
             };
-            var url = "http://127.0.0.1:" + ports[0];
+            var url = "http://127.0.0.1:" + port;
             for (var i = 0; ; i++)
             {
                 try
                 {
                     using (var web = new System.Net.WebClient())
-                        await web.DownloadStringTaskAsync(url + "/admin/parcels");
+                        await web.DownloadStringTaskAsync(url + ready);
                     return url;
                 }
-                catch (System.Net.WebException) when (i < 150 && !stand.HasExited)
+                catch (System.Net.WebException) when (i < tries && !stand.HasExited)
                 {
                     await Task.Delay(100);
                 }

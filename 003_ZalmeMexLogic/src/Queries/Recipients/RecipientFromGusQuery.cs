@@ -36,15 +36,21 @@ namespace ZalmeMex.Logic.Queries.Recipients
 		public Task<RecipientDto> Handle(RecipientFromGusQuery request, CancellationToken cancellationToken)
 		{
 			var dto = GusHelper.GetGusData(request.TaxNumber, _wmsConfig.GusServiceAddress);
-			if (dto is null) return Task.FromResult<RecipientDto>(null);
+			return Task.FromResult(dto is null ? null : FromGus(dto, request.TaxNumber));
+		}
 
+		/// <summary>
+		/// The contractor the registry data describes (the supplier look-up takes it over too).
+		/// </summary>
+		internal static RecipientDto FromGus(GusDataDto dto, string taxNumber)
+		{
 			var basic = dto.BasicGusData.dane.First();
 			var recipient = new RecipientDto
 			{
 				Reference = basic.Nazwa,
 				Name = basic.Nazwa,
 				Address = new AddressDto(),
-				CompanyDetail = new CompanyDetailDto { Nip = request.TaxNumber }
+				CompanyDetail = new CompanyDetailDto { Nip = taxNumber }
 			};
 			if (dto.PrivateGusData != null)
 			{
@@ -74,7 +80,7 @@ namespace ZalmeMex.Logic.Queries.Recipients
 				recipient.CompanyDetail.Phone = data.praw_numerTelefonu;
 				recipient.Address.Commune = data.praw_adSiedzGmina_Nazwa;
 			}
-			return Task.FromResult(recipient);
+			return recipient;
 		}
 	}
 }

@@ -1,10 +1,9 @@
-using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
 using ZalmeMex.Common.Settings;
 using ZalmeMex.Logic.Mediator;
-using ZalmeMex.ServiceInterfaces.Common;
+using ZalmeMex.Logic.Queries.Recipients;
 using ZalmeMex.ServiceInterfaces.SupplierService;
 using ZalmeMex.Views.Helpers.Gus;
 
@@ -38,41 +37,13 @@ namespace ZalmeMex.Logic.Queries.Suppliers
 			var dto = GusHelper.GetGusData(request.TaxNumber, _wmsConfig.GusServiceAddress);
 			if (dto == null) return Task.FromResult<SupplierDto>(null);
 
-			var basic = dto.BasicGusData.dane.First();
-			var supplier = new SupplierDto
+			// The same data as a recipient's; the supplier edit view leaves the commune out.
+			var contractor = RecipientFromGusQueryHandler.FromGus(dto, request.TaxNumber);
+			contractor.Address.Commune = null;
+			return Task.FromResult(new SupplierDto
 			{
-				Reference = basic.Nazwa,
-				Name = basic.Nazwa,
-				Address = new AddressDto(),
-				CompanyDetail = new CompanyDetailDto { Nip = request.TaxNumber }
-			};
-			if (dto.PrivateGusData != null)
-			{
-				var data = dto.PrivateGusData.dane;
-				supplier.Mail = data.fiz_adresEmail;
-				supplier.Address.Street = data.fiz_adSiedzUlica_Nazwa;
-				if (!string.IsNullOrEmpty(data.fiz_adSiedzNumerNieruchomosci))
-					supplier.Address.HomeNumber = data.fiz_adSiedzNumerNieruchomosci;
-				if (!string.IsNullOrEmpty(data.fiz_adSiedzNumerLokalu))
-					supplier.Address.HomeNumber += "/" + data.fiz_adSiedzNumerLokalu;
-				supplier.Address.PostalCode = basic.KodPocztowy;
-				supplier.Address.City = basic.Miejscowosc;
-				supplier.CompanyDetail.Phone = data.fiz_numerTelefonu;
-			}
-			if (dto.LimitedGusData != null)
-			{
-				var data = dto.LimitedGusData.dane;
-				supplier.Mail = data.praw_adresEmail;
-				supplier.Address.Street = data.praw_adSiedzUlica_Nazwa;
-				if (!string.IsNullOrEmpty(data.praw_adSiedzNumerNieruchomosci))
-					supplier.Address.HomeNumber = data.praw_adSiedzNumerNieruchomosci;
-				if (!string.IsNullOrEmpty(data.praw_adSiedzNumerLokalu))
-					supplier.Address.HomeNumber += "/" + data.praw_adSiedzNumerLokalu;
-				supplier.Address.PostalCode = basic.KodPocztowy;
-				supplier.Address.City = basic.Miejscowosc;
-				supplier.CompanyDetail.Phone = data.praw_numerTelefonu;
-			}
-			return Task.FromResult(supplier);
+				Reference = contractor.Reference, Name = contractor.Name, Mail = contractor.Mail, Address = contractor.Address, CompanyDetail = contractor.CompanyDetail
+			});
 		}
 	}
 }
