@@ -158,6 +158,10 @@ namespace ZalmeMex.Tests.Courier
             var document = await ShipAsync(CourierTypeEnum.Inpost, parcelNumbers: 1);
 
             Assert.False(string.IsNullOrEmpty(document.InPostId));
+
+            config.Token = "wrong";
+            await _configs.UpdateInPost(config);
+            Assert.Contains("Token is missing or invalid.", (await RefusedAsync<WmsException>(_client, CourierTypeEnum.Inpost)).Message);
         }
     
         [Fact]

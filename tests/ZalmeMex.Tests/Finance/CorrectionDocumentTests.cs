@@ -72,6 +72,30 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
+        public async Task FIN01_editing_a_shipping_correction_replaces_its_follow_up_documents()
+        {
+            var data = await FinanceData.Create();
+            var goods = await ShippedGoods.Create(data);
+            var corrections = data.Api<ICorrectionDocumentClient>();
+            var correction = await CorrectionOf(data, goods);
+            correction.Positions.Single(p => p.QuantityBefore == 3).PlannedQuantity = 2;
+            correction.Positions.Single(p => p.QuantityBefore == 2).PlannedQuantity = 3;
+            var id = await corrections.CreateCorrection(0, correction);
+
+            // The desk edits the row of its list, with the positions it loads.
+            correction = (await corrections.List(new CorrectionDocumentFilterDto { IncludeAllId = false, IdList = { id } })).Items.Single();
+            correction.Positions = await corrections.FindCorrectionPositions(id, false);
+            correction.Positions.Single(p => p.QuantityBefore == 3).PlannedQuantity = 1;
+            correction.Positions.Single(p => p.QuantityBefore == 2).PlannedQuantity = 5;
+            await corrections.UpdateCorrectionDocument(id, correction);
+
+            Assert.Equal(correction.Number + "/+", (await corrections.FindDeliveryDocumentOfCorrectionDocument(id)).Number);
+            Assert.Equal(correction.Number + "/-", (await corrections.FindShippingDocumentOfCorrectionDocument(id)).Number);
+            Assert.Equal(2m, Assert.Single(await corrections.FindDeliveryDocumentPositionsOfCorrectionDocument(id)).PlannedQuantity);
+            Assert.Equal(3m, Assert.Single(await corrections.FindShippingDocumentPositionsOfCorrectionDocument(id)).PlannedQuantity);
+        }
+
+        [Fact]
         public async Task FIN01_a_shipping_correction_is_paid_offered_to_handhelds_and_deleted()
         {
             var data = await FinanceData.Create();

@@ -48,6 +48,13 @@ namespace ZalmeMex.Tests.Finance
             Assert.Equal(-2.30m, saved.TaxValueInCurrency);
             Assert.Equal(-12.30m, saved.GrossValueInCurrency);
             Assert.Equal(91.98m, saved.GrossValueBeforeInCurrency);
+
+            // The edit corrects the second line too: both lines' tax is recorded.
+            correction.Id = id;
+            correction.Positions.First(p => p.QuantityBefore == 2).PlannedQuantity = 1;
+            await data.Api<IInvoiceClient>().UpdateCorrection(invoice.Id, correction);
+            saved = (await data.Api<IInvoiceClient>().FindCorrections(new CorrectionDocumentFilterDto { IncludeAllId = false, IdList = { id } })).Items.Single();
+            Assert.Equal(new decimal?[] { -35.50m, -4.34m, -39.84m }, new[] { saved.NetValueInCurrency, saved.TaxValueInCurrency, saved.GrossValueInCurrency });
             Assert.True((await data.Api<IInvoiceClient>().FindInvoiceById(invoice.Id)).IsCorrected);
             await Assert.ThrowsAsync<WmsException>(() => data.Api<IInvoiceClient>().Delete(invoice.Id));
         }

@@ -173,6 +173,9 @@ namespace ZalmeMex.Logic.Commands.Correction
                     // again as a new position further down.
                     foreach (var position in document.Positions)
                         await worker.Session.DeleteAsync(position, cancellationToken);
+
+                    // The deletes go to the database now: the documents saved below take the same numbers.
+                    await worker.Session.FlushAsync(cancellationToken);
                 }
 
                 // The number is taken from the sequence and the sequence's last number is

@@ -212,7 +212,8 @@ namespace ZalmeMex.Logic.Commands.Invoices
 					await _invoiceTaxRateRepository.DeleteAsync(taxRate, cancellationToken);
 				}
 				await SavePositions(request, existingDocument, cancellationToken, invoice);
-				await SaveTaxRates(request, existingDocument, cancellationToken);
+				existingDocument.TaxValueInCurrency = (await SaveTaxRates(request, existingDocument, cancellationToken)).Sum(x => x.TaxValueInCurrency);
+				existingDocument.TaxValue = existingDocument.TaxValueInCurrency * request.CorrectionDocumentDto.CurrencyExchangeRate;
 				existingDocument.GrossValueInCurrency = 0M;
 				existingDocument.GrossValue = 0M;
 				existingDocument.NetValueInCurrency = 0M;

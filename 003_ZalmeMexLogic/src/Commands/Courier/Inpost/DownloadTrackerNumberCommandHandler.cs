@@ -43,7 +43,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Inpost
                 var response = await client.ExecuteAsync(new RestRequest($"v1/shipments/{courierDocument.InPostId}", Method.GET), cancellationToken);
                 if (!response.IsSuccessful)
                 {
-                    throw new WmsException(ErrorMessages.RequestFailed + response.Content, new { response.StatusDescription });
+                    throw new WmsException(ErrorMessages.RequestFailed + response.Content);
                 }
 
                 var shipment = JObject.Parse(response.Content);

@@ -54,7 +54,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Inpost
 
             if (!response.IsSuccessful)
             {
-                throw new WmsException(ErrorMessages.RequestFailed + response.Content, new { response.StatusDescription });
+                throw new WmsException(ErrorMessages.RequestFailed + response.Content);
             }
 
             return new List<string> { Convert.ToBase64String(response.RawBytes) };

@@ -158,7 +158,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Inpost
 
             if (!response.IsSuccessful)
             {
-                throw new WmsException(ErrorMessages.RequestFailed + response.Content, new { response.StatusDescription });
+                throw new WmsException(ErrorMessages.RequestFailed + response.Content);
             }
 
             var created = JObject.Parse(response.Content);

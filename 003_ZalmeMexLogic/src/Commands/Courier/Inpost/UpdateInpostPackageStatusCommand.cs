@@ -57,7 +57,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Inpost
             var response = await client.ExecuteAsync(new RestRequest($"v1/shipments/{request.CourierDocument.InPostId}", Method.GET), cancellationToken);
             if (!response.IsSuccessful)
             {
-                throw new WmsException(ErrorMessages.RequestFailed + response.Content, new { response.StatusDescription });
+                throw new WmsException(ErrorMessages.RequestFailed + response.Content);
             }
 
             var status = JObject.Parse(response.Content).Value<string>("status");
