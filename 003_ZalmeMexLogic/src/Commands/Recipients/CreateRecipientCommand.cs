@@ -103,7 +103,7 @@ namespace ZalmeMex.Logic.Commands.Recipients
                     await _companyDetailsRepository.SaveAsync(model.CompanyDetail, cancellationToken);
 
                     // The final reference is produced by the sequence helper from the requested
-                    // reference, using the PickingOrder sequence; the number taken is stored in
+                    // reference, using the customer numbering; the number taken is stored in
                     // LastNumber.
                     var documentReferenceWithNr =
                         await _sequenceHelper.GetAndUpdateLastNumber(

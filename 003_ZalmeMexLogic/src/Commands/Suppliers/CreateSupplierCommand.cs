@@ -79,7 +79,7 @@ namespace ZalmeMex.Logic.Commands.Suppliers
                     supplier = new Supplier() { Address = new Address(), CompanyDetail = new CompanyDetail() };
                     SupplierMapper.MapToDomain(request.SupplierDto, supplier);
 
-                    // The sequence uses the warehouse receipt document type; the returned
+                    // The sequence uses the supplier numbering; the returned
                     // reference and last number overwrite those mapped from the input.
                     var (reference, lastNumber) = await _sequenceHelper.GetAndUpdateLastNumber(new DocumentNumberDto() {  DocumentType = Common.Enums.Document.DocumentType.Supplier}, supplier.Reference);
                     supplier.Reference = reference;
