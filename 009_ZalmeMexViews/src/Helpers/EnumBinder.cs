@@ -16,7 +16,7 @@ namespace ZalmeMex.Views.Helpers
         public static void BindToLookup(LookUpEdit lookupEdit)
         {
             Dictionary<Enum, string> result = Enum.GetValues(typeof(T))
-                .Cast<Enum>()
+                .Cast<Enum>().Distinct()
                 .Select(e => new {Key = e, Value = e.ToDescription((CultureInfo)null)})
                 .ToDictionary(x => x.Key, x => x.Value);
 

@@ -3,11 +3,15 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
+using Newtonsoft.Json;
 using Xunit;
 using ZalmeMex.Api.Client;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Enums.Reports;
 using ZalmeMex.Common.Enums;
+using ZalmeMex.Common.Enums.Document;
+using ZalmeMex.ServiceInterfaces.Audit;
+using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.Common.Reports;
 using ZalmeMex.ServiceInterfaces.PrintSpooler;
 using ZalmeMex.ServiceInterfaces.Common;
@@ -15,14 +19,15 @@ using ZalmeMex.ServiceInterfaces.ReportService;
 using ZalmeMex.ServiceInterfaces.TopologyService;
 using ZalmeMex.Tests.Analyses;
 using ZalmeMex.Tests.Inbound;
+using ZalmeMex.Tests.Stock;
 
 namespace ZalmeMex.Tests.Reports
 {
     /// <summary>Report templates, their defaults, PDF printing and the print queue (REP05, REP07, REP08).</summary>
     public class TemplateTests
     {
-        /// <summary>A data type the PDF command routes to the delivery-document strategy.</summary>
-        private const ReportDataType DeliveryType = ReportDataType.IncomingConsignmentLocation;
+        /// <summary>The data type the desk's delivery document list prints with.</summary>
+        private const ReportDataType DeliveryType = ReportDataType.DeliveryDocumentView;
 
         private static Task<long> CreateTemplateAsync(WmsApiClient client, string name, ReportDataType type = DeliveryType) =>
             client.ApiClientFactory.Create<IReportTemplateClient>().Create(new ReportTemplateDto
@@ -70,14 +75,59 @@ namespace ZalmeMex.Tests.Reports
             var stock = await StockFixture.CreateAsync(client);
             await EnsureSiteAsync(client);
             var templateId = await CreateTemplateAsync(client, stock.Prefix + " PZ");
+            var templates = client.ApiClientFactory.Create<IReportTemplateClient>();
+            var webFilter = new ReportTemplateFilterDto { DataTypes = new List<ReportDataType> { ReportDataType.DeliveryDocument }, IncludeAllDataTypes = false };
+            Assert.Contains(templateId, (await templates.GetReportTemplates(webFilter)).Select(t => t.Id));
 
-            var pdf = await client.ApiClientFactory.Create<IReportTemplateClient>().PrepareGenerateReport(templateId, new List<long> { stock.DeliveryDocumentId }, 2);
+            var pdf = await templates.PrepareGenerateReport(templateId, new List<long> { stock.DeliveryDocumentId }, 2);
 
             Assert.Equal("%PDF", Encoding.ASCII.GetString(pdf, 0, 4));
             var text = PdfText.Of(pdf);
             Assert.Equal(2, text.Split(stock.Prefix + "/PZ").Length - 1);
             Assert.Contains(stock.Prefix + "-M1 10", text);
             Assert.Contains(stock.Prefix + "-M2 4", text);
+        }
+
+        [Fact]
+        public async Task REP07_an_audit_document_is_printed_from_its_template()
+        {
+            var client = await AnalysisData.AdminAsync();
+            await EnsureSiteAsync(client);
+            await Numbering.DefineAsync(client, DocumentType.Audit, "AU");
+            var audits = client.ApiClientFactory.Create<IAuditDocumentClient>();
+            var auditId = await audits.Create(new AuditDocumentDto { PlannedDate = DateTime.Today });
+            var number = (await audits.List(new AuditDocumentFilterDto())).Single(a => a.Id == auditId).Number;
+            var templates = client.ApiClientFactory.Create<IReportTemplateClient>();
+            var templateId = await templates.Create(new ReportTemplateDto
+            {
+                Name = "REP07 audit " + Guid.NewGuid().ToString("N"),
+                ReportDataType = ReportDataType.AuditDocument,
+                MultiPageFirstListItemsMaxCount = 10,
+                SinglePageTemplate = "<html><body><h1>AUDIT @Model.Number</h1></body></html>",
+            });
+
+            Assert.Contains("AUDIT " + number, PdfText.Of(await templates.PrepareGenerateReport(templateId, new List<long> { auditId }, 1)));
+        }
+
+        [Fact]
+        public async Task REP07_material_references_sent_as_json_are_printed_from_their_template()
+        {
+            var client = await AnalysisData.AdminAsync();
+            await EnsureSiteAsync(client);
+            var prefix = "REP07-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var templates = client.ApiClientFactory.Create<IReportTemplateClient>();
+            var templateId = await templates.Create(new ReportTemplateDto
+            {
+                Name = prefix,
+                ReportDataType = ReportDataType.Reference,
+                SinglePageTemplate = "<html><body><p>REF @Model.Reference @Model.Name</p></body></html>",
+            });
+            var json = JsonConvert.SerializeObject(new[] { new MaterialReferenceDto { Reference = prefix + "-R1", Name = "first" }, new MaterialReferenceDto { Reference = prefix + "-R2", Name = "second" } });
+
+            var text = PdfText.Of(await templates.PrepareGenerateJson(templateId, json, 1));
+
+            Assert.Contains("REF " + prefix + "-R1 first", text);
+            Assert.Contains("REF " + prefix + "-R2 second", text);
         }
 
         [Fact]
