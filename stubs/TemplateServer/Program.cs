@@ -1,7 +1,11 @@
-// Stand-in for the vendor's report-template server: GET /api/v1/templates/sync answers the
-// synchronisation of predefined report templates (REP06) with the templates of its own folder.
-// Each file "<ReportDataType>.<Name>.html" in the folder (Templates:Folder, default "templates"
-// beside the program) is one template: its name, its data type and its single-page Razor text.
+// Stand-in for the vendor's server: GET /api/v1/templates/sync answers the synchronisation of
+// predefined report templates (REP06) with the templates of its own folder, and
+// GET /api/v1/sql-queries the synchronisation of predefined SQL queries (P18) with the queries of
+// its own folder. Each file "<ReportDataType>.<Name>.html" in the templates folder
+// (Templates:Folder, default "templates" beside the program) is one predefined template: its name,
+// its data type and its single-page Razor text. Each file "<Reference>.<Name>.sql" in the queries
+// folder (Queries:Folder, default "queries") is one query: its reference, its name, a first line
+// "-- <description>" and its SQL.
 // The version and languages the API sends are accepted and not used.
 using System;
 using System.IO;
@@ -21,6 +25,7 @@ namespace TemplateServer
             var builder = WebApplication.CreateBuilder(new WebApplicationOptions { Args = args, ContentRootPath = AppContext.BaseDirectory });
             var port = builder.Configuration.GetValue("Http:Port", 48191);
             var folder = builder.Configuration.GetValue("Templates:Folder", Path.Combine(AppContext.BaseDirectory, "templates"));
+            var queries = builder.Configuration.GetValue("Queries:Folder", Path.Combine(AppContext.BaseDirectory, "queries"));
             builder.WebHost.ConfigureKestrel(options => options.Listen(IPAddress.Loopback, port));
             var app = builder.Build();
 
@@ -33,7 +38,16 @@ namespace TemplateServer
                     Name = name.Substring(dot + 1),
                     ReportDataType = name.Substring(0, dot),
                     SinglePageTemplate = File.ReadAllText(file),
+                    Predefined = true,
                 };
+            }).ToList()));
+
+            app.MapGet("/api/v1/sql-queries", () => Results.Json(Directory.GetFiles(queries, "*.sql").OrderBy(f => f).Select(file =>
+            {
+                var name = Path.GetFileNameWithoutExtension(file);
+                var dot = name.IndexOf('.');
+                var lines = File.ReadAllLines(file);
+                return new { Reference = name.Substring(0, dot), Name = name.Substring(dot + 1), Description = lines[0].TrimStart('-', ' '), Query = string.Join("\n", lines.Skip(1)) };
             }).ToList()));
 
             app.Run();

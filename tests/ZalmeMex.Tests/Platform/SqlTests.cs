@@ -7,6 +7,7 @@ using Xunit;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.ServiceInterfaces.ReportService;
+using ZalmeMex.Tests.Reports;
 
 namespace ZalmeMex.Tests.Platform
 {
@@ -54,14 +55,19 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P18_predefined_queries_without_the_vendor_server_stay_empty()
+        public async Task P18_predefined_queries_are_synchronised_from_the_vendor_server_once()
         {
-            var server = await ApiServer.Shared;
+            using var vendor = new TemplateServerStandIn();
+            using var server = ApiServer.Start(vendor.ApiEnvironment);
+            await server.Client().ApiClientFactory.Create<ISetupClient>().Setup(ApiServer.AdminLogin, ApiServer.AdminPassword);
             var sql = server.AdminClient().ApiClientFactory.Create<ISqlClient>();
 
             await sql.SynchronizePredefinedQueries("pl");
+            await sql.SynchronizePredefinedQueries("pl");
 
-            Assert.Empty(await sql.PredefinedQueries());
+            var queries = (await sql.PredefinedQueries()).OrderBy(q => q.Reference).ToList();
+            Assert.Equal(new[] { ("SITES", "Sites", "SELECT Name FROM Sites"), ("USERS", "Users", "SELECT Login FROM Users") }, queries.Select(q => (q.Reference, q.Name, q.Query)));
+            Assert.Contains(ApiServer.AdminLogin, await sql.Execute(queries[1].Query));
         }
     }
 }

@@ -15,7 +15,7 @@ namespace ZalmeMex.Tests.Reports
     public class TemplateSyncTests
     {
         [Fact]
-        public async Task REP06_predefined_templates_are_added_updated_and_removed_and_a_user_copy_is_kept()
+        public async Task REP06_predefined_templates_are_added_updated_and_removed_stay_predefined_over_syncs_and_a_user_copy_is_kept()
         {
             using var templateServer = new TemplateServerStandIn();
             using var server = ApiServer.Start(templateServer.ApiEnvironment);
@@ -40,7 +40,11 @@ namespace ZalmeMex.Tests.Reports
             Assert.Equal("<p>new</p>", all.Single(t => t.Name == "Audit document").SinglePageTemplate);
             Assert.Equal("<p>theirs</p>", all.Single(t => t.Name == "Picking list").SinglePageTemplate);
             Assert.Equal("mine", all.Single(t => t.Name == "Picking list 1").SinglePageTemplate);
-            Assert.False(all.Single(t => t.Name == "Picking list 1").Predefined);
+
+            await templates.Synchronize(new List<Language> { Language.POLISH });
+            all = await templates.GetReportTemplates(new ReportTemplateFilterDto());
+            Assert.Equal(new[] { "Audit document", "Picking list", "Picking list 1" }, all.Select(t => t.Name).OrderBy(n => n));
+            Assert.Equal(new[] { true, true, false }, all.OrderBy(t => t.Name).Select(t => t.Predefined));
         }
     }
 }

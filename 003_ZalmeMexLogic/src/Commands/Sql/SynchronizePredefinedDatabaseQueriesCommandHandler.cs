@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
+using ZalmeMex.Common.Settings;
 using ZalmeMex.DataModel.Reports;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.DtoMappings.Reports;
@@ -20,17 +21,19 @@ namespace ZalmeMex.Logic.Commands.Sql
     internal class SynchronizePredefinedDatabaseQueriesCommandHandler : IRequestHandler<SynchronizePredefinedDatabaseQueriesCommand, Unit>
     {
         private readonly UnitOfWorkFactory _factory;
+        private readonly WmsConfig _wmsConfig;
 
-        public SynchronizePredefinedDatabaseQueriesCommandHandler(UnitOfWorkFactory factory)
+        public SynchronizePredefinedDatabaseQueriesCommandHandler(UnitOfWorkFactory factory, WmsConfig wmsConfig)
         {
             _factory = factory;
+            _wmsConfig = wmsConfig;
         }
 
         public async Task<Unit> Handle(SynchronizePredefinedDatabaseQueriesCommand request, CancellationToken cancellationToken)
         {
             request.ProgressChannel.OnNext(new BaseProgressNotification() { Text = ZalmeMex.Resources.Messages.Downloading });
 
-            var client = new RestSharp.RestClient("https://manager.example");
+            var client = new RestSharp.RestClient(_wmsConfig.TemplateServerAddress);
             var restRequest = new RestSharp.RestRequest("api/v1/sql-queries");
             restRequest.AddParameter("lang", request.Language);
             var apiResultList = await client.ExecuteAsync<List<DatabaseQueryDto>>(restRequest, cancellationToken);
