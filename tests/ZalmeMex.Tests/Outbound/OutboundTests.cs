@@ -257,17 +257,25 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT10_goods_availability_marks_lines_that_the_stock_cannot_cover()
+        public async Task OUT10_goods_availability_marks_an_order_that_the_stock_cannot_cover_and_the_income_status_follows_the_delivery()
         {
             var (client, stock, recipientId, documents) = await ArrangeAsync();
-            var orderId = await OutboundData.CreateOrderAsync(client, stock, recipientId, stock.Prefix + "/ZO", 5m, 9m);
+            var shortId = await OutboundData.CreateOrderAsync(client, stock, recipientId, stock.Prefix + "/ZO1", 5m, 9m);
+            var coveredId = await OutboundData.CreateOrderAsync(client, stock, recipientId, stock.Prefix + "/ZO2", 5m, 4m);
+            await documents.SetGoodsAvailability(shortId, new LogisticUnitAdviserParamsDto());
+            await documents.SetGoodsAvailability(coveredId, new LogisticUnitAdviserParamsDto());
 
-            await documents.SetGoodsAvailability(orderId, new LogisticUnitAdviserParamsDto());
+            var order = await documents.Get(shortId);
+            var covered = await documents.Get(coveredId);
+            Assert.Equal((false, 1, true, 0), (order.GoodsOnStock, order.NotOnStockPositionCount, covered.GoodsOnStock, covered.NotOnStockPositionCount));
 
-            var order = await documents.Get(orderId);
-            Assert.False(order.GoodsOnStock);
-            Assert.Equal(1, order.NotOnStockPositionCount);
-            await documents.UpdateIncomeStatus(orderId);
+            var deliveries = client.ApiClientFactory.Create<IDeliveryDocumentClient>();
+            var delivery = await deliveries.Get(stock.DeliveryDocumentId);
+            delivery.UserComment = order.UserComment = stock.Prefix;
+            await deliveries.UpdateDetails(delivery.Id, delivery);
+            await documents.UpdateDetails(shortId, order);
+            await documents.UpdateIncomeStatus(shortId);
+            Assert.Equal("Closed", (await documents.Get(shortId)).IncomeStatus);
         }
 
         [Fact]

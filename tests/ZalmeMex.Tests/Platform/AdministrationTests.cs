@@ -8,15 +8,20 @@ using Newtonsoft.Json.Linq;
 using Xunit;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Enums.Attribute;
+using ZalmeMex.Common.Enums.Delivery;
 using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.Common.Enums.Scheduler;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.ServiceInterfaces.AttributeService;
 using ZalmeMex.ServiceInterfaces.Common;
+using ZalmeMex.ServiceInterfaces.DeliveryService;
 using ZalmeMex.ServiceInterfaces.EventService;
 using ZalmeMex.ServiceInterfaces.Scheduler;
 using ZalmeMex.ServiceInterfaces.SequenceService;
+using ZalmeMex.ServiceInterfaces.SupplierService;
 using ZalmeMex.ServiceInterfaces.UserService;
+using ZalmeMex.Tests.Inbound;
+using ZalmeMex.Tests.Outbound;
 
 namespace ZalmeMex.Tests.Platform
 {
@@ -163,23 +168,41 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P22_handheld_notifications_are_listed_summed_up_and_cleared()
+        public async Task P22_handheld_notifications_list_and_sum_up_the_planned_deliveries_until_cleared()
         {
             var server = await ApiServer.Shared;
+            var admin = server.AdminClient();
+            var users = admin.ApiClientFactory.Create<IUserClient>();
+            var login = Unique("nt");
+            await users.CreateUser(new UserDto { Login = login, Password = "pass1" });
+            var settings = await users.DefaultUserMobileSettings();
+            settings.DownloadNotificationsDelivery = true;
+            await users.UpdateUserMobileSettings((await users.List()).Single(x => x.Login == login).Id, settings);
             string token = null;
-            await server.Client().WithSessionAuth(ApiServer.AdminLogin, ApiServer.AdminPassword, null, t => token = t)
-                .ApiClientFactory.Create<IUserClient>().AuthenticatedUser();
+            await server.Client().WithSessionAuth(login, "pass1", null, t => token = t).ApiClientFactory.Create<IUserClient>().AuthenticatedUser();
             using var http = new HttpClient();
             http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+            var url = server.Url + "/mobile/notifications";
+            async Task<JToken> Get(string path = "") => JToken.Parse(await http.GetStringAsync(url + path));
 
-            var list = await http.GetAsync(server.Url + "/mobile/notifications");
-            var summary = await http.GetAsync(server.Url + "/mobile/notifications/summary");
-            var clear = await http.DeleteAsync(server.Url + "/mobile/notifications");
+            (await http.GetAsync(url + "/summary")).EnsureSuccessStatusCode();
+            (await http.DeleteAsync(url)).EnsureSuccessStatusCode();
+            var deliveries = admin.ApiClientFactory.Create<IDeliveryDocumentClient>();
+            var supplierId = await StockFixture.CreateSupplierAsync(admin, login);
+            var numbers = new[] { login + "/PZ1", login + "/PZ2" };
+            foreach (var number in numbers)
+                await deliveries.ChangeMobileVisibility(await deliveries.Create(new DeliveryDocumentDto
+                {
+                    Number = number, DocumentType = DeliveryDocumentType.General, PlannedDate = DateTime.Now, Supplier = new SupplierDto { Id = supplierId },
+                    DocumentNumber = await OutboundData.DocumentNumberAsync(admin, DocumentType.Reception), Positions = new List<DeliveryDocumentPositionDto>(),
+                }), true);
 
-            Assert.True(list.IsSuccessStatusCode, await list.Content.ReadAsStringAsync());
-            Assert.IsType<JArray>(JToken.Parse(await list.Content.ReadAsStringAsync()));
-            Assert.True(summary.IsSuccessStatusCode, await summary.Content.ReadAsStringAsync());
-            Assert.True(clear.IsSuccessStatusCode, await clear.Content.ReadAsStringAsync());
+            var alert = Assert.Single(await Get());
+            Assert.Equal(2, (int)alert["numberOfItems"]);
+            Assert.Equal(numbers, ((string)alert["text"]).Split(' ', StringSplitOptions.RemoveEmptyEntries).OrderBy(n => n));
+            Assert.Equal("Delivery [2] ", (string)(await Get("/summary"))["text"]);
+            (await http.DeleteAsync(url)).EnsureSuccessStatusCode();
+            Assert.Equal(0, (int)(await Get())[0]["numberOfItems"]);
         }
 
         [Fact]

@@ -40,9 +40,6 @@ namespace ZalmeMex.Common.Enums.Delivery
         [Description("Normal")]
         Normal,
 
-        [Description("Supplier")]
-        Supplier,
-
         [Description("Correction delivery")]
         CorrectionDelivery,
 
@@ -60,9 +57,6 @@ namespace ZalmeMex.Common.Enums.Delivery
 
         [Description("Proforma pre reservation")]
         ProformaPreReservation,
-
-        [Description("Intake")]
-        Intake,
 
         [Description("Pending intake")]
         PendingIntake,
@@ -113,6 +107,11 @@ namespace ZalmeMex.Common.Enums.Delivery
         DeliveryDocument,
 
         [Description("ST")]
-        ST
+        ST,
+
+        // A supplier's delivery as the desk plans it; the handheld alerts read it as Intake and an
+        // order's income status as Supplier.
+        Intake = General,
+        Supplier = General
     }
 }
