@@ -116,7 +116,7 @@ namespace ZalmeMex.ServiceInterfaces.MaterialService
         public bool FetchExternalWarehouse { get; set; } = true;
 
         [DataMember]
-        public bool FetchTaxRate { get; set; }
+        public bool FetchTaxRate { get; set; } = true;
         [DataMember]
         public bool FetchMaterialTradeInfo { get; set; } = true;
         [DataMember]

@@ -10,7 +10,10 @@ using System.Threading.Tasks;
 using Xunit;
 using ZalmeMex.Api.Client;
 using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Common.Enums.Document;
+using ZalmeMex.ServiceInterfaces.Ecommerce;
 using ZalmeMex.ServiceInterfaces.MaterialService;
+using ZalmeMex.ServiceInterfaces.ServiceItemService;
 using ZalmeMex.ServiceInterfaces.ShipmentService;
 using ZalmeMex.ServiceInterfaces.Worker;
 using ZalmeMex.Tests.Inbound;
@@ -80,6 +83,25 @@ namespace ZalmeMex.Tests.Ecommerce
         {
             var documents = await Client.ApiClientFactory.Create<IShippingDocumentClient>().FindAll(new ShippingDocumentFilterDto());
             return documents.Items.Where(x => x.SourceDetails == source).OrderBy(x => x.ExternalOrder).ToList();
+        }
+
+        /// <summary>
+        /// The e-commerce courier mapping (as the courier list's editor saves it) of a shop's delivery
+        /// name to a delivery service at 23% under the source number the shop's download looks it up by.
+        /// </summary>
+        public async Task CourierMappingAsync(StockFixtureResult stock, int source, string name)
+        {
+            var delivery = await Client.ApiClientFactory.Create<IServiceItemClient>().Create(new ServiceItemDto { Reference = stock.Prefix + "-D", Name = "Dostawa", NetUnitPrice = 10, GrossUnitPrice = 12.3m, MeasurementUnit = stock.Unit, TaxRate = stock.TaxRate, MaterialTradeInfo = new MaterialTradeInfoDto() });
+            await Client.ApiClientFactory.Create<IEcommerceClient>().CreateCourier(new EcommerceCourierDto { Source = (DocumentSource)source, ExternalCourierName = name, ServiceItem = new ServiceItemDto { Id = delivery } });
+        }
+
+        /// <summary>An order's lines as "materialxquantity@net price" and its delivery's net price.</summary>
+        public async Task<string> LinesAsync(ShippingDocumentDto order, string prefix)
+        {
+            var documents = Client.ApiClientFactory.Create<IShippingDocumentClient>();
+            var lines = (await documents.Positions(order.Id)).OrderBy(x => x.Material.Reference).Select(x => FormattableString.Invariant($"{x.Material.Reference.Replace(prefix + "-", "")}x{x.PlannedQuantity:0.##}@{x.NetUnitPrice:0.00}"));
+            var services = (await documents.DocumentConnectedServices(order.Id)).Select(x => FormattableString.Invariant($"delivery@{x.SingleUnitPrice:0.00}"));
+            return string.Join(" ", lines.Concat(services));
         }
 
         public Task DisposeAsync()

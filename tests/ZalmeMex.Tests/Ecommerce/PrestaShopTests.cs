@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Xunit;
 using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Common.Enums.Courier;
 using ZalmeMex.Common.Enums.Scheduler;
 using ZalmeMex.ServiceInterfaces.Ecommerce;
 using ZalmeMex.ServiceInterfaces.Scheduler;
@@ -61,13 +62,14 @@ namespace ZalmeMex.Tests.Ecommerce
             await ListsAsync();
             await _fixture.Shops.PutAsync("prestashop", "products", $"{{\"id\":5101,\"reference\":\"{m1}\",\"id_default_combination\":\"\"}}");
             await _fixture.Shops.PutAsync("prestashop", "stock_availables", "{\"id\":5101,\"id_product\":5101,\"id_product_attribute\":0,\"quantity\":0}");
-            foreach (var id in new[] { 5201, 5202 })
+            foreach (var (id, rows) in new[] { (5201, $"{{\"product_reference\":\"{m1}\",\"product_quantity\":\"2\",\"unit_price_tax_incl\":\"12.30\"}},{{\"product_reference\":\"{stock.Prefix}-M2\",\"product_quantity\":\"1\",\"unit_price_tax_incl\":\"7.50\"}}"), (5202, $"{{\"product_reference\":\"{m1}\",\"product_quantity\":\"3\",\"unit_price_tax_incl\":\"12.30\"}}") })
             {
                 await _fixture.Shops.PutAsync("prestashop", "customers", $"{{\"id\":{id},\"email\":\"buyer{id}@example.test\",\"firstname\":\"Olga\",\"lastname\":\"Buyer{id}\",\"company\":\"\"}}");
                 await _fixture.Shops.PutAsync("prestashop", "addresses", $"{{\"id\":{id},\"id_customer\":{id},\"firstname\":\"Olga\",\"lastname\":\"Buyer{id}\",\"company\":\"\",\"address1\":\"Prosta {id}\",\"address2\":\"\",\"postcode\":\"00-001\",\"city\":\"Warszawa\",\"phone\":\"500100200\",\"phone_mobile\":\"\",\"id_country\":14,\"vat_number\":\"\"}}");
                 await _fixture.Shops.PutAsync("prestashop", "orders", $"{{\"id\":{id},\"reference\":\"PS{id}\",\"id_customer\":{id},\"id_address_delivery\":{id},\"id_address_invoice\":{id},\"id_currency\":1,\"id_carrier\":1,\"current_state\":2,\"payment\":\"Transfer\",\"total_paid\":\"24.60\",\"total_shipping\":\"10.00\",\"date_upd\":\"{DateTime.Now:yyyy-MM-dd HH:mm:ss}\"," +
-                    $"\"associations\":{{\"order_rows\":[{{\"id\":{id}1,\"product_id\":5101,\"product_reference\":\"{m1}\",\"product_quantity\":\"2\",\"unit_price_tax_incl\":\"12.30\"}}]}}}}");
+                    $"\"associations\":{{\"order_rows\":[{rows}]}}}}");
             }
+            await _fixture.CourierMappingAsync(stock, (int)ExternalCourierSourceType.PrestaShop, "Courier");
             await _fixture.Client.ApiClientFactory.Create<IEcommerceClient>().UpdatePrestaShopConfig(new[] { Config(name) });
 
             var scheduler = _fixture.Client.ApiClientFactory.Create<ISchedulerClient>();
@@ -82,7 +84,8 @@ namespace ZalmeMex.Tests.Ecommerce
             try
             {
                 var deadline = DateTime.UtcNow.AddMinutes(3);
-                while ((await _fixture.OrdersFromAsync(name)).Count < 2 || !(await _fixture.Shops.UpdatesAsync("prestashop")).Any(x => (string)x["key"] == m1))
+                while ((await _fixture.OrdersFromAsync(name)).Count < 2 || !(await _fixture.Shops.UpdatesAsync("prestashop")).Any(x => (string)x["key"] == m1) ||
+                       (await _fixture.LinesAsync((await _fixture.OrdersFromAsync(name)).Last(), stock.Prefix)).Length == 0)
                 {
                     if (DateTime.UtcNow > deadline)
                         throw new TimeoutException("The scheduled PrestaShop job did not finish:\n" + _fixture.Server.Log());
@@ -94,7 +97,9 @@ namespace ZalmeMex.Tests.Ecommerce
                 await scheduler.Update(new List<SchedulerItemDto>());
             }
 
-            Assert.Equal(new[] { "PS5201", "PS5202" }, (await _fixture.OrdersFromAsync(name)).Select(x => x.ExternalOrder));
+            var orders = await _fixture.OrdersFromAsync(name);
+            Assert.Equal(new[] { "PS5201", "PS5202" }, orders.Select(x => x.ExternalOrder));
+            Assert.Equal(new[] { "M1x2@12.30 M2x1@7.50 delivery@10.00", "M1x3@12.30 delivery@10.00" }, await Task.WhenAll(orders.Select(x => _fixture.LinesAsync(x, stock.Prefix))));
             Assert.Equal(10m, decimal.Parse((string)(await _fixture.Shops.UpdatesAsync("prestashop")).Last(x => (string)x["key"] == m1)["value"], CultureInfo.InvariantCulture));
         }
     }

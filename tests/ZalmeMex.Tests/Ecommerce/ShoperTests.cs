@@ -60,13 +60,16 @@ namespace ZalmeMex.Tests.Ecommerce
             await _fixture.Shops.PutAsync("shoper", "shippings", "[{\"shipping_id\":1,\"name\":\"Courier\"}]");
             await _fixture.Shops.PutAsync("shoper", "currencies", "[{\"currency_id\":1,\"name\":\"PLN\"}]");
             await _fixture.Shops.PutAsync("shoper", "payments", "[{\"payment_id\":1,\"name\":\"Transfer\"},{\"payment_id\":2,\"name\":\"Cash on delivery\"}]");
-            foreach (var id in new[] { 7201, 7202 })
+            foreach (var (id, lines) in new[] { (7201, new[] { ("M1", 2, 5), ("M2", 1, 8) }), (7202, new[] { ("M1", 3, 5) }) })
             {
                 var address = $"{{\"firstname\":\"Anna\",\"lastname\":\"Buyer{id}\",\"company\":\"\",\"city\":\"Warszawa\",\"country_code\":\"PL\",\"phone\":\"500100200\",\"postcode\":\"00-001\",\"street1\":\"Prosta {id}\",\"street2\":\"\"}}";
                 await _fixture.Shops.PutAsync("shoper", "orders", $"{{\"order_id\":{id},\"date\":\"{DateTime.Now:yyyy-MM-dd HH:mm:ss}\",\"email\":\"buyer{id}@example.test\",\"payment_id\":1,\"shipping_id\":1,\"status_id\":5,\"sum\":20,\"paid\":0,\"currency_id\":1,\"currency_rate\":1,\"shipping_cost\":10,\"notes\":\"\",\"deliveryAddress\":{address},\"billingAddress\":{address}}}");
-                await _fixture.Shops.PutAsync("shoper", "order-products", $"{{\"id\":{id}1,\"order_id\":{id},\"code\":\"{m1}\",\"quantity\":2,\"price\":5}}");
+                foreach (var (material, quantity, price) in lines)
+                    await _fixture.Shops.PutAsync("shoper", "order-products", $"{{\"id\":{id}{quantity}{price},\"order_id\":{id},\"code\":\"{stock.Prefix}-{material}\",\"quantity\":{quantity},\"price\":{price}}}");
             }
+            await _fixture.CourierMappingAsync(stock, 8, "Courier");
             var shop = Config(name);
+            shop.CreateCourierDocument = false;
             (shop.OrderStatusWaitingId, shop.OrderStatusInProgressId, shop.OrderStatusCanceledId, shop.OrderStatusFinishedId) = (5, 2, 3, 4);
             await _fixture.Client.ApiClientFactory.Create<IEcommerceClient>().UpdateShoperConfig(new[] { shop });
 
@@ -74,9 +77,11 @@ namespace ZalmeMex.Tests.Ecommerce
             config.ShoperWorkerConfigList.Add(new WorkerConfigShoperDto { Name = name, DownloadOrders = true, SendStock = true });
             await _fixture.RunWorkerUntilAsync(config, async () =>
                 (await _fixture.OrdersFromAsync(name)).Count == 2 &&
-                (await _fixture.Shops.UpdatesAsync("shoper")).Any(x => (string)x["key"] == m1));
+                (await _fixture.LinesAsync((await _fixture.OrdersFromAsync(name)).Last(), stock.Prefix)).Length > 0);
 
-            Assert.Equal(new[] { "7201", "7202" }, (await _fixture.OrdersFromAsync(name)).Select(x => x.ExternalOrder));
+            var orders = await _fixture.OrdersFromAsync(name);
+            Assert.Equal(new[] { "7201", "7202" }, orders.Select(x => x.ExternalOrder));
+            Assert.Equal(new[] { "M1x2@5.00 M2x1@8.00 delivery@10.00", "M1x3@5.00 delivery@10.00" }, await Task.WhenAll(orders.Select(x => _fixture.LinesAsync(x, stock.Prefix))));
             Assert.Equal(10m, decimal.Parse((string)(await _fixture.Shops.UpdatesAsync("shoper")).Last(x => (string)x["key"] == m1)["value"], CultureInfo.InvariantCulture));
 
             // The orders came in waiting (5) and stay new; the one cancelled in the warehouse goes

@@ -427,7 +427,7 @@ namespace ZalmeMex.Logic.Commands.Users
             await AddIfNotExist(DbSettingEnum.AllegroApiHostToken, "https://allegro.pl/auth/oauth");
             await AddIfNotExist(DbSettingEnum.AllegroBaseUrl, "https://api.allegro.pl");
             await AddIfNotExist(DbSettingEnum.AllegroUrl, "https://api.allegro.pl");
-            await AddIfNotExist(DbSettingEnum.AllegroApiHost, "");
+            await AddIfNotExist(DbSettingEnum.AllegroApiHost, "https://api.allegro.pl");
             await AddIfNotExist(DbSettingEnum.AllegroDefaultAddressOrder, "");
             await AddIfNotExist(DbSettingEnum.BarcodesPrefix, "-");
 

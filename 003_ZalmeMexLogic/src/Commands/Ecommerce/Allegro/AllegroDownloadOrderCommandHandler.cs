@@ -114,15 +114,15 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Allegro
 
             var eCourier = listCouriers.Items.FirstOrDefault();
             // A "COURIER" marker means the delivery service could not be resolved earlier; it is
-            // cleared only once a matching courier exists, with the delivery cost as a single-unit
-            // price.
+            // cleared only once a matching courier exists, with the delivery cost net of the
+            // service's tax rate as a single-unit price.
             if (request.ShippingDocument.ErrorMessageDetails == "COURIER" && eCourier != null)
             {
                 request.ShippingDocument.ConnectedServices = new List<ShippingDocumentConnectedServiceDto>();
                 request.ShippingDocument.ConnectedServices.Add(new ShippingDocumentConnectedServiceDto()
                 {
                     Quantity = 1,
-                    SingleUnitPrice = jsonOrder["delivery"]["cost"]["amount"].Value<decimal>(),
+                    SingleUnitPrice = jsonOrder["delivery"]["cost"]["amount"].Value<decimal>() / (1 + eCourier.ServiceItem.TaxRate.Value),
                     ServiceItem = eCourier.ServiceItem,
                     TaxRate = eCourier.ServiceItem.TaxRate,
                     MeasurementUnit = eCourier.ServiceItem.MeasurementUnit
@@ -159,6 +159,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Allegro
                         {
                             PlannedQuantity = positionToken.Value<decimal>("quantity"),
                             NetUnitPrice = positionToken["price"].Value<decimal>("amount"),
+                            NetUnitPriceInCurrency = positionToken["price"].Value<decimal>("amount"),
                             ExternalEcommerceNumber = positionToken["id"].ToString(),
                             Material = materialEcommerce.Material,
                             TaxRate = materialEcommerce.Material.TaxRate,

@@ -175,6 +175,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
                         {
                             PlannedQuantity = orderProduct.Value<decimal>("product_quantity"),
                             NetUnitPrice = orderProduct.Value<decimal>("unit_price_tax_incl"),
+                            NetUnitPriceInCurrency = orderProduct.Value<decimal>("unit_price_tax_incl"),
                             ExternalEcommerceNumber = orderProduct["product_reference"].ToString(),
                             Material = material,
                             TaxRate = material.TaxRate,

@@ -227,6 +227,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
                         {
                             PlannedQuantity = orderProduct.Value<decimal>("quantity"),
                             NetUnitPrice = orderProduct.Value<decimal>("price") * item.OrderInfo.Value<decimal>("currency_rate"),
+                            NetUnitPriceInCurrency = orderProduct.Value<decimal>("price") * item.OrderInfo.Value<decimal>("currency_rate"),
                             ExternalEcommerceNumber = orderProduct["id"].ToString(),
                             Material = material,
                         };
