@@ -118,7 +118,7 @@ namespace ShopServices
             if (!string.IsNullOrEmpty(query["order_status"]))
             {
                 var status = query["order_status"].ToString();
-                orders = orders.Where(x => ShopStore.Text(x["status"]) == status);
+                orders = orders.Where(x => ShopStore.Text(x["order_status"]) == status);
             }
 
             return orders;

@@ -85,14 +85,14 @@ namespace ZalmeMex.Tests.Ecommerce
             Assert.Equal(10m, decimal.Parse((string)(await _fixture.Shops.UpdatesAsync("shoper")).Last(x => (string)x["key"] == m1)["value"], CultureInfo.InvariantCulture));
 
             // The orders came in waiting (5) and stay new; the one cancelled in the warehouse goes
-            // back to the shop under the id of states outside the four mapped ones (1).
+            // back to the shop as cancelled (3).
             await _fixture.Client.ApiClientFactory.Create<IShippingDocumentClient>().OrderCancel((await _fixture.OrdersFromAsync(name)).Last().Id);
             config = new WorkerConfigDto();
             config.ShoperWorkerConfigList.Add(new WorkerConfigShoperDto { Name = name, SendOrderStatuses = true });
             await _fixture.RunWorkerUntilAsync(config, async () => (await _fixture.Shops.UpdatesAsync("shoper")).Any(x => (string)x["kind"] == "status"));
 
             var statuses = (await _fixture.Shops.UpdatesAsync("shoper")).Where(x => (string)x["kind"] == "status");
-            Assert.Equal(new[] { ("7202", "1") }, statuses.Select(x => ((string)x["key"], (string)x["value"])).Distinct());
+            Assert.Equal(new[] { ("7202", "3") }, statuses.Select(x => ((string)x["key"], (string)x["value"])).Distinct());
         }
     }
 }

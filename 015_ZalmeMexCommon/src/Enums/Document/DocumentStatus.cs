@@ -43,18 +43,6 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("In process")]
         InProcess,
 
-        [Description("Przeslano do magazynu")]
-        PrzeslanoDoMagazynu,
-
-        [Description("W magazynie")]
-        WMagazynie,
-
-        [Description("Anulowano")]
-        Anulowano,
-
-        [Description("Zakonczono")]
-        Zakonczono,
-
         [Description("Edit")]
         Edit,
 
@@ -75,9 +63,6 @@ namespace ZalmeMex.Common.Enums.Document
 
         [Description("Executed")]
         Executed,
-
-        [Description("Rejected")]
-        Rejected,
 
         [Description("Opened")]
         Opened,
@@ -141,6 +126,19 @@ namespace ZalmeMex.Common.Enums.Document
         EnterState = New,
         Progress = New,
         Created = New,
+
+        // The Shoplo status sync's names for a shop order that is new, in progress, cancelled or
+        // finished; the Shoper and PrestaShop sync name the cancelled order Rejected.
+        [Description("New")]
+        PrzeslanoDoMagazynu = New,
+        [Description("In progress")]
+        WMagazynie = InProgress,
+        [Description("Cancelled")]
+        Anulowano = Cancelled,
+        [Description("Completed")]
+        Zakonczono = Completed,
+        [Description("Cancelled")]
+        Rejected = Cancelled,
 
         // A correction's receipt and issue are created in Edition, which the desk's automatic
         // receipt and issue of a correction read as AwaitsProcessing.
