@@ -65,14 +65,16 @@ namespace ZalmeMex.Client
         }
 
         /// <summary>
-        /// The company profile the client works for: the first folder in the companies folder,
-        /// whose api.json gives the API address. With none yet the profile dialog creates one; null
-        /// when it is cancelled.
+        /// The company profile the client works for: the first folder in the companies folder
+        /// that holds an api.json, which gives the API address (other folders there, such as the
+        /// back end's Attachments, are no profiles). With none yet the profile dialog creates one;
+        /// null when it is cancelled.
         /// </summary>
         private static string ChooseCompany()
         {
             var companyFolder = new FolderHelper(null).GetCompanyFolder(true);
-            if (Directory.GetDirectories(companyFolder).Length == 0)
+            string[] Profiles() => Directory.GetDirectories(companyFolder).Where(x => File.Exists(Path.Combine(x, "api.json"))).ToArray();
+            if (Profiles().Length == 0)
             {
                 using (var form = new ChooseCompanyEditFrom(null, false, true))
                 {
@@ -80,7 +82,7 @@ namespace ZalmeMex.Client
                 }
             }
 
-            return Directory.GetDirectories(companyFolder).Select(Path.GetFileName).OrderBy(x => x).FirstOrDefault();
+            return Profiles().Select(Path.GetFileName).OrderBy(x => x).FirstOrDefault();
         }
 
         private static void OnAppDomainUnhandledException(object sender, UnhandledExceptionEventArgs e)

@@ -20,6 +20,7 @@ using ZalmeMex.ServiceInterfaces.AttachmentService;
 using ZalmeMex.ServiceInterfaces.Audit;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.Common.Reports;
+using ZalmeMex.ServiceInterfaces.CorrectionService;
 using ZalmeMex.ServiceInterfaces.CourierService;
 using ZalmeMex.ServiceInterfaces.DeliveryService;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
@@ -39,6 +40,7 @@ using ZalmeMex.Views.Attachment;
 using ZalmeMex.Views.Audit;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Cache;
+using ZalmeMex.Views.Correction;
 using ZalmeMex.Views.Courier;
 using ZalmeMex.Views.DataExchange;
 using ZalmeMex.Views.Helpers;
@@ -288,6 +290,17 @@ namespace Desktop.Harness
             yield return ShowOnly(ViewProbe.Dialog(() => new PdfPrintViewer(new List<byte[]> { Pdf() }) { WindowState = FormWindowState.Maximized }, null, null, f => f.Text));
             yield return ShowOnly(ViewProbe.Dialog(() => new TemplatePrintViewer(new MemoryStream(Pdf())) { StartPosition = FormStartPosition.CenterScreen }, null, null, f => f.Text));
             yield return ShowOnly(new ViewProbe { View = nameof(TaskQueueView), Open = () => Task.FromResult(Hosted(new TaskQueueView())), Read = f => Task.FromResult<object>(GridOf(f).RowCount) });
+            // The correction lists as the main window shows them. DeliveryDocumentCollectionView's correction command asks
+            // the delivery one to correct the received document: its editor is given a reason and saved, and the list shows it.
+            long correction = 0;
+            yield return Corrections(new DeliveryCorrectionDocumentCollectionView(), async view =>
+            {
+                var saving = SaveCorrection("Zwrot B");
+                await ((DeliveryCorrectionDocumentCollectionView)view).AddCorrectionFromDeliveryDocument(await Api<IDeliveryDocumentClient>().Get(_data.DeliveryId));
+                correction = await saving;
+            }, row => row.Id == correction);
+            yield return Corrections(new ShippingCorrectionDocumentCollectionView());
+            yield return Corrections(new InvoiceCorrectionCollectionView());
 
             // Production.
             var products = ViewProbe.Edit<EmptyEntityDto>(typeof(ProductQuantityEditView), () => Task.FromResult<EmptyEntityDto>(null), "Quantity", 4m,
@@ -426,6 +439,43 @@ namespace Desktop.Harness
             probe.Ok = "harnessClose";
             probe.Read = form => Task.FromResult(shown);
             return probe;
+        }
+
+        /// <summary>A correction list shown, after make (when given); the rows that are made (or all rows) are read.</summary>
+        private static ViewProbe Corrections(BaseView view, Func<BaseView, Task> make = null, Func<CorrectionDocumentDto, bool> made = null)
+        {
+            var probe = ShowOnly(new ViewProbe
+            {
+                View = view.GetType().Name,
+                Open = () => Task.FromResult(Hosted(view)),
+                Read = async f =>
+                {
+                    if (make != null)
+                        await make(view);
+                    var grid = view.DefaultGridView;
+                    return Enumerable.Range(0, grid.RowCount).Count(i => made?.Invoke((CorrectionDocumentDto)grid.GetRow(i)) ?? true);
+                },
+            });
+            probe.Member = made != null ? "rows" : null;
+            probe.Value = 1;
+            probe.Fill = f => Task.CompletedTask;
+            return probe;
+        }
+
+        /// <summary>The correction editor that opens, once it has its number: the reason given and saved; the correction's id.</summary>
+        private static async Task<long> SaveCorrection(string reason)
+        {
+            EditViewHost<CorrectionDocumentDto> host = null;
+            for (var i = 0; i < 300 && string.IsNullOrEmpty(host == null ? null : ViewProbe.FindEditor(host, "documentNumberTextEdit").Text); i++)
+            {
+                await Task.Delay(100);
+                host = Application.OpenForms.OfType<EditViewHost<CorrectionDocumentDto>>().FirstOrDefault(f => f.Visible);
+            }
+            await Set(host, "textEditCorrectionReason", reason);
+            ViewProbe.Press(host);
+            while (host.Visible)
+                await Task.Delay(100);
+            return host.DataSource.Id;
         }
 
         /// <summary>
@@ -766,7 +816,7 @@ namespace Desktop.Harness
                 // The numberings the settings define before these documents are made.
                 var numbers = Api<IDocumentNumberClient>();
                 var defined = await numbers.List(new DocumentNumberFilterDto());
-                foreach (var type in new[] { DocumentType.StockTaking, DocumentType.ContinuousStockTaking, DocumentType.ProductionDocument, DocumentType.CourierDocument })
+                foreach (var type in new[] { DocumentType.StockTaking, DocumentType.ContinuousStockTaking, DocumentType.ProductionDocument, DocumentType.CourierDocument, DocumentType.CorrectionDeliveryDocument })
                 {
                     if (!defined.Any(n => n.DocumentType == type && n.Definition == null))
                         await numbers.Create(new DocumentNumberDto { DocumentType = type, DocumentName = type.ToString().Substring(0, 3).ToUpperInvariant(), ActualPattern = "[Name]/[Year]/[Number]", ResetYearly = true, Parent = new DocumentNumberDto() });
@@ -862,6 +912,9 @@ namespace Desktop.Harness
                     Number = prefix + "/ZP", IssueDate = DateTime.Now, PlannedDate = DateTime.Now.AddDays(1), Recipient = new RecipientDto { Id = recipientId }, Currency = currency,
                     DocumentNumber = data.Numberings.FirstOrDefault(n => n.DocumentType == DocumentType.ProductionDocument), Positions = new List<ProductionDocumentPositionDto>(),
                 });
+                // The start-up wizard makes the company's site; the correction editor reads it.
+                if (!(await Api<ISiteClient>().List()).Any())
+                    await Api<ISiteClient>().Create(new SiteDto { Name = "ZalmeMex", NameLine1 = "ZalmeMex", Address = new AddressDto { Street = "Polna", HomeNumber = "1", PostalCode = "00-001", City = "Warszawa" } });
                 return data;
             }
         }

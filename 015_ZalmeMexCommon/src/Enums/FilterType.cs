@@ -10,9 +10,6 @@ namespace ZalmeMex.Common.Enums
         Hidden,
         Order,
         InteriorIncomes,
-        ShippingCorrections,
-        DeliveryCorrections,
-        InvoiceCorrections,
         CourierSelection,
         Delivery,
         MaterialAssignment,
@@ -69,6 +66,9 @@ namespace ZalmeMex.Common.Enums
         G,
         ShippingOfferDocument,
         Orders,
-        SupplierFilter
+        SupplierFilter,
+        ShippingCorrections = ShippingCorrection,
+        DeliveryCorrections = DeliveryCorrection,
+        InvoiceCorrections = InvoicesCorrections
     }
 }

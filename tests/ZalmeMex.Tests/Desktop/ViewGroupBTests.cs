@@ -75,6 +75,9 @@ namespace ZalmeMex.Tests.Desktop
             "ContinuousStockTakingOpeningWizard",
             "ContinuousStockTakingArchivingWizard",
             "StockTakingDocumentPositionImportView",
+            "DeliveryCorrectionDocumentCollectionView",
+            "ShippingCorrectionDocumentCollectionView",
+            "InvoiceCorrectionCollectionView",
         };
 
         [Theory]

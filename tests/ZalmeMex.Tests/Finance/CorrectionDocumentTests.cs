@@ -20,7 +20,7 @@ namespace ZalmeMex.Tests.Finance
             return new CorrectionDocumentDto
             {
                 Number = FinanceData.Unique("WZK"),
-                DocumentType = CorrectionDocumentType.Minus,
+                DocumentType = CorrectionDocumentType.WZ,
                 DocumentNumber = await data.Numbering(DocumentType.CorrectionDocumentMinus),
                 IssueDate = DateTime.Now,
                 PlannedDate = DateTime.Now,

@@ -68,16 +68,22 @@ namespace ZalmeMex.Tests.Web
 
         private static string True(string expression) => Helpers + "!!(" + expression + ")";
 
-        private async Task<Browser> SignIn()
+        // With wrongFirst, a wrong password is tried first and its message awaited.
+        private async Task<Browser> SignIn(bool wrongFirst = false)
         {
             var browser = await Browser.Start();
             await browser.Navigate(_fixture.Web.Url + "/login");
             await browser.WaitFor(True("document.querySelector('#userName')"));
-            await browser.Evaluate(Js($@"
-                for (const [id, v] of [['userName', '{WebFixture.Login}'], ['password', '{WebFixture.Password}']]) {{
-                    const i = document.getElementById(id); i.value = v; i.dispatchEvent(new Event('change', {{bubbles: true}}));
-                }}
-                document.querySelector('button[type=submit]').click();"));
+            foreach (var password in wrongFirst ? new[] { "wrong", WebFixture.Password } : new[] { WebFixture.Password })
+            {
+                await browser.Evaluate(Js($@"
+                    for (const [id, v] of [['userName', '{WebFixture.Login}'], ['password', '{password}']]) {{
+                        const i = document.getElementById(id); i.value = v; i.dispatchEvent(new Event('change', {{bubbles: true}}));
+                    }}
+                    document.querySelector('button[type=submit]').click();"));
+                if (password != WebFixture.Password)
+                    await browser.WaitFor(True($"zmHas('{ErrorMessages.WrongUsernameOrPassword}') && !document.querySelector('button[type=submit]').disabled"));
+            }
             await browser.WaitFor(True("location.pathname === '/recipients'"));
             return browser;
         }
@@ -114,7 +120,7 @@ namespace ZalmeMex.Tests.Web
             foreach (var (name, owner) in new[] { ("Listed A " + tag, _fixture.SupplierId), ("Listed B " + tag, _fixture.SupplierId), ("Foreign " + tag, other) })
                 await recipients.Create(new RecipientDto { Reference = name.Replace(" ", "-"), Name = name, Owner = new SupplierDto { Id = owner }, Address = new AddressDto { City = "Gdańsk" } });
 
-            using var browser = await SignIn();
+            using var browser = await SignIn(true);
 
             await browser.WaitFor(True($"zmHas('Listed A {tag}') && zmHas('Listed B {tag}') && zmHas('Listed-B-{tag}')"));
             Assert.DoesNotContain("Foreign " + tag, await browser.Text());

@@ -49,23 +49,11 @@ namespace ZalmeMex.Common.Enums.Correction
         [Description("Correction of delivery")]
         CorrectionOfDelivery,
 
-        [Description("Shipping")]
-        Shipping,
-
-        [Description("Delivery")]
-        Delivery,
-
         [Description("Rectification invoice")]
         RectificationInvoice,
 
         [Description("Invoice duplicate")]
         InvoiceDuplicate,
-
-        [Description("Shipping document correction")]
-        ShippingDocumentCorrection,
-
-        [Description("Delivery document correction")]
-        DeliveryDocumentCorrection,
 
         [Description("Invoice correction")]
         InvoiceCorrection,
@@ -76,17 +64,11 @@ namespace ZalmeMex.Common.Enums.Correction
         [Description("Debit note correction")]
         DebitNoteCorrection,
 
-        [Description("Delivery correction document")]
-        DeliveryCorrectionDocument,
-
         [Description("Correction purchase invoice")]
         CorrectionPurchaseInvoice,
 
         [Description("Correction sale invoice")]
         CorrectionSaleInvoice,
-
-        [Description("WZ")]
-        WZ,
 
         [Description("Valuation")]
         Valuation,
@@ -107,6 +89,21 @@ namespace ZalmeMex.Common.Enums.Correction
         WeightIncrease,
 
         [Description("Weight decrease")]
-        WeightDecrease
+        WeightDecrease,
+
+        // One type under the names its writers and readers use: a correction of a shipping document
+        // (the desk's list, its editor, the web, the server's Minus) and of a delivery document (Plus).
+        [Description("Shipping document correction")]
+        ShippingDocumentCorrection = Minus,
+        [Description("Shipping")]
+        Shipping = Minus,
+        [Description("WZ")]
+        WZ = Minus,
+        [Description("Delivery document correction")]
+        DeliveryDocumentCorrection = Plus,
+        [Description("Delivery")]
+        Delivery = Plus,
+        [Description("Delivery correction document")]
+        DeliveryCorrectionDocument = Plus
     }
 }

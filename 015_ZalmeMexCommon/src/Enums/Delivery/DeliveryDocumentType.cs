@@ -70,9 +70,6 @@ namespace ZalmeMex.Common.Enums.Delivery
         [Description("Correction")]
         Correction,
 
-        [Description("External")]
-        External,
-
         [Description("General")]
         General,
 
@@ -110,8 +107,10 @@ namespace ZalmeMex.Common.Enums.Delivery
         ST,
 
         // A supplier's delivery as the desk plans it; the handheld alerts read it as Intake and an
-        // order's income status as Supplier.
+        // order's income status as Supplier; the correction editor lists it as External.
         Intake = General,
-        Supplier = General
+        Supplier = General,
+        [Description("External")]
+        External = General
     }
 }

@@ -91,9 +91,6 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("Partially finished")]
         PartiallyFinished,
 
-        [Description("Confirmed")]
-        Confirmed,
-
         [Description("Ended")]
         Ended,
 
@@ -143,6 +140,11 @@ namespace ZalmeMex.Common.Enums.Document
         // A correction's receipt and issue are created in Edition, which the desk's automatic
         // receipt and issue of a correction read as AwaitsProcessing.
         [Description("Edition")]
-        AwaitsProcessing = Edition
+        AwaitsProcessing = Edition,
+
+        // A received delivery and a released shipping are Closed on the server; the desk's
+        // correction and invoice commands and the correction editor read them as Confirmed.
+        [Description("Closed")]
+        Confirmed = Closed
     }
 }
