@@ -1,7 +1,7 @@
 // Harness of the desktop job tests: runs the desktop client's own code (the views of 009, the sign-in
-// dialog, the update check, a list view's export) headless under Mono and prints one line "ok ..." (exit
-// 0) or the error (exit 1). The company profile (api.json, autologon.json) is the caller's, in the
-// folders of the HOME it is started with.
+// dialog, the update check, a list view's export, the company profile chosen at start-up) headless
+// under Mono and prints one line "ok ..." (exit 0) or the error (exit 1). The company profile
+// (api.json, autologon.json) is the caller's, in the folders of the HOME it is started with.
 using System;
 using System.IO;
 using System.IO.Ports;
@@ -54,6 +54,9 @@ namespace Desktop.Harness
                 case "export":
                     SignIn();
                     return Export(args[0], args[1]);
+                case "company":
+                    // The company profile the client starts with (its Program.ChooseCompany).
+                    return "ok company=" + typeof(ZalmeMex.Client.Program).GetMethod("ChooseCompany", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
                 default:
                     // Commands of their own file: a class of this name with a static string Run(string[] args).
                     var other = typeof(Program).Assembly.GetType("Desktop.Harness." + command) ?? throw new ArgumentException(command);

@@ -45,8 +45,13 @@ namespace ZalmeMex.Tests.Desktop
         {
             await Profile();
 
+            // The back end keeps its attachments in a folder beside the profiles; the client starts with the profile.
+            Directory.CreateDirectory(Path.Combine(ProfileFolder, "..", "Attachments"));
+            var company = Harness("company");
             var views = Harness("views");
             var signIn = Harness("signin");
+
+            Assert.Equal("ok company=" + Company, company);
 
             Assert.Matches(@"^ok views=\d+ panel=PanelView$", views);
             Assert.True(int.Parse(views.Split(' ')[1].Split('=')[1]) > 50, views);
