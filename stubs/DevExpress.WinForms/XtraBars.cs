@@ -770,7 +770,7 @@ namespace DevExpress.XtraBars.Ribbon
 
     /// <summary>
     /// The ribbon: a quick-access strip, then one tab per visible page, each page a tool strip of
-    /// its visible groups (a group caption, then its buttons).
+    /// its visible groups (a group caption, then its buttons), wrapped onto as many rows as it needs.
     /// </summary>
     public class RibbonControl : Control, ISupportInitialize
     {
@@ -794,9 +794,22 @@ namespace DevExpress.XtraBars.Ribbon
             Toolbar.ItemLinks.Changed += (s, e) => BuildQuickAccess();
             _tabs.SelectedIndexChanged += (s, e) =>
             {
+                FitHeight();
                 if (!_syncing)
                     SelectedPageChanged?.Invoke(this, EventArgs.Empty);
             };
+            _tabs.SizeChanged += (s, e) => FitHeight();
+        }
+
+        /// <summary>The ribbon grows (from 110) to show every row of the selected page's wrapped groups.</summary>
+        private void FitHeight()
+        {
+            var strip = _tabs.SelectedTab?.Controls.OfType<ToolStrip>().FirstOrDefault();
+            if (strip == null || strip.Width == 0)
+                return;
+            var height = Math.Max(110, Height - strip.Height + strip.GetPreferredSize(new Size(strip.Width, 0)).Height);
+            if (height != Height)
+                Height = height;
         }
 
         public BarManager Manager { get; }
@@ -896,6 +909,8 @@ namespace DevExpress.XtraBars.Ribbon
             foreach (var button in strip.Items.OfType<ToolStripButton>())
                 button.TextImageRelation = TextImageRelation.ImageAboveText;
             strip.ResumeLayout(true);
+            if (tab == _tabs.SelectedTab)
+                FitHeight();
         }
 
         private void BuildQuickAccess()
@@ -956,7 +971,27 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class RibbonForm : XtraForm
     {
-        public RibbonControl Ribbon { get; set; }
+        private RibbonControl _ribbon;
+        private int _ribbonHeight;
+
+        /// <summary>The ribbon; as it grows or shrinks, the controls placed (not docked) below it move with its bottom edge.</summary>
+        public RibbonControl Ribbon
+        {
+            get => _ribbon;
+            set
+            {
+                _ribbon = value;
+                _ribbonHeight = value?.Height ?? 0;
+                if (value != null)
+                    value.SizeChanged += (s, e) =>
+                    {
+                        var delta = value.Height - _ribbonHeight;
+                        _ribbonHeight = value.Height;
+                        foreach (var control in Controls.Cast<Control>().Where(c => c.Dock == DockStyle.None && c.Top >= value.Bottom - delta))
+                            control.SetBounds(control.Left, control.Top + delta, control.Width, control.Height - ((control.Anchor & AnchorStyles.Bottom) != 0 ? delta : 0));
+                    };
+            }
+        }
 
         public RibbonStatusBar StatusBar { get; set; }
     }

@@ -9,6 +9,7 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -148,6 +149,24 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
 
         public FormBorderEffect FormBorderEffect { get; set; }
+
+        /// <summary>
+        /// As on Windows, ShowDialog starts with no dialog result (Mono keeps the last one when a form is shown
+        /// again), and a modal form hidden ends its ShowDialog; Mono enables the forms that ShowDialog disabled
+        /// only when the form closes, so a hidden one would leave them (the main window) disabled.
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Modal && Visible)
+                DialogResult = DialogResult.None;
+            if (Modal && !Visible && typeof(Form).GetField("disabled_by_showdialog", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(this) is IList disabled)
+            {
+                foreach (Form form in disabled)
+                    form.Enabled = true;
+                disabled.Clear();
+            }
+        }
     }
 
     public static class XtraMessageBox
@@ -1427,7 +1446,7 @@ namespace DevExpress.XtraEditors
         public string[] Lines
         {
             get => ((TextBox)Editor).Lines;
-            set => ((TextBox)Editor).Lines = value;
+            set => ((TextBox)Editor).Lines = value ?? new string[0];
         }
 
         protected override void UpdateDisplay()

@@ -9,6 +9,7 @@ namespace ZalmeMex.Views.Materials {
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject3 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject4 = new DevExpress.Utils.SerializableAppearanceObject();
+            resources.ApplyResources(this.layoutControl2, "layoutControl2");
             this.layoutControl2.Controls.Add(this.textEdit10);
             this.layoutControl2.Controls.Add(this.simpleButtonNumeration);
             this.layoutControl2.Controls.Add(this.simpleButtonRefresh);

@@ -28,6 +28,7 @@ namespace ZalmeMex.Views.Settings
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.addressBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.layoutControlGroupRoot = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlGroupCompany = new DevExpress.XtraLayout.LayoutControlGroup();
@@ -119,6 +120,7 @@ namespace ZalmeMex.Views.Settings
             // defaultBindingSource
             // 
             this.defaultBindingSource.DataSource = typeof(ZalmeMex.ServiceInterfaces.TopologyService.SiteDto);
+            this.addressBindingSource.DataSource = typeof(ZalmeMex.ServiceInterfaces.Common.AddressDto);
             // 
             // layoutControl
             // 
@@ -318,7 +320,7 @@ namespace ZalmeMex.Views.Settings
             // 
             // textEditAddressStreet
             // 
-            this.textEditAddressStreet.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.defaultBindingSource, "Address.Street", true));
+            this.textEditAddressStreet.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.addressBindingSource, "Street", true));
             this.textEditAddressStreet.Name = "textEditAddressStreet";
             this.textEditAddressStreet.StyleController = this.layoutControl;
             // 
@@ -332,7 +334,7 @@ namespace ZalmeMex.Views.Settings
             // 
             // textEditAddressHomeNumber
             // 
-            this.textEditAddressHomeNumber.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.defaultBindingSource, "Address.HomeNumber", true));
+            this.textEditAddressHomeNumber.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.addressBindingSource, "HomeNumber", true));
             this.textEditAddressHomeNumber.Name = "textEditAddressHomeNumber";
             this.textEditAddressHomeNumber.StyleController = this.layoutControl;
             // 
@@ -346,7 +348,7 @@ namespace ZalmeMex.Views.Settings
             // 
             // textEditAddressApartamentNumber
             // 
-            this.textEditAddressApartamentNumber.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.defaultBindingSource, "Address.ApartamentNumber", true));
+            this.textEditAddressApartamentNumber.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.addressBindingSource, "ApartamentNumber", true));
             this.textEditAddressApartamentNumber.Name = "textEditAddressApartamentNumber";
             this.textEditAddressApartamentNumber.StyleController = this.layoutControl;
             // 
@@ -360,7 +362,7 @@ namespace ZalmeMex.Views.Settings
             // 
             // textEditAddressPostalCode
             // 
-            this.textEditAddressPostalCode.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.defaultBindingSource, "Address.PostalCode", true));
+            this.textEditAddressPostalCode.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.addressBindingSource, "PostalCode", true));
             this.textEditAddressPostalCode.Name = "textEditAddressPostalCode";
             this.textEditAddressPostalCode.StyleController = this.layoutControl;
             // 
@@ -374,7 +376,7 @@ namespace ZalmeMex.Views.Settings
             // 
             // textEditAddressCity
             // 
-            this.textEditAddressCity.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.defaultBindingSource, "Address.City", true));
+            this.textEditAddressCity.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.addressBindingSource, "City", true));
             this.textEditAddressCity.Name = "textEditAddressCity";
             this.textEditAddressCity.StyleController = this.layoutControl;
             // 
@@ -388,7 +390,7 @@ namespace ZalmeMex.Views.Settings
             // 
             // textEditAddressCommune
             // 
-            this.textEditAddressCommune.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.defaultBindingSource, "Address.Commune", true));
+            this.textEditAddressCommune.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.addressBindingSource, "Commune", true));
             this.textEditAddressCommune.Name = "textEditAddressCommune";
             this.textEditAddressCommune.StyleController = this.layoutControl;
             // 
@@ -402,7 +404,7 @@ namespace ZalmeMex.Views.Settings
             // 
             // textEditAddressCounty
             // 
-            this.textEditAddressCounty.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.defaultBindingSource, "Address.County", true));
+            this.textEditAddressCounty.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.addressBindingSource, "County", true));
             this.textEditAddressCounty.Name = "textEditAddressCounty";
             this.textEditAddressCounty.StyleController = this.layoutControl;
             // 
@@ -416,7 +418,7 @@ namespace ZalmeMex.Views.Settings
             // 
             // textEditAddressProvince
             // 
-            this.textEditAddressProvince.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.defaultBindingSource, "Address.Province", true));
+            this.textEditAddressProvince.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.addressBindingSource, "Province", true));
             this.textEditAddressProvince.Name = "textEditAddressProvince";
             this.textEditAddressProvince.StyleController = this.layoutControl;
             // 
@@ -430,7 +432,7 @@ namespace ZalmeMex.Views.Settings
             // 
             // textEditAddressCountry
             // 
-            this.textEditAddressCountry.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.defaultBindingSource, "Address.Country", true));
+            this.textEditAddressCountry.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.addressBindingSource, "Country", true));
             this.textEditAddressCountry.Name = "textEditAddressCountry";
             this.textEditAddressCountry.StyleController = this.layoutControl;
             // 
@@ -515,6 +517,7 @@ namespace ZalmeMex.Views.Settings
 
         #endregion
 
+        private System.Windows.Forms.BindingSource addressBindingSource;
         private DevExpress.XtraLayout.LayoutControl layoutControl;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupRoot;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupCompany;

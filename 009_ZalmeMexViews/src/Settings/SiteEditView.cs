@@ -15,6 +15,9 @@ namespace ZalmeMex.Views.Settings
         public SiteEditView()
         {
             InitializeComponent();
+            // The address has a binding source of its own: bound after the view is shown (as in the wizard), Mono's
+            // bindings of nested members ("Address.Street") keep writing to the address of the empty list they met first.
+            defaultBindingSource.DataSourceChanged += (s, e) => addressBindingSource.DataSource = DataSource?.Address;
         }
 
         /// <summary>
