@@ -260,6 +260,15 @@ namespace Desktop.Harness
             button.PerformClick();
         }
 
+        /// <summary>Whether some of the control shows on the screen: visible, and not cut off by any of its parents.</summary>
+        public static bool OnScreen(Control control)
+        {
+            var shown = control.RectangleToScreen(control.ClientRectangle);
+            for (var parent = control.Parent; parent != null; parent = parent.Parent)
+                shown.Intersect(parent.RectangleToScreen(parent.ClientRectangle));
+            return control.Visible && shown.Width > 0 && shown.Height > 0;
+        }
+
         /// <summary>The control bound to the data member (or named so).</summary>
         public static Control FindEditor(Control parent, string member)
         {

@@ -156,6 +156,23 @@ namespace Desktop.Harness
             yield return Carrier(typeof(SuusConfigEditView), "Suus", async c => (await c.suus()).Name);
             yield return Carrier(typeof(TorritorConfigEditView), "Torritor", async c => (await c.Torritor()).Name);
 
+            // The wizard's site page: the street typed in, saved by Next, kept by the server.
+            var street = Prefix + " Polna";
+            var site = Wizard(typeof(SiteEditView), "Street", street, async form =>
+            {
+                for (var i = 0; i < 50 && (await FirstSite()).Address?.Street != street; i++)
+                    await Task.Delay(200);
+                return (await FirstSite()).Address?.Street;
+            });
+            site.View = nameof(InitialSettingWizard);
+            site.Fill = async form =>
+            {
+                var editor = ViewProbe.FindEditor(form, "Street");
+                ((BaseEdit)editor).EditValue = street;
+                ViewProbe.Validate(editor);
+                await Next(site, ViewProbe.Controls(form).OfType<WizardControl>().First());
+            };
+            yield return site;
             // The wizard's strategy page: one place for the whole site, saved by Next; the wizard then skips the
             // warehouse page. The site is set back to warehouses afterwards for the other views.
             var strategy = Wizard(typeof(ChoosePlaceStrategyView), "checkEditOnePlace", true, async form =>

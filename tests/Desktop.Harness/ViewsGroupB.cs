@@ -227,6 +227,15 @@ namespace Desktop.Harness
             };
             edi.Read = async form => (await Api<IShippingDocumentClient>().FindAll(new ShippingDocumentFilterDto { ExternalOrderLike = ediExternal })).Items.FirstOrDefault()?.Number;
             yield return edi;
+            // InvoiceCollectionView.AddInvoiceCommand: a new sales document, with no recipient yet; the comment filled, left with Cancel.
+            var invoice = ViewProbe.Edit(typeof(InvoiceEditView), async () => new InvoiceDto
+            {
+                PaymentTime = DateTime.Now, ServiceTime = DateTime.Now, IssueTime = DateTime.Now,
+                InvoiceType = ZalmeMex.Common.Enums.Invoice.InvoiceType.Invoice, Currency = await ViewCache.GetDefaultCurrencyAsync(),
+            }, "UserComment", "Faktura B");
+            invoice.Ok = ZalmeMex.Resources.Captions.Cancel;
+            invoice.Result = DialogResult.Cancel;
+            yield return invoice;
             // InvoiceEditView (import): the positions are read when the file dialog closes, so none are read here; the caller reads Result.
             var positions = ViewProbe.Edit(typeof(ImportDocumentPositionsEditView), () => Task.FromResult<EmptyEntityDto>(null), null, null);
             positions.Read = form => Task.FromResult<object>(((ImportDocumentPositionsEditView)((EditViewHost<EmptyEntityDto>)form).EditView).Result.Count);

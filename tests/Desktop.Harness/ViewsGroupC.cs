@@ -189,12 +189,16 @@ namespace Desktop.Harness
             }, "Reference", Prefix + "-M-6", form => form.Result?.Reference);
             reference.Fill = Pick("materialReferenceBindingSource", item => ((MaterialReferenceDto)item).Reference == Prefix + "-M-6");
             yield return reference;
-            // MaterialCollectionView.EditMaterialCommand: the trade-info tab of the material, saved with it.
+            // MaterialCollectionView.EditMaterialCommand: the name on the Default tab and the trade-info tab of the material, saved with it.
             var materials = ClientProvider.Provide<IMaterialClient>();
             var tradeInfo = ViewProbe.Edit(typeof(MaterialEditView), () => materials.Single(new SingleMaterialFilterDto { Filter = _material.Reference, IncludeQuantity = true }),
                 "NameEn", "Steel pipe", async material => (await materials.Single(new SingleMaterialFilterDto { Filter = material.Reference })).MaterialTradeInfo?.NameEn, host => host.EditingMode = true);
             tradeInfo.View = nameof(MaterialTradeInfoEditView);
-            tradeInfo.Fill = FillIn<MaterialTradeInfoEditView>("NameEn", "Steel pipe");
+            tradeInfo.Fill = async form =>
+            {
+                await FillIn<MaterialEditView>("Name", _material.Name)(form);
+                await FillIn<MaterialTradeInfoEditView>("NameEn", "Steel pipe")(form);
+            };
             yield return tradeInfo;
             // ProductionDocumentEditView.GetRecipe: the recipe versions of the product, one chosen.
             var recipe = ViewProbe.Edit(typeof(MaterialRecipeEditView), () => Task.FromResult(_product), "SelectedRecipe", "V1",
@@ -411,14 +415,16 @@ namespace Desktop.Harness
             return async form =>
             {
                 var part = ViewProbe.Controls(form).OfType<TView>().First();
-                // The user opens the tab the part is on first.
-                for (var parent = part.Parent; parent != null; parent = parent.Parent)
+                var editor = ViewProbe.FindEditor(part, member) ?? throw new InvalidOperationException("no editor for " + member);
+                // The user opens the tab the editor is on first, and fills it only if it is on the screen.
+                for (var parent = editor.Parent; parent != null; parent = parent.Parent)
                 {
                     if (parent is XtraTabPage page)
                         page.TabControl.SelectedTabPage = page;
                 }
                 await Task.Delay(200);
-                var editor = ViewProbe.FindEditor(part, member) ?? throw new InvalidOperationException("no editor for " + member);
+                if (!ViewProbe.OnScreen(editor))
+                    throw new InvalidOperationException(member + " is not on the screen");
                 if (editor is DevExpress.XtraEditors.BaseEdit edit)
                     edit.EditValue = value;
                 else

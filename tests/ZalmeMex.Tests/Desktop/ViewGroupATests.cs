@@ -22,7 +22,7 @@ namespace ZalmeMex.Tests.Desktop
             "LogisticUnitFilterEditView", "MovementDocumentFilterEditView", "ProductionDocumentFilterEditView", "ShippingDocumentFilterEditView", "ShippingDocumentPositionFilterEditView", "ShippingPositionItemFilterEditView",
             "SingleParamDialogView", "SearchEditView", "ChooseWhenNoWarehouseDialogView", "SupplierListDialogView", "LicenceExceedingForm", "ExceptionDialogView",
             "CourierSettingsEditView", "DhlConfigEditView", "GeisConfigEditView", "GelConfigEditView", "InPostConfigEditView", "PolishPostConfigEditView", "SuusConfigEditView", "TorritorConfigEditView",
-            "ChoosePlaceStrategyView", "WarehouseWizardView", "SupplierWizardView", "RecipientWizardView", "MaterialWizardView", "MaterialSideProductEditView", "SelectWarehousesDialogView",
+            "InitialSettingWizard", "ChoosePlaceStrategyView", "WarehouseWizardView", "SupplierWizardView", "RecipientWizardView", "MaterialWizardView", "MaterialSideProductEditView", "SelectWarehousesDialogView",
             "SetupForm", "ApplicationUpdateDialogView", "WaitForm",
         };
 

@@ -26,6 +26,7 @@ namespace ZalmeMex.Tests.Desktop
             "AdvancedDeliveryDocumentEditView",
             "ConfirmDeleteReverseDialogView",
             "EditableTextDialogView",
+            "InvoiceEditView",
             "ImportDocumentPositionsEditView",
             "Delivery.SelectOrderDialogView",
             "Shipping.SelectOrderDialogView",
