@@ -1,7 +1,7 @@
 // Harness of the desktop job tests: runs the desktop client's own code (the views of 009, the sign-in
-// dialog, the update check, a list view's export, the company profile chosen at start-up) headless
-// under Mono and prints one line "ok ..." (exit 0) or the error (exit 1). The company profile
-// (api.json, autologon.json) is the caller's, in the folders of the HOME it is started with.
+// dialog, the update check, a list view's export, the company profile chosen at start-up, the main
+// window's ribbon) headless under Mono and prints one line "ok ..." (exit 0) or the error (exit 1).
+// The company profile (api.json, autologon.json) is the caller's, in the folders of the HOME it is started with.
 using System;
 using System.IO;
 using System.IO.Ports;
@@ -51,6 +51,8 @@ namespace Desktop.Harness
                     return CheckForUpdates(args[0]);
                 case "scanner":
                     return ReadScanner();
+                case "ribbon":
+                    return Ribbon();
                 case "export":
                     SignIn();
                     return Export(args[0], args[1]);
@@ -81,6 +83,50 @@ namespace Desktop.Harness
                 }
             }
             return $"ok views={count} panel={panel}";
+        }
+
+        /// <summary>
+        /// The main window as the client opens it (signed in by the profile's auto logon; a site there, so that the start
+        /// leaves the server's site as it is; its questions answered with Cancel), at its start and with the sales documents
+        /// shown: every command of each ribbon page lies within the ribbon on the screen.
+        /// </summary>
+        private static string Ribbon()
+        {
+            SignIn();
+            Task.Run(ViewsGroupA.FirstSite).Wait();
+            var wms = new ZalmeMex.Client.Wms();
+            var outside = new System.Collections.Generic.List<string>();
+            var count = 0;
+            var ticks = 0;
+            var timer = new Timer { Interval = 500 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var other in Application.OpenForms.Cast<Form>().Where(f => f != wms && f.Visible && !(f is UserLogin)).ToList())
+                    other.DialogResult = DialogResult.Cancel;
+                if (++ticks != 20 && ticks != 30)
+                    return;
+                var tabs = ViewProbe.Controls(wms.Ribbon).OfType<TabControl>().First();
+                foreach (var page in tabs.TabPages.Cast<TabPage>().ToList())
+                {
+                    tabs.SelectedTab = page;
+                    Application.DoEvents();
+                    var strip = page.Controls.OfType<ToolStrip>().First();
+                    var shown = ViewProbe.ShownPart(strip);
+                    foreach (var item in strip.Items.Cast<ToolStripItem>().Where(i => i.Visible && !(i is ToolStripSeparator) && !(i is ToolStripLabel)))
+                    {
+                        count++;
+                        if (!shown.Contains(strip.RectangleToScreen(item.Bounds)))
+                            outside.Add(item.Text);
+                    }
+                }
+                if (ticks == 20)
+                    wms.GetType().GetMethod("ShowView", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(wms, new object[] { typeof(ZalmeMex.Views.Invoice.InvoiceCollectionView), false, null, false, null });
+                else
+                    wms.Close();
+            };
+            timer.Start();
+            Application.Run(wms);
+            return outside.Count == 0 && count > 0 ? $"ok items={count}" : $"fail items={count} outside: " + string.Join(", ", outside);
         }
 
         /// <summary>The sign-in dialog with the profile's auto logon, then the licence as the main window reads it.</summary>

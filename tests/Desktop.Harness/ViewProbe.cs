@@ -263,10 +263,17 @@ namespace Desktop.Harness
         /// <summary>Whether some of the control shows on the screen: visible, and not cut off by any of its parents.</summary>
         public static bool OnScreen(Control control)
         {
+            var shown = ShownPart(control);
+            return control.Visible && shown.Width > 0 && shown.Height > 0;
+        }
+
+        /// <summary>The part of the control on the screen that none of its parents cuts off.</summary>
+        public static System.Drawing.Rectangle ShownPart(Control control)
+        {
             var shown = control.RectangleToScreen(control.ClientRectangle);
             for (var parent = control.Parent; parent != null; parent = parent.Parent)
                 shown.Intersect(parent.RectangleToScreen(parent.ClientRectangle));
-            return control.Visible && shown.Width > 0 && shown.Height > 0;
+            return shown;
         }
 
         /// <summary>The control bound to the data member (or named so).</summary>

@@ -380,7 +380,7 @@ namespace Desktop.Harness
         }
 
         /// <summary>The first site, as the settings read it; the start-up wizard has made one on a new database.</summary>
-        private static async Task<SiteDto> FirstSite()
+        internal static async Task<SiteDto> FirstSite()
         {
             var sites = ClientProvider.Provide<ISiteClient>();
             if (!(await sites.List()).Any())

@@ -50,6 +50,7 @@ namespace ZalmeMex.Tests.Desktop
             var company = Harness("company");
             var views = Harness("views");
             var signIn = Harness("signin");
+            var ribbon = Harness("ribbon");
 
             Assert.Equal("ok company=" + Company, company);
 
@@ -57,6 +58,7 @@ namespace ZalmeMex.Tests.Desktop
             Assert.True(int.Parse(views.Split(' ')[1].Split('=')[1]) > 50, views);
             Assert.StartsWith($"ok login={ApiServer.AdminLogin} user=", signIn);
             Assert.EndsWith("demo=True expired=False", signIn);
+            Assert.StartsWith("ok items=", ribbon);
         }
 
         [Fact]
