@@ -34,7 +34,7 @@ namespace ZalmeMex.Tests.Background
             _fixture = fixture;
         }
 
-        private static async Task EventuallyAsync(Func<Task<bool>> condition, Func<string> log, int seconds = 60)
+        internal static async Task EventuallyAsync(Func<Task<bool>> condition, Func<string> log, int seconds = 60)
         {
             var deadline = DateTime.UtcNow.AddSeconds(seconds);
             while (!await condition())

@@ -12,6 +12,7 @@ using ZalmeMex.Common.Exceptions;
 using ZalmeMex.ServiceInterfaces.DeliveryService;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
+using ZalmeMex.Tests.Background;
 
 namespace ZalmeMex.Tests.Inbound
 {
@@ -113,12 +114,25 @@ namespace ZalmeMex.Tests.Inbound
             Assert.Equal(3m, (await deliveries.Position(position1.Id)).Quantity);
         }
 
-        [Fact]
-        public async Task IN03_a_delivery_is_received_on_a_handheld_scan_by_scan_and_closed()
+        /// <summary>A new order of 10 and 4 and a delivery of 6 and 4 made against it.</summary>
+        private static async Task<(WmsApiClient Client, string Prefix, string PlaceReference, long PlaceId, long[] MaterialIds, long OrderId, long DocumentId)> DeliveryOfOrderAsync()
         {
-            var (client, prefix, placeReference, placeId, materialIds, documentId) = await NewDeliveryAsync();
+            var (client, prefix, placeReference, placeId, materialIds, orderId) = await NewDeliveryAsync(DeliveryDocumentType.Order);
+            var deliveries = client.ApiClientFactory.Create<IDeliveryDocumentClient>();
+            var order = await deliveries.Get(orderId);
+            var first = (await deliveries.DocumentPositions(orderId)).First();
+            var documentId = await StockFixture.CreateDeliveryAsync(client, prefix + "/PZ2", order.Supplier.Id, materialIds, new[] { 6m, 4m }, first.Unit, first.TaxRate, orderNumber: order.Number);
+            return (client, prefix, placeReference, placeId, materialIds, orderId, documentId);
+        }
+
+        [Fact]
+        public async Task IN03_a_delivery_of_an_order_is_received_on_a_handheld_scan_by_scan_and_closed_with_its_discrepancy()
+        {
+            var (client, prefix, placeReference, placeId, materialIds, orderId, documentId) = await DeliveryOfOrderAsync();
             var deliveries = client.ApiClientFactory.Create<IDeliveryDocumentClient>();
             var mobile = client.ApiClientFactory.Create<IMobileDeliveryDocumentClient>();
+            var server = await ApiServer.Shared;
+            await BackgroundTests.EventuallyAsync(async () => (await deliveries.Get(orderId)).DocumentStatus == DocumentStatus.PartiallyClosed, server.Log);
 
             Assert.DoesNotContain(await mobile.FilterDocuments(prefix, DeliveryDocumentType.General), d => d.Id == documentId);
             await deliveries.ChangeMobileVisibility(documentId, true);
@@ -134,10 +148,11 @@ namespace ZalmeMex.Tests.Inbound
                 Quantity = quantity,
             };
             await Assert.ThrowsAsync<WmsException>(() => mobile.CreatePositionItem(positions[0].Id, Scan(0, "H9", 0m)));
-            await mobile.CreatePositionItem(positions[0].Id, Scan(0, "H0", 10m));
-            var cancelled = await mobile.CreatePositionItem(positions[1].Id, Scan(1, "H1", 3m));
+            await mobile.CreatePositionItem(positions[0].Id, Scan(0, "H0", 6m));
+            var cancelled = await mobile.CreatePositionItem(positions[1].Id, Scan(1, "H1", 4m));
             await mobile.CancelPositionItem(cancelled);
-            await mobile.CreatePositionItem(positions[1].Id, Scan(1, "H2", 4m));
+            await mobile.CreatePositionItem(positions[1].Id, Scan(1, "H2", 3m));
+            Assert.Contains(await mobile.FilterDocuments(prefix, DeliveryDocumentType.General), d => d.Id == documentId);
             foreach (var position in positions)
                 await mobile.ConfirmPosition(position.Id);
 
@@ -145,15 +160,30 @@ namespace ZalmeMex.Tests.Inbound
             await mobile.Close(documentId);
 
             Assert.Equal(DocumentStatus.Close, (await deliveries.Get(documentId)).DocumentStatus);
+            await BackgroundTests.EventuallyAsync(async () => (await deliveries.Get(documentId)).QuantityFail, server.Log);
+            Assert.Equal(new[] { (materialIds[0], 4m), (materialIds[1], 1m) },
+                (await deliveries.OrderUnhandledPositions(orderId)).Select(p => (p.Material.Id, p.PlannedQuantity.Value)));
             var units = await client.ApiClientFactory.Create<ILogisticUnitClient>().List(new LogisticUnitFilterDto { IncludeAllPlaces = false, Places = { placeId } });
-            Assert.Equal(new[] { 4m, 10m }, units.Items.Where(u => u.Quantity > 0).Select(u => u.Quantity.Value).OrderBy(q => q));
+            Assert.Equal(new[] { 3m, 6m }, units.Items.Where(u => u.Quantity > 0).Select(u => u.Quantity.Value).OrderBy(q => q));
         }
 
         [Fact]
         public async Task IN04_a_delivery_order_lists_its_unhandled_positions_is_not_received_and_is_finished()
         {
-            var (client, prefix, placeReference, _, materialIds, documentId) = await NewDeliveryAsync(DeliveryDocumentType.Order);
+            var (client, prefix, placeReference, _, materialIds, documentId, deliveryId) = await DeliveryOfOrderAsync();
             var deliveries = client.ApiClientFactory.Create<IDeliveryDocumentClient>();
+            var server = await ApiServer.Shared;
+            await BackgroundTests.EventuallyAsync(async () => (await deliveries.Get(documentId)).DocumentStatus == DocumentStatus.PartiallyClosed, server.Log);
+            var delivery = await deliveries.Get(deliveryId);
+            delivery.Positions = await deliveries.DocumentPositions(deliveryId);
+            foreach (var line in delivery.Positions)
+            {
+                line.DeliveryDocument = null;
+                line.LogisticUnits = new List<LogisticUnitDto> { new LogisticUnitDto { Reference = $"{prefix}-R{line.PositionOrder}", Material = line.Material, PlaceReference = placeReference, Quantity = line.PlannedQuantity } };
+            }
+            await deliveries.Receive(deliveryId, delivery);
+            var unhandled = Assert.Single(await deliveries.OrderUnhandledPositions(documentId));
+            Assert.Equal((materialIds[0], 4m), (unhandled.Material.Id, unhandled.PlannedQuantity.Value));
 
             var document = await deliveries.Get(documentId);
             document.Positions = await deliveries.DocumentPositions(documentId);
@@ -166,9 +196,9 @@ namespace ZalmeMex.Tests.Inbound
             };
             await Assert.ThrowsAsync<WmsException>(() => deliveries.Receive(documentId, document));
 
-            Assert.NotNull(await deliveries.OrderUnhandledPositions(documentId));
             await deliveries.OrderFinish(documentId);
             Assert.Equal(DocumentStatus.Close, (await deliveries.Get(documentId)).DocumentStatus);
+            await BackgroundTests.EventuallyAsync(async () => (await deliveries.Get(documentId)).QuantityFail, server.Log);
         }
 
         [Fact]

@@ -125,9 +125,9 @@ namespace ZalmeMex.Tests.Inbound
                 TaxRate = taxRate,
             });
 
-        /// <summary>A new (not received) delivery document of type General with one position per material.</summary>
+        /// <summary>A new (not received) delivery document of type General with one position per material, against the order of that number if given.</summary>
         public static async Task<long> CreateDeliveryAsync(WmsApiClient client, string number, long supplierId, long[] materialIds, decimal[] plannedQuantities,
-            MeasurementUnitDto unit, TaxRateDto taxRate, DeliveryDocumentType type = DeliveryDocumentType.General)
+            MeasurementUnitDto unit, TaxRateDto taxRate, DeliveryDocumentType type = DeliveryDocumentType.General, string orderNumber = null)
         {
             var documentNumber = (await client.ApiClientFactory.Create<IDocumentNumberClient>().List(new DocumentNumberFilterDto()))
                 .First(n => n.DocumentType == DocumentType.Reception);
@@ -137,6 +137,7 @@ namespace ZalmeMex.Tests.Inbound
                 DocumentType = type,
                 DocumentNumber = documentNumber,
                 Supplier = new SupplierDto { Id = supplierId },
+                OrderNumber = orderNumber,
                 Positions = materialIds.Select((m, i) => new DeliveryDocumentPositionDto
                 {
                     PositionOrder = i + 1,

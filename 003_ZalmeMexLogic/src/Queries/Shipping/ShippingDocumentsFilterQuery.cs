@@ -61,7 +61,7 @@ namespace ZalmeMex.Logic.Queries.Shipping
                 // Only documents in Created or MobileProcessing status with
                 // AvailableOnMobileDevices set are listed.
                 var query = worker.Session.QueryOver<ShippingDocument>()
-                    .Where(x => (DocumentStatus.Created == x.DocumentStatus || DocumentStatus.InProgress == x.DocumentStatus) && x.AvailableOnMobileDevices) //Created or Mobile Processing and support mobile processing...
+                    .Where(x => (DocumentStatus.Created == x.DocumentStatus || DocumentStatus.MobileProcessing == x.DocumentStatus) && x.AvailableOnMobileDevices) //Created or Mobile Processing and support mobile processing...
                     .Left.JoinAlias(doc => doc.Project, () => projectAlias)
                     .Left.JoinAlias(doc => doc.AuditDocument, () => auditDocumentAlias)
                     .TransformUsing(Transformers.DistinctRootEntity);

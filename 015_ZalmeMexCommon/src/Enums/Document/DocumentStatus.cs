@@ -10,14 +10,8 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("None")]
         None,
 
-        [Description("Status ending")]
-        StatusEnding,
-
         [Description("In progress")]
         InProgress,
-
-        [Description("Completed")]
-        Completed,
 
         [Description("Edition")]
         Edition,
@@ -30,12 +24,6 @@ namespace ZalmeMex.Common.Enums.Document
 
         [Description("Open")]
         Open,
-
-        [Description("Unconfirmed")]
-        Unconfirmed,
-
-        [Description("Partially closed")]
-        PartiallyClosed,
 
         [Description("Cancelled")]
         Cancelled,
@@ -57,9 +45,6 @@ namespace ZalmeMex.Common.Enums.Document
 
         [Description("Work")]
         Work,
-
-        [Description("Processing")]
-        Processing,
 
         [Description("Executed")]
         Executed,
@@ -145,6 +130,25 @@ namespace ZalmeMex.Common.Enums.Document
         // A received delivery and a released shipping are Closed on the server; the desk's
         // correction and invoice commands and the correction editor read them as Confirmed.
         [Description("Closed")]
-        Confirmed = Closed
+        Confirmed = Closed,
+
+        // A finished receipt or release is Closed under the names the analyses read; a delivery
+        // order with no delivery is New, and a partly delivered one is in Work, the states the
+        // delivery projection knows.
+        [Description("Closed")]
+        Completed = Closed,
+        [Description("Closed")]
+        StatusEnding = Closed,
+        [Description("New")]
+        Unconfirmed = New,
+        [Description("Work")]
+        PartiallyClosed = Work,
+
+        // A document being picked on a handheld is InProgress, the state the shipping projection
+        // and the handheld list know.
+        [Description("In progress")]
+        Processing = InProgress,
+        [Description("In progress")]
+        MobileProcessing = InProgress
     }
 }

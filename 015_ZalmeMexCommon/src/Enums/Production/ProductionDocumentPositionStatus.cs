@@ -25,9 +25,6 @@ namespace ZalmeMex.Common.Enums.Production
         [Description("Waiting")]
         Waiting,
 
-        [Description("Closed")]
-        Closed,
-
         [Description("Released")]
         Released,
 
@@ -36,6 +33,11 @@ namespace ZalmeMex.Common.Enums.Production
 
         // The desktop cancels with Canceled; the server's commands and projections read Cancelled.
         [Description("Cancelled")]
-        Cancelled = Canceled
+        Cancelled = Canceled,
+
+        // The desk and a closed delivery finish a line with Closed, which the projections read
+        // as Done.
+        [Description("Done")]
+        Closed = Done
     }
 }

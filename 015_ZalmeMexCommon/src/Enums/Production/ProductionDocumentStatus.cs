@@ -7,14 +7,8 @@ namespace ZalmeMex.Common.Enums.Production
         [Description("New")]
         New,
 
-        [Description("Completed")]
-        Completed,
-
         [Description("Canceled")]
         Canceled,
-
-        [Description("Closed")]
-        Closed,
 
         [Description("Released")]
         Released,
@@ -33,6 +27,13 @@ namespace ZalmeMex.Common.Enums.Production
 
         // The desktop cancels with Canceled; the server's commands and projections read Cancelled.
         [Description("Cancelled")]
-        Cancelled = Canceled
+        Cancelled = Canceled,
+
+        // The desk finishes a document with Closed, the server's close reads Completed and the
+        // projections and the line projection's order finish write Done: one finished state.
+        [Description("Done")]
+        Completed = Done,
+        [Description("Done")]
+        Closed = Done
     }
 }

@@ -7,9 +7,6 @@ namespace ZalmeMex.Common.Enums.Shipping
         [Description("None")]
         None,
 
-        [Description("New")]
-        New,
-
         [Description("Unrealised")]
         Unrealised,
 
@@ -22,20 +19,11 @@ namespace ZalmeMex.Common.Enums.Shipping
         [Description("Not completed")]
         NotCompleted,
 
-        [Description("In progress")]
-        InProgress,
-
         [Description("Closed")]
         Closed,
 
-        [Description("Not processed")]
-        NotProcessed,
-
         [Description("Processing")]
         Processing,
-
-        [Description("Completed")]
-        Completed,
 
         [Description("Started")]
         Started,
@@ -44,8 +32,21 @@ namespace ZalmeMex.Common.Enums.Shipping
         Confirmed,
 
         // One state under the names its writer and reader use: the handheld's confirm writes
-        // Packed, which the handheld position layout colours as Confirmed.
+        // Packed, which the handheld position layout colours as Confirmed and the projection
+        // that takes down the order's reservation reads as Completed.
         [Description("Confirmed")]
-        Packed = Confirmed
+        Packed = Confirmed,
+        [Description("Confirmed")]
+        Completed = Confirmed,
+
+        // A line made at the desk or the shop import is None, which the pick projection reads as
+        // NotProcessed and the order's close as New; a picked line is Processing, which the
+        // handheld's close check reads as InProgress.
+        [Description("None")]
+        New = None,
+        [Description("None")]
+        NotProcessed = None,
+        [Description("Processing")]
+        InProgress = Processing
     }
 }
