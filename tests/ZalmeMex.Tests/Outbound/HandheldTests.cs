@@ -6,9 +6,11 @@ using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Api.Client.Interfaces.Mobile;
 using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.Common.Enums.Material;
+using ZalmeMex.Common.Enums.Shipping;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
+using ZalmeMex.ServiceInterfaces.Reservations;
 using ZalmeMex.ServiceInterfaces.ShipmentService;
 using ZalmeMex.ServiceInterfaces.ShipmentService.Mobile;
 using ZalmeMex.Tests.Inbound;
@@ -41,26 +43,42 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT07_a_document_is_picked_on_a_handheld_closed_and_finished()
+        public async Task OUT07_a_document_of_a_reserved_order_is_picked_on_a_handheld_closed_and_finished()
         {
-            var (client, stock, documentId, positions) = await ArrangeAsync();
+            var server = await ApiServer.Shared;
+            var client = server.AdminClient();
+            var stock = await StockFixture.CreateAsync(client, 10m, 4m);
+            var recipientId = await OutboundData.CreateRecipientAsync(client, stock.Prefix);
+            var documents = client.ApiClientFactory.Create<IShippingDocumentClient>();
+            var orderId = await OutboundData.CreateOrderAsync(client, stock, recipientId, stock.Prefix + "/ZO", 6m, 3m);
+            await documents.ReservationCreate(orderId);
+            var documentId = await OutboundData.CreateIssueAsync(client, stock, recipientId, stock.Prefix + "/WZ", orderId, 6m, 3m);
+            await documents.ChangeMobileVisibility(documentId, true);
+            var positions = (await documents.Positions(documentId)).OrderBy(p => p.PositionOrder).ToArray();
             var handheld = client.ApiClientFactory.Create<IHandheldShippingClient>();
             var mobile = client.ApiClientFactory.Create<IMobileShippingDocumentClient>();
-            var documents = client.ApiClientFactory.Create<IShippingDocumentClient>();
-            Assert.True((await documents.Get(documentId)).AvailableOnMobileDevices);
+            var number = (await documents.Get(documentId)).Number;
+            Assert.Contains(await handheld.Filter(number), d => d.Id == documentId);
 
             var suggested = await handheld.SuggestedLogisticUnits(positions[0].Id);
             Assert.Equal(stock.LogisticUnitIds[0], suggested.First().Id);
-            await handheld.PerformLogisticUnit(positions[0].Id, new PerformPositionLogisticUnitDto { LogisticUnitReference = suggested.First().Reference, Quantity = 4m });
-            await handheld.PerformMaterial(positions[1].Id, new PerformPositionMaterialDto { PlaceReference = stock.PlaceReference, Quantity = 2m });
-            await handheld.Confirm(positions[0].Id);
+            await handheld.PerformLogisticUnit(positions[0].Id, new PerformPositionLogisticUnitDto { LogisticUnitReference = suggested.First().Reference, Quantity = 6m });
+            await handheld.PerformMaterial(positions[1].Id, new PerformPositionMaterialDto { PlaceReference = stock.PlaceReference, Quantity = 3m });
+            await Background.BackgroundTests.EventuallyAsync(async () => (await documents.Get(documentId)).Status == DocumentStatus.MobileProcessing, server.Log);
+            Assert.All(await documents.Positions(documentId), p => Assert.Equal(ShippingDocumentPositionStatus.InProgress, p.Status));
+            Assert.Contains(await handheld.Filter(number), d => d.Id == documentId);
+            Assert.NotEmpty(await mobile.CheckClose(documentId));
 
+            foreach (var position in positions)
+                await handheld.Confirm(position.Id);
+            var reserved = new ReservationFilterDto { IncludeAllShippingDocuments = false, ShippingDocuments = { orderId } };
+            await Background.BackgroundTests.EventuallyAsync(async () => (await documents.Reservations(reserved)).Count == 0, server.Log);
             Assert.Empty(await mobile.CheckClose(documentId));
             await mobile.Close(documentId);
             await mobile.Finish(documentId);
 
             Assert.Equal(DocumentStatus.Closed, (await documents.Get(documentId)).Status);
-            Assert.Equal(new[] { 6m, 2m }, await StockAsync(client, stock));
+            Assert.Equal(new[] { 4m, 1m }, await StockAsync(client, stock));
         }
 
         [Fact]

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Refit;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;
+using ZalmeMex.ServiceInterfaces.ShipmentService;
 using ZalmeMex.ServiceInterfaces.ShipmentService.Mobile;
 
 namespace ZalmeMex.Tests.Outbound
@@ -23,5 +24,8 @@ namespace ZalmeMex.Tests.Outbound
 
         [Put("/mobile/shipping-documents/positions/{positionId}/confirm")]
         Task Confirm(long positionId);
+
+        [Get("/mobile/shipping-documents/filter")]
+        Task<List<ShippingDocumentDto>> Filter(string filter);
     }
 }
