@@ -102,7 +102,7 @@ namespace ZalmeMex.Tests.Production
             var ongoing = (await reports.OngoingProduction()).Single(x => x.ProductionDocument.Id == id);
 
             Assert.Equal(0m, ongoing.TotalNettoValue);
-            await client.ApiClientFactory.Create<IProductionDocumentClient>().ChangeStatus(id, ProductionDocumentStatus.Completed);
+            await client.ApiClientFactory.Create<IProductionDocumentClient>().ChangeStatus(id, ProductionDocumentStatus.Closed);
             Assert.DoesNotContain(await reports.OngoingProduction(), x => x.ProductionDocument.Id == id);
         }
     }

@@ -12,6 +12,7 @@ using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.Production;
 using ZalmeMex.ServiceInterfaces.RecipientService;
+using ZalmeMex.ServiceInterfaces.UserService;
 using ZalmeMex.Tests.Inbound;
 using ZalmeMex.Tests.Stock;
 
@@ -75,7 +76,7 @@ namespace ZalmeMex.Tests.Production
         }
 
         [Fact]
-        public async Task PRD02_a_line_status_changes_until_the_line_is_cancelled()
+        public async Task PRD02_a_line_finished_at_the_desk_finishes_its_order_and_is_not_cancelled_after()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -83,13 +84,19 @@ namespace ZalmeMex.Tests.Production
             var production = client.ApiClientFactory.Create<IProductionDocumentClient>();
             var id = await OrderAsync(client, stock.Prefix + "/ZP", productId, 2m);
             var lineId = (await production.PositionsOfDocument(id)).Single().Id;
+            var users = client.ApiClientFactory.Create<IUserClient>();
+            var login = stock.Prefix + "-USR";
+            await users.CreateUser(new UserDto { Login = login, Password = "pass1" });
+            var settings = await users.DefaultUserMobileSettings();
+            settings.ProductionDeliveryShippingWeightPercentDifference = 1m;
+            await users.UpdateUserMobileSettings((await users.List()).Single(u => u.Login == login).Id, settings);
+            production = server.Client(login, "pass1").ApiClientFactory.Create<IProductionDocumentClient>();
 
-            await production.ChangePositionStatus(lineId, ProductionDocumentPositionStatus.InProgress);
-            Assert.Equal(ProductionDocumentPositionStatus.InProgress, (await production.PositionsOfDocument(id)).Single().Status);
-            await production.ChangePositionStatus(lineId, ProductionDocumentPositionStatus.Cancelled);
+            await production.ChangePositionStatus(lineId, ProductionDocumentPositionStatus.Closed);
 
-            Assert.Equal(ProductionDocumentPositionStatus.Cancelled, (await production.PositionsOfDocument(id)).Single().Status);
-            await Assert.ThrowsAsync<WmsException>(() => production.ChangePositionStatus(lineId, ProductionDocumentPositionStatus.New));
+            await Background.BackgroundTests.EventuallyAsync(async () => (await production.Get(id)).Status == ProductionDocumentStatus.Done, server.Log);
+            Assert.Equal(ProductionDocumentPositionStatus.Done, (await production.PositionsOfDocument(id)).Single().Status);
+            await Assert.ThrowsAsync<WmsException>(() => production.ChangePositionStatus(lineId, ProductionDocumentPositionStatus.Canceled));
         }
 
         [Fact]
