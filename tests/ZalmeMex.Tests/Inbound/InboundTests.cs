@@ -202,15 +202,22 @@ namespace ZalmeMex.Tests.Inbound
         }
 
         [Fact]
-        public async Task IN05_in_orders_are_refused_for_a_delivery_that_is_not_open()
+        public async Task IN05_an_open_delivery_order_plans_its_in_orders_and_a_finished_one_is_refused()
         {
-            var (client, _, _, _, _, documentId) = await NewDeliveryAsync();
+            var (client, _, _, _, _, documentId) = await NewDeliveryAsync(DeliveryDocumentType.Normal);
             var deliveries = client.ApiClientFactory.Create<IDeliveryDocumentClient>();
-
-            await Assert.ThrowsAsync<WmsException>(() => deliveries.CreateInOrdersForDocument(documentId));
-
             var number = (await deliveries.Get(documentId)).Number;
-            Assert.DoesNotContain(await deliveries.InOrders(), o => o.DeliveryDocumentNumber == number);
+            async Task<decimal[]> Planned() =>
+                (await deliveries.InOrders()).Where(o => o.DeliveryDocumentNumber == number).OrderBy(o => o.MaterialReference).Select(o => o.Quantity).ToArray();
+
+            await deliveries.CreateInOrdersForDocument(documentId);
+            Assert.Equal(new[] { 10m, 4m }, await Planned());
+            await deliveries.DeleteInOrdersOfDocument(documentId);
+            Assert.Empty(await Planned());
+
+            await deliveries.OrderFinish(documentId);
+            await Assert.ThrowsAsync<WmsException>(() => deliveries.CreateInOrdersForDocument(documentId));
+            Assert.Empty(await Planned());
         }
 
         [Fact]
