@@ -89,8 +89,8 @@ namespace ZalmeMex.Tests.Outbound
             Assert.Equal(ShippingDocumentType.Shipment, shipment.DocumentType);
             Assert.Equal(new[] { 3m, 2m }, (await documents.Positions(shipment.Id)).OrderBy(p => p.PositionOrder).Select(p => p.PlannedQuantity.Value));
             // The worker closes the covered order; the event projection then recalculates it from its
-            // shipment, which is not finished yet: the order ends in progress.
-            await WaitForAsync(async () => (await documents.Get(coveredId)).Status == DocumentStatus.InProgress, worker);
+            // shipment, which is still open: the order is open (New) again.
+            await WaitForAsync(async () => (await documents.Get(coveredId)).Status == DocumentStatus.New, worker);
             Assert.Equal(DocumentStatus.New, (await documents.Get(shortId)).Status);
             Assert.Empty((await documents.FindAll(new ShippingDocumentFilterDto { IncludeAllOrders = false, Orders = { shortId } })).Items);
         }

@@ -22,9 +22,6 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("Partialy delivered")]
         PartialyDelivered,
 
-        [Description("Open")]
-        Open,
-
         [Description("Cancelled")]
         Cancelled,
 
@@ -108,6 +105,11 @@ namespace ZalmeMex.Common.Enums.Document
         EnterState = New,
         Progress = New,
         Created = New,
+
+        // A document with nothing done on it yet, as the shipping order's status update, the
+        // delivery's in-orders and the delivery labels name it.
+        [Description("New")]
+        Open = New,
 
         // The Shoplo status sync's names for a shop order that is new, in progress, cancelled or
         // finished; the Shoper and PrestaShop sync name the cancelled order Rejected.
