@@ -18,7 +18,8 @@ namespace ZalmeMex.Tests.Finance
             var book = await data.Material(data.Rate8);
             // The order: 20 x 100.00 at 23% (gross 2460.00) and 5 x 100.00 at 8% (gross 540.00), 3000.00 in all.
             var prepayment = data.Invoice(recipient, data.Position(desk, data.Rate23, 20, 100m, 1), data.Position(book, data.Rate8, 5, 100m, 2));
-            prepayment.InvoiceType = InvoiceType.PrepaymentInvoiceNotInFlow;
+            // Typed as the desk's invoice form offers an advance invoice.
+            prepayment.InvoiceType = InvoiceType.Advance;
             prepayment.AmountPaid = 1000m;
 
             var firstId = await invoices.Create(prepayment);
@@ -30,8 +31,10 @@ namespace ZalmeMex.Tests.Finance
             Assert.Equal(833.34m, first.NetValueInCurrency);
             Assert.Equal(System.Tuple.Create(2000.00m, 3000.00m), await invoices.LeftToPay(firstId));
 
+            Assert.True(await invoices.PrepaymentCanBeCorrected(firstId));
+
             var final = data.Invoice(recipient, data.Position(desk, data.Rate23, 20, 100m, 1), data.Position(book, data.Rate8, 5, 100m, 2));
-            final.InvoiceType = InvoiceType.FinalInvoiceNotInFlow;
+            final.InvoiceType = InvoiceType.FinalInvoice;
             final.PreviousAdvance = first;
             final.AmountPaid = 2000m;
             var finalId = await invoices.Create(final);
@@ -42,6 +45,8 @@ namespace ZalmeMex.Tests.Finance
             Assert.Equal(333.34m, settled.TaxValueInCurrency);
             Assert.Equal(System.Tuple.Create(0.00m, 3000.00m), await invoices.LeftToPay(finalId));
             Assert.Equal(2, (await invoices.PreviousPrepaymentInvoices(finalId)).Count);
+            // The desk asks before correcting an advance invoice: not once the final invoice is issued.
+            Assert.False(await invoices.PrepaymentCanBeCorrected(firstId));
         }
     }
 }

@@ -6,10 +6,13 @@ using Xunit;
 using ZalmeMex.Api.Client;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Api.Client.Interfaces.Mobile;
+using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.Common.Enums.Production;
+using ZalmeMex.Common.Enums.Shipping;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.Production;
+using ZalmeMex.ServiceInterfaces.ShipmentService;
 using ZalmeMex.ServiceInterfaces.UserService;
 using ZalmeMex.Tests.Stock;
 
@@ -96,8 +99,20 @@ namespace ZalmeMex.Tests.Production
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
             var (stock, productId) = await ProductionTests.ProductAsync(client);
+            await Numbering.DefineAsync(client, DocumentType.ZD, "ZD");
+            await Numbering.DefineAsync(client, DocumentType.RW, "RW");
             var id = await ProductionTests.OrderAsync(client, stock.Prefix + "/ZP", productId, 2m);
             var reports = client.ApiClientFactory.Create<IReportClient>();
+            var lineId = (await client.ApiClientFactory.Create<IProductionDocumentClient>().PositionsOfDocument(id)).Single().Id;
+            await client.ApiClientFactory.Create<IProductionDocumentClient>().ProductionDocumentPositionOutcome(lineId);
+
+            // The desk looks for the line's outcome order by the type it reads.
+            var orders = await client.ApiClientFactory.Create<IShippingDocumentClient>().FindAll(new ShippingDocumentFilterDto
+            {
+                FetchAll = true, ProductionDocumentPositions = new List<long> { lineId }, IncludeAllProductionDocumentPositions = false,
+                IssueDate = null, IncludeAllTypes = false, Types = new List<ShippingDocumentType> { ShippingDocumentType.InteriorOutcomeOrder },
+            });
+            Assert.Single(orders.Items);
 
             var ongoing = (await reports.OngoingProduction()).Single(x => x.ProductionDocument.Id == id);
 

@@ -7,11 +7,13 @@ using Xunit;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Enums.Delivery;
 using ZalmeMex.Common.Enums.Document;
+using ZalmeMex.Common.Enums.Invoice;
 using ZalmeMex.Common.Enums.Shipping;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.Tests.Analyses;
+using ZalmeMex.Tests.Finance;
 using ZalmeMex.Tests.Inbound;
 
 namespace ZalmeMex.Tests.Reports
@@ -68,6 +70,18 @@ namespace ZalmeMex.Tests.Reports
             Assert.Equal(new[] { stock.Prefix + "/WZ1", stock.Prefix + "/WZ2" }, shipments.Select(s => s.DocumentNumber).OrderBy(n => n));
             Assert.Equal(5m, shipments.Sum(s => s.Quantity));
             Assert.Empty(await reports.ShippingMaterialTransactions(stock.MaterialIds[0], ThisYear(), ShippingDocumentType.Order));
+
+            // Its invoices: one as the desk's invoice list adds it, one typed as issued.
+            var data = await FinanceData.Create();
+            var recipient = await data.Recipient();
+            var material = await data.Material(data.Rate23);
+            var invoice = data.Invoice(recipient, data.Position(material, data.Rate23, 3, 10m, 1));
+            await data.Api<IInvoiceClient>().Create(invoice);
+            var issued = data.Invoice(recipient, data.Position(material, data.Rate23, 2, 10m, 1));
+            issued.InvoiceType = InvoiceType.Issued;
+            await data.Api<IInvoiceClient>().Create(issued);
+            var invoiced = await reports.InvoiceMaterialTransactions(material.Id, ThisYear());
+            Assert.Equal(new decimal?[] { 2m, 3m }, invoiced.Select(t => t.Quantity).OrderBy(q => q));
         }
 
         [Fact]

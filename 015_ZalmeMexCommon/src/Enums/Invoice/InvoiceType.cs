@@ -10,20 +10,11 @@ namespace ZalmeMex.Common.Enums.Invoice
         [Description("Credit note correction")]
         CreditNoteCorrection,
 
-        [Description("Prepayment invoice not in flow")]
+        [Description("Advance invoice")]
         PrepaymentInvoiceNotInFlow,
 
-        [Description("Final invoice not in flow")]
-        FinalInvoiceNotInFlow,
-
-        [Description("FINAL INVOICE")]
-        FINAL_INVOICE,
-
         [Description("Final invoice")]
-        FinalInvoice,
-
-        [Description("Prepayment")]
-        Prepayment,
+        FinalInvoiceNotInFlow,
 
         [Description("Prepayment corrective")]
         PrepaymentCorrective,
@@ -34,17 +25,11 @@ namespace ZalmeMex.Common.Enums.Invoice
         [Description("Credit")]
         Credit,
 
-        [Description("Advance")]
-        Advance,
-
         [Description("Invoice correction")]
         InvoiceCorrection,
 
         [Description("Simple")]
         Simple,
-
-        [Description("Correction final bill")]
-        CorrectionFinalBill,
 
         [Description("Personnel report")]
         PersonnelReport,
@@ -67,9 +52,6 @@ namespace ZalmeMex.Common.Enums.Invoice
         [Description("Restocking")]
         Restocking,
 
-        [Description("Issued")]
-        Issued,
-
         [Description("Received")]
         Received,
 
@@ -91,9 +73,6 @@ namespace ZalmeMex.Common.Enums.Invoice
         [Description("Debit")]
         Debit,
 
-        [Description("Advance invoice")]
-        AdvanceInvoice,
-
         [Description("Correction invoice")]
         CorrectionInvoice,
 
@@ -109,16 +88,37 @@ namespace ZalmeMex.Common.Enums.Invoice
         [Description("Receipt")]
         Receipt,
 
-        [Description("Final")]
-        Final,
-
         [Description("Other document internal")]
         OtherDocumentInternal,
 
-        [Description("Ordinary")]
-        Ordinary,
+        [Description("Advance invoice")]
+        Prepayment = PrepaymentInvoiceNotInFlow,
 
-        [Description("Cash invoice")]
-        CashInvoice
+        [Description("Advance invoice")]
+        AdvanceInvoice = PrepaymentInvoiceNotInFlow,
+
+        [Description("Advance invoice")]
+        Advance = PrepaymentInvoiceNotInFlow,
+
+        [Description("Final invoice")]
+        FINAL_INVOICE = FinalInvoiceNotInFlow,
+
+        [Description("Final invoice")]
+        FinalInvoice = FinalInvoiceNotInFlow,
+
+        [Description("Final invoice")]
+        Final = FinalInvoiceNotInFlow,
+
+        [Description("Final invoice")]
+        CashInvoice = FinalInvoiceNotInFlow,
+
+        [Description("Final invoice")]
+        CorrectionFinalBill = FinalInvoiceNotInFlow,
+
+        [Description("Invoice")]
+        Issued = Invoice,
+
+        [Description("Invoice")]
+        Ordinary = Invoice
     }
 }

@@ -58,9 +58,6 @@ namespace ZalmeMex.Common.Enums.Shipping
         [Description("Direct shipping document")]
         DirectShippingDocument,
 
-        [Description("ZD")]
-        ZD,
-
         [Description("Out")]
         Out,
 
@@ -136,9 +133,6 @@ namespace ZalmeMex.Common.Enums.Shipping
         [Description("Internal movement")]
         InternalMovement,
 
-        [Description("Interior outcome order")]
-        InteriorOutcomeOrder,
-
         [Description("Pre shipping document")]
         PreShippingDocument,
 
@@ -206,6 +200,12 @@ namespace ZalmeMex.Common.Enums.Shipping
         Document,
 
         [Description("Shipping document")]
-        ShippingDocument
+        ShippingDocument,
+
+        [Description("Order")]
+        ZD = Order,
+
+        [Description("Order")]
+        InteriorOutcomeOrder = Order
     }
 }
