@@ -56,6 +56,8 @@ namespace ZalmeMex.Tests.Background
                 DocumentNumber = numbering,
                 Recipient = new RecipientDto { Id = recipientId },
                 OrderNumber = orderNumber,
+                // The desk's editor copies this from the numbering; an issue's numbering here asks for it.
+                SetParentInProgressAfterCreating = orderNumber != null,
                 PlannedDate = DateTime.Now,
                 Positions = stock.MaterialIds.Select((m, i) => new ShippingDocumentPositionDto
                 {
