@@ -73,8 +73,8 @@ namespace ZalmeMex.Logic.Commands.StockTaking
                     throw exception;
                 }
 
-                // This check runs after validation, which a booked document passes, so a booked
-                // document is refused here as already closed.
+                // This check runs after validation, so a booked document reports the status
+                // messages first, because Booked is not Paused.
                 if (document.Status == StockTakingElementStatus.Booked)
                 {
                     throw new WmsException(ErrorMessages.Document0HasBeenAlreadyClosed, document.Name);

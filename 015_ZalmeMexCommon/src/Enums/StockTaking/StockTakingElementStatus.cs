@@ -22,6 +22,9 @@ namespace ZalmeMex.Common.Enums.StockTaking
         [Description("Created")]
         Created,
 
+        [Description("Paused")]
+        Paused,
+
         [Description("To do")]
         ToDo,
 
@@ -59,9 +62,6 @@ namespace ZalmeMex.Common.Enums.StockTaking
         Free = New,
 
         [Description("Confirmed")]
-        Confirmed = New,
-
-        [Description("Booked")]
-        Paused = Booked
+        Confirmed = New
     }
 }
