@@ -5,6 +5,8 @@ using System.Threading.Tasks;
 using Xunit;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Enums;
+using ZalmeMex.Common.Enums.Delivery;
+using ZalmeMex.Common.Enums.Shipping;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.ServiceInterfaces.AnalysisService;
 using ZalmeMex.ServiceInterfaces.AnalysisService.LogisticUnit;
@@ -12,6 +14,8 @@ using ZalmeMex.ServiceInterfaces.AnalysisService.Pallet;
 using ZalmeMex.ServiceInterfaces.AnalysisService.PlaceOccupancy;
 using ZalmeMex.ServiceInterfaces.AnalysisService.Stock;
 using ZalmeMex.ServiceInterfaces.AnalysisService.Warehouse;
+using ZalmeMex.ServiceInterfaces.LogisticUnitService;
+using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.SupplierService;
 using ZalmeMex.Tests.Inbound;
 
@@ -122,23 +126,36 @@ namespace ZalmeMex.Tests.Analyses
         }
 
         [Fact]
-        public async Task ANA07_warehouse_movements_start_from_the_stock_at_the_beginning_of_the_period()
+        public async Task ANA07_warehouse_movements_count_the_desk_receipts_and_releases_of_the_period()
         {
             var client = await AnalysisData.AdminAsync();
             var stock = await StockFixture.CreateAsync(client);
+            var deliveries = client.ApiClientFactory.Create<IDeliveryDocumentClient>();
+            var secondId = await StockFixture.CreateDeliveryAsync(client, stock.Prefix + "/PZ2", stock.SupplierId, stock.MaterialIds, new[] { 3m, 2m }, stock.Unit, stock.TaxRate, DeliveryDocumentType.General);
+            var second = await deliveries.Get(secondId);
+            second.Positions = await deliveries.DocumentPositions(secondId);
+            foreach (var position in second.Positions)
+            {
+                position.DeliveryDocument = null;
+                position.LogisticUnits = new List<LogisticUnitDto> { new LogisticUnitDto { Reference = $"{stock.Prefix}-LU{position.PositionOrder + 2}", Material = new MaterialDto { Id = position.Material.Id }, PlaceReference = stock.PlaceReference, Quantity = position.PlannedQuantity } };
+            }
+            await deliveries.Receive(secondId, second);
+            var recipientId = await AnalysisData.CreateRecipientAsync(client, stock.Prefix);
+            await AnalysisData.IssueAsync(client, stock, recipientId, stock.Prefix + "/WZ", ShippingDocumentType.WarehouseShipping, true, 5m, 1m);
             var analyses = client.ApiClientFactory.Create<IAnalysisClient>();
 
             var id = await analyses.CreateWarehouseMovementAnalysis(stock.Prefix, new WarehouseMovementAnalysisParametersDto
             {
-                DateFrom = DateTime.Now,
+                DateFrom = Today.AddDays(-1),
                 DateTo = Today.AddDays(1),
                 MaterialGroupsReferences = new List<string>(),
             });
 
             var rows = (await analyses.GetWarehouseMovementAnalysis(id)).Where(r => stock.MaterialIds.Contains(r.Material.Id)).OrderBy(r => r.Material.Reference).ToList();
-            Assert.Equal(stock.Quantities, rows.Select(r => r.InitialQuantity));
-            Assert.Equal(new[] { 0m, 0m }, rows.Select(r => r.IncomeQuantity));
-            Assert.Equal(stock.Quantities, rows.Select(r => r.FinalQuantity));
+            Assert.Equal(new[] { 0m, 0m }, rows.Select(r => r.InitialQuantity));
+            Assert.Equal(new[] { 13m, 6m }, rows.Select(r => r.IncomeQuantity));
+            Assert.Equal(new[] { 5m, 1m }, rows.Select(r => r.OutcomeQuantity));
+            Assert.Equal(new[] { 8m, 5m }, rows.Select(r => r.FinalQuantity));
         }
 
         [Fact]

@@ -7,9 +7,6 @@ namespace ZalmeMex.Common.Enums.Delivery
         [Description("Material")]
         Material,
 
-        [Description("External delivery")]
-        ExternalDelivery,
-
         [Description("Internal delivery")]
         InternalDelivery,
 
@@ -21,9 +18,6 @@ namespace ZalmeMex.Common.Enums.Delivery
 
         [Description("Stock taking transfer")]
         StockTakingTransfer,
-
-        [Description("Order")]
-        Order,
 
         [Description("Document")]
         Document,
@@ -91,9 +85,6 @@ namespace ZalmeMex.Common.Enums.Delivery
         [Description("Goods receipt")]
         GoodsReceipt,
 
-        [Description("Delivery order")]
-        DeliveryOrder,
-
         [Description("Income document")]
         IncomeDocument,
 
@@ -103,14 +94,22 @@ namespace ZalmeMex.Common.Enums.Delivery
         [Description("Delivery document")]
         DeliveryDocument,
 
-        [Description("ST")]
-        ST,
-
         // A supplier's delivery as the desk plans it; the handheld alerts read it as Intake and an
         // order's income status as Supplier; the correction editor lists it as External.
         Intake = General,
         Supplier = General,
         [Description("External")]
-        External = General
+        External = General,
+        // The movement analysis reads the desk's delivery as ExternalDelivery.
+        [Description("External delivery")]
+        ExternalDelivery = General,
+        // A delivery order as the desk writes it (Normal, also the integration route); the server
+        // refuses to receive it and links it to a purchase document as Order, the web writes it as
+        // ST and lists it (and a material's transactions) as DeliveryOrder.
+        [Description("Order")]
+        Order = Normal,
+        [Description("Delivery order")]
+        DeliveryOrder = Normal,
+        ST = Normal
     }
 }

@@ -13,9 +13,6 @@ namespace ZalmeMex.Common.Enums.Shipping
         [Description("RW")]
         RW,
 
-        [Description("External shipping")]
-        ExternalShipping,
-
         [Description("External shipping correction")]
         ExternalShippingCorrection,
 
@@ -24,9 +21,6 @@ namespace ZalmeMex.Common.Enums.Shipping
 
         [Description("Minus")]
         Minus,
-
-        [Description("Shipping")]
-        Shipping,
 
         [Description("Wz")]
         Wz,
@@ -206,6 +200,14 @@ namespace ZalmeMex.Common.Enums.Shipping
         ZD = Order,
 
         [Description("Order")]
-        InteriorOutcomeOrder = Order
+        InteriorOutcomeOrder = Order,
+
+        // The desk's goods issue (WarehouseShipping); the server's pending quantities, event log and
+        // a material's shipping transactions read it as Shipping, the movement analysis as
+        // ExternalShipping.
+        [Description("Shipping")]
+        Shipping = WarehouseShipping,
+        [Description("External shipping")]
+        ExternalShipping = WarehouseShipping
     }
 }
