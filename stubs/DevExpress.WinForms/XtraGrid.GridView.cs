@@ -617,6 +617,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             _selected.RemoveWhere(h => !IsValidRowHandle(h));
             if (!IsValidRowHandle(_focusedRowHandle))
                 SetFocusedRow(DataRowCount > 0 ? 0 : GridControl.InvalidRowHandle, true);
+            OnGridSelectionChanged();
             _grid?.Invalidate();
             UpdateFooter();
             if (previousCount != DataRowCount)
