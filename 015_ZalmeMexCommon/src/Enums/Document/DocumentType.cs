@@ -46,9 +46,6 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("Shipping document")]
         ShippingDocument,
 
-        [Description("Courier document")]
-        CourierDocument,
-
         [Description("Interior outcome")]
         InteriorOutcome,
 
@@ -475,6 +472,11 @@ namespace ZalmeMex.Common.Enums.Document
         WarehouseShipping,
 
         [Description("Bill of landing")]
-        BillOfLanding
+        BillOfLanding,
+
+        // The courier documents' numbering as the desk creates and reads it (Courier); the shops'
+        // order downloads look it up as CourierDocument.
+        [Description("Courier")]
+        CourierDocument = Courier
     }
 }
