@@ -922,8 +922,7 @@ namespace Desktop.Harness
                     DocumentNumber = data.Numberings.FirstOrDefault(n => n.DocumentType == DocumentType.ProductionDocument), Positions = new List<ProductionDocumentPositionDto>(),
                 });
                 // The start-up wizard makes the company's site; the correction editor reads it.
-                if (!(await Api<ISiteClient>().List()).Any())
-                    await Api<ISiteClient>().Create(new SiteDto { Name = "ZalmeMex", NameLine1 = "ZalmeMex", Address = new AddressDto { Street = "Polna", HomeNumber = "1", PostalCode = "00-001", City = "Warszawa" } });
+                await ViewsGroupA.FirstSite();
                 return data;
             }
         }
