@@ -35,7 +35,7 @@ namespace ZalmeMex.Tests.Desktop
             while (File.Exists($"/tmp/.X{number}-lock") || File.Exists($"/tmp/.X11-unix/X{number}"))
                 number++;
             _display = ":" + number;
-            _xvfb = Process.Start(new ProcessStartInfo("Xvfb", $"{_display} -screen 0 1280x1024x24") { RedirectStandardError = true, RedirectStandardOutput = true });
+            _xvfb = Process.Start(new ProcessStartInfo("Xvfb", $"{_display} -noreset -screen 0 1280x1024x24") { RedirectStandardError = true, RedirectStandardOutput = true });
             for (var i = 0; i < 50 && !File.Exists($"/tmp/.X11-unix/X{number}"); i++)
                 Thread.Sleep(100);
         }
