@@ -30,7 +30,7 @@ namespace ZalmeMex.Tests.StockTaking
         }
 
         [Fact]
-        public async Task ST01_a_periodic_stock_taking_finds_one_difference_and_books_it()
+        public async Task ST01_ST04_a_periodic_stock_taking_finds_one_difference_books_it_and_is_closed_into_the_archive()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -61,6 +61,13 @@ namespace ZalmeMex.Tests.StockTaking
             Assert.Equal(4m, units.Single(u => u.Id == stock.LogisticUnitIds[1]).Quantity);
             Assert.All(units, u => Assert.False(u.Blocked));
             await Assert.ThrowsAsync<WmsException>(() => takings.Book(id));
+
+            await takings.Close(id);
+
+            Assert.Null(await takings.Get(id));
+            var archives = client.ApiClientFactory.Create<IArchivalStockTakingClient>();
+            var archive = (await archives.List()).Single(d => d.Name == stock.Prefix + "/INW");
+            Assert.Equal(new decimal?[] { 4m, 8m }, (await archives.Positions(archive.Id)).Select(p => p.QuantityAfter).OrderBy(q => q));
         }
 
         [Fact]

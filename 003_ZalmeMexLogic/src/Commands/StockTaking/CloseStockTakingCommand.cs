@@ -73,9 +73,9 @@ namespace ZalmeMex.Logic.Commands.StockTaking
                     throw exception;
                 }
 
-                // This check runs after validation, so a booked document reports the status
-                // messages first, because Booked is not Paused.
-                if (document.Status == StockTakingElementStatus.Booked)
+                // This check runs after validation, so a closed document reports the status
+                // messages first, because Closed is not Paused.
+                if (document.Status == StockTakingElementStatus.Closed)
                 {
                     throw new WmsException(ErrorMessages.Document0HasBeenAlreadyClosed, document.Name);
                 }

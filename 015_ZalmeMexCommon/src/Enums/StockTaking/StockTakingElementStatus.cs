@@ -22,9 +22,6 @@ namespace ZalmeMex.Common.Enums.StockTaking
         [Description("Created")]
         Created,
 
-        [Description("Paused")]
-        Paused,
-
         [Description("To do")]
         ToDo,
 
@@ -62,6 +59,9 @@ namespace ZalmeMex.Common.Enums.StockTaking
         Free = New,
 
         [Description("Confirmed")]
-        Confirmed = New
+        Confirmed = New,
+
+        [Description("Booked")]
+        Paused = Booked
     }
 }
