@@ -116,6 +116,7 @@ namespace ZalmeMex.Tests.Production
 
             var ongoing = (await reports.OngoingProduction()).Single(x => x.ProductionDocument.Id == id);
 
+            // The value sums customer orders made from the outcome order; no path makes one (only its RW points at it).
             Assert.Equal(0m, ongoing.TotalNettoValue);
             await client.ApiClientFactory.Create<IProductionDocumentClient>().ChangeStatus(id, ProductionDocumentStatus.Closed);
             Assert.DoesNotContain(await reports.OngoingProduction(), x => x.ProductionDocument.Id == id);

@@ -67,7 +67,9 @@ namespace ZalmeMex.Tests.StockTaking
             Assert.Null(await takings.Get(id));
             var archives = client.ApiClientFactory.Create<IArchivalStockTakingClient>();
             var archive = (await archives.List()).Single(d => d.Name == stock.Prefix + "/INW");
-            Assert.Equal(new decimal?[] { 4m, 8m }, (await archives.Positions(archive.Id)).Select(p => p.QuantityAfter).OrderBy(q => q));
+            var archived = await archives.Positions(archive.Id);
+            Assert.Equal(new decimal?[] { 4m, 8m }, archived.Select(p => p.QuantityAfter).OrderBy(q => q));
+            Assert.All(archived, p => Assert.Equal("Booked", p.Status));
         }
 
         [Fact]
