@@ -299,8 +299,9 @@ namespace Desktop.Harness
             yield return ShowOnly(ViewProbe.Dialog(() => new PdfPrintViewer(new List<byte[]> { Pdf() }) { WindowState = FormWindowState.Maximized }, null, null, f => f.Text));
             yield return ShowOnly(ViewProbe.Dialog(() => new TemplatePrintViewer(new MemoryStream(Pdf())) { StartPosition = FormStartPosition.CenterScreen }, null, null, f => f.Text));
             yield return ShowOnly(new ViewProbe { View = nameof(TaskQueueView), Open = () => Task.FromResult(Hosted(new TaskQueueView())), Read = f => Task.FromResult<object>(GridOf(f).RowCount) });
-            // The correction lists as the main window shows them. DeliveryDocumentCollectionView's correction command asks
-            // the delivery one to correct the received document: its editor is given a reason and saved, and the list shows it.
+            // The correction lists as the main window shows them. The delivery, shipping and invoice lists' correction commands
+            // ask each one to correct the received delivery, the released shipping and the invoice: its editor is given a
+            // reason (and a changed price or quantity) and saved, and the list shows it.
             long correction = 0;
             yield return Corrections(new DeliveryCorrectionDocumentCollectionView(), async view =>
             {
@@ -308,8 +309,18 @@ namespace Desktop.Harness
                 await ((DeliveryCorrectionDocumentCollectionView)view).AddCorrectionFromDeliveryDocument(await Api<IDeliveryDocumentClient>().Get(_data.DeliveryId));
                 correction = await saving;
             }, row => row.Id == correction);
-            yield return Corrections(new ShippingCorrectionDocumentCollectionView());
-            yield return Corrections(new InvoiceCorrectionCollectionView());
+            yield return Corrections(new ShippingCorrectionDocumentCollectionView(), async view =>
+            {
+                var saving = SaveCorrection("Rabat B", "NetUnitPriceInCurrency", 9m);
+                await ((ShippingCorrectionDocumentCollectionView)view).AddCorrectionFromShippingDocument(await Api<IShippingDocumentClient>().Get(_data.ShippingId));
+                correction = await saving;
+            }, row => row.Id == correction);
+            yield return Corrections(new InvoiceCorrectionCollectionView(), async view =>
+            {
+                var saving = SaveCorrection("Zwrot B", "PlannedQuantity", 1m);
+                await ((InvoiceCorrectionCollectionView)view).AddCorrectionFromInvoice(await Api<IInvoiceClient>().FindInvoiceById(_data.InvoiceId));
+                correction = await saving;
+            }, row => row.Id == correction);
 
             // Production.
             var products = ViewProbe.Edit<EmptyEntityDto>(typeof(ProductQuantityEditView), () => Task.FromResult<EmptyEntityDto>(null), "Quantity", 4m,
@@ -471,8 +482,8 @@ namespace Desktop.Harness
             return probe;
         }
 
-        /// <summary>The correction editor that opens, once it has its number: the reason given and saved; the correction's id.</summary>
-        private static async Task<long> SaveCorrection(string reason)
+        /// <summary>The correction editor that opens, once it has its number: the reason (and the first position's member) given and saved; the correction's id.</summary>
+        private static async Task<long> SaveCorrection(string reason, string member = null, object value = null)
         {
             EditViewHost<CorrectionDocumentDto> host = null;
             for (var i = 0; i < 300 && string.IsNullOrEmpty(host == null ? null : ViewProbe.FindEditor(host, "documentNumberTextEdit").Text); i++)
@@ -481,6 +492,8 @@ namespace Desktop.Harness
                 host = Application.OpenForms.OfType<EditViewHost<CorrectionDocumentDto>>().FirstOrDefault(f => f.Visible);
             }
             await Set(host, "textEditCorrectionReason", reason);
+            if (member != null)
+                GridOf(host).SetRowCellValue(0, member, value);
             ViewProbe.Press(host);
             while (host.Visible)
                 await Task.Delay(100);
@@ -798,7 +811,7 @@ namespace Desktop.Harness
         {
             public string PlaceReference;
             public MaterialDto Material;
-            public long DeliveryId, NewDeliveryId, DeliveryOrderId, ShippingId, NewShippingId, ShippingOrderId, LogisticUnitId, CourierId, ProductionId;
+            public long DeliveryId, NewDeliveryId, DeliveryOrderId, ShippingId, NewShippingId, ShippingOrderId, LogisticUnitId, CourierId, ProductionId, InvoiceId;
             public string DeliveryOrderNumber, ShippingOrderNumber;
             public List<ShippingAddressDto> Addresses;
             public List<ShippingDocumentDto> ShippingDocuments;
@@ -825,7 +838,7 @@ namespace Desktop.Harness
                 // The numberings the settings define before these documents are made.
                 var numbers = Api<IDocumentNumberClient>();
                 var defined = await numbers.List(new DocumentNumberFilterDto());
-                foreach (var type in new[] { DocumentType.StockTaking, DocumentType.ContinuousStockTaking, DocumentType.ProductionDocument, DocumentType.CourierDocument, DocumentType.CorrectionDeliveryDocument })
+                foreach (var type in new[] { DocumentType.StockTaking, DocumentType.ContinuousStockTaking, DocumentType.ProductionDocument, DocumentType.CourierDocument })
                 {
                     if (!defined.Any(n => n.DocumentType == type && n.Definition == null))
                         await numbers.Create(new DocumentNumberDto { DocumentType = type, DocumentName = type.ToString().Substring(0, 3).ToUpperInvariant(), ActualPattern = "[Name]/[Year]/[Number]", ResetYearly = true, Parent = new DocumentNumberDto() });
@@ -920,6 +933,16 @@ namespace Desktop.Harness
                 {
                     Number = prefix + "/ZP", IssueDate = DateTime.Now, PlannedDate = DateTime.Now.AddDays(1), Recipient = new RecipientDto { Id = recipientId }, Currency = currency,
                     DocumentNumber = data.Numberings.FirstOrDefault(n => n.DocumentType == DocumentType.ProductionDocument), Positions = new List<ProductionDocumentPositionDto>(),
+                });
+                data.InvoiceId = await Api<IInvoiceClient>().Create(new InvoiceDto
+                {
+                    Number = prefix + "/FV", DocumentNumber = data.Numberings.First(n => n.DocumentType == DocumentType.Invoice), IssueTime = DateTime.Today, ServiceTime = DateTime.Today,
+                    PaymentTime = DateTime.Today, Recipient = recipient, Currency = currency, InvoiceType = ZalmeMex.Common.Enums.Invoice.InvoiceType.Invoice,
+                    Positions = new List<InvoicePositionDto>
+                    {
+                        new InvoicePositionDto { PositionOrder = 1, Quantity = 2m, NetUnitPriceInCurrency = 10m, NetValueInCurrency = 20m, TaxRate = rate, Unit = unit,
+                            ListItem = new InvoiceListItemDto { Reference = data.Material.Reference, Name = data.Material.Name, Type = ZalmeMex.Common.Enums.Invoice.InvoiceListItemType.Material, Unit = unit, TaxRate = rate } },
+                    },
                 });
                 // The start-up wizard makes the company's site; the correction editor reads it.
                 await ViewsGroupA.FirstSite();

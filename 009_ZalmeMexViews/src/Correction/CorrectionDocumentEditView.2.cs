@@ -102,7 +102,7 @@ public partial class CorrectionDocumentEditView : BaseEditView<CorrectionDocumen
                     FetchAll = false,
                     IssueDate = null,
                     IncludeAllTypes = false,
-                    Types = new List<ShippingDocumentType> { ShippingDocumentType.External },
+                    Types = new List<ShippingDocumentType> { ShippingDocumentType.WarehouseShipping },
                     IncludeAllStatuses = false,
                     Statuses = new List<DocumentStatus>() {DocumentStatus.Confirmed},
                     IncludeAllRecipients = false,

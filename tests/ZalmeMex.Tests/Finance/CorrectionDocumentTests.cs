@@ -21,7 +21,7 @@ namespace ZalmeMex.Tests.Finance
             {
                 Number = FinanceData.Unique("WZK"),
                 DocumentType = CorrectionDocumentType.WZ,
-                DocumentNumber = await data.Numbering(DocumentType.CorrectionDocumentMinus),
+                DocumentNumber = await data.Numbering(DocumentType.CorrectionShippingDocument),
                 IssueDate = DateTime.Now,
                 PlannedDate = DateTime.Now,
                 ShippingDocument = new ShippingDocumentDto { Id = goods.ShippingDocumentId },

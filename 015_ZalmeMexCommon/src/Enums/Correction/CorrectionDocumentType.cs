@@ -22,9 +22,6 @@ namespace ZalmeMex.Common.Enums.Correction
         [Description("Changed prepayment")]
         ChangedPrepayment,
 
-        [Description("Invoice")]
-        Invoice,
-
         [Description("Correction")]
         Correction,
 
@@ -40,9 +37,6 @@ namespace ZalmeMex.Common.Enums.Correction
         [Description("Correction invoice")]
         CorrectionInvoice,
 
-        [Description("Correction of shipment")]
-        CorrectionOfShipment,
-
         [Description("Credit note")]
         CreditNote,
 
@@ -55,9 +49,6 @@ namespace ZalmeMex.Common.Enums.Correction
         [Description("Invoice duplicate")]
         InvoiceDuplicate,
 
-        [Description("Invoice correction")]
-        InvoiceCorrection,
-
         [Description("Credit note correction")]
         CreditNoteCorrection,
 
@@ -66,9 +57,6 @@ namespace ZalmeMex.Common.Enums.Correction
 
         [Description("Correction purchase invoice")]
         CorrectionPurchaseInvoice,
-
-        [Description("Correction sale invoice")]
-        CorrectionSaleInvoice,
 
         [Description("Valuation")]
         Valuation,
@@ -104,6 +92,18 @@ namespace ZalmeMex.Common.Enums.Correction
         [Description("Delivery")]
         Delivery = Plus,
         [Description("Delivery correction document")]
-        DeliveryCorrectionDocument = Plus
+        DeliveryCorrectionDocument = Plus,
+
+        // A correction of a sales invoice: the invoice list writes it (CorrectionInvoice for the desk's
+        // invoices, CorrectionSaleInvoice from a shipping correction), the editor lays it out, numbers
+        // and saves it as InvoiceCorrection and Invoice, and the list edits it as CorrectionOfShipment.
+        [Description("Invoice correction")]
+        InvoiceCorrection = CorrectionInvoice,
+        [Description("Invoice")]
+        Invoice = CorrectionInvoice,
+        [Description("Correction sale invoice")]
+        CorrectionSaleInvoice = CorrectionInvoice,
+        [Description("Correction of shipment")]
+        CorrectionOfShipment = CorrectionInvoice
     }
 }

@@ -342,12 +342,6 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("Audit document")]
         AuditDocument,
 
-        [Description("Correction shipping document")]
-        CorrectionShippingDocument,
-
-        [Description("Correction delivery document")]
-        CorrectionDeliveryDocument,
-
         [Description("Courier inpost")]
         CourierInpost,
 
@@ -477,6 +471,14 @@ namespace ZalmeMex.Common.Enums.Document
         // The courier documents' numbering as the desk creates and reads it (Courier); the shops'
         // order downloads look it up as CourierDocument.
         [Description("Courier")]
-        CourierDocument = Courier
+        CourierDocument = Courier,
+
+        // The numberings of shipping and delivery corrections: the set-up creates them and the server
+        // falls back on them as CorrectionDocumentMinus and Plus, the desk's and the web's correction
+        // editors list them as CorrectionShippingDocument and CorrectionDeliveryDocument.
+        [Description("Correction shipping document")]
+        CorrectionShippingDocument = CorrectionDocumentMinus,
+        [Description("Correction delivery document")]
+        CorrectionDeliveryDocument = CorrectionDocumentPlus
     }
 }
