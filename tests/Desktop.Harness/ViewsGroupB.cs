@@ -303,9 +303,10 @@ namespace Desktop.Harness
             // ask each one to correct the received delivery, the released shipping and the invoice: its editor is given a
             // reason (and a changed price or quantity) and saved, and the list shows it.
             long correction = 0;
+            List<decimal?> prices = null;
             yield return Corrections(new DeliveryCorrectionDocumentCollectionView(), async view =>
             {
-                var saving = SaveCorrection("Zwrot B");
+                var saving = SaveCorrection("Zwrot B", "NetUnitPriceInCurrency", 1.5m);
                 await ((DeliveryCorrectionDocumentCollectionView)view).AddCorrectionFromDeliveryDocument(await Api<IDeliveryDocumentClient>().Get(_data.DeliveryId));
                 correction = await saving;
             }, row => row.Id == correction);
@@ -314,7 +315,9 @@ namespace Desktop.Harness
                 var saving = SaveCorrection("Rabat B", "NetUnitPriceInCurrency", 9m);
                 await ((ShippingCorrectionDocumentCollectionView)view).AddCorrectionFromShippingDocument(await Api<IShippingDocumentClient>().Get(_data.ShippingId));
                 correction = await saving;
-            }, row => row.Id == correction);
+                // Only the position whose price was changed is corrected, to that price.
+                prices = (await Api<ICorrectionDocumentClient>().FindCorrectionPositions(correction, false)).Select(p => p.NetUnitPriceInCurrency).ToList();
+            }, row => row.Id == correction && prices.SequenceEqual(new decimal?[] { 9m }));
             yield return Corrections(new InvoiceCorrectionCollectionView(), async view =>
             {
                 var saving = SaveCorrection("Zwrot B", "PlannedQuantity", 1m);

@@ -4,11 +4,13 @@ namespace ZalmeMex.Common.Enums.Document
 {
     public enum PositionAmountCalculationType
     {
-        [Description("Gross")]
-        Gross,
-
+        // The default: the correction editor works out the gross of a shipping or delivery correction
+        // from the net prices these documents carry.
         [Description("Netto")]
         Netto,
+
+        [Description("Gross")]
+        Gross,
 
         [Description("Calculation from netto")]
         CalculationFromNetto,
