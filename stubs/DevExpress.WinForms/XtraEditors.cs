@@ -167,6 +167,19 @@ namespace DevExpress.XtraEditors
                 disabled.Clear();
             }
         }
+
+        /// <summary>
+        /// Mono centres a form on its parent only when it has an owner, so a dialog shown without one opens at a
+        /// cascading position and a tall one reaches below the screen; it is moved (and cut) into the screen so
+        /// that its buttons can be clicked.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            var area = Screen.FromControl(this).WorkingArea;
+            Size = new Size(Math.Min(Width, area.Width), Math.Min(Height, area.Height));
+            Location = new Point(Math.Max(area.Left, Math.Min(Left, area.Right - Width)), Math.Max(area.Top, Math.Min(Top, area.Bottom - Height)));
+        }
     }
 
     public static class XtraMessageBox
