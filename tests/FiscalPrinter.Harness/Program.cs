@@ -1,34 +1,22 @@
 using System;
-using System.Collections.Generic;
-using ZalmeMex.Common.Enums.Invoice;
-using ZalmeMex.ServiceInterfaces.Common;
+using System.IO;
+using Newtonsoft.Json;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
 using ZalmeMex.Views.Helpers;
 
 namespace FiscalPrinter.Harness
 {
     /// <summary>
-    /// Prints a paid fiscal receipt of two positions through InvoiceHelper.PrintFiscalReceipt, with
-    /// the port and encoding from the workstation settings; exit code 0 when printed, 1 with the
+    /// Prints the receipt in the JSON file named by the first argument (the invoice as the sales
+    /// documents' Print receipt command reads it from the server) through InvoiceHelper.PrintFiscalReceipt,
+    /// with the port and encoding from the workstation settings; exit code 0 when printed, 1 with the
     /// error's type and message on standard output otherwise.
     /// </summary>
     internal static class Program
     {
-        private static int Main()
+        private static int Main(string[] args)
         {
-            var unit = new MeasurementUnitDto { Description = "szt." };
-            var invoice = new InvoiceDto
-            {
-                Number = "PAR/7/2024",
-                InvoiceType = InvoiceType.FiscalReceipt,
-                GrossValueInCurrency = 135.30m,
-                AmountPaid = 135.30m,
-                Positions = new List<InvoicePositionDto>
-                {
-                    new InvoicePositionDto { Name = "Wózek paletowy ręczny", Unit = unit, Quantity = 1, GrossUnitPriceInCurrency = 110.70m, TaxRate = new TaxRateDto { Name = "23%", Value = 0.23m } },
-                    new InvoicePositionDto { Name = "Taśma pakowa", Unit = unit, Quantity = 3, GrossUnitPriceInCurrency = 8.20m, TaxRate = new TaxRateDto { Name = "8%", Value = 0.08m } }
-                }
-            };
+            var invoice = JsonConvert.DeserializeObject<InvoiceDto>(File.ReadAllText(args[0]));
 
             try
             {

@@ -18,7 +18,18 @@ namespace ZalmeMex.Common.Enums
     {
         public static DocumentType ToDocumentType(this InvoiceType invoiceType)
         {
-            return ToDocumentType(invoiceType.ToString(), DocumentType.Invoice);
+            return ToDocumentType(NameIn<DocumentType>(invoiceType), DocumentType.Invoice);
+        }
+
+        /// <summary>
+        /// The name of a value that TTarget has too: its own name, else another name the value goes
+        /// by (a receipt is Receipt for DocumentType, FiscalReceipt for ReportDataType).
+        /// </summary>
+        internal static string NameIn<TTarget>(Enum value)
+        {
+            var name = value.ToString();
+            return Enum.IsDefined(typeof(TTarget), name) ? name : Enum.GetNames(value.GetType())
+                .FirstOrDefault(n => Enum.IsDefined(typeof(TTarget), n) && Enum.Parse(value.GetType(), n).Equals(value)) ?? name;
         }
 
         public static DocumentType ToDocumentType(this ShippingDocumentType shippingDocumentType)

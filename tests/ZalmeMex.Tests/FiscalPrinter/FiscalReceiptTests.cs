@@ -1,40 +1,52 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Common.Enums.Document;
+using ZalmeMex.Common.Enums.Invoice;
 using ZalmeMex.Common.Settings;
 using ZalmeMex.Common.Settings.Enums;
+using ZalmeMex.ServiceInterfaces.InvoiceService;
+using ZalmeMex.ServiceInterfaces.SequenceService;
+using ZalmeMex.Tests.Finance;
 
 namespace ZalmeMex.Tests.FiscalPrinter
 {
     /// <summary>
-    /// FIN06 through the desktop code: tests/FiscalPrinter.Harness (net48, built by the solution) calls
-    /// InvoiceHelper.PrintFiscalReceipt for a paid two-position receipt under Mono, against the printer
-    /// stand-in of stubs/PosnetPrinter on a socat pseudo-terminal pair of its own.
+    /// FIN06 the desk's way: a receipt saved with the type and numbering the sales document editor
+    /// gives it, found in the list the sales documents load, read back as Print receipt reads it; then
+    /// tests/FiscalPrinter.Harness (net48, built by the solution) prints it through
+    /// InvoiceHelper.PrintFiscalReceipt under Mono, against the printer stand-in of stubs/PosnetPrinter on
+    /// a socat pseudo-terminal pair of its own.
     /// </summary>
     public class FiscalReceiptTests
     {
         [Theory]
         [InlineData(ReceiptPrinterEncoding.CP1250, "cp1250")]
         [InlineData(ReceiptPrinterEncoding.CP852, "cp852")]
-        public void FIN06_fiscal_receipt_sends_both_lines_with_their_prices_and_the_total(ReceiptPrinterEncoding encoding, string codePage)
+        public async Task FIN06_fiscal_receipt_sends_both_lines_with_their_prices_and_the_total(ReceiptPrinterEncoding encoding, string codePage)
         {
+            var invoice = await DeskReceipt();
             using var printer = new PosnetStandIn(encoding, "--encoding", codePage);
 
-            var (exitCode, output) = printer.RunHarness();
+            var (exitCode, output) = printer.RunHarness(invoice);
 
             Assert.True(exitCode == 0, output + printer.Log());
             var receipt = Assert.Single(printer.Record()["receipts"]);
-            Assert.Equal("PAR/7/2024", (string)receipt["number"]);
+            Assert.StartsWith("PAR/", invoice.Number);
+            Assert.Equal(invoice.Number, (string)receipt["number"]);
             Assert.Equal("closed", (string)receipt["status"]);
-            Assert.Equal(135.30m, (decimal)receipt["total"]);
+            Assert.Equal(135.00m, (decimal)receipt["total"]);
             var lines = receipt["lines"].Select(l => FormattableString.Invariant($"{l["name"]}|{(decimal)l["quantity"]}|{l["unit"]}|{l["vat"]}|{(decimal)l["price"]}|{(decimal)l["gross"]}")).ToArray();
-            Assert.Equal(new[] { "Wózek paletowy ręczny|1|szt.|A|110.7|110.7", "Taśma pakowa|3|szt.|B|8.2|24.6" }, lines);
+            Assert.Equal(new[] { "Wózek paletowy ręczny|1|szt.|A|110.7|110.7", "Taśma pakowa|3|szt.|B|8.1|24.3" }, lines);
         }
 
         [Fact]
@@ -42,11 +54,48 @@ namespace ZalmeMex.Tests.FiscalPrinter
         {
             using var printer = new PosnetStandIn(ReceiptPrinterEncoding.CP1250, "--encoding", "cp1250", "--no-paper");
 
-            var (exitCode, output) = printer.RunHarness();
+            var (exitCode, output) = printer.RunHarness(new InvoiceDto { Number = "PAR/1/2024", Positions = new List<InvoicePositionDto>() });
 
             Assert.True(exitCode == 1, output + printer.Log());
             Assert.Contains("WmsException: There is no paper in the printer", output);
             Assert.Empty(printer.Record()["receipts"]);
+        }
+
+        /// <summary>
+        /// A paid receipt of 1 x 110.70 at 23% and 3 x 8.10 at 8%: saved as the editor's receipt item
+        /// (OtherDocumentInternal) on the PAR series of the numberings it lists for a receipt, paid with
+        /// Set payment, listed with the list's own filter, and read back as Print receipt reads it.
+        /// </summary>
+        private static async Task<InvoiceDto> DeskReceipt()
+        {
+            var data = await FinanceData.Create();
+            var invoices = data.Api<IInvoiceClient>();
+            Func<DocumentType, Task<ICollection<DocumentNumberDto>>> visible = type =>
+                data.Api<IDocumentNumberClient>().List(new DocumentNumberFilterDto { IncludeAllTypes = false, Types = { type }, OnlyUserVisible = true });
+            var receipt = data.Invoice(await data.Recipient(),
+                Named(data.Position(await data.Material(data.Rate23), data.Rate23, 1, 90.00m, 1), "Wózek paletowy ręczny"),
+                Named(data.Position(await data.Material(data.Rate8), data.Rate8, 3, 7.50m, 2), "Taśma pakowa"));
+            receipt.InvoiceType = InvoiceType.OtherDocumentInternal;
+            receipt.DocumentNumber = (await visible(DocumentType.Receipt)).Single(n => n.DocumentName == "PAR");
+            receipt.Number = receipt.DocumentNumber.Next;
+            var id = await invoices.Create(receipt);
+            await invoices.SetInvoiceAmountPaid(id, 135.00m);
+
+            var filter = new InvoiceFilterDto { IncludeAllRecipients = false, Recipients = { receipt.Recipient.Id } };
+            await filter.PreProcess(visible);
+            Assert.Equal(id, Assert.Single((await invoices.List(filter)).Items).Id);
+
+            var invoice = await invoices.FindInvoiceById(id);
+            Assert.Equal(InvoiceType.FiscalReceipt, invoice.InvoiceType);
+            Assert.Equal(invoice.GrossValueInCurrency, invoice.AmountPaid);
+            invoice.Positions ??= await invoices.Positions(id);
+            return invoice;
+        }
+
+        private static InvoicePositionDto Named(InvoicePositionDto position, string name)
+        {
+            position.Name = position.ListItem.Name = name;
+            return position;
         }
 
         /// <summary>
@@ -95,13 +144,15 @@ namespace ZalmeMex.Tests.FiscalPrinter
             }
 
             /// <summary>Runs the harness under Mono; its exit code and its output.</summary>
-            public (int ExitCode, string Output) RunHarness()
+            public (int ExitCode, string Output) RunHarness(InvoiceDto invoice)
             {
+                var file = Path.Combine(_folder, "invoice.json");
+                File.WriteAllText(file, JsonConvert.SerializeObject(invoice));
                 var configuration = new DirectoryInfo(Path.TrimEndingDirectorySeparator(AppContext.BaseDirectory)).Parent.Name;
                 var harness = Path.Combine(Root, "tests", "FiscalPrinter.Harness", "bin", configuration, "net48", "FiscalPrinter.Harness.exe");
                 Assert.True(File.Exists(harness), harness + " is missing: it is built with the solution (dotnet build ZalmeMex.sln).");
 
-                var start = new ProcessStartInfo("mono", harness) { RedirectStandardOutput = true, RedirectStandardError = true };
+                var start = new ProcessStartInfo("mono", harness + " " + file) { RedirectStandardOutput = true, RedirectStandardError = true };
                 start.Environment["HOME"] = Path.Combine(_folder, "home");
                 start.Environment.Remove("XDG_DATA_HOME");
                 start.Environment["LD_PRELOAD"] = Path.Combine(_folder, "mono-pty-shim.so");

@@ -133,9 +133,6 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("Proforma invoice")]
         ProformaInvoice,
 
-        [Description("Pre pay")]
-        PrePay,
-
         [Description("Sale invoice")]
         SaleInvoice,
 
@@ -260,9 +257,6 @@ namespace ZalmeMex.Common.Enums.Document
 
         [Description("PAD")]
         PAD,
-
-        [Description("PAR")]
-        PAR,
 
         [Description("PAS")]
         PAS,
@@ -479,6 +473,14 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("Correction shipping document")]
         CorrectionShippingDocument = CorrectionDocumentMinus,
         [Description("Correction delivery document")]
-        CorrectionDeliveryDocument = CorrectionDocumentPlus
+        CorrectionDeliveryDocument = CorrectionDocumentPlus,
+
+        // The receipts' numbering: the desk's sales document editor reads it as Receipt, the setup
+        // creates it as PrePay ("PAR"), the data updater as PAR.
+        [Description("Receipt")]
+        PrePay = Receipt,
+
+        [Description("Receipt")]
+        PAR = Receipt
     }
 }

@@ -34,15 +34,6 @@ namespace ZalmeMex.Common.Enums.Invoice
         [Description("Personnel report")]
         PersonnelReport,
 
-        [Description("Final bill")]
-        FinalBill,
-
-        [Description("Correction prepayment")]
-        CorrectionPrepayment,
-
-        [Description("Combined")]
-        Combined,
-
         [Description("Pro")]
         Pro,
 
@@ -76,20 +67,14 @@ namespace ZalmeMex.Common.Enums.Invoice
         [Description("Correction invoice")]
         CorrectionInvoice,
 
-        [Description("Fiscal receipt")]
-        FiscalReceipt,
-
         [Description("Proforma")]
         Proforma,
 
         [Description("Correction")]
         Correction,
 
-        [Description("Receipt")]
+        [Description("Fiscal receipt")]
         Receipt,
-
-        [Description("Other document internal")]
-        OtherDocumentInternal,
 
         [Description("Advance invoice")]
         Prepayment = PrepaymentInvoiceNotInFlow,
@@ -119,6 +104,23 @@ namespace ZalmeMex.Common.Enums.Invoice
         Issued = Invoice,
 
         [Description("Invoice")]
-        Ordinary = Invoice
+        Ordinary = Invoice,
+
+        // The server's list of all sales document types names the desk editor's invoice, proforma and
+        // receipt so; the editor saves a receipt as OtherDocumentInternal, its list reads FiscalReceipt.
+        [Description("Invoice")]
+        FinalBill = Invoice,
+
+        [Description("Proforma")]
+        CorrectionPrepayment = Proforma,
+
+        [Description("Fiscal receipt")]
+        Combined = Receipt,
+
+        [Description("Fiscal receipt")]
+        FiscalReceipt = Receipt,
+
+        [Description("Fiscal receipt")]
+        OtherDocumentInternal = Receipt
     }
 }
