@@ -1483,7 +1483,8 @@ namespace DevExpress.XtraEditors
                     return;
                 SetValue(_box.CheckState == CheckState.Indeterminate ? null : (object)(_box.CheckState == CheckState.Checked), true);
             };
-            UpdateDisplay();
+            // A new check editor is unchecked (EditValue false), as DevExpress's starts.
+            EditValue = false;
         }
 
         private bool _updating;

@@ -18,18 +18,11 @@ namespace ZalmeMex.Common.Enums
     {
         public static DocumentType ToDocumentType(this InvoiceType invoiceType)
         {
-            return ToDocumentType(NameIn<DocumentType>(invoiceType), DocumentType.Invoice);
-        }
-
-        /// <summary>
-        /// The name of a value that TTarget has too: its own name, else another name the value goes
-        /// by (a receipt is Receipt for DocumentType, FiscalReceipt for ReportDataType).
-        /// </summary>
-        internal static string NameIn<TTarget>(Enum value)
-        {
-            var name = value.ToString();
-            return Enum.IsDefined(typeof(TTarget), name) ? name : Enum.GetNames(value.GetType())
-                .FirstOrDefault(n => Enum.IsDefined(typeof(TTarget), n) && Enum.Parse(value.GetType(), n).Equals(value)) ?? name;
+            // A type of several names maps by one that is a DocumentType: a receipt, FiscalReceipt, by Receipt.
+            var name = invoiceType.ToString();
+            if (!Enum.IsDefined(typeof(DocumentType), name))
+                name = Enum.GetNames(typeof(InvoiceType)).FirstOrDefault(n => Enum.IsDefined(typeof(DocumentType), n) && Enum.Parse(typeof(InvoiceType), n).Equals(invoiceType)) ?? name;
+            return ToDocumentType(name, DocumentType.Invoice);
         }
 
         public static DocumentType ToDocumentType(this ShippingDocumentType shippingDocumentType)

@@ -114,11 +114,12 @@ namespace ZalmeMex.Common.Enums.Invoice
         [Description("Proforma")]
         CorrectionPrepayment = Proforma,
 
-        [Description("Fiscal receipt")]
-        Combined = Receipt,
-
+        // Declared first of the receipt's names, FiscalReceipt is the one its value prints as.
         [Description("Fiscal receipt")]
         FiscalReceipt = Receipt,
+
+        [Description("Fiscal receipt")]
+        Combined = Receipt,
 
         [Description("Fiscal receipt")]
         OtherDocumentInternal = Receipt

@@ -25,7 +25,7 @@ namespace ZalmeMex.Common.Enums.Reports
 
         public static ReportDataType ToInvoiceReportDataType(this InvoiceType type)
         {
-            return Enum.TryParse(EnumConverter.NameIn<ReportDataType>(type), out ReportDataType result) ? result : ReportDataType.Unknown;
+            return ByName(type);
         }
 
         public static ReportDataType ToMovementReportDataType(this MovementDocumentType type)
