@@ -53,7 +53,7 @@ namespace ZalmeMex.Tests.Analyses
             var client = await AnalysisData.AdminAsync();
             var stock = await StockFixture.CreateAsync(client);
             var recipientId = await AnalysisData.CreateRecipientAsync(client, stock.Prefix);
-            await AnalysisData.IssueAsync(client, stock, recipientId, stock.Prefix + "/WZ", ShippingDocumentType.External, true, 9m, 1m);
+            await AnalysisData.IssueAsync(client, stock, recipientId, stock.Prefix + "/WZ", ShippingDocumentType.WarehouseShipping, true, 9m, 1m);
             var analyses = client.ApiClientFactory.Create<IAnalysisClient>();
 
             var id = await analyses.CreateAbcAnalysis(stock.Prefix, new AbcAnalysisParametersDto

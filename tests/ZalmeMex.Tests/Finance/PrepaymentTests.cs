@@ -1,8 +1,11 @@
+using System.Linq;
 using System.Threading.Tasks;
 using Xunit;
 using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.Common.Enums.Invoice;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
+using ZalmeMex.ServiceInterfaces.SequenceService;
 
 namespace ZalmeMex.Tests.Finance
 {
@@ -13,13 +16,21 @@ namespace ZalmeMex.Tests.Finance
         {
             var data = await FinanceData.Create();
             var invoices = data.Api<IInvoiceClient>();
+            // The editor lists the numberings of the type it reads for the chosen invoice type, takes the first and its next number.
+            async Task Number(InvoiceDto invoice, DocumentType type)
+            {
+                var numbers = data.Api<IDocumentNumberClient>();
+                invoice.DocumentNumber = (await numbers.List(new DocumentNumberFilterDto { IncludeAllTypes = false, Types = { type }, OnlyUserVisible = true })).First();
+                invoice.Number = (await numbers.Get(invoice.DocumentNumber.Id)).Next;
+            }
             var recipient = await data.Recipient();
             var desk = await data.Material(data.Rate23);
             var book = await data.Material(data.Rate8);
             // The order: 20 x 100.00 at 23% (gross 2460.00) and 5 x 100.00 at 8% (gross 540.00), 3000.00 in all.
             var prepayment = data.Invoice(recipient, data.Position(desk, data.Rate23, 20, 100m, 1), data.Position(book, data.Rate8, 5, 100m, 2));
-            // Typed as the desk's invoice form offers an advance invoice.
+            // Typed as the desk's invoice form offers an advance invoice, numbered as it numbers one.
             prepayment.InvoiceType = InvoiceType.Advance;
+            await Number(prepayment, DocumentType.Prepayment);
             prepayment.AmountPaid = 1000m;
 
             var firstId = await invoices.Create(prepayment);
@@ -34,7 +45,9 @@ namespace ZalmeMex.Tests.Finance
             Assert.True(await invoices.PrepaymentCanBeCorrected(firstId));
 
             var final = data.Invoice(recipient, data.Position(desk, data.Rate23, 20, 100m, 1), data.Position(book, data.Rate8, 5, 100m, 2));
-            final.InvoiceType = InvoiceType.FinalInvoice;
+            // The form's final invoice, continuing the advance as the list's Issue another advance or final invoice does.
+            final.InvoiceType = InvoiceType.CashInvoice;
+            await Number(final, DocumentType.Final);
             final.PreviousAdvance = first;
             final.AmountPaid = 2000m;
             var finalId = await invoices.Create(final);

@@ -106,10 +106,10 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("Invoice")]
         Invoice,
 
-        [Description("Advance")]
+        [Description("Advance invoice")]
         Advance,
 
-        [Description("Trust")]
+        [Description("Final invoice")]
         Trust,
 
         [Description("Correction invoice")]
@@ -231,12 +231,6 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("Corrective invoice")]
         CorrectiveInvoice,
 
-        [Description("Advance invoice")]
-        AdvanceInvoice,
-
-        [Description("Final invoice")]
-        FinalInvoice,
-
         [Description("Wycena kalkulacyjna")]
         WycenaKalkulacyjna,
 
@@ -263,12 +257,6 @@ namespace ZalmeMex.Common.Enums.Document
 
         [Description("KFZ")]
         KFZ,
-
-        [Description("FZAL")]
-        FZAL,
-
-        [Description("FKON")]
-        FKON,
 
         [Description("ZAL")]
         ZAL,
@@ -338,12 +326,6 @@ namespace ZalmeMex.Common.Enums.Document
 
         [Description("Courier inpost")]
         CourierInpost,
-
-        [Description("Prepayment")]
-        Prepayment,
-
-        [Description("Final")]
-        Final,
 
         [Description("MOV SIMPLE")]
         MOV_SIMPLE,
@@ -481,6 +463,22 @@ namespace ZalmeMex.Common.Enums.Document
         PrePay = Receipt,
 
         [Description("Receipt")]
-        PAR = Receipt
+        PAR = Receipt,
+
+        // The advance and final invoices' numberings: the setup creates them as Advance ("FZAL") and
+        // Trust ("FKON"), the data updater as FZAL and FKON, the desk's sales document editor reads
+        // them as Prepayment and Final, the server's numbering sequence as AdvanceInvoice and FinalInvoice.
+        [Description("Advance invoice")]
+        FZAL = Advance,
+        [Description("Advance invoice")]
+        Prepayment = Advance,
+        [Description("Advance invoice")]
+        AdvanceInvoice = Advance,
+        [Description("Final invoice")]
+        FKON = Trust,
+        [Description("Final invoice")]
+        Final = Trust,
+        [Description("Final invoice")]
+        FinalInvoice = Trust
     }
 }

@@ -203,8 +203,8 @@ namespace ZalmeMex.Common.Enums.Shipping
         InteriorOutcomeOrder = Order,
 
         // The desk's goods issue (WarehouseShipping); the server's pending quantities, event log and
-        // a material's shipping transactions read it as Shipping, the movement analysis as
-        // ExternalShipping.
+        // a material's shipping transactions read it as Shipping, the movement and ABC analyses
+        // as ExternalShipping.
         [Description("Shipping")]
         Shipping = WarehouseShipping,
         [Description("External shipping")]

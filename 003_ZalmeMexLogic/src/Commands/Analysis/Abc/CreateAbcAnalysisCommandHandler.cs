@@ -90,7 +90,7 @@ internal class CreateAbcAnalysisCommandHandler : IRequestHandler<CreateAbcAnalys
                             DateFromAvailable = true,
                             DateTo = request.Parameters.DateTo,
                             DateToAvailable = true
-                        }, Common.Enums.Shipping.ShippingDocumentType.External, null), cancellationToken);
+                        }, Common.Enums.Shipping.ShippingDocumentType.ExternalShipping, null), cancellationToken);
 
                     position.Quantity += external.Sum(x => x.Quantity ?? 0);
                     documentValue += external.Sum(x => x.NetUnitPrice ?? (x.Quantity * 0 ?? 0));
