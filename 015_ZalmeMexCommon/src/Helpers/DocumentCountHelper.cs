@@ -161,16 +161,7 @@ namespace ZalmeMex.Common.Helpers
 
         private static bool IsCalculatedFromGross(PositionAmountCalculationType positionAmountCalculationType)
         {
-            switch (positionAmountCalculationType)
-            {
-                case PositionAmountCalculationType.Gross:
-                case PositionAmountCalculationType.Brutto:
-                case PositionAmountCalculationType.CalculationFromBrutto:
-                case PositionAmountCalculationType.GrossAmount:
-                    return true;
-                default:
-                    return false;
-            }
+            return positionAmountCalculationType == PositionAmountCalculationType.Gross;
         }
 
         private static decimal Round(decimal value)

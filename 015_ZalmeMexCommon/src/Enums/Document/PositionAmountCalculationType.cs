@@ -12,19 +12,20 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("Gross")]
         Gross,
 
-        [Description("Calculation from netto")]
-        CalculationFromNetto,
+        // The invoice editor's, the purchase editor's and the correction editor's names of one way each.
+        [Description("Netto")]
+        CalculationFromNetto = Netto,
 
-        [Description("Calculation from brutto")]
-        CalculationFromBrutto,
+        [Description("Netto")]
+        NetAmount = Netto,
 
-        [Description("Brutto")]
-        Brutto,
+        [Description("Gross")]
+        Brutto = Gross,
 
-        [Description("Gross amount")]
-        GrossAmount,
+        [Description("Gross")]
+        CalculationFromBrutto = Gross,
 
-        [Description("Net amount")]
-        NetAmount
+        [Description("Gross")]
+        GrossAmount = Gross
     }
 }
