@@ -657,7 +657,8 @@ namespace DevExpress.XtraEditors
 
         protected virtual void OnEditValueChanged()
         {
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            // With the old and new value, which the views' handlers read from it (the purchase editor's dates).
+            EditValueChanged?.Invoke(this, new ChangingEventArgs(OldEditValue, _editValue));
             Properties.RaiseEditValueChanged(this);
         }
 
