@@ -236,6 +236,25 @@ namespace Desktop.Harness
             invoice.Ok = ZalmeMex.Resources.Captions.Cancel;
             invoice.Result = DialogResult.Cancel;
             yield return invoice;
+            // PurchaseDocumentCollectionView.AddInvoiceCommand: a new cost document worked out as its numbering says (from net, a new
+            // numbering's way); a position of 3 x 10.00 net at 23 % added, its gross 36.90 read, left with Cancel.
+            var purchase = ViewProbe.Edit(typeof(ZalmeMex.Views.Purchase.PurchaseDocumentEditView), async () => new ZalmeMex.ServiceInterfaces.PurchaseService.PurchaseDocumentDto
+            {
+                PaymentTime = DateTime.Now, ServiceTime = DateTime.Now, IssueTime = DateTime.Now, Currency = await ViewCache.GetDefaultCurrencyAsync(),
+            }, "GrossValueInCurrency", 36.90m);
+            purchase.Fill = async form =>
+            {
+                ViewProbe.Press(form, "simpleButtonAdd");
+                var grid = Positions(form);
+                grid.SetRowCellValue(0, "TaxRate", (await ViewCache.GetTaxRatesAsync()).First(r => r.Value == 0.23m));
+                grid.SetRowCellValue(0, "Quantity", 3m);
+                grid.SetRowCellValue(0, "NetUnitPriceInCurrency", 10m);
+            };
+            purchase.Read = form => Task.FromResult<object>(((ZalmeMex.ServiceInterfaces.PurchaseService.PurchaseDocumentPositionDto)Positions(form).GetRow(0)).GrossValueInCurrency);
+            purchase.Ok = ZalmeMex.Resources.Captions.Cancel;
+            purchase.Result = DialogResult.Cancel;
+            yield return purchase;
+            GridView Positions(Form form) => ViewProbe.Controls(form).OfType<DevExpress.XtraGrid.GridControl>().Select(g => g.MainView).OfType<GridView>().First(v => v.Name == "gridViewPositions");
             // InvoiceEditView (import): the positions are read when the file dialog closes, so none are read here; the caller reads Result.
             var positions = ViewProbe.Edit(typeof(ImportDocumentPositionsEditView), () => Task.FromResult<EmptyEntityDto>(null), null, null);
             positions.Read = form => Task.FromResult<object>(((ImportDocumentPositionsEditView)((EditViewHost<EmptyEntityDto>)form).EditView).Result.Count);

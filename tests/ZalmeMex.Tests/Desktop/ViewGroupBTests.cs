@@ -27,6 +27,7 @@ namespace ZalmeMex.Tests.Desktop
             "ConfirmDeleteReverseDialogView",
             "EditableTextDialogView",
             "InvoiceEditView",
+            "PurchaseDocumentEditView",
             "ImportDocumentPositionsEditView",
             "Delivery.SelectOrderDialogView",
             "Shipping.SelectOrderDialogView",
