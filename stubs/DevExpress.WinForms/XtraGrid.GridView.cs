@@ -882,6 +882,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             else if (column.ColumnEdit is RepositoryItemButtonEdit buttons && _grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn)
             {
                 var editor = new ButtonEdit { EditValue = value };
+                buttons.RaiseClick(editor, EventArgs.Empty);
                 buttons.RaiseButtonClick(editor, buttons.Buttons.FirstOrDefault() ?? new EditorButton());
             }
         }
