@@ -227,14 +227,28 @@ namespace Desktop.Harness
             };
             edi.Read = async form => (await Api<IShippingDocumentClient>().FindAll(new ShippingDocumentFilterDto { ExternalOrderLike = ediExternal })).Items.FirstOrDefault()?.Number;
             yield return edi;
-            // InvoiceCollectionView.AddInvoiceCommand: a new sales document, with no recipient yet; the comment filled, left with Cancel.
+            // InvoiceCollectionView.AddInvoiceCommand: a new sales document as a user makes it: the recipient clicked and
+            // picked from its list, a line added and its Name cell clicked, the material picked; saved, the list finds it.
             var invoice = ViewProbe.Edit(typeof(InvoiceEditView), async () => new InvoiceDto
             {
                 PaymentTime = DateTime.Now, ServiceTime = DateTime.Now, IssueTime = DateTime.Now,
                 InvoiceType = ZalmeMex.Common.Enums.Invoice.InvoiceType.Invoice, Currency = await ViewCache.GetDefaultCurrencyAsync(),
-            }, "UserComment", "Faktura B");
-            invoice.Ok = ZalmeMex.Resources.Captions.Cancel;
-            invoice.Result = DialogResult.Cancel;
+            }, "Number", null);
+            invoice.Fill = async form =>
+            {
+                invoice.Value = ViewProbe.FindEditor(form, "documentNumberTextEdit").Text;
+                var currency = ((BaseEdit)ViewProbe.FindEditor(form, "lookupEditCurrency1")).EditValue;
+                await PickIn(() => Raise(ViewProbe.FindEditor(form, "memoEditRecipientDetails").Controls[0], "OnClick", EventArgs.Empty), "gridViewRecipients", _data.RecipientReference);
+                for (var i = 0; i < 50 && ViewProbe.FindEditor(form, "memoEditRecipientDetails").Text == ""; i++)
+                    await Task.Delay(100);
+                // The recipient has no currency of its own, so the user picks the document's again.
+                await Set(form, "lookupEditCurrency1", currency);
+                ViewProbe.Press(form, "simpleButtonAdd");
+                var grid = ViewProbe.Controls(form).OfType<DataGridView>().First(g => g.Columns.Contains("colName"));
+                await PickIn(() => Raise(grid, "OnCellContentClick", new DataGridViewCellEventArgs(grid.Columns["colName"].Index, 0)), "gridViewMaterials", _data.Material.Reference);
+            };
+            invoice.Read = async form => (await Api<IInvoiceClient>().List(new InvoiceFilterDto { NumberFilter = (string)invoice.Value })).Items
+                .FirstOrDefault(i => i.Recipient?.Reference == _data.RecipientReference)?.Number;
             yield return invoice;
             // PurchaseDocumentCollectionView.AddInvoiceCommand: a new cost document worked out as its numbering says (from net, a new
             // numbering's way); a position of 3 x 10.00 net at 23 % added, its gross 36.90 read, left with Cancel.
@@ -603,6 +617,40 @@ namespace Desktop.Harness
             return Task.CompletedTask;
         }
 
+        /// <summary>The click opens a pick list (modal, so the click returns once it is closed); the row of that Reference is double-clicked.</summary>
+        private static async Task PickIn(Action click, string view, string reference)
+        {
+            var open = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
+            var picked = DoubleClickRow();
+            click();
+            await picked;
+
+            async Task DoubleClickRow()
+            {
+                for (var i = 0; i < 100; i++)
+                {
+                    await Task.Delay(100);
+                    var list = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && !open.Contains(f));
+                    var grid = list?.GetType().GetField(view, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(list) as GridView;
+                    for (var row = 0; grid != null && row < grid.RowCount; row++)
+                    {
+                        if ((string)ViewProbe.MemberValue(grid.GetRow(row), "Reference") == reference)
+                        {
+                            grid.FocusedRowHandle = row;
+                            Raise(ViewProbe.Controls(grid.GridControl).OfType<DataGridView>().First(), "OnDoubleClick", EventArgs.Empty);
+                            return;
+                        }
+                    }
+                }
+                throw new InvalidOperationException("no pick list with " + reference);
+            }
+        }
+
+        private static void Raise(Control control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+        }
+
         private static GridView GridOf(Control form)
         {
             return ViewProbe.Controls(form).OfType<DevExpress.XtraGrid.GridControl>().Select(g => g.MainView).OfType<GridView>().FirstOrDefault();
@@ -838,6 +886,7 @@ namespace Desktop.Harness
             public List<ShippingAddressDto> Addresses;
             public List<ShippingDocumentDto> ShippingDocuments;
             public List<MaterialPriceDto> Prices;
+            public string RecipientReference;
             public List<DocumentNumberDto> Numberings;
             public DocumentNumberDto ShippingNumbering;
             public List<ReportTemplateDto> Templates;
@@ -898,6 +947,7 @@ namespace Desktop.Harness
                 {
                     Reference = prefix + "-R", Name = prefix + " odbiorca",
                     Address = new AddressDto { Street = "Polna", HomeNumber = "1", PostalCode = "00-001", City = "Warszawa", Country = "PL" },
+                    CompanyDetail = new CompanyDetailDto { Nip = "5260250274" },
                 });
                 // As RecipientEditView stores them: each address through its own edit view, then the list by ids.
                 var addresses = new List<ShippingAddressDto>
@@ -910,6 +960,7 @@ namespace Desktop.Harness
                 await recipients.UpdateShippingAddresses(recipientId, addresses);
                 data.Addresses = (await recipients.ShippingAddresses(recipientId)).ToList();
                 var recipient = await recipients.Get(recipientId);
+                data.RecipientReference = recipient.Reference;
                 var shippings = Api<IShippingDocumentClient>();
                 var currency = await Api<ICurrencyClient>().GetDefault();
                 Func<string, ShippingDocumentType, Task<long>> shipping = (number, type) => shippings.Create(new ShippingDocumentDto

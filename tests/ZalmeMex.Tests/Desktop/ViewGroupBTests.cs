@@ -89,7 +89,7 @@ namespace ZalmeMex.Tests.Desktop
             var lines = await Lines.Value;
 
             Assert.True(lines.TryGetValue(view, out var line), view + " was not probed");
-            Assert.StartsWith($"ok {view} ", line);
+            Assert.True(line.StartsWith($"ok {view} "), line);
         }
     }
 }
