@@ -165,9 +165,19 @@ namespace DevExpress.XtraEditors.Repository
             get => _dataSource;
             set
             {
+                if (_dataSource is IBindingList old)
+                    old.ListChanged -= OnListChanged;
                 _dataSource = value;
+                // A binding source filled later shows the editor's value once its rows are there.
+                if (value is IBindingList list)
+                    list.ListChanged += OnListChanged;
                 OwnerEdit?.OnPropertiesChanged();
             }
+        }
+
+        private void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            OwnerEdit?.OnPropertiesChanged();
         }
 
         public string DisplayMember { get; set; } = "";

@@ -238,6 +238,9 @@ namespace Desktop.Harness
             {
                 invoice.Value = ViewProbe.FindEditor(form, "documentNumberTextEdit").Text;
                 var currency = ((BaseEdit)ViewProbe.FindEditor(form, "lookupEditCurrency1")).EditValue;
+                var shown = ViewProbe.Controls(ViewProbe.FindEditor(form, "lookupEditCurrency1")).OfType<ComboBox>().First().Text;
+                if (shown != (string)ViewProbe.MemberValue(currency, "Symbol"))
+                    throw new InvalidOperationException("the currency shows '" + shown + "'");
                 await PickIn(() => Raise(ViewProbe.FindEditor(form, "memoEditRecipientDetails").Controls[0], "OnClick", EventArgs.Empty), "gridViewRecipients", _data.RecipientReference);
                 for (var i = 0; i < 50 && ViewProbe.FindEditor(form, "memoEditRecipientDetails").Text == ""; i++)
                     await Task.Delay(100);
