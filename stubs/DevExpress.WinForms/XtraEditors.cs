@@ -463,9 +463,38 @@ namespace DevExpress.XtraEditors
             typeof(Control).GetField("EventClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)?.GetValue(null) ?? new object();
     }
 
+    /// <summary>A panel; buttons placed past its right edge are offered, as a toolbar's overflow does,
+    /// from a "»" button at that edge.</summary>
     public class PanelControl : Panel, ISupportInitialize
     {
+        private Button _overflow;
+
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            var cut = Controls.OfType<Button>().Where(b => b != _overflow && b.Right > ClientSize.Width).ToList();
+            if (cut.Count == 0 && _overflow == null)
+                return;
+            if (_overflow == null)
+            {
+                _overflow = new Button { Text = "»", Width = 24 };
+                _overflow.Click += (s, e) =>
+                {
+                    var menu = new ContextMenuStrip();
+                    foreach (var button in Controls.OfType<Button>().Where(b => b != _overflow && b.Visible && b.Right > _overflow.Left))
+                        menu.Items.Add(new ToolStripMenuItem(button.Text, null, (o, a) => button.PerformClick()) { Enabled = button.Enabled });
+                    menu.Show(_overflow, new Point(0, _overflow.Height));
+                };
+                Controls.Add(_overflow);
+            }
+            _overflow.Visible = cut.Count > 0;
+            if (cut.Count > 0)
+                _overflow.SetBounds(ClientSize.Width - _overflow.Width, cut[0].Top, _overflow.Width, cut[0].Height);
+            if (Controls.GetChildIndex(_overflow) != 0)
+                _overflow.BringToFront();
+        }
 
         public new BorderStyles BorderStyle
         {
