@@ -379,6 +379,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (_grid != null && rowHandle >= 0 && rowHandle < _grid.RowCount)
                 _grid.InvalidateRow(rowHandle);
+            UpdateFooter();
         }
 
         public void UpdateSummary()
@@ -902,7 +903,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         /// <summary>The footer shows the column summaries (Sum, Count, Min, Max, Average, Custom).
         /// They are calculated once the grid is created, as DevExpress does, not while the designer code
-        /// still sets the view up.</summary>
+        /// still sets the view up, and again when rows or a row's values change.</summary>
         private void UpdateFooter()
         {
             if (GridControl == null || _grid == null || !_grid.IsHandleCreated)

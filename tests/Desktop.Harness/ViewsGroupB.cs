@@ -228,7 +228,8 @@ namespace Desktop.Harness
             edi.Read = async form => (await Api<IShippingDocumentClient>().FindAll(new ShippingDocumentFilterDto { ExternalOrderLike = ediExternal })).Items.FirstOrDefault()?.Number;
             yield return edi;
             // InvoiceCollectionView.AddInvoiceCommand: a new sales document as a user makes it: the recipient clicked and
-            // picked from its list, a line added and its Name cell clicked, the material picked; saved, the list finds it.
+            // picked from its list, a line added and its Name cell clicked, the material picked, quantity and price typed in, the
+            // totals row read; saved, the list finds it.
             var invoice = ViewProbe.Edit(typeof(InvoiceEditView), async () => new InvoiceDto
             {
                 PaymentTime = DateTime.Now, ServiceTime = DateTime.Now, IssueTime = DateTime.Now,
@@ -249,6 +250,13 @@ namespace Desktop.Harness
                 ViewProbe.Press(form, "simpleButtonAdd");
                 var grid = ViewProbe.Controls(form).OfType<DataGridView>().First(g => g.Columns.Contains("colName"));
                 await PickIn(() => Raise(grid, "OnCellContentClick", new DataGridViewCellEventArgs(grid.Columns["colName"].Index, 0)), "gridViewMaterials", _data.Material.Reference);
+                // Quantity and price typed into the line: the totals row follows it.
+                var positions = Positions(form);
+                positions.SetRowCellValue(0, "Quantity", 3m);
+                positions.SetRowCellValue(0, "NetUnitPriceInCurrency", 10m);
+                var gross = positions.Columns.ColumnByFieldName("GrossValueInCurrency").Summary[0].SummaryValue;
+                if (Equals(gross, 0m) || !Equals(gross, ((InvoicePositionDto)positions.GetRow(0)).GrossValueInCurrency))
+                    throw new InvalidOperationException("the totals row shows " + gross);
             };
             invoice.Read = async form => (await Api<IInvoiceClient>().List(new InvoiceFilterDto { NumberFilter = (string)invoice.Value })).Items
                 .FirstOrDefault(i => i.Recipient?.Reference == _data.RecipientReference)?.Number;
