@@ -104,20 +104,21 @@ namespace ZalmeMex.Tests.Production
             var id = await ProductionTests.OrderAsync(client, stock.Prefix + "/ZP", productId, 2m);
             var reports = client.ApiClientFactory.Create<IReportClient>();
             var lineId = (await client.ApiClientFactory.Create<IProductionDocumentClient>().PositionsOfDocument(id)).Single().Id;
-            await client.ApiClientFactory.Create<IProductionDocumentClient>().ProductionDocumentPositionOutcome(lineId);
+            var issueId = await client.ApiClientFactory.Create<IProductionDocumentClient>().ProductionDocumentPositionOutcome(lineId);
+            var shipping = client.ApiClientFactory.Create<IShippingDocumentClient>();
 
-            // The desk looks for the line's outcome order by the type it reads.
-            var orders = await client.ApiClientFactory.Create<IShippingDocumentClient>().FindAll(new ShippingDocumentFilterDto
+            // The desk looks for the line's outcome order and its interior outcome by the types it reads.
+            ShippingDocumentFilterDto Of(ShippingDocumentType type) => new ShippingDocumentFilterDto
             {
                 FetchAll = true, ProductionDocumentPositions = new List<long> { lineId }, IncludeAllProductionDocumentPositions = false,
-                IssueDate = null, IncludeAllTypes = false, Types = new List<ShippingDocumentType> { ShippingDocumentType.InteriorOutcomeOrder },
-            });
-            Assert.Single(orders.Items);
+                IssueDate = null, IncludeAllTypes = false, Types = new List<ShippingDocumentType> { type },
+            };
+            Assert.Single((await shipping.FindAll(Of(ShippingDocumentType.InteriorOutcomeOrder))).Items);
+            Assert.Equal(issueId, (await shipping.FindAll(Of(ShippingDocumentType.InteriorOutcome))).Items.Single().Id);
+            await shipping.AutoRelease(issueId);
 
-            var ongoing = (await reports.OngoingProduction()).Single(x => x.ProductionDocument.Id == id);
-
-            // The value sums customer orders made from the outcome order; no path makes one (only its RW points at it).
-            Assert.Equal(0m, ongoing.TotalNettoValue);
+            // 2 × 2 + 0.5 × 2 units of components issued at a net price of 2 each.
+            Assert.Equal(10m, (await reports.OngoingProduction()).Single(x => x.ProductionDocument.Id == id).TotalNettoValue);
             await client.ApiClientFactory.Create<IProductionDocumentClient>().ChangeStatus(id, ProductionDocumentStatus.Closed);
             Assert.DoesNotContain(await reports.OngoingProduction(), x => x.ProductionDocument.Id == id);
         }

@@ -16,7 +16,7 @@ namespace ZalmeMex.Logic.Queries.Reports
 {
     /// <summary>
     /// Totals shipped value per ongoing production document through the chain position → interior
-    /// outcome order → customer order → positions.
+    /// outcome order → its RW issue → positions.
     /// </summary>
     internal class OngoingProductionQueryHandler : IRequestHandler<OngoingProductionQuery, ICollection<OngoingProductionDto>>
     {
@@ -47,7 +47,7 @@ namespace ZalmeMex.Logic.Queries.Reports
             // production position.
             var interiorOutcomeOrders = await _shippingDocumentRepository.FindAllAsync(new ShippingDocumentFilterDto { IncludeAllTypes = false, Types = new List<ShippingDocumentType>() { ShippingDocumentType.InteriorOutcomeOrder }, IncludeAllStatuses = true, IssueDate = null, PageSize = int.MaxValue });
 
-            var customerOrder = await _shippingDocumentRepository.FindAllAsync(new ShippingDocumentFilterDto { IncludeAllTypes = false, Types = new List<ShippingDocumentType>() { ShippingDocumentType.CustomerOrder }, IncludeAllStatuses = true, IssueDate = null, PageSize = int.MaxValue });
+            var customerOrder = await _shippingDocumentRepository.FindAllAsync(new ShippingDocumentFilterDto { IncludeAllTypes = false, Types = new List<ShippingDocumentType>() { ShippingDocumentType.RW }, IncludeAllStatuses = true, IssueDate = null, PageSize = int.MaxValue });
 
 
             foreach (var productionDocument in productionDocuments)
@@ -63,14 +63,13 @@ namespace ZalmeMex.Logic.Queries.Reports
                     // come from the same open session.
                     foreach (var interiorOutcomeOrder in interiorOutcomeOrders.Where(x => x.ProductionDocumentPosition == productionDocumentPosition))
                     {
-                        // Only customer orders whose Order is this interior outcome order
-                        // contribute.
+                        // Only RW issues whose Order is this interior outcome order contribute.
                         foreach (var shippingDocument in customerOrder.Where(x => x.Order == interiorOutcomeOrder))
                         {
                             foreach (var pos in shippingDocument.Positions)
                             {
                                 // A document with no linked orders keeps TotalNettoValue at its
-                                // default, for example 0 when it is a number; two customer orders
+                                // default, for example 0 when it is a number; two RW issues
                                 // with positions worth 100 and 50 give 150.
                                 dto.TotalNettoValue += pos.ShippedUnitsValue;
                             }

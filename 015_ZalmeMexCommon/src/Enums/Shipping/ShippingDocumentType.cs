@@ -163,9 +163,6 @@ namespace ZalmeMex.Common.Enums.Shipping
         [Description("Interior outcome document")]
         InteriorOutcomeDocument,
 
-        [Description("Interior outcome")]
-        InteriorOutcome,
-
         [Description("Warehouse shipping")]
         WarehouseShipping,
 
@@ -201,6 +198,11 @@ namespace ZalmeMex.Common.Enums.Shipping
 
         [Description("Order")]
         InteriorOutcomeOrder = Order,
+
+        // The interior outcome (issue) of a production line: the server writes it as RW, the desk
+        // lists and makes it as InteriorOutcome.
+        [Description("RW")]
+        InteriorOutcome = RW,
 
         // The desk's goods issue (WarehouseShipping); the server's pending quantities, event log and
         // a material's shipping transactions read it as Shipping, the movement and ABC analyses
