@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Xunit;
+using ZalmeMex.Api.Client;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Enums;
-using ZalmeMex.Common.Enums.Delivery;
 using ZalmeMex.Common.Enums.Shipping;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.ServiceInterfaces.AnalysisService;
@@ -130,16 +130,7 @@ namespace ZalmeMex.Tests.Analyses
         {
             var client = await AnalysisData.AdminAsync();
             var stock = await StockFixture.CreateAsync(client);
-            var deliveries = client.ApiClientFactory.Create<IDeliveryDocumentClient>();
-            var secondId = await StockFixture.CreateDeliveryAsync(client, stock.Prefix + "/PZ2", stock.SupplierId, stock.MaterialIds, new[] { 3m, 2m }, stock.Unit, stock.TaxRate, DeliveryDocumentType.General);
-            var second = await deliveries.Get(secondId);
-            second.Positions = await deliveries.DocumentPositions(secondId);
-            foreach (var position in second.Positions)
-            {
-                position.DeliveryDocument = null;
-                position.LogisticUnits = new List<LogisticUnitDto> { new LogisticUnitDto { Reference = $"{stock.Prefix}-LU{position.PositionOrder + 2}", Material = new MaterialDto { Id = position.Material.Id }, PlaceReference = stock.PlaceReference, Quantity = position.PlannedQuantity } };
-            }
-            await deliveries.Receive(secondId, second);
+            await ReceiveSecondAsync(client, stock, 3m, 2m, null);
             var recipientId = await AnalysisData.CreateRecipientAsync(client, stock.Prefix);
             await AnalysisData.IssueAsync(client, stock, recipientId, stock.Prefix + "/WZ", ShippingDocumentType.WarehouseShipping, true, 5m, 1m);
             var analyses = client.ApiClientFactory.Create<IAnalysisClient>();
@@ -237,16 +228,34 @@ namespace ZalmeMex.Tests.Analyses
         }
 
         [Fact]
-        public async Task ANA12_pallet_operations_give_four_daily_series()
+        public async Task ANA12_pallet_operations_count_the_received_quantities_of_the_day()
         {
             var client = await AnalysisData.AdminAsync();
+            var stock = await StockFixture.CreateAsync(client);
+            await ReceiveSecondAsync(client, stock, 3.5m, 2m, stock.SupplierId);
             var analyses = client.ApiClientFactory.Create<IAnalysisClient>();
 
-            var id = await analyses.CreatePalletOperationsAnalysis("ANA12", new PalletOperationParametersDto { DateFrom = Today.AddDays(-2), DateTo = Today.AddDays(1) });
+            var id = await analyses.CreatePalletOperationsAnalysis("ANA12", new PalletOperationParametersDto { DateFrom = Today.AddDays(-2), DateTo = Today.AddDays(1), OwnerId = stock.SupplierId });
 
             var series = await analyses.GetPalletOperationsAnalysis(id);
             Assert.Equal(4, series.Count);
             Assert.All(series, s => Assert.Equal(new[] { Today.AddDays(-2), Today.AddDays(-1), Today }, s.ValuePerDay.Select(v => v.Date)));
+            Assert.Equal(new int?[] { 0, 0, 5 }, series[3].ValuePerDay.Select(v => v.Value));
+        }
+
+        /// <summary>A second General delivery of the stock's materials (PZ2, of the given owner) received at the desk with one logistic unit per position.</summary>
+        private static async Task ReceiveSecondAsync(WmsApiClient client, StockFixtureResult stock, decimal quantity1, decimal quantity2, long? ownerId)
+        {
+            var deliveries = client.ApiClientFactory.Create<IDeliveryDocumentClient>();
+            var secondId = await StockFixture.CreateDeliveryAsync(client, stock.Prefix + "/PZ2", stock.SupplierId, stock.MaterialIds, new[] { quantity1, quantity2 }, stock.Unit, stock.TaxRate, ownerId: ownerId);
+            var second = await deliveries.Get(secondId);
+            second.Positions = await deliveries.DocumentPositions(secondId);
+            foreach (var position in second.Positions)
+            {
+                position.DeliveryDocument = null;
+                position.LogisticUnits = new List<LogisticUnitDto> { new LogisticUnitDto { Reference = $"{stock.Prefix}-LU{position.PositionOrder + 2}", Material = new MaterialDto { Id = position.Material.Id }, PlaceReference = stock.PlaceReference, Quantity = position.PlannedQuantity } };
+            }
+            await deliveries.Receive(secondId, second);
         }
     }
 }

@@ -127,7 +127,7 @@ namespace ZalmeMex.Tests.Inbound
 
         /// <summary>A new (not received) delivery document of type General with one position per material, against the order of that number if given.</summary>
         public static async Task<long> CreateDeliveryAsync(WmsApiClient client, string number, long supplierId, long[] materialIds, decimal[] plannedQuantities,
-            MeasurementUnitDto unit, TaxRateDto taxRate, DeliveryDocumentType type = DeliveryDocumentType.General, string orderNumber = null)
+            MeasurementUnitDto unit, TaxRateDto taxRate, DeliveryDocumentType type = DeliveryDocumentType.General, string orderNumber = null, long? ownerId = null)
         {
             var documentNumber = (await client.ApiClientFactory.Create<IDocumentNumberClient>().List(new DocumentNumberFilterDto()))
                 .First(n => n.DocumentType == DocumentType.Reception);
@@ -137,6 +137,7 @@ namespace ZalmeMex.Tests.Inbound
                 DocumentType = type,
                 DocumentNumber = documentNumber,
                 Supplier = new SupplierDto { Id = supplierId },
+                Owner = ownerId == null ? null : new SupplierDto { Id = ownerId.Value },
                 OrderNumber = orderNumber,
                 Positions = materialIds.Select((m, i) => new DeliveryDocumentPositionDto
                 {

@@ -4,9 +4,6 @@ namespace ZalmeMex.Common.Enums.Delivery
 {
     public enum DeliveryDocumentType
     {
-        [Description("Material")]
-        Material,
-
         [Description("Internal delivery")]
         InternalDelivery,
 
@@ -103,6 +100,8 @@ namespace ZalmeMex.Common.Enums.Delivery
         // The movement analysis reads the desk's delivery as ExternalDelivery.
         [Description("External delivery")]
         ExternalDelivery = General,
+        // The pallet analysis reads the desk's received delivery as Material.
+        Material = General,
         // A delivery order as the desk writes it (Normal, also the integration route); the server
         // refuses to receive it and links it to a purchase document as Order, the web writes it as
         // ST and lists it (and a material's transactions) as DeliveryOrder.
