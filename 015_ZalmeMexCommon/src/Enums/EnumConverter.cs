@@ -27,12 +27,12 @@ namespace ZalmeMex.Common.Enums
 
         public static DocumentType ToDocumentType(this ShippingDocumentType shippingDocumentType)
         {
-            return ToDocumentType(shippingDocumentType.ToString(), DocumentType.ShippingDocument);
+            return ToDocumentType(MemberName(shippingDocumentType), DocumentType.ShippingDocument);
         }
 
         public static DocumentType ToDocumentType(this DeliveryDocumentType deliveryDocumentType)
         {
-            return ToDocumentType(deliveryDocumentType.ToString(), DocumentType.DeliveryDocument);
+            return ToDocumentType(MemberName(deliveryDocumentType), DocumentType.DeliveryDocument);
         }
 
         public static DocumentType ToDocumentType(this CourierDocumentType courierDocumentType)
@@ -67,6 +67,13 @@ namespace ZalmeMex.Common.Enums
                 default:
                     return new List<DocumentType>();
             }
+        }
+
+        // A value of several names is named by its member, the first declared: ToString picks any one
+        // of them, and which one changes as names are added to the enum.
+        private static string MemberName(Enum value)
+        {
+            return value.GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static).First(f => f.GetValue(null).Equals(value)).Name;
         }
 
         private static DocumentType ToDocumentType(string name, DocumentType familyType)

@@ -28,8 +28,8 @@ namespace ZalmeMex.Common.Enums.Delivery
         [Description("Income")]
         Income,
 
-        [Description("Normal")]
-        Normal,
+        [Description("Delivery order")]
+        DeliveryOrder,
 
         [Description("Correction delivery")]
         CorrectionDelivery,
@@ -104,11 +104,11 @@ namespace ZalmeMex.Common.Enums.Delivery
         Material = General,
         // A delivery order as the desk writes it (Normal, also the integration route); the server
         // refuses to receive it and links it to a purchase document as Order, the web writes it as
-        // ST and lists it (and a material's transactions) as DeliveryOrder.
+        // ST and lists it (and a material's transactions) as DeliveryOrder, the name of its numbering.
         [Description("Order")]
-        Order = Normal,
-        [Description("Delivery order")]
-        DeliveryOrder = Normal,
-        ST = Normal
+        Order = DeliveryOrder,
+        [Description("Normal")]
+        Normal = DeliveryOrder,
+        ST = DeliveryOrder
     }
 }
