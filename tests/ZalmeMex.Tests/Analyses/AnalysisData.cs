@@ -10,6 +10,7 @@ using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.RecipientService;
 using ZalmeMex.ServiceInterfaces.SequenceService;
 using ZalmeMex.ServiceInterfaces.ShipmentService;
+using ZalmeMex.ServiceInterfaces.SupplierService;
 using ZalmeMex.Tests.Inbound;
 
 namespace ZalmeMex.Tests.Analyses
@@ -27,7 +28,7 @@ namespace ZalmeMex.Tests.Analyses
 
         /// <summary>A shipping document of the given type; released when <paramref name="release"/> is set.</summary>
         public static async Task<long> IssueAsync(WmsApiClient client, StockFixtureResult stock, long recipientId, string number,
-            ShippingDocumentType type, bool release, decimal quantity1, decimal quantity2, long? projectId = null)
+            ShippingDocumentType type, bool release, decimal quantity1, decimal quantity2, long? projectId = null, long? ownerId = null)
         {
             var documentNumber = (await client.ApiClientFactory.Create<IDocumentNumberClient>().List(new DocumentNumberFilterDto()))
                 .First(n => n.DocumentType == (type == ShippingDocumentType.Order ? DocumentType.ShippingOrder : DocumentType.ShippingDocument));
@@ -40,6 +41,7 @@ namespace ZalmeMex.Tests.Analyses
                 Recipient = new RecipientDto { Id = recipientId },
                 PlannedDate = DateTime.Now,
                 Project = projectId == null ? null : new ProjectDto { Id = projectId.Value },
+                Owner = ownerId == null ? null : new SupplierDto { Id = ownerId.Value },
                 Positions = new[] { quantity1, quantity2 }.Select((q, i) => new ShippingDocumentPositionDto
                 {
                     PositionOrder = i + 1,

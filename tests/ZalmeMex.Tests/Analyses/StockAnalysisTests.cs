@@ -228,11 +228,14 @@ namespace ZalmeMex.Tests.Analyses
         }
 
         [Fact]
-        public async Task ANA12_pallet_operations_count_the_received_quantities_of_the_day()
+        public async Task ANA12_pallet_operations_count_the_received_and_released_pallets_of_the_day()
         {
             var client = await AnalysisData.AdminAsync();
             var stock = await StockFixture.CreateAsync(client);
             await ReceiveSecondAsync(client, stock, 3.5m, 2m, stock.SupplierId);
+            var recipientId = await AnalysisData.CreateRecipientAsync(client, stock.Prefix);
+            // 5 and 1 items taken from larger units: 6 additions on one issue, more than 4, and no whole pallet.
+            await AnalysisData.IssueAsync(client, stock, recipientId, stock.Prefix + "/WZ", ShippingDocumentType.WarehouseShipping, true, 5m, 1m, ownerId: stock.SupplierId);
             var analyses = client.ApiClientFactory.Create<IAnalysisClient>();
 
             var id = await analyses.CreatePalletOperationsAnalysis("ANA12", new PalletOperationParametersDto { DateFrom = Today.AddDays(-2), DateTo = Today.AddDays(1), OwnerId = stock.SupplierId });
@@ -240,7 +243,7 @@ namespace ZalmeMex.Tests.Analyses
             var series = await analyses.GetPalletOperationsAnalysis(id);
             Assert.Equal(4, series.Count);
             Assert.All(series, s => Assert.Equal(new[] { Today.AddDays(-2), Today.AddDays(-1), Today }, s.ValuePerDay.Select(v => v.Date)));
-            Assert.Equal(new int?[] { 0, 0, 5 }, series[3].ValuePerDay.Select(v => v.Value));
+            Assert.Equal(new int?[] { 0, 0, 6, 5 }, series.Select(s => s.ValuePerDay[2].Value));
         }
 
         /// <summary>A second General delivery of the stock's materials (PZ2, of the given owner) received at the desk with one logistic unit per position.</summary>

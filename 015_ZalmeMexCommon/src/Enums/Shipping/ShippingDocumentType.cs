@@ -7,9 +7,6 @@ namespace ZalmeMex.Common.Enums.Shipping
         [Description("Internal")]
         Internal,
 
-        [Description("Material")]
-        Material,
-
         [Description("RW")]
         RW,
 
@@ -210,6 +207,8 @@ namespace ZalmeMex.Common.Enums.Shipping
         [Description("Shipping")]
         Shipping = WarehouseShipping,
         [Description("External shipping")]
-        ExternalShipping = WarehouseShipping
+        ExternalShipping = WarehouseShipping,
+        // The pallet analysis reads the desk's released goods issue as Material.
+        Material = WarehouseShipping
     }
 }
