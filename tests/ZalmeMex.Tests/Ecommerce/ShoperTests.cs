@@ -4,6 +4,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xunit;
 using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Api.Client.Interfaces.Mobile;
+using ZalmeMex.Common.Enums.Document;
+using ZalmeMex.ServiceInterfaces.ShipmentService.Mobile;
 using ZalmeMex.ServiceInterfaces.Ecommerce;
 using ZalmeMex.ServiceInterfaces.Worker;
 
@@ -84,15 +87,20 @@ namespace ZalmeMex.Tests.Ecommerce
             Assert.Equal(new[] { "M1x2@5.00 M2x1@8.00 delivery@10.00", "M1x3@5.00 delivery@10.00" }, await Task.WhenAll(orders.Select(x => _fixture.LinesAsync(x, stock.Prefix))));
             Assert.Equal(10m, decimal.Parse((string)(await _fixture.Shops.UpdatesAsync("shoper")).Last(x => (string)x["key"] == m1)["value"], CultureInfo.InvariantCulture));
 
-            // The orders came in waiting (5) and stay new; the one cancelled in the warehouse goes
-            // back to the shop as cancelled (3).
-            await _fixture.Client.ApiClientFactory.Create<IShippingDocumentClient>().OrderCancel((await _fixture.OrdersFromAsync(name)).Last().Id);
+            // The orders came in waiting (5); the one picked on a handheld goes back to the shop as in
+            // progress (2), the one cancelled in the warehouse as cancelled (3).
+            var documents = _fixture.Client.ApiClientFactory.Create<IShippingDocumentClient>();
+            var picked = orders.First().Id;
+            await documents.ChangeMobileVisibility(picked, true);
+            await _fixture.Client.ApiClientFactory.Create<Outbound.IHandheldShippingClient>().PerformMaterial((await documents.Positions(picked)).First().Id, new PerformPositionMaterialDto { PlaceReference = stock.PlaceReference, Quantity = 1m });
+            await Background.BackgroundTests.EventuallyAsync(async () => (await documents.Get(picked)).Status == DocumentStatus.InProgress, _fixture.Server.Log);
+            await documents.OrderCancel(orders.Last().Id);
             config = new WorkerConfigDto();
             config.ShoperWorkerConfigList.Add(new WorkerConfigShoperDto { Name = name, SendOrderStatuses = true });
-            await _fixture.RunWorkerUntilAsync(config, async () => (await _fixture.Shops.UpdatesAsync("shoper")).Any(x => (string)x["kind"] == "status"));
+            await _fixture.RunWorkerUntilAsync(config, async () => (await _fixture.Shops.UpdatesAsync("shoper")).Count(x => (string)x["kind"] == "status") >= 2);
 
             var statuses = (await _fixture.Shops.UpdatesAsync("shoper")).Where(x => (string)x["kind"] == "status");
-            Assert.Equal(new[] { ("7202", "3") }, statuses.Select(x => ((string)x["key"], (string)x["value"])).Distinct());
+            Assert.Equal(new[] { ("7201", "2"), ("7202", "3") }, statuses.Select(x => ((string)x["key"], (string)x["value"])).Distinct().OrderBy(x => x.Item1));
         }
     }
 }

@@ -43,9 +43,6 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("Work")]
         Work,
 
-        [Description("Executed")]
-        Executed,
-
         [Description("Opened")]
         Opened,
 
@@ -147,10 +144,12 @@ namespace ZalmeMex.Common.Enums.Document
         PartiallyClosed = Work,
 
         // A document being picked on a handheld is InProgress, the state the shipping projection
-        // and the handheld list know.
+        // and the handheld list know; the Shoper and PrestaShop status syncs name it Executed.
         [Description("In progress")]
         Processing = InProgress,
         [Description("In progress")]
-        MobileProcessing = InProgress
+        MobileProcessing = InProgress,
+        [Description("In progress")]
+        Executed = InProgress
     }
 }
