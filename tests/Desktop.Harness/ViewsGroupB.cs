@@ -261,6 +261,21 @@ namespace Desktop.Harness
             invoice.Read = async form => (await Api<IInvoiceClient>().List(new InvoiceFilterDto { NumberFilter = (string)invoice.Value })).Items
                 .FirstOrDefault(i => i.Recipient?.Reference == _data.RecipientReference)?.Number;
             yield return invoice;
+            // DeliveryDocumentCollectionView.AddDeliveryDocumentCommand, ShippingDocumentCollectionView.AddShippingDocumentCommand: a new
+            // receipt and a new goods issue open on the set-up's PZ and WZ numberings; left with Cancel.
+            foreach (var probe in new[]
+            {
+                ViewProbe.Edit(typeof(Delivery.DeliveryDocumentEditView), async () => new DeliveryDocumentDto { IssueDate = DateTime.Now, PlannedDate = DateTime.Now, DocumentType = DeliveryDocumentType.General, Currency = await ViewCache.GetDefaultCurrencyAsync() },
+                    "DocumentNumber", "PZ", doc => Task.FromResult<object>(doc.DocumentNumber?.DocumentName)),
+                ViewProbe.Edit(typeof(ShippingDocumentEditView), async () => new ShippingDocumentDto { IssueDate = DateTime.Now, PlannedDate = DateTime.Now, DocumentType = ShippingDocumentType.WarehouseShipping, Currency = await ViewCache.GetDefaultCurrencyAsync() },
+                    "DocumentNumber", "WZ", doc => Task.FromResult<object>(doc.DocumentNumber?.DocumentName)),
+            })
+            {
+                probe.Fill = form => Task.CompletedTask;
+                probe.Ok = ZalmeMex.Resources.Captions.Cancel;
+                probe.Result = DialogResult.Cancel;
+                yield return probe;
+            }
             // PurchaseDocumentCollectionView.AddInvoiceCommand: a new cost document worked out as its numbering says (from net, a new
             // numbering's way); a position of 3 x 10.00 net at 23 % added, its gross 36.90 read, left with Cancel.
             var purchase = ViewProbe.Edit(typeof(ZalmeMex.Views.Purchase.PurchaseDocumentEditView), async () => new ZalmeMex.ServiceInterfaces.PurchaseService.PurchaseDocumentDto

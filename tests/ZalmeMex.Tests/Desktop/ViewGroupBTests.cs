@@ -27,6 +27,8 @@ namespace ZalmeMex.Tests.Desktop
             "ConfirmDeleteReverseDialogView",
             "EditableTextDialogView",
             "InvoiceEditView",
+            "DeliveryDocumentEditView",
+            "ShippingDocumentEditView",
             "PurchaseDocumentEditView",
             "ImportDocumentPositionsEditView",
             "Delivery.SelectOrderDialogView",

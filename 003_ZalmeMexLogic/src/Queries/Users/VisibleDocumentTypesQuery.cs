@@ -47,9 +47,9 @@ namespace ZalmeMex.Logic.Queries.Users
                 List<UserDocumentType> documentTypes = await worker.Session.Query<UserDocumentType>().Where(x => x.UserItem == user).ToListAsync();
                 List<UserDocumentTypeDto> result = new List<UserDocumentTypeDto>();
 
-                // Walks every enum value, so the result always holds one entry per document type,
-                // even for types the user has no stored row for.
-                foreach (var documentType in ((DocumentType[])System.Enum.GetValues(typeof(DocumentType))))
+                // Walks every enum value once (a value of several names too), so the result always
+                // holds one entry per document type, even for types the user has no stored row for.
+                foreach (var documentType in ((DocumentType[])System.Enum.GetValues(typeof(DocumentType))).Distinct())
                 {
                     UserDocumentTypeDto dto;
                     UserDocumentType userDocumentType = documentTypes.FirstOrDefault(x => x.DocumentType == documentType);

@@ -121,9 +121,6 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("Receipt")]
         Receipt,
 
-        [Description("Reception")]
-        Reception,
-
         [Description("Out of order")]
         OutOfOrder,
 
@@ -438,9 +435,6 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("Packing document")]
         PackingDocument,
 
-        [Description("Warehouse shipping")]
-        WarehouseShipping,
-
         [Description("Bill of landing")]
         BillOfLanding,
 
@@ -479,6 +473,14 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("Final invoice")]
         Final = Trust,
         [Description("Final invoice")]
-        FinalInvoice = Trust
+        FinalInvoice = Trust,
+
+        // The receipts' (PZ) and goods issues' (WZ) numberings: the setup creates them as Reception and
+        // ShippingDocument, the server looks them up as DeliveryDocument and ShippingDocument, the desk's
+        // delivery and goods-issue editors as DeliveryDocument and WarehouseShipping.
+        [Description("Reception")]
+        Reception = DeliveryDocument,
+        [Description("Warehouse shipping")]
+        WarehouseShipping = ShippingDocument
     }
 }

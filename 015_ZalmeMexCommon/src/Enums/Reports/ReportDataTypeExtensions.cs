@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using System.Reflection;
 using ZalmeMex.Common.Enums.Correction;
 using ZalmeMex.Common.Enums.Delivery;
 using ZalmeMex.Common.Enums.Invoice;
@@ -38,9 +40,14 @@ namespace ZalmeMex.Common.Enums.Reports
             return ByName(type);
         }
 
+        // A type of several names that ToString does not give as a report data type prints by its
+        // member, the first declared name (a delivery order, Order, by DeliveryOrder).
         private static ReportDataType ByName(Enum type)
         {
-            return Enum.TryParse(type.ToString(), out ReportDataType result) ? result : ReportDataType.Unknown;
+            if (Enum.TryParse(type.ToString(), out ReportDataType result))
+                return result;
+            var member = type.GetType().GetFields(BindingFlags.Public | BindingFlags.Static).First(f => f.GetValue(null).Equals(type)).Name;
+            return Enum.TryParse(member, out result) ? result : ReportDataType.Unknown;
         }
     }
 }
