@@ -13,6 +13,8 @@ using ZalmeMex.Tests.Stock;
 
 namespace ZalmeMex.Tests.Production
 {
+    // Audits are numbered from one series, so the classes that make them run one after another.
+    [Collection("Audit numbers")]
     public class AuditStatusTests
     {
         [Fact]

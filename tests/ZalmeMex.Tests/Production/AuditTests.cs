@@ -17,6 +17,8 @@ using ZalmeMex.Tests.Stock;
 
 namespace ZalmeMex.Tests.Production
 {
+    // Audits are numbered from one series, so the classes that make them run one after another.
+    [Collection("Audit numbers")]
     public class AuditTests
     {
         [Fact]

@@ -24,6 +24,8 @@ using ZalmeMex.Tests.Stock;
 namespace ZalmeMex.Tests.Reports
 {
     /// <summary>Report templates, their defaults, PDF printing and the print queue (REP05, REP07, REP08).</summary>
+    // Audits are numbered from one series, so the classes that make them run one after another.
+    [Collection("Audit numbers")]
     public class TemplateTests
     {
         /// <summary>The data type the desk's delivery document list prints with.</summary>

@@ -55,9 +55,6 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("Wydanie")]
         Wydanie,
 
-        [Description("Income")]
-        Income,
-
         [Description("Delivery")]
         Delivery,
 
@@ -79,12 +76,6 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("Movement document incoming")]
         MovementDocumentIncoming,
 
-        [Description("ZD")]
-        ZD,
-
-        [Description("RW")]
-        RW,
-
         [Description("Service document")]
         ServiceDocument,
 
@@ -93,9 +84,6 @@ namespace ZalmeMex.Common.Enums.Document
 
         [Description("Continuous stock taking")]
         ContinuousStockTaking,
-
-        [Description("Stock taking")]
-        StockTaking,
 
         [Description("Supplier")]
         Supplier,
@@ -351,9 +339,6 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("Purchase document")]
         Purchase_document,
 
-        [Description("Recipient")]
-        Recipient,
-
         [Description("Production document")]
         ProductionDocument,
 
@@ -481,6 +466,21 @@ namespace ZalmeMex.Common.Enums.Document
         [Description("Reception")]
         Reception = DeliveryDocument,
         [Description("Warehouse shipping")]
-        WarehouseShipping = ShippingDocument
+        WarehouseShipping = ShippingDocument,
+
+        // Numberings the setup creates under one name (with their name) and the desk, the web and the
+        // server look up under another: stock taking (INW, Inwentory / StockTaking), recipients (ODB,
+        // Customer / Recipient), production income and issue (PW, OutOfOrder / Income; RW, Withdraw / RW)
+        // and the production issue order (ZD, Buy / ZD).
+        [Description("Stock taking")]
+        StockTaking = Inwentory,
+        [Description("Recipient")]
+        Recipient = Customer,
+        [Description("Income")]
+        Income = OutOfOrder,
+        [Description("RW")]
+        RW = Withdraw,
+        [Description("ZD")]
+        ZD = Buy
     }
 }
