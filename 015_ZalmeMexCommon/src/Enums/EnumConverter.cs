@@ -71,7 +71,7 @@ namespace ZalmeMex.Common.Enums
 
         // A value of several names is named by its member, the first declared: ToString picks any one
         // of them, and which one changes as names are added to the enum.
-        private static string MemberName(Enum value)
+        internal static string MemberName(Enum value)
         {
             return value.GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static).First(f => f.GetValue(null).Equals(value)).Name;
         }

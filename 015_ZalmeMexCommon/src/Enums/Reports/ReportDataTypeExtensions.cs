@@ -1,6 +1,4 @@
 using System;
-using System.Linq;
-using System.Reflection;
 using ZalmeMex.Common.Enums.Correction;
 using ZalmeMex.Common.Enums.Delivery;
 using ZalmeMex.Common.Enums.Invoice;
@@ -46,8 +44,7 @@ namespace ZalmeMex.Common.Enums.Reports
         {
             if (Enum.TryParse(type.ToString(), out ReportDataType result))
                 return result;
-            var member = type.GetType().GetFields(BindingFlags.Public | BindingFlags.Static).First(f => f.GetValue(null).Equals(type)).Name;
-            return Enum.TryParse(member, out result) ? result : ReportDataType.Unknown;
+            return Enum.TryParse(EnumConverter.MemberName(type), out result) ? result : ReportDataType.Unknown;
         }
     }
 }
