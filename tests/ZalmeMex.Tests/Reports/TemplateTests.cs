@@ -11,6 +11,7 @@ using ZalmeMex.Common.Enums.Reports;
 using ZalmeMex.Common.Enums;
 using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.ServiceInterfaces.Audit;
+using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.Common.Reports;
 using ZalmeMex.ServiceInterfaces.PrintSpooler;
@@ -130,6 +131,24 @@ namespace ZalmeMex.Tests.Reports
 
             Assert.Contains("REF " + prefix + "-R1 first", text);
             Assert.Contains("REF " + prefix + "-R2 second", text);
+        }
+
+        [Fact]
+        public async Task REP07_a_logistic_unit_label_printed_as_the_desk_prints_it_shows_the_units_reference()
+        {
+            var client = await AnalysisData.AdminAsync();
+            await EnsureSiteAsync(client);
+            var reference = "REP07-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var templates = client.ApiClientFactory.Create<IReportTemplateClient>();
+            var templateId = await templates.Create(new ReportTemplateDto
+            {
+                Name = reference,
+                ReportDataType = ReportDataType.LogisticUnitReportView,
+                SinglePageTemplate = "<html><body><p>LU @Model.Reference</p></body></html>",
+            });
+            var json = JsonConvert.SerializeObject(new[] { new LogisticUnitDto { Reference = reference, Quantity = 3 } });
+
+            Assert.Contains("LU " + reference, PdfText.Of(await templates.PrepareGenerateJson(templateId, json, 1)));
         }
 
         [Fact]

@@ -136,7 +136,7 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
                 case ReportDataType.TransportationPerformanceLine:
                 case ReportDataType.TransportationPerformanceLineOrder:
                     return _shippingReport;
-                case ReportDataType.LogisticUnit:
+                case ReportDataType.DocumentShippingAdvisedGoodsAscending:
                 case ReportDataType.AdvisedLogisticUnit:
                 case ReportDataType.Movement:
                 case ReportDataType.MovementFtl:
