@@ -111,8 +111,8 @@ namespace ZalmeMex.Logic.Events
 
                 configuration.RegisterEventTypes(eventTypes);
 
-                // Pages of 10 events, with polls at least 5 s apart. After 3 retries a projection
-                // resumes 30 s later.
+                // Pages of 10 events, with polls at least 5 s apart. An event is retried 3 times; a
+                // projection whose page or position fails resumes 30 s later.
                 configuration.FetcherPageSize = 10;
                 configuration.FetcherIntervalMin = 5.Seconds();
 

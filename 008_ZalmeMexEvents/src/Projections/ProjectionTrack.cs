@@ -90,8 +90,8 @@ namespace ZalmeMex.Events.Projections
 
         /// <summary>
         /// After a full page the next one is fetched at once; after an empty page the track waits
-        /// FetcherIntervalMin. A failure pauses the track for ResumeAfter, then it goes on from the
-        /// last applied event.
+        /// FetcherIntervalMin. A page that can't be fetched or a position that can't be saved pauses
+        /// the track for ResumeAfter, then it goes on from the last passed event.
         /// </summary>
         private async Task Run(CancellationToken token)
         {
@@ -110,11 +110,7 @@ namespace ZalmeMex.Events.Projections
                     }
 
                     _status.OnNext(ProjectionTrackStatus.Running);
-                    if (!await ProcessPage(page, token))
-                    {
-                        _status.OnNext(ProjectionTrackStatus.WaitingAfterError);
-                        await Task.Delay(Configuration.ResumeAfter, token);
-                    }
+                    await ProcessPage(page, token);
                 }
                 catch (OperationCanceledException) when (token.IsCancellationRequested)
                 {
@@ -148,20 +144,14 @@ namespace ZalmeMex.Events.Projections
 
         /// <summary>
         /// Applies the page's events in sequence order. The position is stored after each event or
-        /// after the whole page, as the projection was registered. Returns false when an event
-        /// failed after all retries.
+        /// after the whole page, as the projection was registered. An event that still fails after
+        /// all retries is passed over, so it never holds up the events after it.
         /// </summary>
-        private async Task<bool> ProcessPage(EventPage page, CancellationToken token)
+        private async Task ProcessPage(EventPage page, CancellationToken token)
         {
-            var succeeded = true;
             foreach (var @event in page.Events)
             {
-                if (!await ApplyEvent(@event, token))
-                {
-                    succeeded = false;
-                    break;
-                }
-
+                await ApplyEvent(@event, token);
                 _lastSeenSeqId = @event.SequenceId;
                 if (_projectionEntry.MarkProgressAfterEachEvent)
                 {
@@ -173,14 +163,14 @@ namespace ZalmeMex.Events.Projections
             {
                 await _dbProvider.SaveProjectionPosition(_projectionEntry.Name, _lastSeenSeqId, token);
             }
-            return succeeded;
         }
 
         /// <summary>
         /// Each attempt gets a fresh projection instance under the processor's operation context.
-        /// Failed attempts are retried RetryCount times, waiting 1, 2, 4... seconds.
+        /// Failed attempts are retried RetryCount times, waiting 1, 2, 4... seconds; the last
+        /// failure is reported through ProjectionError and nothing of the event is applied.
         /// </summary>
-        private async Task<bool> ApplyEvent(IEvent @event, CancellationToken token)
+        private async Task ApplyEvent(IEvent @event, CancellationToken token)
         {
             for (var attempt = 0; ; attempt++)
             {
@@ -192,14 +182,14 @@ namespace ZalmeMex.Events.Projections
                         await projection.ApplyEvent(@event, token);
                     }
                     Configuration.Logger.EventProcessed(_projectionEntry.ProjectionType, @event);
-                    return true;
+                    return;
                 }
                 catch (Exception e) when (!token.IsCancellationRequested)
                 {
                     if (attempt >= Configuration.RetryCount)
                     {
                         Configuration.Logger.ProjectionError(e, _projectionEntry.ProjectionType, @event);
-                        return false;
+                        return;
                     }
 
                     var nextAttemptIn = TimeSpan.FromSeconds(Math.Pow(2, attempt));
