@@ -5,6 +5,8 @@ using System.Threading.Tasks;
 using Xunit;
 using ZalmeMex.Api.Client;
 using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Api.Client.Interfaces.Mobile;
+using ZalmeMex.Common.Enums.Delivery;
 using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.Common.Enums.Production;
 using ZalmeMex.Common.Exceptions;
@@ -54,6 +56,18 @@ namespace ZalmeMex.Tests.Production
             });
         }
 
+        /// <summary>Finishes the line as the desk does, signed in as a user whose weight tolerance (1) lets a line without weighed goods close.</summary>
+        internal static async Task FinishLineAsync(ApiServer server, WmsApiClient client, string prefix, long lineId)
+        {
+            var users = client.ApiClientFactory.Create<IUserClient>();
+            var login = prefix + "-USR";
+            await users.CreateUser(new UserDto { Login = login, Password = "pass1" });
+            var settings = await users.DefaultUserMobileSettings();
+            settings.ProductionDeliveryShippingWeightPercentDifference = 1m;
+            await users.UpdateUserMobileSettings((await users.List()).Single(u => u.Login == login).Id, settings);
+            await server.Client(login, "pass1").ApiClientFactory.Create<IProductionDocumentClient>().ChangePositionStatus(lineId, ProductionDocumentPositionStatus.Closed);
+        }
+
         [Fact]
         public async Task PRD01_a_production_order_with_a_line_is_created_listed_and_deleted()
         {
@@ -84,19 +98,40 @@ namespace ZalmeMex.Tests.Production
             var production = client.ApiClientFactory.Create<IProductionDocumentClient>();
             var id = await OrderAsync(client, stock.Prefix + "/ZP", productId, 2m);
             var lineId = (await production.PositionsOfDocument(id)).Single().Id;
-            var users = client.ApiClientFactory.Create<IUserClient>();
-            var login = stock.Prefix + "-USR";
-            await users.CreateUser(new UserDto { Login = login, Password = "pass1" });
-            var settings = await users.DefaultUserMobileSettings();
-            settings.ProductionDeliveryShippingWeightPercentDifference = 1m;
-            await users.UpdateUserMobileSettings((await users.List()).Single(u => u.Login == login).Id, settings);
-            production = server.Client(login, "pass1").ApiClientFactory.Create<IProductionDocumentClient>();
 
-            await production.ChangePositionStatus(lineId, ProductionDocumentPositionStatus.Closed);
+            await FinishLineAsync(server, client, stock.Prefix, lineId);
 
             await Background.BackgroundTests.EventuallyAsync(async () => (await production.Get(id)).Status == ProductionDocumentStatus.Done, server.Log);
             Assert.Equal(ProductionDocumentPositionStatus.Done, (await production.PositionsOfDocument(id)).Single().Status);
             await Assert.ThrowsAsync<WmsException>(() => production.ChangePositionStatus(lineId, ProductionDocumentPositionStatus.Canceled));
+        }
+
+        [Fact]
+        public async Task PRD02_a_line_finished_with_its_PW_holds_up_no_later_delivery_received_short_on_a_handheld()
+        {
+            var server = await ApiServer.Shared;
+            var client = server.AdminClient();
+            var (stock, productId) = await ProductAsync(client);
+            await Numbering.DefineAsync(client, DocumentType.Income, "PW");
+            var production = client.ApiClientFactory.Create<IProductionDocumentClient>();
+            var deliveries = client.ApiClientFactory.Create<IDeliveryDocumentClient>();
+            var lineId = (await production.PositionsOfDocument(await OrderAsync(client, stock.Prefix + "/ZP", productId, 2m))).Single().Id;
+            var receiptId = await production.ProductionDocumentPositionIncome(lineId);
+            await FinishLineAsync(server, client, stock.Prefix, lineId);
+            await Background.BackgroundTests.EventuallyAsync(async () => (await deliveries.Get(receiptId)).DocumentStatus == DocumentStatus.Cancelled, server.Log);
+
+            var supplierId = await StockFixture.CreateSupplierAsync(client, stock.Prefix);
+            var material = new[] { stock.MaterialIds[0] };
+            var orderId = await StockFixture.CreateDeliveryAsync(client, stock.Prefix + "/ZD", supplierId, material, new[] { 10m }, stock.Unit, stock.TaxRate, DeliveryDocumentType.Order);
+            var deliveryId = await StockFixture.CreateDeliveryAsync(client, stock.Prefix + "/PZ", supplierId, material, new[] { 10m }, stock.Unit, stock.TaxRate,
+                orderNumber: (await deliveries.Get(orderId)).Number);
+            var mobile = client.ApiClientFactory.Create<IMobileDeliveryDocumentClient>();
+            await mobile.CreatePositionItem((await deliveries.DocumentPositions(deliveryId)).Single().Id,
+                new LogisticUnitDto { Reference = stock.Prefix + "-H1", Material = new MaterialDto { Id = material[0] }, PlaceReference = stock.PlaceReferences[0], Quantity = 6m });
+            await mobile.Close(deliveryId);
+
+            await Background.BackgroundTests.EventuallyAsync(async () => (await deliveries.Get(deliveryId)).QuantityFail, server.Log);
+            Assert.Equal(DocumentStatus.PartiallyClosed, (await deliveries.Get(orderId)).DocumentStatus);
         }
 
         [Fact]
