@@ -500,6 +500,7 @@ namespace ZalmeMex.Logic.Commands.Users
             await AddIfNotExist(DbSettingEnum.MobileOptimizePicking, bool.FalseString);
             await AddIfNotExist(DbSettingEnum.MobilePickingOptimizeUser, "");
             await AddIfNotExist(DbSettingEnum.MobileAutomaticalyOptimizePickingWhileShipping, bool.FalseString);
+            await AddIfNotExist(DbSettingEnum.MaximalNumberOfPositionOnDocument, 0.ToString());
             await AddIfNotExist(DbSettingEnum.AttachmentFolder, "");
             await AddIfNotExist(DbSettingEnum.B2BRegisterNewCustomerNotificationEmails, "");
             await AddIfNotExist(DbSettingEnum.B2BEditDefinition, 0.ToString());
