@@ -78,14 +78,14 @@ namespace ZalmeMex.Common.Settings
         public bool CourierDefaultCheckSendMail { get; set; }
 
         /// <summary>
-        /// Serial port of the barcode reader, e.g. COM3.
+        /// Serial port of the barcode reader, e.g. COM3; empty when none is set.
         /// </summary>
-        public string BarcodeReaderComPortNumber { get; set; }
+        public string BarcodeReaderComPortNumber { get; set; } = "";
 
         /// <summary>
-        /// Serial port of the receipt printer, e.g. COM1.
+        /// Serial port of the receipt printer, e.g. COM1; empty when none is set.
         /// </summary>
-        public string ReceiptPrinterComPortNumber { get; set; }
+        public string ReceiptPrinterComPortNumber { get; set; } = "";
 
         public ReceiptPrinterEncoding ReceiptPrinterEncoding { get; set; }
 
