@@ -332,11 +332,11 @@ namespace ZalmeMex.Views.Settings
             Dictionary<ReceiptPrinterEncoding, string> dataSource = Enum.GetValues(typeof(ReceiptPrinterEncoding))
                 .Cast<ReceiptPrinterEncoding>()
                 .ToDictionary(x => x, x => x.ToString());
-            // This is built the same way as the encoding map. Every protocol type is offered,
-            // including Com, which the branch below treats specially.
+            // This is built the same way as the encoding map. Every protocol type is offered
+            // once, Com (ComPort) too, which the branch below treats specially.
             Dictionary<FiscalPrinterProtocolType, string> protocolDataSource =
                 Enum.GetValues(typeof(FiscalPrinterProtocolType))
-                    .Cast<FiscalPrinterProtocolType>()
+                    .Cast<FiscalPrinterProtocolType>().Distinct()
                     .ToDictionary(x => x, x => x.ToString());
             // Key is the value member, so EditValue holds the enum value itself rather than its
             // display text. That is why the saved ReceiptPrinterEncoding can be assigned directly

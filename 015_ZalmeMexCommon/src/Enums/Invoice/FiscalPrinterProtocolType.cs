@@ -4,6 +4,7 @@ namespace ZalmeMex.Common.Enums.Invoice
     {
         PosnetRecoveryProtocol,
         ComPort,
-        Com
+        // The settings dialog's start tests Com, its protocol change and the receipt command ComPort: one value.
+        Com = ComPort
     }
 }
