@@ -9,7 +9,9 @@ using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using ZalmeMex.Common.Communication;
+using ZalmeMex.Common.Enums.Invoice;
 using ZalmeMex.Common.License;
 using ZalmeMex.Common.RightSystem;
 using ZalmeMex.Common.Settings;
@@ -17,6 +19,7 @@ using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Cache;
 using ZalmeMex.Views.Common.Customization;
 using ZalmeMex.Views.Helpers;
+using ZalmeMex.Views.Settings;
 using ZalmeMex.Views.Users;
 
 namespace Desktop.Harness
@@ -51,6 +54,9 @@ namespace Desktop.Harness
                     return CheckForUpdates(args[0]);
                 case "scanner":
                     return ReadScanner();
+                case "settings":
+                    SignIn();
+                    return ApplicationSettings();
                 case "ribbon":
                     return Ribbon();
                 case "export":
@@ -147,6 +153,60 @@ namespace Desktop.Harness
             SerialReaderHelper.Initialize();
             var port = (SerialPort)typeof(SerialReaderHelper).GetField("_serialPort", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             return "ok listening=" + (port != null && port.IsOpen);
+        }
+
+        /// <summary>
+        /// Application settings opened twice as the Settings ribbon opens them: a barcode port picked from its list and a
+        /// COM-port receipt printer with no port of its own, saved; on reopening, the port shown and the printer's port
+        /// field enabled.
+        /// </summary>
+        private static string ApplicationSettings()
+        {
+            string port = null, shown = null;
+            var enabled = false;
+            var saved = OpenApplicationSettings(form =>
+            {
+                var barcode = (LookUpEdit)ViewProbe.FindEditor(form, "lookUpEditBarcodeReaderComPortNumber");
+                barcode.ItemIndex = 0;
+                port = (string)barcode.EditValue;
+                ((CheckEdit)ViewProbe.FindEditor(form, "checkEditBarcodeReaderUseComBarcodeReader")).Checked = true;
+                ((LookUpEdit)ViewProbe.FindEditor(form, "lookUpEditFiscalPrinterProtocol")).EditValue = FiscalPrinterProtocolType.ComPort;
+                ((SimpleButton)ViewProbe.FindEditor(form, "simpleButton")).PerformClick();
+            });
+            OpenApplicationSettings(form =>
+            {
+                shown = ViewProbe.FindEditor(form, "lookUpEditBarcodeReaderComPortNumber").Text;
+                enabled = ViewProbe.FindEditor(form, "lookUpEditReceiptPrinterComPortNumber").Enabled;
+                form.Close();
+            });
+            return saved == DialogResult.OK && port != null && shown == port && enabled
+                ? $"ok port={port} printerPortEnabled={enabled}"
+                : $"fail saved={saved} port={port} shown={shown} printerPortEnabled={enabled}";
+        }
+
+        /// <summary>SettingsGhostView.ApplicationBehaviorCommand: act runs once the dialog has its server settings; still open 10 s later, it is closed.</summary>
+        private static DialogResult OpenApplicationSettings(Action<ApplicationSettingsDialogView> act)
+        {
+            var result = DialogResult.None;
+            var ticks = 0;
+            var timer = new Timer { Interval = 500 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<ApplicationSettingsDialogView>().FirstOrDefault();
+                if (form == null || typeof(ApplicationSettingsDialogView).GetField("_dbSettings", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form) == null)
+                    return;
+                if (ticks++ == 0)
+                {
+                    form.FormClosed += (f, c) => result = form.DialogResult;
+                    act(form);
+                }
+                else if (ticks == 20)
+                    form.Close();
+            };
+            timer.Start();
+            typeof(SettingsGhostView).GetMethod("ApplicationBehaviorCommand", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new SettingsGhostView(), null);
+            timer.Dispose();
+            return result;
         }
 
         private static string CheckForUpdates(string address)

@@ -107,6 +107,16 @@ namespace ZalmeMex.Tests.Desktop
         }
 
         [Fact]
+        public async Task P26_application_settings_save_a_barcode_port_without_a_receipt_printer_on_a_fresh_set_up()
+        {
+            await Profile();
+
+            var settings = Harness("settings");
+
+            Assert.True(settings.StartsWith("ok port="), settings);
+        }
+
+        [Fact]
         public async Task REP10_a_list_view_exports_its_grid_to_a_spreadsheet()
         {
             var server = await Profile();
