@@ -314,6 +314,11 @@ namespace DevExpress.XtraTab
                 var shown = _tabs.TabPages.Cast<TabPage>().ToList();
                 if (!visible.SequenceEqual(shown.Cast<XtraTabPage>()))
                 {
+                    // The inner tab control that loses its selected page keeps the index, and so selects the next
+                    // page without showing it: a page that stays is selected before the selected one is taken out.
+                    var staying = visible.Contains(selected) && shown.Contains(selected) ? selected : visible.FirstOrDefault(shown.Contains);
+                    if (staying != null && !visible.Contains(_tabs.SelectedTab as XtraTabPage))
+                        _tabs.SelectedTab = staying;
                     _tabs.SuspendLayout();
                     foreach (var page in shown.Where(p => !visible.Contains(p)))
                         _tabs.TabPages.Remove(page);
