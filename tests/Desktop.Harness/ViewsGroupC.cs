@@ -14,11 +14,13 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Enums;
+using ZalmeMex.Common.Enums.Delivery;
 using ZalmeMex.ServiceInterfaces.AnalysisService;
 using ZalmeMex.ServiceInterfaces.AnalysisService.Abc;
 using ZalmeMex.ServiceInterfaces.AnalysisService.Material;
 using ZalmeMex.ServiceInterfaces.AnalysisService.ShippingReport;
 using ZalmeMex.ServiceInterfaces.Common;
+using ZalmeMex.ServiceInterfaces.DeliveryService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.RecipientService;
 using ZalmeMex.ServiceInterfaces.ResourceService;
@@ -31,6 +33,7 @@ using ZalmeMex.Views.Analysis.Abc;
 using ZalmeMex.Views.Analysis.Shipping;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Cache;
+using ZalmeMex.Views.Delivery;
 using ZalmeMex.Views.Materials;
 using ZalmeMex.Views.Project;
 using ZalmeMex.Views.Recipient;
@@ -217,6 +220,8 @@ namespace Desktop.Harness
             var units = ClientProvider.Provide<IMeasurementUnitClient>();
             yield return ViewProbe.Edit(typeof(MeasurementUnitEditView), () => Task.FromResult(new MeasurementUnitDto()), "Description", Prefix + "u",
                 async unit => (await units.FindAll(new MeasurementUnitFilterDto())).FirstOrDefault(u => u.Id == unit.Id && unit.Id != 0)?.Description);
+            // DeliveryDocumentEditView.RepositoryItemButtonEditMaterialClick: the materials pick list of a new receipt, opened the first time.
+            yield return PickListOfNewReceipt();
             // MaterialListDialogView.simpleButtonServiceEdit_Click: the service item of the list, edited.
             var services = ClientProvider.Provide<IServiceItemClient>();
             yield return ViewProbe.Edit(typeof(ServiceItemEditView), async () => (await services.FindAll(new ServiceItemFilterDto())).Items.First(s => s.Reference == Prefix + "-SI"),
@@ -345,6 +350,96 @@ namespace Desktop.Harness
             tab.Fill = PickPlace;
             yield return tab;
         }
+
+        /// <summary>
+        /// A new goods receipt as DeliveryDocumentCollectionView.AddDeliveryDocumentCommand opens it, a line added and its Material
+        /// cell clicked: the pick list (materials only, its Services tab hidden) opens the first time with its list and buttons on
+        /// the screen, the material is picked in it with a double click and the line reads it. The receipt is left with Cancel.
+        /// </summary>
+        private static ViewProbe PickListOfNewReceipt()
+        {
+            DeliveryDocumentPositionDto line = null;
+            var probe = ViewProbe.Edit(typeof(DeliveryDocumentEditView), async () => new DeliveryDocumentDto
+            {
+                IssueDate = DateTime.Now, PlannedDate = DateTime.Now, DeliveryKind = DeliveryDocumentKind.CorrectionDocument,
+                DocumentType = DeliveryDocumentType.General, Currency = await ViewCache.GetDefaultCurrencyAsync(),
+            }, "Material.Reference", _material.Reference, doc => Task.FromResult<object>(line?.Material?.Reference));
+            probe.View = nameof(MaterialListDialogView);
+            probe.Fill = async form =>
+            {
+                AnswerCloseWithoutSaving(form);
+                ViewProbe.Press(form, "simpleButtonAdd");
+                var cells = ViewProbe.Controls(form).OfType<DataGridView>().First(g => g.Columns.Contains("colMaterial"));
+                var open = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
+                // The click opens the list modally and returns when it closes, so the list is looked at meanwhile.
+                var picked = PickShown(open);
+                typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(cells, new object[] { new DataGridViewCellEventArgs(cells.Columns["colMaterial"].Index, 0) });
+                await picked;
+                line = (DeliveryDocumentPositionDto)GridView(form, "gridView").GetRow(0);
+            };
+            probe.Ok = ZalmeMex.Resources.Captions.Cancel;
+            probe.Result = DialogResult.Cancel;
+            return probe;
+        }
+
+        /// <summary>The pick list opened over the forms open before: its list and buttons on the screen, the material double-clicked in it.</summary>
+        private static async Task PickShown(List<Form> open)
+        {
+            Form list = null;
+            for (var i = 0; i < 100 && list == null; i++)
+            {
+                await Task.Delay(100);
+                list = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && !open.Contains(f));
+            }
+            if (!(list is MaterialListDialogView))
+                throw new InvalidOperationException("no pick list opened" + (list != null ? ", but " + list.GetType().Name : ""));
+            try
+            {
+                var rows = GridView(list, "gridViewMaterials");
+                var row = -1;
+                for (var i = 0; i < 100 && row < 0; i++)
+                {
+                    await Task.Delay(100);
+                    row = Enumerable.Range(0, rows.RowCount).Where(r => (rows.GetRow(r) as MaterialDto)?.Reference == _material.Reference).DefaultIfEmpty(-1).First();
+                }
+                foreach (var name in new[] { "gridControlMaterials", "simpleButtonMaterialInfo", "simpleButtonMaterialRefresh" })
+                {
+                    if (!ViewProbe.OnScreen(ViewProbe.Controls(list).First(c => c.Name == name)))
+                        throw new InvalidOperationException("the pick list does not show " + name);
+                }
+                if (row < 0)
+                    throw new InvalidOperationException("no " + _material.Reference + " among the pick list's " + rows.RowCount + " rows");
+                rows.FocusedRowHandle = row;
+                var cells = ViewProbe.Controls(rows.GridControl).OfType<DataGridView>().First();
+                typeof(DataGridView).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cells, new object[] { EventArgs.Empty });
+            }
+            finally
+            {
+                // A list that did not give the material back is closed as the user closes it, so the click returns.
+                if (list.Visible)
+                    list.Close();
+            }
+        }
+
+        /// <summary>While the host is shown, its question whether to close without saving is answered Yes, as a user leaving a new document does.</summary>
+        private static async void AnswerCloseWithoutSaving(Form host)
+        {
+            var question = (string)typeof(BaseView).Assembly.GetType("ZalmeMex.Views.Resources.Messages")
+                .GetProperty("DoYouWantToCloseTheWindowWithoutSavingTheChanges", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(null);
+            while (host.Visible)
+            {
+                await Task.Delay(100);
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f != host && f.Visible).ToList())
+                {
+                    if (box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Any(f => f.FieldType == typeof(string) && (string)f.GetValue(box) == question))
+                        box.DialogResult = DialogResult.Yes;
+                }
+            }
+        }
+
+        private static DevExpress.XtraGrid.Views.Grid.GridView GridView(Form form, string name) =>
+            ViewProbe.Controls(form).OfType<DevExpress.XtraGrid.GridControl>().Select(g => g.MainView).OfType<DevExpress.XtraGrid.Views.Grid.GridView>().First(v => v.Name == name);
 
         /// <summary>The dialogs whose callers only show them, and what is read while shown (nothing is read back after).</summary>
         private static Dictionary<Type, Func<Form>> Shown()

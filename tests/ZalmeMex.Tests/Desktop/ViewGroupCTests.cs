@@ -43,6 +43,7 @@ namespace ZalmeMex.Tests.Desktop
             "MaterialTradeInfoEditView",
             "MaterialRecipeVersionEditView",
             "MeasurementUnitEditView",
+            "MaterialListDialogView",
             "ServiceItemEditView",
             "ServiceItemTransactionsDialogView",
             "ProjectEditView",
