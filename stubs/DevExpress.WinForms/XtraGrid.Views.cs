@@ -7,8 +7,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -213,7 +215,7 @@ namespace DevExpress.XtraGrid.Views.Base
     
     /// <summary>
     /// The row logic of a view over a list: order (sorting), focus, selection, cell values
-    /// (bound through FieldName paths, unbound through CustomUnboundColumnData).
+    /// (bound through FieldName paths, unbound through UnboundExpression or CustomUnboundColumnData).
     /// </summary>
     public class ColumnView : BaseView
     {
@@ -335,8 +337,10 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (row == null || column == null)
                 return null;
-            if (column.IsUnbound)
+            if (column.IsUnboundIn(row))
             {
+                if (!string.IsNullOrEmpty(column.UnboundExpression))
+                    return EvaluateExpression(listIndex, row, column);
                 var args = new CustomColumnDataEventArgs(column, listIndex, row, null, true);
                 CustomUnboundColumnData?.Invoke(this, args);
                 return args.Value;
@@ -344,13 +348,52 @@ namespace DevExpress.XtraGrid.Views.Base
             return MemberReader.Read(row, column.FieldName);
         }
 
+        private static readonly Regex ExpressionField = new Regex(@"\[(?<part>[^\]]+)\](?:\.\[(?<part>[^\]]+)\])*");
+
+        /// <summary>
+        /// An unbound column's UnboundExpression worked out for a row: each bracketed name ([TaxRate.Value],
+        /// [TaxRate].[Value]) is another column of the view by its FieldName or Name, else a field path of the row;
+        /// System.Data's expression engine does the arithmetic on their values (a null gives null), and the value
+        /// comes as the column's UnboundType. A division by zero gives null.
+        /// </summary>
+        private object EvaluateExpression(int listIndex, object row, GridColumn column)
+        {
+            var values = new List<object>();
+            var expression = ExpressionField.Replace(column.UnboundExpression, match =>
+            {
+                var name = string.Join(".", match.Groups["part"].Captures.Cast<Capture>().Select(c => c.Value));
+                var other = Columns.FirstOrDefault(c => c != column && (c.FieldName == name || c.Name == name));
+                values.Add(other != null ? GetCellValue(listIndex, row, other) : MemberReader.Read(row, name));
+                return "[v" + (values.Count - 1) + "]";
+            });
+            var table = new DataTable { Locale = CultureInfo.InvariantCulture };
+            for (var i = 0; i < values.Count; i++)
+                table.Columns.Add("v" + i, values[i]?.GetType() ?? typeof(decimal));
+            table.Columns.Add("value", UnboundTypes[column.UnboundType], expression);
+            try
+            {
+                var value = table.Rows.Add(values.Select(v => v ?? DBNull.Value).ToArray())["value"];
+                return value == DBNull.Value ? null : value;
+            }
+            catch (ArithmeticException)
+            {
+                return null;
+            }
+        }
+
+        private static readonly Dictionary<UnboundColumnType, Type> UnboundTypes = new Dictionary<UnboundColumnType, Type>
+        {
+            { UnboundColumnType.Integer, typeof(int) }, { UnboundColumnType.Decimal, typeof(decimal) }, { UnboundColumnType.DateTime, typeof(DateTime) },
+            { UnboundColumnType.String, typeof(string) }, { UnboundColumnType.Boolean, typeof(bool) }, { UnboundColumnType.Object, typeof(object) },
+        };
+
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             var row = GetRow(rowHandle);
             if (row == null || column == null)
                 return;
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
-            if (column.IsUnbound)
+            if (column.IsUnboundIn(row))
                 CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, GetDataSourceRowIndex(rowHandle), row, value, false));
             else
                 MemberReader.Write(row, column.FieldName, value);

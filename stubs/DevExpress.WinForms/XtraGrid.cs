@@ -437,7 +437,12 @@ namespace DevExpress.XtraGrid.Columns
             }
         }
 
-        internal bool IsUnbound => UnboundType != UnboundColumnType.Bound;
+        /// <summary>
+        /// Whether the column's values are worked out for the row (UnboundExpression or CustomUnboundColumnData): it has an
+        /// UnboundType and its FieldName names no member of the row (one that does shows that member, as the correction
+        /// editor's net, tax and gross value columns, whose values its handlers keep on the row).
+        /// </summary>
+        internal bool IsUnboundIn(object row) => UnboundType != UnboundColumnType.Bound && TypeDescriptor.GetProperties(row).Find(FieldName, false) == null;
 
         public int AbsoluteIndex => View?.Columns.IndexOf(this) ?? -1;
     }
