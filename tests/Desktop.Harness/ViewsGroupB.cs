@@ -384,6 +384,10 @@ namespace Desktop.Harness
                 correction = await saving;
             }, row => row.Id == correction);
 
+            // Issue #49: columns worked out from their UnboundExpression, read as the desk shows them (the Issue #49 block below).
+            yield return ToPayLeft();
+            yield return CorrectionLine();
+
             // Production.
             var products = ViewProbe.Edit<EmptyEntityDto>(typeof(ProductQuantityEditView), () => Task.FromResult<EmptyEntityDto>(null), "Quantity", 4m,
                 setup: host => ((ProductQuantityEditView)host.EditView).Products = new List<MaterialRecipeDto> { new MaterialRecipeDto { Product = _data.Material, Quantity = 1 } });
@@ -894,6 +898,180 @@ namespace Desktop.Harness
                 },
                 Read = async form => (object)(await Api<IStockTakingClient>().Positions(_data.StockTaking.Id)).First(p => p.Id == counted.Id).QuantityAfter?.ToString("0.####", System.Globalization.CultureInfo.InvariantCulture),
             };
+        }
+
+        // ---- Issue #49: the grid columns worked out from their UnboundExpression ----
+
+        private static long _fv;
+
+        /// <summary>
+        /// An FV of 2 x 50.00 net at 23 %, unpaid as a new invoice is: made through the API with the line's values the
+        /// invoice editor works out (61.50 gross a unit, 100.00 net, 23.00 tax, 123.00 gross); as the server gives it back.
+        /// </summary>
+        private static async Task<InvoiceDto> Fv()
+        {
+            if (_fv == 0)
+            {
+                var made = await Api<IInvoiceClient>().FindInvoiceById(_data.InvoiceId);
+                var rate = (await ViewCache.GetTaxRatesAsync()).First(r => r.Value == 0.23m);
+                var unit = await Api<IMeasurementUnitClient>().GetDefault();
+                _fv = await Api<IInvoiceClient>().Create(new InvoiceDto
+                {
+                    Number = Unique("FV"), DocumentNumber = _data.Numberings.First(n => n.DocumentType == DocumentType.Invoice), IssueTime = DateTime.Today, ServiceTime = DateTime.Today,
+                    PaymentTime = DateTime.Today, Recipient = made.Recipient, Currency = made.Currency, InvoiceType = ZalmeMex.Common.Enums.Invoice.InvoiceType.Invoice,
+                    Positions = new List<InvoicePositionDto>
+                    {
+                        new InvoicePositionDto
+                        {
+                            PositionOrder = 1, Quantity = 2m, NetUnitPriceInCurrency = 50m, NetUnitPriceBeforeDiscountInCurrency = 50m, GrossUnitPriceInCurrency = 61.50m,
+                            GrossUnitPriceBeforeDiscountInCurrency = 61.50m, NetValueInCurrency = 100m, TaxValueInCurrency = 23m, GrossValueInCurrency = 123m, TaxRate = rate, Unit = unit,
+                            ListItem = new InvoiceListItemDto { Reference = _data.Material.Reference, Name = _data.Material.Name, Type = ZalmeMex.Common.Enums.Invoice.InvoiceListItemType.Material, Unit = unit, TaxRate = rate },
+                        },
+                    },
+                });
+            }
+            return await Api<IInvoiceClient>().FindInvoiceById(_fv);
+        }
+
+        /// <summary>
+        /// InvoiceCollectionView as the main window shows it: the FV's "To pay left" cell shows 123.00 and the footer sums what
+        /// the rows show; the list's Set payment (SetInvoiceAmountPaidCommand, as its ribbon button calls it) with the
+        /// dialog's Paid in full ticked and OK, the cell shows 0.00.
+        /// </summary>
+        private static ViewProbe ToPayLeft()
+        {
+            InvoiceCollectionView view = null;
+            var probe = ShowOnly(new ViewProbe
+            {
+                View = nameof(InvoiceCollectionView),
+                Open = async () =>
+                {
+                    await Fv();
+                    return Hosted(view = new InvoiceCollectionView());
+                },
+                Read = async f =>
+                {
+                    var grid = view.DefaultGridView;
+                    var shown = new List<string> { await Shown(grid, _fv, "colToPayLeft") };
+                    CheckFooter(grid, shown);
+                    var row = await RowOf(grid, _fv);
+                    grid.ClearSelection();
+                    grid.FocusedRowHandle = row;
+                    grid.SelectRow(row);
+                    var paying = PayInFull();
+                    await (Task)typeof(InvoiceCollectionView).GetMethod("SetInvoiceAmountPaidCommand", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view, new object[0]);
+                    await paying;
+                    shown.Add(await Shown(grid, _fv, "colToPayLeft"));
+                    CheckFooter(grid, shown);
+                    return string.Join(" -> ", shown);
+                },
+            });
+            probe.Member = "colToPayLeft";
+            probe.Fill = f =>
+            {
+                probe.Value = $"{123m:n2} -> {0m:n2}";
+                return Task.CompletedTask;
+            };
+            return probe;
+
+            // The footer shows the sum of what the rows show (the gross less the amount paid of each).
+            void CheckFooter(GridView grid, List<string> shown)
+            {
+                var rows = Enumerable.Range(0, grid.RowCount).Select(h => (InvoiceDto)grid.GetRow(h)).Where(i => i.GrossValueInCurrency != null && i.AmountPaid != null).ToList();
+                var footer = grid.Columns.ColumnByFieldName("colToPayLeft").Summary[0].SummaryValue;
+                if (!Equals(footer, rows.Sum(i => i.GrossValueInCurrency.Value - i.AmountPaid.Value)))
+                    throw new InvalidOperationException($"the To pay left footer shows {footer} over {rows.Count} rows, the FV's cell '{string.Join(" -> ", shown)}'");
+            }
+
+            async Task PayInFull()
+            {
+                for (var i = 0; i < 100; i++)
+                {
+                    await Task.Delay(100);
+                    var dialog = Application.OpenForms.OfType<SetPaidAmountForm>().FirstOrDefault(d => d.Visible);
+                    if (dialog == null)
+                        continue;
+                    ((CheckEdit)ViewProbe.FindEditor(dialog, "checkEditReturnAll")).Checked = true;
+                    ViewProbe.Press(dialog, "simpleButtonOk");
+                    return;
+                }
+                throw new InvalidOperationException("no Set payment dialog");
+            }
+        }
+
+        /// <summary>
+        /// The invoice list's correction of the FV (InvoiceCorrectionCollectionView.AddCorrectionFromInvoice): the editor's line
+        /// shows its net, tax and gross values before and after; the quantity entered as 1, the values after follow it; saved.
+        /// </summary>
+        private static ViewProbe CorrectionLine()
+        {
+            var view = new InvoiceCorrectionCollectionView();
+            var probe = ShowOnly(new ViewProbe
+            {
+                View = nameof(CorrectionDocumentEditView),
+                Open = () => Task.FromResult(Hosted(view)),
+                Read = async f =>
+                {
+                    var editing = ReadLine();
+                    await view.AddCorrectionFromInvoice(await Fv());
+                    return await editing;
+                },
+            });
+            probe.Member = "line";
+            probe.Fill = f =>
+            {
+                probe.Value = $"{100m:n2} {23m:n2} {123m:n2} {100m:n2} {23m:n2} {123m:n2} -> {100m:n2} {23m:n2} {123m:n2} {50m:n2} {11.5m:n2} {61.5m:n2}";
+                return Task.CompletedTask;
+            };
+            return probe;
+
+            async Task<string> ReadLine()
+            {
+                EditViewHost<CorrectionDocumentDto> host = null;
+                for (var i = 0; i < 300 && string.IsNullOrEmpty(host == null ? null : ViewProbe.FindEditor(host, "documentNumberTextEdit").Text); i++)
+                {
+                    await Task.Delay(100);
+                    host = Application.OpenForms.OfType<EditViewHost<CorrectionDocumentDto>>().FirstOrDefault(h => h.Visible);
+                }
+                var grid = GridOf(host);
+                var columns = new[] { "colValueNettoBefore", "colTaxValueBefore", "colValueBruttoBefore", "colValueNetto", "colTaxValue", "colValueBrutto" };
+                var before = string.Join(" ", columns.Select(c => CellText(grid, 0, c)));
+                grid.SetRowCellValue(0, "PlannedQuantity", 1m);
+                var after = string.Join(" ", columns.Select(c => CellText(grid, 0, c)));
+                await Set(host, "textEditCorrectionReason", "Zwrot 49");
+                ViewProbe.Press(host);
+                while (host.Visible)
+                    await Task.Delay(100);
+                return before + " -> " + after;
+            }
+        }
+
+        /// <summary>The row handle of the list's row with the id, once the list shows it.</summary>
+        private static async Task<int> RowOf(GridView grid, long id)
+        {
+            for (var i = 0; i < 100; i++)
+            {
+                for (var row = 0; row < grid.RowCount; row++)
+                {
+                    if (Equals(ViewProbe.MemberValue(grid.GetRow(row), "Id"), id))
+                        return row;
+                }
+                await Task.Delay(100);
+            }
+            throw new InvalidOperationException($"no row {id} among {grid.RowCount}");
+        }
+
+        /// <summary>The text the cell of the row with the id shows in the grid's column.</summary>
+        private static async Task<string> Shown(GridView grid, long id, string column)
+        {
+            return CellText(grid, await RowOf(grid, id), column);
+        }
+
+        /// <summary>The text a cell shows on the screen: its formatted value in the grid control's table.</summary>
+        private static string CellText(GridView grid, int row, string column)
+        {
+            var table = ViewProbe.Controls(grid.GridControl).OfType<DataGridView>().First();
+            return Convert.ToString(table.Rows[row].Cells[column].FormattedValue);
         }
 
         private static T Api<T>() => ClientProvider.Provide<T>();

@@ -93,5 +93,21 @@ namespace ZalmeMex.Tests.Desktop
             Assert.True(lines.TryGetValue(view, out var line), view + " was not probed");
             Assert.True(line.StartsWith($"ok {view} "), line);
         }
+
+        /// <summary>
+        /// Issue #49: grid columns worked out from their UnboundExpression show their values: the sales documents' "To pay
+        /// left" of an FV of 2 x 50.00 at 23 % (123.00 unpaid, 0.00 once paid in full through Set payment, the footer the sum
+        /// of the rows), and an invoice correction's line values before and after in its editor.
+        /// </summary>
+        [Theory]
+        [InlineData("InvoiceCollectionView")]
+        [InlineData("CorrectionDocumentEditView")]
+        public async Task Issue49_computed_grid_columns_show_their_values(string view)
+        {
+            var lines = await Lines.Value;
+
+            Assert.True(lines.TryGetValue(view, out var line), view + " was not probed");
+            Assert.True(line.StartsWith($"ok {view} "), line);
+        }
     }
 }
