@@ -410,6 +410,9 @@ namespace Desktop.Harness
                 }
                 if (row < 0)
                     throw new InvalidOperationException("no " + _material.Reference + " among the pick list's " + rows.RowCount + " rows");
+                // The double-click's first click selects the row, as in the list's multi-select grid.
+                rows.ClearSelection();
+                rows.SelectRow(row);
                 rows.FocusedRowHandle = row;
                 var cells = ViewProbe.Controls(rows.GridControl).OfType<DataGridView>().First();
                 typeof(DataGridView).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cells, new object[] { EventArgs.Empty });
