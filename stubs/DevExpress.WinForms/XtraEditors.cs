@@ -350,6 +350,22 @@ namespace DevExpress.XtraEditors
         public IStyleController StyleController { get; set; }
 
         public new BorderStyles BorderStyle { get; set; }
+
+        /// <summary>
+        /// Under Windows a text set from another thread (the views' progress notifications) is sent to the label's own
+        /// thread; Mono would measure it on the calling thread against the UI thread's drawing (GDI+ InvalidParameter).
+        /// </summary>
+        public override string Text
+        {
+            get => base.Text;
+            set
+            {
+                if (InvokeRequired && IsHandleCreated)
+                    Invoke(new Action(() => base.Text = value));
+                else
+                    base.Text = value;
+            }
+        }
     }
 
     public class HyperlinkLabelControl : LabelControl
