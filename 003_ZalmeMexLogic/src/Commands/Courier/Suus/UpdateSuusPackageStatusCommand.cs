@@ -61,10 +61,13 @@ namespace ZalmeMex.Logic.Commands.Courier.Suus
                 {
                     var courierDocument = await _courierDocumentRepository.FindByIdAsync(request.CourierDocument.Id);
 
-                    // The last element of the events array is taken as the latest event; an empty
-                    // array would fail here.
-                    courierDocument.Statuses = statusReturn.shipments[0].events[statusReturn.shipments[0].events.Length - 1].description;
-                    await _courierDocumentRepository.UpdateAsync(courierDocument, cancellationToken);
+                    // The last element of the events array is taken as the latest event; a parcel
+                    // with no events yet keeps its current status.
+                    if (statusReturn.shipments[0].events.Length > 0)
+                    {
+                        courierDocument.Statuses = statusReturn.shipments[0].events[statusReturn.shipments[0].events.Length - 1].description;
+                        await _courierDocumentRepository.UpdateAsync(courierDocument, cancellationToken);
+                    }
 
                     worker.Complete();
                     return Unit.Value;
