@@ -121,10 +121,9 @@ namespace ZalmeMex.Logic.Commands.Mail
 
         private Image LoadImage(string base64String)
         {
-            using (MemoryStream ms = new MemoryStream(Convert.FromBase64String(base64String)))
-            {
-                return Image.FromStream(ms);
-            }
+            // The stream must stay open for as long as the image is used.
+            MemoryStream ms = new MemoryStream(Convert.FromBase64String(base64String));
+            return Image.FromStream(ms);
         }
     }
 }
