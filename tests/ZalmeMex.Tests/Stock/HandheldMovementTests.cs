@@ -116,6 +116,7 @@ namespace ZalmeMex.Tests.Stock
             Assert.Equal((0m, MovementDocumentPositionStatus.NotProcessed), (line.Quantity, line.Status));
 
             await handheld.PutAsync($"{route}/adhoc?materialReference={stock.MaterialReferences[1]}&sourcePlaceReference={stock.PlaceReferences[0]}&quantity=1");
+            await Assert.ThrowsAsync<HttpRequestException>(() => handheld.PutAsync($"{route}/adhoc-unit?logisticUnitReference={stock.Prefix}-LU2&wholeUnit=false"));
             await handheld.PutAsync($"{route}/adhoc-unit?logisticUnitReference={stock.Prefix}-LU2&wholeUnit=true");
             var adhoc = (await PositionsAsync(client, document.Id)).Where(p => p.Material.Id == stock.MaterialIds[1]).ToList();
             Assert.Equal(new[] { 1m, 1m, 4m, 4m }, adhoc.Select(p => p.Quantity).OrderBy(q => q));

@@ -57,6 +57,11 @@ namespace ZalmeMex.Logic.Commands.Movements
                     throw new WmsException(string.Format(ErrorMessages.ItIsPossibleToDownloadUnitsOnlyFromTheWarehouse0, document.SourceWarehouse.Reference));
                 }
 
+                if (!request.WholeUnit && request.Quantity.GetValueOrDefault() <= 0)
+                {
+                    throw new WmsException(ErrorMessages.TheQuantityMustBeGreaterThanZero);
+                }
+
                 // The line copies the unit's lot, nested place, length, weights, price, feature
                 // and package, so that a later cancel can return the unit to where it was.
                 var position = new MovementDocumentPosition
