@@ -56,8 +56,8 @@ namespace ZalmeMex.Logic.DtoMappings.Shipment
             if (filter.FetchShippingPackage && item.ShippingPackage != null)
             {
                 model.ShippingPackageId = item.ShippingPackage?.Id;
-                // The ?. only guards the package; a package without a Material still throws here.
-                model.ShippingPackageReference = item.ShippingPackage?.Material.Reference;
+                // A package without a Material leaves the reference null.
+                model.ShippingPackageReference = item.ShippingPackage.Material?.Reference;
             }
 
             if (filter.FetchMeasurementUnit && item.MeasurementUnit != null)
