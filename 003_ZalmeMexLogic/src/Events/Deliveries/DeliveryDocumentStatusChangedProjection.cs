@@ -106,7 +106,7 @@ namespace ZalmeMex.Logic.Events.Deliveries
                     case DocumentStatus.Work:
                         break;
                     case DocumentStatus.Finished:
-                        await DocumentFinished(@event, cancellationToken);
+                        await DocumentFinished(@event, scope, cancellationToken);
                         break;
                     case DocumentStatus.Closed:
                         break;
@@ -126,7 +126,7 @@ namespace ZalmeMex.Logic.Events.Deliveries
         /// may be null, which turns off the date override, closing the parent position and the
         /// report mail.
         /// </summary>
-        private async Task DocumentFinished(Event<DeliveryDocumentStatusChangedEvent> @event, CancellationToken cancellationToken)
+        private async Task DocumentFinished(Event<DeliveryDocumentStatusChangedEvent> @event, IEventStoreScope scope, CancellationToken cancellationToken)
         {
             var document = await _deliveryDocumentRepository.FindByIdAsync(@event.Data.DocumentId, cancellationToken);
             if (document == null)
@@ -178,11 +178,9 @@ namespace ZalmeMex.Logic.Events.Deliveries
                 {
                     var previousStatus = document.ProductionDocumentPosition.Status;
                     document.ProductionDocumentPosition.Status = ProductionDocumentPositionStatus.Closed;
-                    // This inner scope is submitted right away, before the outer scope and before
-                    // the unit of work completes.
-                    using var scope = _eventStore.CreateScope();
+                    // Appended to the outer scope, which is submitted only after the unit of work
+                    // has completed.
                     scope.AppendEvents(Guid.NewGuid(), new object[] { new ProductionDocumentPositionStatusChangedEvent(@event.Data.UserId, document.ProductionDocumentPosition.Id, previousStatus, ProductionDocumentPositionStatus.Closed)});
-                    await scope.Submit(cancellationToken);
                 }
                 
                 // Saved whenever a production position exists, even if neither the quantities nor
