@@ -12,14 +12,14 @@ namespace ZalmeMex.Views.BaseViews
         public ConcreteClassProvider() : base( TypeDescriptor.GetProvider( typeof( BaseEditView<> ) ) ) { }
         public override Type GetReflectionType( Type objectType, object instance )
         {
-            // Only the open generic definition is swapped. Closed types such as BaseEditView<X> go
-            // to the base provider.
-            if( objectType == typeof( BaseEditView<> ) ) { return typeof( ConcreteUserControl ); }
+            // The open generic definition and closed types such as BaseEditView<X> are swapped.
+            // Other types go to the base provider.
+            if( objectType.IsGenericType && objectType.GetGenericTypeDefinition( ) == typeof( BaseEditView<> ) ) { return typeof( ConcreteUserControl ); }
             return base.GetReflectionType( objectType, instance );
         }
         public override object CreateInstance( IServiceProvider provider, Type objectType, Type[ ] argTypes, object[ ] args )
         {
-            if( objectType == typeof( BaseEditView<> ) ) { objectType = typeof( ConcreteUserControl ); }
+            if( objectType.IsGenericType && objectType.GetGenericTypeDefinition( ) == typeof( BaseEditView<> ) ) { objectType = typeof( ConcreteUserControl ); }
             return base.CreateInstance( provider, objectType, argTypes, args );
         }
     }
