@@ -555,12 +555,12 @@ namespace ZalmeMex.Views.Shipping
             if (shippingDocumentDto == null)
             {
                 ValidationHelper.ValidateAtLeastOne(CurrentList);
-                await _documentReportTemplateHelper.PrintPreview(
+                await _documentReportTemplateHelper.Print(
                     GetUnifiedPrintingModels(CurrentList));
             }
             else
             {
-                await _documentReportTemplateHelper.PrintPreview(GetUnifiedPrintingModels(
+                await _documentReportTemplateHelper.Print(GetUnifiedPrintingModels(
                     new List<ShippingDocumentDto> { shippingDocumentDto }));
             }
         }
