@@ -1,4 +1,4 @@
-// Client and port interface of the Suus web service (its data types are in Reference.cs and Reference.2.cs), written from the calls in Commands/Courier/Suus.
+// Client and port interface of the Suus web service (its data types are in Reference.cs and Reference.OrdersEventsAndMessages.cs), written from the calls in Commands/Courier/Suus.
 using System;
 
 namespace ZalmeMex.Logic.Suus
