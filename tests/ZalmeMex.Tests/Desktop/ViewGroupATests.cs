@@ -6,7 +6,7 @@ using Xunit;
 namespace ZalmeMex.Tests.Desktop
 {
     /// <summary>
-    /// Issue #28, group A (settings, users, start-up, helper dialogs): each view opened under Mono as its
+    /// Group A (settings, users, start-up, helper dialogs): each view opened under Mono as its
     /// caller opens it, with a DTO from the running API or the caller's own, one field filled, and what the
     /// caller reads back is the value filled (tests/Desktop.Harness/ViewsGroupA.cs, one run for the class).
     /// </summary>
@@ -28,7 +28,7 @@ namespace ZalmeMex.Tests.Desktop
 
         [Theory]
         [MemberData(nameof(Views))]
-        public async Task Issue28_the_view_opens_as_its_caller_opens_it_and_gives_back_the_value_filled(string view)
+        public async Task The_view_opens_as_its_caller_opens_it_and_gives_back_the_value_filled(string view)
         {
             var lines = await Lines.Value;
 

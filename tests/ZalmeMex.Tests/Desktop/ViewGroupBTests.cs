@@ -6,7 +6,7 @@ using Xunit;
 namespace ZalmeMex.Tests.Desktop
 {
     /// <summary>
-    /// Issue #29, group B (documents): each view opened under Mono as its caller opens it, with a DTO
+    /// Group B (documents): each view opened under Mono as its caller opens it, with a DTO
     /// from the running API or the caller's own, one field filled, and what the caller reads back is
     /// the value filled (tests/Desktop.Harness/ViewsGroupB.cs, one run for the class).
     /// </summary>
@@ -86,7 +86,7 @@ namespace ZalmeMex.Tests.Desktop
 
         [Theory]
         [MemberData(nameof(Views))]
-        public async Task Issue29_the_view_opens_as_its_caller_opens_it_and_gives_back_the_value_filled(string view)
+        public async Task The_view_opens_as_its_caller_opens_it_and_gives_back_the_value_filled(string view)
         {
             var lines = await Lines.Value;
 
@@ -95,14 +95,14 @@ namespace ZalmeMex.Tests.Desktop
         }
 
         /// <summary>
-        /// Issue #49: grid columns worked out from their UnboundExpression show their values: the sales documents' "To pay
+        /// Grid columns worked out from their UnboundExpression show their values: the sales documents' "To pay
         /// left" of an FV of 2 x 50.00 at 23 % (123.00 unpaid, 0.00 once paid in full through Set payment, the footer the sum
         /// of the rows), and an invoice correction's line values before and after in its editor.
         /// </summary>
         [Theory]
         [InlineData("InvoiceCollectionView")]
         [InlineData("CorrectionDocumentEditView")]
-        public async Task Issue49_computed_grid_columns_show_their_values(string view)
+        public async Task Computed_grid_columns_show_their_values(string view)
         {
             var lines = await Lines.Value;
 

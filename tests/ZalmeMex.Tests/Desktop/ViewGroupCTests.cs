@@ -12,7 +12,7 @@ using ZalmeMex.Tests.Integration;
 namespace ZalmeMex.Tests.Desktop
 {
     /// <summary>
-    /// Issue #30, group C (catalogs, topology, analyses): each view opened under Mono as its caller opens
+    /// Group C (catalogs, topology, analyses): each view opened under Mono as its caller opens
     /// it, with a record from the running API or the caller's own, one field filled, and what the caller
     /// reads back is the value filled (tests/Desktop.Harness/ViewsGroupC.cs, one run for the class). The
     /// import dialogs ask for a file in a file dialog: they are shown as their callers show them, and closed.
@@ -79,7 +79,7 @@ namespace ZalmeMex.Tests.Desktop
 
         [Theory]
         [MemberData(nameof(Views))]
-        public async Task Issue30_the_view_opens_as_its_caller_opens_it_and_gives_back_the_value_filled(string view)
+        public async Task The_view_opens_as_its_caller_opens_it_and_gives_back_the_value_filled(string view)
         {
             var lines = await Lines.Value;
 
