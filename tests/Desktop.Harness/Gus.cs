@@ -1,4 +1,4 @@
-// Harness command "Gus" of the C06 tests (tests/ZalmeMex.Tests/Catalogs/GusTests.cs): looks a company up by
+// Harness command "Gus" of the registry look-up tests (tests/ZalmeMex.Tests/Catalogs/GusTests.cs): looks a company up by
 // NIP through the registry helper of the recipient and supplier edit views (GusHelper), with the registry
 // address in the workstation settings. Arguments: the service address, the PEM certificate of its HTTPS host
 // (put in this user's Mono trust store first, as cert-sync does for the desktop client), the NIP.

@@ -384,7 +384,7 @@ namespace Desktop.Harness
                 correction = await saving;
             }, row => row.Id == correction);
 
-            // Issue #49: columns worked out from their UnboundExpression, read as the desk shows them (the Issue #49 block below).
+            // Columns worked out from their UnboundExpression, read as the desk shows them (the block on grid columns below).
             yield return ToPayLeft();
             yield return CorrectionLine();
 
@@ -900,7 +900,7 @@ namespace Desktop.Harness
             };
         }
 
-        // ---- Issue #49: the grid columns worked out from their UnboundExpression ----
+        // ---- the grid columns worked out from their UnboundExpression ----
 
         private static long _fv;
 
