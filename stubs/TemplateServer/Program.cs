@@ -1,6 +1,6 @@
 // Stand-in for the vendor's server: GET /api/v1/templates/sync answers the synchronisation of
-// predefined report templates (REP06) with the templates of its own folder, and
-// GET /api/v1/sql-queries the synchronisation of predefined SQL queries (P18) with the queries of
+// predefined report templates with the templates of its own folder, and
+// GET /api/v1/sql-queries the synchronisation of predefined SQL queries with the queries of
 // its own folder. Each file "<ReportDataType>.<Name>.html" in the templates folder
 // (Templates:Folder, default "templates" beside the program) is one predefined template: its name,
 // its data type and its single-page Razor text. Each file "<Reference>.<Name>.sql" in the queries
