@@ -24,7 +24,7 @@ using ZalmeMex.Tests.Stock;
 namespace ZalmeMex.Tests.Analyses
 {
     /// <summary>
-    /// Analyses of orders (ANA06 production stations, ANA08 outbound orders). No client in this
+    /// Analyses of orders (production stations, outbound orders). No client in this
     /// version starts them, so they are started over HTTP with a signed-in token and read back
     /// through the client.
     /// </summary>

@@ -14,7 +14,7 @@ using ZalmeMex.Tests.Inbound;
 
 namespace ZalmeMex.Tests.Analyses
 {
-    /// <summary>Analyses of what was shipped (ANA05, ANA13, ANA14).</summary>
+    /// <summary>Analyses of what was shipped.</summary>
     public class ShipmentAnalysisTests
     {
         private static readonly DateTime Today = DateTime.Today;

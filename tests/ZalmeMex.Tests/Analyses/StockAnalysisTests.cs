@@ -21,7 +21,7 @@ using ZalmeMex.Tests.Inbound;
 
 namespace ZalmeMex.Tests.Analyses
 {
-    /// <summary>Analyses of the stock a received delivery leaves (ANA01–ANA04, ANA07, ANA09–ANA12).</summary>
+    /// <summary>Analyses of the stock a received delivery leaves.</summary>
     public class StockAnalysisTests
     {
         private static readonly DateTime Today = DateTime.Today;

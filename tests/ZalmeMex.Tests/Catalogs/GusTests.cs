@@ -14,7 +14,7 @@ using ZalmeMex.Tests.Desktop;
 namespace ZalmeMex.Tests.Catalogs
 {
     /// <summary>
-    /// C06 as the desktop client does it: the desktop harness (tests/Desktop.Harness/Gus.cs) runs the registry
+    /// The registry look-up of a company as the desktop client does it: the desktop harness (tests/Desktop.Harness/Gus.cs) runs the registry
     /// helper of the recipient and supplier edit views under Mono against the GUS stand-in (stubs/Gus), whose
     /// address it puts in the workstation settings; and as the web pages do it, through the API, whose
     /// setting GusServiceAddress names the stand-in.

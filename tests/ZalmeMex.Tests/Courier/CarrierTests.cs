@@ -12,9 +12,9 @@ using ZalmeMex.ServiceInterfaces.CourierService;
 namespace ZalmeMex.Tests.Courier
 {
     /// <summary>
-    /// One job per carrier (CUR10-CUR19), each through the API against the carriers' stand-in:
-    /// configure the account, register a shipment of two packages (CUR03), get its label (CUR04)
-    /// and refresh its status (CUR05).
+    /// One job per carrier, each through the API against the carriers' stand-in:
+    /// configure the account, register a shipment of two packages, get its label
+    /// and refresh its status.
     /// </summary>
     [Collection(CourierCollection.Name)]
     public class CarrierTests

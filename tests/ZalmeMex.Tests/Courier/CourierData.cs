@@ -42,7 +42,7 @@ namespace ZalmeMex.Tests.Courier
             return await numbers.Get(id);
         }
 
-        /// <summary>The GLS account of the stand-in (CUR10); another password makes the carrier refuse the login.</summary>
+        /// <summary>The GLS account of the stand-in; another password makes the carrier refuse the login.</summary>
         public static async Task ConfigureGlsAsync(CourierFixture fixture, string password = "gls-pass")
         {
             var configs = fixture.Server.AdminClient().ApiClientFactory.Create<ICourierConfigClient>();

@@ -17,7 +17,7 @@ using ZalmeMex.ServiceInterfaces.SequenceService;
 namespace ZalmeMex.Tests.Courier
 {
     /// <summary>
-    /// The write routes of the claim and info dictionaries (CUR08, CUR09); the program's client
+    /// The write routes of the claim and info dictionaries; the program's client
     /// declares only their lists, so the tests declare the rest on the same factory.
     /// </summary>
     public interface ICourierDictionaryRoutes
@@ -41,7 +41,7 @@ namespace ZalmeMex.Tests.Courier
         Task DeleteInfo(long id);
     }
 
-    /// <summary>Courier documents (CUR01-CUR09) through the API, GLS of the stand-in as their carrier.</summary>
+    /// <summary>Courier documents through the API, GLS of the stand-in as their carrier.</summary>
     [Collection(CourierCollection.Name)]
     public class CourierDocumentTests
     {

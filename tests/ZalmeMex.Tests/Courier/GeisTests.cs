@@ -10,7 +10,7 @@ using ZalmeMex.ServiceInterfaces.CourierService;
 namespace ZalmeMex.Tests.Courier
 {
     /// <summary>
-    /// CUR16: Geis through the API against the carriers' stand-in.
+    /// Geis through the API against the carriers' stand-in.
     /// </summary>
     [Collection(CourierCollection.Name)]
     public class GeisTests

@@ -9,7 +9,7 @@ using System.Threading.Tasks;
 namespace ZalmeMex.Tests.Courier
 {
     /// <summary>
-    /// A small SMTP receiver on 127.0.0.1 and a free port for the tracking mail (CUR06): it accepts
+    /// A small SMTP receiver on 127.0.0.1 and a free port for the tracking mail: it accepts
     /// every command and keeps each message's recipients and raw text.
     /// </summary>
     public sealed class MailReceiver : IDisposable

@@ -11,7 +11,7 @@ using ZalmeMex.ServiceInterfaces.CourierService;
 namespace ZalmeMex.Tests.Courier
 {
     /// <summary>
-    /// CUR14: Poczta Polska e-Nadawca through the API against the carriers' stand-in.
+    /// Poczta Polska e-Nadawca through the API against the carriers' stand-in.
     /// </summary>
     [Collection(CourierCollection.Name)]
     public class PolishPostTests

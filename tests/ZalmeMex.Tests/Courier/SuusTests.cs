@@ -10,7 +10,7 @@ using ZalmeMex.Common.Settings;
 namespace ZalmeMex.Tests.Courier
 {
     /// <summary>
-    /// CUR18: Suus (Rohlig Suus) through the API against the carriers' stand-in.
+    /// Suus (Rohlig Suus) through the API against the carriers' stand-in.
     /// </summary>
     [Collection(CourierCollection.Name)]
     public class SuusTests

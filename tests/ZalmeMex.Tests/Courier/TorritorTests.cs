@@ -13,7 +13,7 @@ using ZalmeMex.Common.Settings;
 namespace ZalmeMex.Tests.Courier
 {
     /// <summary>
-    /// CUR19: Torritor through the API against the carriers' stand-in.
+    /// Torritor through the API against the carriers' stand-in.
     /// </summary>
     [Collection(CourierCollection.Name)]
     public class TorritorTests

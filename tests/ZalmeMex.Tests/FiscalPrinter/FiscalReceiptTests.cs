@@ -21,7 +21,7 @@ using ZalmeMex.Tests.Finance;
 namespace ZalmeMex.Tests.FiscalPrinter
 {
     /// <summary>
-    /// FIN06 the desk's way: a receipt saved with the type and numbering the sales document editor
+    /// A fiscal receipt printed the desk's way: a receipt saved with the type and numbering the sales document editor
     /// gives it, found in the list the sales documents load, read back as Print receipt reads it; then
     /// tests/FiscalPrinter.Harness (net48, built by the solution) prints it through
     /// InvoiceHelper.PrintFiscalReceipt under Mono, against the printer stand-in of stubs/PosnetPrinter on

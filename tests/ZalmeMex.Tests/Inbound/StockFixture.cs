@@ -37,8 +37,8 @@ namespace ZalmeMex.Tests.Inbound
     }
 
     /// <summary>
-    /// Builds stock through the API as the desk client does: topology (T01/T02), catalog entries and a
-    /// delivery document received at the desk (IN01/IN02). Every name carries a fresh prefix, so the
+    /// Builds stock through the API as the desk client does: topology, catalog entries and a
+    /// delivery document received at the desk. Every name carries a fresh prefix, so the
     /// fixture can run many times on the shared server.
     /// </summary>
     public static class StockFixture

@@ -18,7 +18,7 @@ using ZalmeMex.Tests.Inbound;
 
 namespace ZalmeMex.Tests.Reports
 {
-    /// <summary>Stock and transaction reports (REP01–REP04).</summary>
+    /// <summary>Stock and transaction reports.</summary>
     public class ReportTests
     {
         private static DateFilterDto ThisYear() => new DateFilterDto

@@ -11,7 +11,7 @@ using ZalmeMex.ServiceInterfaces.Common.Reports;
 
 namespace ZalmeMex.Tests.Reports
 {
-    /// <summary>Predefined templates synchronised from the vendor's server, here its stand-in (REP06).</summary>
+    /// <summary>Predefined templates synchronised from the vendor's server, here its stand-in.</summary>
     public class TemplateSyncTests
     {
         [Fact]

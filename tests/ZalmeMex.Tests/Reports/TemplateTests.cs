@@ -24,7 +24,7 @@ using ZalmeMex.Tests.Stock;
 
 namespace ZalmeMex.Tests.Reports
 {
-    /// <summary>Report templates, their defaults, PDF printing and the print queue (REP05, REP07, REP08).</summary>
+    /// <summary>Report templates, their defaults, PDF printing and the print queue.</summary>
     // Audits are numbered from one series, so the classes that make them run one after another.
     [Collection("Audit numbers")]
     public class TemplateTests
@@ -40,7 +40,7 @@ namespace ZalmeMex.Tests.Reports
                 SinglePageTemplate = "<html><body><h1>@Model.Number</h1>@foreach (var p in Model.Positions) {<p>@p.Material.Reference @p.Quantity</p>}</body></html>",
             });
 
-        /// <summary>Documents print with the company's data, so the server needs a site (P12).</summary>
+        /// <summary>Documents print with the company's data, so the server needs a site.</summary>
         private static async Task EnsureSiteAsync(WmsApiClient client)
         {
             var sites = client.ApiClientFactory.Create<ISiteClient>();

@@ -13,7 +13,7 @@ namespace ZalmeMex.Tests.Stock
     /// <summary>
     /// The smallest stock for the stock, stock-taking and production tests: a warehouse with two
     /// places, two materials and one logistic unit of each material on the first place, made at the
-    /// desk (STK01) rather than through a delivery.
+    /// desk rather than through a delivery.
     /// </summary>
     public sealed class StockSetup
     {
