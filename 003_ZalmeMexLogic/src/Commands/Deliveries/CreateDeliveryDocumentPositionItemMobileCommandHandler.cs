@@ -280,7 +280,7 @@ namespace ZalmeMex.Logic.Commands.Deliveries
 
                     if (packagePosition != null)
                     {
-                        packagePosition.PlannedQuantity = packagePosition.PlannedQuantity + (decimal)krs;
+                        packagePosition.PlannedQuantity = packagePosition.PlannedQuantity + krs;
                         await worker.Session.UpdateAsync(packagePosition);
                     }
                     else
@@ -291,7 +291,7 @@ namespace ZalmeMex.Logic.Commands.Deliveries
                             Material = package,
                             MeasurementUnit = package.MeasurementUnit,
                             Orgin = PositionOrigin.FromStock,
-                            PlannedQuantity = (decimal)krs,
+                            PlannedQuantity = krs,
                             Quantity = decimal.Zero,
                             NetUnitPrice = package.NetUnitPrice,
                             Status = DeliveryDocumentPositionStatus.PartialyDelivered,

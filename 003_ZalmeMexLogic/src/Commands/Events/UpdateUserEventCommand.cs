@@ -126,7 +126,7 @@ namespace ZalmeMex.Logic.Commands.Events
 
                 // The owning event comes from the DTO's UserEvent, so a parameter can be moved to
                 // another event; the cast assumes an EntityDto of UserEventDto.
-                var userEvent = await unitOfWork.Session.LoadAsync<UserEvent>(((EntityDto<UserEventDto>)request.UserEventParameter.UserEvent).Id, cancellationToken);
+                var userEvent = await unitOfWork.Session.LoadAsync<UserEvent>(request.UserEventParameter.UserEvent.Id, cancellationToken);
 
                 var item = UserEventParameterMapper.MapToEntityWithEvent(request.UserEventParameter);
                 item.Id = request.Id;

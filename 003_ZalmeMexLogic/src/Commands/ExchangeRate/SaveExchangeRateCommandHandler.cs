@@ -46,7 +46,7 @@ namespace ZalmeMex.Logic.Commands.ExchangeRate
                     // The currency is loaded by the Id in the DTO, so it must already exist; the
                     // cast assumes the DTO carries an EntityDto of CurrencyDto.
                     model.Currency = await _currencyRepository.GetAsync(
-                        ((EntityDto<CurrencyDto>)request.ExchangeRateDto.Currency).Id,
+                        request.ExchangeRateDto.Currency.Id,
                         cancellationToken);
                     await _exchangeRateRepository.SaveAsync(
                         model,
@@ -66,7 +66,7 @@ namespace ZalmeMex.Logic.Commands.ExchangeRate
                 ExchangeRateMapper.MapToDomain(request.ExchangeRateDto, modelToUpdate);
                 var domain = modelToUpdate;
                 domain.Currency = await _currencyRepository.GetAsync(
-                    ((EntityDto<CurrencyDto>)request.ExchangeRateDto.Currency).Id,
+                    request.ExchangeRateDto.Currency.Id,
                     cancellationToken);
                 await _exchangeRateRepository.UpdateAsync(
                     modelToUpdate,

@@ -80,7 +80,7 @@ namespace ZalmeMex.Logic.Commands.MixUnits
                     // Only units with a quantity above zero count as stock, so empty units left on
                     // the place do not block it.
                     if (worker.Session.Query<LogisticUnit>().Any(
-                            x => !x.Removed && x.Quantity > (decimal) 0 && x.Place == place))
+                            x => !x.Removed && x.Quantity > 0 && x.Place == place))
                     {
                         throw new WmsException(ErrorMessages.TheSelectedPlaceHasMaterialsCollectingUnitOffloadFieldMustBeEmpty);
                     }

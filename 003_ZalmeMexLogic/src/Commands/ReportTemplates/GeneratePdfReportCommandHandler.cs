@@ -793,8 +793,8 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
                 {
                     if (template.PaperHeight.HasValue)
                     {
-                        wordProcessingServer.Document.Sections[0].Page.Width = (float)template.PaperWidth.Value;
-                        wordProcessingServer.Document.Sections[0].Page.Height = (float)template.PaperHeight.Value;
+                        wordProcessingServer.Document.Sections[0].Page.Width = template.PaperWidth.Value;
+                        wordProcessingServer.Document.Sections[0].Page.Height = template.PaperHeight.Value;
                     }
                 }
 

@@ -84,7 +84,7 @@ namespace ZalmeMex.Logic.Commands.Shipping
 
                     // Units with a null, zero or negative shipping quantity are skipped.
                     foreach (var logisticUnitDto in positionDto.LogisticUnits.Where(x =>
-                        x.ShippingQuantity > (decimal?)0))
+                        x.ShippingQuantity > 0))
                     {
                         var shippingQuantityValue = logisticUnitDto.ShippingQuantity!.Value;
                         var logisticUnit = await _logisticUnitRepository.FindByReferenceOrFailAsync(logisticUnitDto.Reference);

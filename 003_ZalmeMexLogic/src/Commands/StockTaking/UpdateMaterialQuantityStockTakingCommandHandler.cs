@@ -91,7 +91,7 @@ namespace ZalmeMex.Logic.Commands.StockTaking
 
                 // A null quantity counts as zero, so a new empty unit records an old quantity of
                 // 0. For example, counting 5 records a change from 0 to 5.
-                var oldQuantity = (decimal)(logisticUnit.Quantity ?? 0);
+                var oldQuantity = logisticUnit.Quantity ?? 0;
                 // The unit is written and its weight recalculated only when the count differs. The
                 // stock-taking item is still recorded when the count matches.
                 if (logisticUnit.Quantity != request.Quantity)

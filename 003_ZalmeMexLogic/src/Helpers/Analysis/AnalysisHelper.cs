@@ -117,14 +117,14 @@ namespace ZalmeMex.Logic.Helpers.Analysis
                     // adds the average multiplied by the lead time.
                     if (parameters.AnalysisType == ShippingAnalysisTypeEnum.ZamKonzerwowy)
                     {
-                        var base_factor = reportPosition.MaterialShippingAnalysis.StandardDeviation * (decimal)Math.Sqrt((double)parameters.OrderLeadTime);
+                        var base_factor = reportPosition.MaterialShippingAnalysis.StandardDeviation * (decimal)Math.Sqrt(parameters.OrderLeadTime);
                         reportPosition.MinimalStock = g_factor * base_factor;
                         reportPosition.InformationStock = reportPosition.MaterialShippingAnalysis.AverageValue * parameters.OrderLeadTime + reportPosition.MinimalStock;
                         reportPosition.MaximalStock = null;
                     }
                     else if (parameters.AnalysisType == ShippingAnalysisTypeEnum.UzupelnianieUstalnyRytm)
                     {
-                        var base_factor = reportPosition.MaterialShippingAnalysis.StandardDeviation * (decimal)Math.Sqrt((double)(parameters.OrderLeadTime + parameters.OrderCycle));
+                        var base_factor = reportPosition.MaterialShippingAnalysis.StandardDeviation * (decimal)Math.Sqrt(parameters.OrderLeadTime + parameters.OrderCycle);
                         reportPosition.MinimalStock = g_factor * base_factor;
                         reportPosition.InformationStock = null;
                         reportPosition.MaximalStock = reportPosition.MaterialShippingAnalysis.AverageValue * (parameters.OrderCycle + parameters.OrderLeadTime) + reportPosition.MinimalStock;

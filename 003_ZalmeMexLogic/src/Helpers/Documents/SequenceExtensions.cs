@@ -94,7 +94,7 @@ namespace ZalmeMex.Logic.Helpers.Documents
         {
             List<char> letters = new List<char>();
             // Builds the 26 letters A to Z; random.Next(0, 26) picks one index within them.
-            for (int i = (int)'A'; i < ((int)'Z') + 1; i++)
+            for (int i = 'A'; i < 'Z' + 1; i++)
             {
                 letters.Add((char)i);
             }

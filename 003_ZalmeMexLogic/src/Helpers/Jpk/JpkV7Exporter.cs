@@ -108,8 +108,8 @@ namespace ZalmeMex.Logic.Helpers.Jpk
                         Material = position.Material,
                         ServiceItem = position.ServiceItem,
                         NetValue = (decimal)position.NetUnitPrice * (decimal)position.Quantity,
-                        GrossValue = (decimal)position.NetUnitPrice * (decimal)position.Quantity * (1 + (decimal)position.TaxRate.Value),
-                        TaxValue = (decimal)position.NetUnitPrice * (decimal)position.Quantity * (decimal)position.TaxRate.Value,
+                        GrossValue = (decimal)position.NetUnitPrice * (decimal)position.Quantity * (1 + position.TaxRate.Value),
+                        TaxValue = (decimal)position.NetUnitPrice * (decimal)position.Quantity * position.TaxRate.Value,
                         TaxRate = position.TaxRate
                     };
 

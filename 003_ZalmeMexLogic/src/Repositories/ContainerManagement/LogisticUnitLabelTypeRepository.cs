@@ -39,7 +39,7 @@ namespace ZalmeMex.Logic.Repositories.ContainerManagement
         public ICollection<LogisticUnitLabelType> FindAll()
         {
             // A null criteria is passed so the base returns every label type without restriction.
-            return base.FindAll((DetachedCriteria)null);
+            return base.FindAll(null);
 
         }
 

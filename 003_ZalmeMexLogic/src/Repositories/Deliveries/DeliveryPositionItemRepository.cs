@@ -77,15 +77,15 @@ namespace ZalmeMex.Logic.Repositories.Deliveries
             {
                 // The list is cast to ICollection for IsIn. Once its IncludeAll flag is false, the
                 // list has to be set.
-                query.AndRestrictionOn(() => position.Id).IsIn((ICollection)filter.Positions);
+                query.AndRestrictionOn(() => position.Id).IsIn(filter.Positions);
             }
             if (!filter.IncludeAllDocuments)
             {
-                query.AndRestrictionOn(() => document.Id).IsIn((ICollection)filter.Documents);
+                query.AndRestrictionOn(() => document.Id).IsIn(filter.Documents);
             }
             if (!filter.IncludeAllId)
             {
-                query.AndRestrictionOn(() => model.Id).IsIn((ICollection)filter.IdList);
+                query.AndRestrictionOn(() => model.Id).IsIn(filter.IdList);
             }
             // Each end of the date range applies only when its Available flag is set. Either end
             // may be open, and both bounds are inclusive.
@@ -102,36 +102,36 @@ namespace ZalmeMex.Logic.Repositories.Deliveries
             }
             if (!filter.IncludeAllDefinitions)
             {
-                query.AndRestrictionOn(() => documentNumber.Id).IsIn((ICollection)filter.Definitions);
+                query.AndRestrictionOn(() => documentNumber.Id).IsIn(filter.Definitions);
             }
             if (!filter.IncludeAllTypes)
             {
-                query.AndRestrictionOn(() => document.DocumentType).IsIn((ICollection)filter.Types);
+                query.AndRestrictionOn(() => document.DocumentType).IsIn(filter.Types);
             }
             if (!filter.IncludeAllStatuses)
             {
-                query.AndRestrictionOn(() => document.DocumentStatus).IsIn((ICollection)filter.Statuses);
+                query.AndRestrictionOn(() => document.DocumentStatus).IsIn(filter.Statuses);
             }
             if (!filter.IncludeAllStatuses)
             {
-                query.AndRestrictionOn(() => supplier.Id).IsIn((ICollection)filter.Suppliers);
+                query.AndRestrictionOn(() => supplier.Id).IsIn(filter.Suppliers);
             }
             if (!filter.IncludeAllOwners)
             {
-                query.AndRestrictionOn(() => owner.Id).IsIn((ICollection)filter.Owners);
+                query.AndRestrictionOn(() => owner.Id).IsIn(filter.Owners);
             }
             if (!filter.IncludeAllMaterials)
             {
-                query.AndRestrictionOn(() => positionMaterial.Id).IsIn((ICollection)filter.Materials);
+                query.AndRestrictionOn(() => positionMaterial.Id).IsIn(filter.Materials);
             }
             if (!filter.IncludeAllProductionPositions)
             {
-                query.AndRestrictionOn(() => productionDocumentPosition.Id).IsIn((ICollection)filter.ProductionPositions);
+                query.AndRestrictionOn(() => productionDocumentPosition.Id).IsIn(filter.ProductionPositions);
             }
             if (!filter.IncludeAllLogisticUnitsReferences)
             {
                 // Filters on a column of the item itself, so it needs no join.
-                query.AndRestrictionOn(x => x.LogisticUnitReference).IsIn((ICollection)filter.LogisticUnitsReferences);
+                query.AndRestrictionOn(x => x.LogisticUnitReference).IsIn(filter.LogisticUnitsReferences);
             }
             return query;
         }

@@ -108,7 +108,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Magento
                             // shows 1/200 but 1%.
                             await command.ProcessReporter.ReportProgress(
                                 $"{Messages.MaterialDownloaded} {k++}/{totalCount}: {magentaReference}",
-                                (int)((decimal) k / (decimal) totalCount * 100), null);
+                                (int)((decimal) k / totalCount * 100), null);
 
                             var materialGroup = await GetGroup(command, magentoClient, item, allGroups);
 

@@ -80,7 +80,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Magento
             {
                 // The shown index is read before it is incremented and the percentage after, so
                 // with 4 units the first call shows 0 of 4 at 25 percent.
-                await command.ProcessReporter.ReportProgress(string.Format(Messages.DownloadingResourcesFor0_12, i++, count, logisticUnit.Reference), (int)((decimal)i / (decimal)count * 100));
+                await command.ProcessReporter.ReportProgress(string.Format(Messages.DownloadingResourcesFor0_12, i++, count, logisticUnit.Reference), (int)((decimal)i / count * 100));
 
                 if (!resources.Any(x => x.Item == logisticUnit.Reference))
                 {

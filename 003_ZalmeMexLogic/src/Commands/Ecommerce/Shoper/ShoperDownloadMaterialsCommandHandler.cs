@@ -150,7 +150,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
                                 // after it; for item 10 of 200 the text says 10/200 and the
                                 // percent is 11/200 * 100 = 5. The percent is computed as a
                                 // decimal and truncated when cast to int.
-                                await writeToLog($"{Messages.MaterialDownloaded} {j++}/{obj.count}: " + code, (int)((decimal)j / (decimal)obj.count * 100), false);
+                                await writeToLog($"{Messages.MaterialDownloaded} {j++}/{obj.count}: " + code, (int)(j / (decimal)obj.count * 100), false);
 
                                 MaterialGroup materialGroup = null;
                                 MaterialFeature materialFeature = null;

@@ -362,7 +362,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoplo
                                     // The item discount is spread per unit. A price of 5000,
                                     // quantity 2 and total_discount 1000 give 50.00 - 5.00 =
                                     // 45.00, and a percentage of 1000 * 100 / 10000 = 10.
-                                    grossPriceAfterDiscount = grossPrice - (decimal)(orderItem.Value<decimal>("total_discount") / orderItem.Value<int>("quantity") / 100);
+                                    grossPriceAfterDiscount = grossPrice - (orderItem.Value<decimal>("total_discount") / orderItem.Value<int>("quantity") / 100);
                                     discountPercent = (orderItem.Value<decimal>("total_discount") * 100) / (orderItem.Value<decimal>("price") * orderItem.Value<int>("quantity"));
                                 }
 
