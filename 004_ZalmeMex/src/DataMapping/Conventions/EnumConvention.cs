@@ -14,12 +14,12 @@ namespace ZalmeMex.DataMapping.Conventions
         public void Accept(IAcceptanceCriteria<IPropertyInspector> criteria)
         {
             // The cast assumes every inspected property exposes its underlying member.
-            criteria.Expect(x => ((IExposedThroughPropertyInspector) x).Property.PropertyType.IsEnum);
+            criteria.Expect(x => x.Property.PropertyType.IsEnum);
         }
 
         public void Apply(IPropertyInstance target)
         {
-            target.CustomType(((IExposedThroughPropertyInspector) target).Property.PropertyType);
+            target.CustomType(target.Property.PropertyType);
         }
     }
 }

@@ -248,7 +248,7 @@ namespace ZalmeMex.Infrastructure.Repositories.Hibernate
         public long Count()
         {
             // The cast selects the DetachedCriteria overload.
-            return Count((DetachedCriteria) null);
+            return Count(null);
         }
 
         protected bool Exists(DetachedCriteria criteria)
