@@ -37,7 +37,7 @@ namespace ZalmeMex.Api.Mediator
 				if (context.Data.AuthenticatedUser != null)
 				{
 					request.IsSystemRequest = true;
-					((UserRequest<TResult>)request).SetAuthenticatedUserInfo(context.Data.AuthenticatedUser.Value);
+					request.SetAuthenticatedUserInfo(context.Data.AuthenticatedUser.Value);
 					return await next();
 				}
 
@@ -47,7 +47,7 @@ namespace ZalmeMex.Api.Mediator
 					var systemUser = new AuthenticatedUserInfo(1, "admin", "admin");
 					using (OperationContext.WithAuthenticatedUser(systemUser))
 					{
-						((UserRequest<TResult>)request).SetAuthenticatedUserInfo(systemUser);
+						request.SetAuthenticatedUserInfo(systemUser);
 						return await next();
 					}
 				}
@@ -66,7 +66,7 @@ namespace ZalmeMex.Api.Mediator
 				var userInfo = await _mediator.Send(new AuthenticateUserRequestCommand(authenticationRequest), cancellationToken);
 				using (OperationContext.WithAuthenticatedUser(userInfo))
 				{
-					((UserRequest<TResult>)request).SetAuthenticatedUserInfo(userInfo);
+					request.SetAuthenticatedUserInfo(userInfo);
 					return await next();
 				}
 			}

@@ -208,7 +208,7 @@ namespace ZalmeMex.Api.Controllers.Catalogs
                 // A new client is created for each call, so no connection state is kept between
                 // requests.
                 var result = new ShoploClient(config).Shop();
-                return result.ToString() as string;
+                return result.ToString();
             });
         }
         [HttpGet("shoplo/status")]
@@ -217,7 +217,7 @@ namespace ZalmeMex.Api.Controllers.Catalogs
             return HandleCustomRequest(() =>
             {
                 var result = new ShoploClient(config).Statuses();
-                return result.ToString() as string;
+                return result.ToString();
             });
         }
 
