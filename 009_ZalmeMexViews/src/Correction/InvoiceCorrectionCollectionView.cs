@@ -289,10 +289,9 @@ namespace ZalmeMex.Views.Correction
 
         public async Task AddCorrectionFromShippingDocumentCorrection(CorrectionDocumentDto correctionDocumentDto)
         {
-            // The positions are fetched again and cast to IList. The cast throws if the client
-            // returns a sequence that is not a list.
+            // The positions are fetched again; the client gives them back as a list.
             correctionDocumentDto.Positions =  
-                (IList<CorrectionDocumentPositionDto>) await ClientProvider.Provide<ICorrectionDocumentClient>().FindCorrectionPositions(correctionDocumentDto.Id, true);
+                await ClientProvider.Provide<ICorrectionDocumentClient>().FindCorrectionPositions(correctionDocumentDto.Id, true);
             // The original invoice is loaded through the shipping document's InvoiceId. It
             // supplies the before-values, payment data and exchange-rate date of the new
             // correction.

@@ -20,7 +20,7 @@ namespace ZalmeMex.Views.Helpers
 
             foreach (var child in node.Nodes)
             {
-                ForEachDesctendant((TreeListNode)child, action);
+                ForEachDesctendant(child, action);
             }
         }
 

@@ -203,7 +203,7 @@ namespace ZalmeMex.Views.Production
                 // The order is added only when the editor closes with OK. Cancelling leaves the
                 // list untouched.
                 if (await form.ShowDialogAsync() == DialogResult.OK)
-                    await DataHelper.AddItem(form.DataSource as ProductionDocumentDto);
+                    await DataHelper.AddItem(form.DataSource);
             }
         }
 
@@ -332,7 +332,7 @@ namespace ZalmeMex.Views.Production
             var positions = await ClientProvider.Provide<IProductionDocumentClient>().PositionsOfDocument(Current.Id);
             foreach (var item in positions)
             {
-                var dialog = new ProductionReportDialogView((Current as ProductionDocumentDto).Number, item)
+                var dialog = new ProductionReportDialogView(Current.Number, item)
                 {
                     StartPosition = FormStartPosition.CenterScreen,
                 };

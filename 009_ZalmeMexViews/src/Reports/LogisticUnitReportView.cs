@@ -288,7 +288,7 @@ namespace ZalmeMex.Views.Reports
             {
                 foreach (var item in _menuItems)
                 {
-                    ((DXSubMenuItem)e.Menu).Items.Add(item);
+                    e.Menu.Items.Add(item);
                 }
             }
         }

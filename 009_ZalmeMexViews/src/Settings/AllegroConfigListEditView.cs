@@ -44,7 +44,7 @@ namespace ZalmeMex.Views.Settings
         private void ShowFocusedConfig()
         {
             var config = gridViewConfigs.GetFocusedRow() as AllegroConfigDto;
-            bindingSourceConfig.DataSource = config != null ? (object) config : typeof(AllegroConfigDto);
+            bindingSourceConfig.DataSource = config != null ? config : typeof(AllegroConfigDto);
         }
 
         private void GridViewConfigsOnFocusedRowChanged(object sender, FocusedRowChangedEventArgs e)

@@ -44,7 +44,7 @@ namespace ZalmeMex.Views.Settings
         private void ShowFocusedConfig()
         {
             var config = gridViewConfigs.GetFocusedRow() as BaselinkerConfigDto;
-            bindingSourceConfig.DataSource = config != null ? (object) config : typeof(BaselinkerConfigDto);
+            bindingSourceConfig.DataSource = config != null ? config : typeof(BaselinkerConfigDto);
         }
 
         private void GridViewConfigsOnFocusedRowChanged(object sender, FocusedRowChangedEventArgs e)

@@ -340,7 +340,7 @@ namespace ZalmeMex.Views.Settings
         /// </summary>
         private void xtraTabControlGls_SelectedPageChanging(object sender, TabPageChangingEventArgs e)
         {
-            if (((XtraTabPage)e.Page).Text.StartsWith("*"))
+            if (e.Page.Text.StartsWith("*"))
             {
                 void Exceeding()
                 {

@@ -42,7 +42,7 @@ namespace ZalmeMex.Views.Settings
         private void ShowFocusedConfig()
         {
             var config = gridViewConfigs.GetFocusedRow() as MagentoV2ConfigDto;
-            bindingSourceConfig.DataSource = config != null ? (object) config : typeof(MagentoV2ConfigDto);
+            bindingSourceConfig.DataSource = config != null ? config : typeof(MagentoV2ConfigDto);
         }
 
         private void GridViewConfigsOnFocusedRowChanged(object sender, FocusedRowChangedEventArgs e)

@@ -42,7 +42,7 @@ namespace ZalmeMex.Views.Settings
         private void ShowFocusedConfig()
         {
             var config = gridViewConfigs.GetFocusedRow() as MagentoV1ConfigDto;
-            bindingSourceConfig.DataSource = config != null ? (object) config : typeof(MagentoV1ConfigDto);
+            bindingSourceConfig.DataSource = config != null ? config : typeof(MagentoV1ConfigDto);
         }
 
         private void GridViewConfigsOnFocusedRowChanged(object sender, FocusedRowChangedEventArgs e)

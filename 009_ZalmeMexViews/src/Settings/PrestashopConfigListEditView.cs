@@ -42,7 +42,7 @@ namespace ZalmeMex.Views.Settings
         private void ShowFocusedConfig()
         {
             var config = gridViewConfigs.GetFocusedRow() as PrestaShopConfigDto;
-            bindingSourceConfig.DataSource = config != null ? (object) config : typeof(PrestaShopConfigDto);
+            bindingSourceConfig.DataSource = config != null ? config : typeof(PrestaShopConfigDto);
         }
 
         private void GridViewConfigsOnFocusedRowChanged(object sender, FocusedRowChangedEventArgs e)

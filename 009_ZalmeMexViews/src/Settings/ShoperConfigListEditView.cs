@@ -44,7 +44,7 @@ namespace ZalmeMex.Views.Settings
         private void ShowFocusedConfig()
         {
             var config = gridViewConfigs.GetFocusedRow() as ShoperConfigDto;
-            bindingSourceConfig.DataSource = config != null ? (object) config : typeof(ShoperConfigDto);
+            bindingSourceConfig.DataSource = config != null ? config : typeof(ShoperConfigDto);
         }
 
         private void GridViewConfigsOnFocusedRowChanged(object sender, FocusedRowChangedEventArgs e)

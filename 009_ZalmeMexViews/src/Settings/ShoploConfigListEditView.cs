@@ -42,7 +42,7 @@ namespace ZalmeMex.Views.Settings
         private void ShowFocusedConfig()
         {
             var config = gridViewConfigs.GetFocusedRow() as ShoploConfigDto;
-            bindingSourceConfig.DataSource = config != null ? (object) config : typeof(ShoploConfigDto);
+            bindingSourceConfig.DataSource = config != null ? config : typeof(ShoploConfigDto);
         }
 
         private void GridViewConfigsOnFocusedRowChanged(object sender, FocusedRowChangedEventArgs e)

@@ -153,7 +153,7 @@ namespace ZalmeMex.Views.Tasks
         /// Text that does not parse gives null rather than 0, and the Part and Repackage
         /// descriptions then stay empty.
         /// </summary>
-        private decimal? SelectedQuantity => decimal.TryParse(textEditNumber.Text, out var quantity) ? quantity : (decimal?)null;
+        private decimal? SelectedQuantity => decimal.TryParse(textEditNumber.Text, out var quantity) ? quantity : null;
 
         protected override async Task InitializeViewAsync()
         {

@@ -255,7 +255,7 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
             BindingSource.DataSource = new List<TDto>();
 
             // A cloned filter keeps page changes made during loading out of the shared filter.
-            await FindAllAsync((TFilterDto) FilterHelper.Filter.Clone(), _cancellationTokenSource.Token);
+            await FindAllAsync(FilterHelper.Filter.Clone(), _cancellationTokenSource.Token);
         }
 
         protected virtual Task FindAllAsync(TFilterDto filter, CancellationToken token)
@@ -274,7 +274,7 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
             if (!_dataLoaded)
                 return;
 
-            var filter = (TFilterDto) FilterHelper.Filter.Clone();
+            var filter = FilterHelper.Filter.Clone();
             if (fetchAll)
             {
                 filter.FetchAutomatically = false;
@@ -324,7 +324,7 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
 
             // Only the Id of the passed item is used; the row shown comes from the server so it
             // matches the current filter.
-            var items = await FindFewAsync((TFilterDto) FilterHelper.Filter.Clone(), new List<long> {((TDto) item).Id});
+            var items = await FindFewAsync(FilterHelper.Filter.Clone(), new List<long> {((TDto) item).Id});
 
             var dto = items.FirstOrDefault();
             // An item the current filter excludes is not added.
