@@ -79,7 +79,7 @@ public class MaterialsPartial : ComponentBase
         builder.AddAttribute(7, "LayoutChanged", new Action<IDataGridLayout>(OnLayoutChanged));
         builder.AddAttribute(8, "ColumnResizeMode", DataGridColumnResizeMode.Component);
         builder.AddAttribute(9, "PagerPageSizeSelectorVisible", true);
-        builder.AddAttribute(10, "PagerAllowedPageSizes", (IEnumerable<int>)new[] { 2, 10, 20, 40 });
+        builder.AddAttribute(10, "PagerAllowedPageSizes", new[] { 2, 10, 20, 40 });
         builder.AddAttribute(11, "SingleSelectedDataRow", _currentMaterial);
         builder.AddAttribute(12, "SingleSelectedDataRowChanged",
             new Action<MaterialDto>(value => _currentMaterial = value));

@@ -104,7 +104,7 @@ public class RecipientsPartial : ComponentBase
             new Func<DevExtreme.AspNet.Data.DataSourceLoadOptionsBase, CancellationToken, Task<LoadResult>>(LoadRecipients));
         builder.AddAttribute(4, "ShowFilterRow", _showRecipientFilterRow);
         builder.AddAttribute(5, "PagerPageSizeSelectorVisible", true);
-        builder.AddAttribute(6, "PagerAllowedPageSizes", (IEnumerable<int>)new[] { 2, 10, 20, 40 });
+        builder.AddAttribute(6, "PagerAllowedPageSizes", new[] { 2, 10, 20, 40 });
         // RowClick fires on every click. OnRecipientDoubleClick filters for double clicks itself.
         builder.AddAttribute(7, "RowClick", new Action<DataGridRowClickEventArgs<RecipientDto>>(OnRecipientDoubleClick));
         builder.AddAttribute(8, "LayoutRestoring", new Action<IDataGridLayout>(OnLayoutRestoring));
@@ -255,7 +255,7 @@ public class RecipientsPartial : ComponentBase
         builder.AddAttribute(104, "MinHeight", "50%");
         builder.AddAttribute(105, "Visible", _popupRecipientEdit);
         builder.AddAttribute(106, "VisibleChanged",
-            EventCallback.Factory.Create<bool>(this, (Action<bool>)(value => _popupRecipientEdit = value)));
+            EventCallback.Factory.Create<bool>(this, value => _popupRecipientEdit = value));
         builder.AddAttribute(107, "ChildContent", (RenderFragment)(popup =>
         {
             // The RequestHandler is cascaded again into the popup content so the edit component

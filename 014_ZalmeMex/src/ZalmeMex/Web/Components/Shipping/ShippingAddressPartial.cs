@@ -55,7 +55,7 @@ public class ShippingAddressPartial : ComponentBase
     {
         builder.OpenComponent<DxDataGrid<ShippingAddressDto>>(0);
         builder.AddAttribute(1, "CustomData", new Func<DataSourceLoadOptionsBase, CancellationToken, Task<LoadResult>>(LoadData));
-        builder.AddAttribute(2, "Data", (IEnumerable<ShippingAddressDto>)_addresses);
+        builder.AddAttribute(2, "Data", _addresses);
         builder.AddAttribute(3, "RowClick", new Action<DataGridRowClickEventArgs<ShippingAddressDto>>(OnAddressDoubleClick));
         builder.AddAttribute(4, "ColumnResizeMode", DataGridColumnResizeMode.Component);
         builder.AddAttribute(5, "SingleSelectedDataRow", _selectedRow);
@@ -118,7 +118,7 @@ public class ShippingAddressPartial : ComponentBase
         builder.OpenComponent<DxDataGridComboBoxColumn<CountryDto>>(10);
         builder.AddAttribute(11, "Field", "Country.Name");
         builder.AddAttribute(12, "Caption", Resources.Captions.Country);
-        builder.AddAttribute(13, "Data", (IEnumerable<CountryDto>)_countries);
+        builder.AddAttribute(13, "Data", _countries);
         builder.CloseComponent();
 
         AddColumn(builder, 20, "City", Resources.Captions.City);
@@ -164,7 +164,7 @@ public class ShippingAddressPartial : ComponentBase
             layout.AddAttribute(22, "Template", (RenderFragment<object>)(countryTemplate => item =>
             {
                 item.OpenComponent<DxComboBox<CountryDto, CountryDto>>(0);
-                item.AddAttribute(1, "Data", (IEnumerable<CountryDto>)_countries);
+                item.AddAttribute(1, "Data", _countries);
                 item.AddAttribute(2, "NullText", Resources.Captions.Select_country);
                 item.AddAttribute(3, "TextFieldName", "Name");
                 item.AddAttribute(4, "ClearButtonDisplayMode", DataEditorClearButtonDisplayMode.Auto);

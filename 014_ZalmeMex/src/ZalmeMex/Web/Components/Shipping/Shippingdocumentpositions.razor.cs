@@ -564,13 +564,13 @@ public class ShippingDocumentPositions : ComponentBase
         builder.OpenComponent<DxDataGridComboBoxColumn<MaterialDto>>(41);
         builder.AddAttribute(42, "Field", "Material.Name");
         builder.AddAttribute(43, "Caption", Captions.Material);
-        builder.AddAttribute(44, "Data", (IEnumerable<MaterialDto>)_materials);
+        builder.AddAttribute(44, "Data", _materials);
         builder.CloseComponent();
 
         builder.OpenComponent<DxDataGridComboBoxColumn<MaterialDto>>(46);
         builder.AddAttribute(47, "Field", "Material.Reference");
         builder.AddAttribute(48, "Caption", Captions.Material_reference);
-        builder.AddAttribute(49, "Data", (IEnumerable<MaterialDto>)_materials);
+        builder.AddAttribute(49, "Data", _materials);
         builder.CloseComponent();
 
         builder.OpenComponent<DxDataGridColumn>(51);
@@ -580,7 +580,7 @@ public class ShippingDocumentPositions : ComponentBase
 
         builder.OpenComponent<DxDataGridComboBoxColumn<MeasurementUnitDto>>(55);
         builder.AddAttribute(56, "Field", "Unit.Description");
-        builder.AddAttribute(57, "Data", (IEnumerable<MeasurementUnitDto>)_units);
+        builder.AddAttribute(57, "Data", _units);
         builder.AddAttribute(58, "Caption", Captions.MeasurementUnit);
         builder.CloseComponent();
     }
@@ -644,7 +644,7 @@ public class ShippingDocumentPositions : ComponentBase
     private void RenderMaterialEditor(RenderTreeBuilder builder)
     {
         builder.OpenComponent<DxComboBox<MaterialDto, MaterialDto>>(79);
-        builder.AddAttribute(80, "Data", (IEnumerable<MaterialDto>)_materials);
+        builder.AddAttribute(80, "Data", _materials);
         builder.AddAttribute(81, "NullText", Captions.Select_material);
         builder.AddAttribute(82, "TextFieldName", "Name");
         builder.AddAttribute(83, "FilteringMode", _filteringMode);
@@ -690,7 +690,7 @@ public class ShippingDocumentPositions : ComponentBase
     private void RenderUnitEditor(RenderTreeBuilder builder)
     {
         builder.OpenComponent<DxComboBox<MeasurementUnitDto, MeasurementUnitDto>>(113);
-        builder.AddAttribute(114, "Data", (IEnumerable<MeasurementUnitDto>)_units);
+        builder.AddAttribute(114, "Data", _units);
         builder.AddAttribute(115, "NullText", Captions.Select_unit);
         builder.AddAttribute(116, "TextFieldName", "Description");
         builder.AddAttribute(117, "FilteringMode", _filteringMode);

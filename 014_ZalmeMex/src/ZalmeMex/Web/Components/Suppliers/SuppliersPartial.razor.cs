@@ -70,7 +70,7 @@ public class SuppliersPartial : ComponentBase
         builder.AddAttribute(4, "ShowFilterRow", _showRecipientFilterRow);
         builder.AddAttribute(5, "PagerPageSizeSelectorVisible", true);
         // Allowed page sizes offered in the pager.
-        builder.AddAttribute(6, "PagerAllowedPageSizes", (IEnumerable<int>)new[] { 2, 10, 20, 40 });
+        builder.AddAttribute(6, "PagerAllowedPageSizes", new[] { 2, 10, 20, 40 });
         builder.AddAttribute(7, "RowClick", new Action<DataGridRowClickEventArgs<SupplierDto>>(OnSupplierDoubleClick));
         builder.AddAttribute(8, "LayoutRestoring", new Action<IDataGridLayout>(OnLayoutRestoring));
         builder.AddAttribute(9, "LayoutChanged", new Action<IDataGridLayout>(OnLayoutChanged));
