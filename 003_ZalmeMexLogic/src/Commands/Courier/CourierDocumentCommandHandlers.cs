@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
+using ZalmeMex.Common.Enums.Delivery;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.Common.Helpers;
 using ZalmeMex.DataModel.Courier;
@@ -473,11 +474,11 @@ namespace ZalmeMex.Logic.Commands.Courier
                 var entity = await worker.Session.LoadAsync<CourierDocument>(request.Id, cancellationToken);
                 document = entity;
 
-                // Only the first delivery document of type 2 whose user comment starts with this
+                // Only the first delivery document of type Plus whose user comment starts with this
                 // document's comment is used. If there is none, the income fields keep their
                 // previous values.
                 var incomeDocument =
-                    worker.Session.Query<DataModel.Deliveries.DeliveryDocument>().FirstOrDefault(x => (int)x.DocumentType == 2 && x.UserComment.StartsWith(document.Comment));
+                    worker.Session.Query<DataModel.Deliveries.DeliveryDocument>().FirstOrDefault(x => x.DocumentType == DeliveryDocumentType.Plus && x.UserComment.StartsWith(document.Comment));
                 if (incomeDocument != null)
                 {
                     document.IncomeStatus = incomeDocument.DocumentStatus.ToDescription();

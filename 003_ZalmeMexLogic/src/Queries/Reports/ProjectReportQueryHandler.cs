@@ -5,6 +5,7 @@ using System.Linq.Expressions;
 using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
+using ZalmeMex.Common.Enums.Material;
 using NHibernate.Linq;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.ServiceInterfaces.Production;
@@ -38,7 +39,7 @@ namespace ZalmeMex.Logic.Queries.Reports
                 // The project and planned-date checks let the mapping below read Project.Reference
                 // without a null test.
                 var query = unitOfWork.Session.Query<DataModel.Shipment.ShippingDocumentPosition>()
-                        .Where(x => x.ShippingDocument.Project != null && x.ShippingDocument.PlannedDate != null && (int) x.Material.Type != 1 &&
+                        .Where(x => x.ShippingDocument.Project != null && x.ShippingDocument.PlannedDate != null && x.Material.Type != MaterialType.LogisticUnit &&
                                     x.Quantity > 0);
 
                 // Both bounds are inclusive. For example, a range from 1 to 31 keeps positions
@@ -68,7 +69,7 @@ namespace ZalmeMex.Logic.Queries.Reports
                 // Delivery positions go through the same filters as the shipping positions, so
                 // both halves of the report cover the same range.
                 var query2 = unitOfWork.Session.Query<DataModel.Deliveries.DeliveryDocumentPosition>()
-                    .Where(x => x.DeliveryDocument.Project != null && x.DeliveryDocument.PlannedDate != null && (int) x.Material.Type != 1 &&
+                    .Where(x => x.DeliveryDocument.Project != null && x.DeliveryDocument.PlannedDate != null && x.Material.Type != MaterialType.LogisticUnit &&
                                 x.Quantity > 0);
 
                 if(request.DateFilterDto.DateFromAvailable)
