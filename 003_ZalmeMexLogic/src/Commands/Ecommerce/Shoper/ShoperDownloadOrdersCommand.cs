@@ -53,7 +53,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
     /// HttpStatusCode has no named member for 429 in .NET Standard 2.0, so the value is cast from
     /// its number.
     /// </summary>
-    private const HttpStatusCode TooManyRequests = (HttpStatusCode) 429;
+    private const HttpStatusCode TooManyRequests = HttpStatusCode.TooManyRequests;
 
     private readonly IMediator _mediator;
     private readonly UnitOfWorkFactory _factory;

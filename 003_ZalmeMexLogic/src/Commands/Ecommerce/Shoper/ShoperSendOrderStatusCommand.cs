@@ -140,7 +140,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
                         // delay before the same GET is sent again. If the header is absent,
                         // FirstOrDefault yields null and reading Value throws. There is no retry
                         // limit, so the loop runs until a non-429 reply arrives.
-                        if (result.StatusCode == (HttpStatusCode) 429)
+                        if (result.StatusCode == HttpStatusCode.TooManyRequests)
                         {
                             _replay = true;
                             await System.Threading.Tasks.Task.Delay(
@@ -195,7 +195,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
                             cancellationToken);
                         // This has the same 429 handling as the GET above. This delay is not given
                         // the cancellation token, so cancelling does not shorten the wait.
-                        if (innerResult.StatusCode == (HttpStatusCode) 429)
+                        if (innerResult.StatusCode == HttpStatusCode.TooManyRequests)
                         {
                             _replay = true;
                             await System.Threading.Tasks.Task.Delay(
