@@ -126,8 +126,7 @@ namespace ZalmeMex.Logic.Helpers.Users
         {
             if (_factory.Get()?.Session != null && !_factory.Get().Session.Contains(mobileSettings))
             {
-                object mobileSettings2 = await _factory.Get().Session.MergeAsync((T)mobileSettings);
-                mobileSettings = (T)mobileSettings2;
+                mobileSettings = (T)await _factory.Get().Session.MergeAsync((T)mobileSettings);
             }
 
             return (T)mobileSettings;
