@@ -48,9 +48,7 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
             template = request.Template;
 
 
-            var bytes = await GeneratePdf(htmlDocuments, request.Template, request.CopiesCount);
-
-            return bytes;
+            return await GeneratePdf(htmlDocuments, request.Template, request.CopiesCount);
         }
 
         /// <summary>
@@ -109,9 +107,7 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
                     }
 
 
-                    var result = fullDoc.ToArray();
-
-                    return result;
+                    return fullDoc.ToArray();
                 case TemplateEngine.Puppeteer:
 
                     // A configured executable path skips the download. Otherwise the fetcher
@@ -248,9 +244,7 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
                             pdfProcessor.SaveDocument(fullDoc2);
                         }
 
-                        var result2 = fullDoc2.ToArray();
-
-                        return result2;
+                        return fullDoc2.ToArray();
                     }
                     finally
                     {
@@ -800,9 +794,7 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
 
                 wordProcessingServer.ExportToPdf(partDoc);
             }
-            var result2 = partDoc.ToArray();
-
-            return result2;
+            return partDoc.ToArray();
         }
 
         /// <summary>

@@ -182,9 +182,7 @@ namespace ZalmeMex.Logic.Repositories.Deliveries
             _ = query.OrderBy(() => model.Id)
                 .Asc;
 
-            var result = await query.ListAsync();
-
-            return result;
+            return await query.ListAsync();
         }
 
         public async Task<IList<DeliveryPositionItem>> FindItemsOfDocumentAsync(long documentId)
@@ -205,9 +203,7 @@ namespace ZalmeMex.Logic.Repositories.Deliveries
                 .Asc.ThenBy(() => model.Id)
                 .Asc;
 
-            var result = await query.ListAsync();
-
-            return result;
+            return await query.ListAsync();
         }
 
         /// <summary>
