@@ -156,7 +156,7 @@ namespace ZalmeMex.Views.Correction
                             return;
 
                         var valueBrutto = (decimal)e.Value;
-                        position.NetUnitPriceInCurrency = DocumentCountHelper.CountSingleUnitPriceNetFromBrutto(valueBrutto / position.PlannedQuantity.Value, (decimal)position.TaxRate.Value);
+                        position.NetUnitPriceInCurrency = DocumentCountHelper.CountSingleUnitPriceNetFromBrutto(valueBrutto / position.PlannedQuantity.Value, position.TaxRate.Value);
                         // The entered gross value is divided by the quantity, and the unit price
                         // is rounded half away from zero. For example, 100.00 / 3 gives 33.333…,
                         // which becomes 33.33.
@@ -167,7 +167,7 @@ namespace ZalmeMex.Views.Correction
                     else
                     {
                         position.NetUnitPriceInCurrency = DocumentCountHelper.CountSingleUnitPriceNetFromBrutto(
-                        Math.Round(position.GrossUnitPriceInCurrency, 2, MidpointRounding.AwayFromZero), (decimal)position.TaxRate.Value);
+                        Math.Round(position.GrossUnitPriceInCurrency, 2, MidpointRounding.AwayFromZero), position.TaxRate.Value);
                         position.GrossValueInCurrency = position.NetUnitPriceInCurrency.Value * position.PlannedQuantity ?? position.QuantityBefore;
                     }
                 }
@@ -184,8 +184,8 @@ namespace ZalmeMex.Views.Correction
                         // the gross is then derived from that rounded price.
                         var calculatedNetUnitPrice = valueNetto / position.Quantity;
                         position.NetUnitPriceInCurrency = Math.Round(calculatedNetUnitPrice.Value, 2, MidpointRounding.AwayFromZero);
-                        position.GrossUnitPriceInCurrency = DocumentCountHelper.CountGrossSumPosition(position.NetUnitPriceInCurrency.Value, decimal.One, (decimal)position.TaxRate.Value, DataSource.PositionAmountCalculationType);
-                        position.GrossValueInCurrency = DocumentCountHelper.CountGrossSumPosition(position.NetUnitPriceInCurrency.Value, position.PlannedQuantity ?? position.QuantityBefore, (decimal)position.TaxRate.Value, DataSource.PositionAmountCalculationType);
+                        position.GrossUnitPriceInCurrency = DocumentCountHelper.CountGrossSumPosition(position.NetUnitPriceInCurrency.Value, decimal.One, position.TaxRate.Value, DataSource.PositionAmountCalculationType);
+                        position.GrossValueInCurrency = DocumentCountHelper.CountGrossSumPosition(position.NetUnitPriceInCurrency.Value, position.PlannedQuantity ?? position.QuantityBefore, position.TaxRate.Value, DataSource.PositionAmountCalculationType);
                     }
                     else
                     {
@@ -194,12 +194,12 @@ namespace ZalmeMex.Views.Correction
                         position.GrossUnitPriceInCurrency = DocumentCountHelper.CountGrossSumPosition(
                             position.NetUnitPriceInCurrency.GetValueOrDefault(),
                             decimal.One,
-                            (decimal)position.TaxRate.Value,
+                            position.TaxRate.Value,
                             DataSource.PositionAmountCalculationType);
                         position.GrossValueInCurrency = DocumentCountHelper.CountGrossSumPosition(
                             position.NetUnitPriceInCurrency.GetValueOrDefault(),
                             position.PlannedQuantity ?? position.QuantityBefore,
-                            (decimal)position.TaxRate.Value,
+                            position.TaxRate.Value,
                             DataSource.PositionAmountCalculationType);
                     }
                 }
@@ -210,10 +210,10 @@ namespace ZalmeMex.Views.Correction
                     position.GrossUnitPriceInCurrency,
                     position.PlannedQuantity ?? position.QuantityBefore,
                     DataSource.PositionAmountCalculationType,
-                    (decimal)position.TaxRate.Value);
+                    position.TaxRate.Value);
                 position.TaxValueInCurrency = DocumentCountHelper.CountTaxPositionSum(
                     position.GrossValueInCurrency,
-                    (decimal)position.TaxRate.Value,
+                    position.TaxRate.Value,
                     DataSource.PositionAmountCalculationType,
                     position.NetValueInCurrency);
             }
