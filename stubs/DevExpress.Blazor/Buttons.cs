@@ -1,4 +1,4 @@
-// Stand-in for DevExpress Blazor (used by 014 ZalmeMex.Web): button, toolbar and popup. Buttons raise
+// Stand-in for DevExpress Blazor (used by ZalmeMex.Web): button, toolbar and popup. Buttons raise
 // their Click callbacks; a popup is a dialog-like div drawn while Visible.
 using System;
 using System.Collections.Generic;

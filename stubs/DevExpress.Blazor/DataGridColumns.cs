@@ -1,4 +1,4 @@
-// Stand-in for DevExpress Blazor (used by 014 ZalmeMex.Web): the data grid's columns, summary items
+// Stand-in for DevExpress Blazor (used by ZalmeMex.Web): the data grid's columns, summary items
 // and column-chooser toolbar item. They render nothing of their own: each registers with the grid
 // around it, which draws the header, the cells and the footer from them.
 using System;

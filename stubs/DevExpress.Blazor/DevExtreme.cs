@@ -1,4 +1,4 @@
-// Stand-in for DevExtreme.AspNet.Data (used by 014 ZalmeMex.Web through DxDataGrid.CustomData): the
+// Stand-in for DevExtreme.AspNet.Data (used by ZalmeMex.Web through DxDataGrid.CustomData): the
 // load options the grid hands to a custom data source and the result it gets back.
 using System.Collections;
 

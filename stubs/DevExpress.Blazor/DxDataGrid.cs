@@ -1,4 +1,4 @@
-// Stand-in for DevExpress Blazor's DxDataGrid (used by 014 ZalmeMex.Web): the rows drawn as an HTML
+// Stand-in for DevExpress Blazor's DxDataGrid (used by ZalmeMex.Web): the rows drawn as an HTML
 // table with header sorting, a filter row, a pager, a total-summary footer, detail rows, an edit form
 // row, row selection and click callbacks, and a user layout saved and restored as JSON. Data comes
 // from Data, DataAsync (loaded once and on Refresh) or CustomData (loaded page by page).

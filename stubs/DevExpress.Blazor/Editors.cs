@@ -1,4 +1,4 @@
-// Stand-in for DevExpress Blazor (used by 014 ZalmeMex.Web): the data editors drawn as plain inputs.
+// Stand-in for DevExpress Blazor (used by ZalmeMex.Web): the data editors drawn as plain inputs.
 // Each raises its *Changed callback with the new value and tells the surrounding EditForm's
 // EditContext that the bound field changed.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress Blazor (used by 014 ZalmeMex.Web): the enumerations the pages pass to the
+// Stand-in for DevExpress Blazor (used by ZalmeMex.Web): the enumerations the pages pass to the
 // components, with the values they use.
 namespace DevExpress.Blazor
 {

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress Blazor (used by 014 ZalmeMex.Web): event arguments and the small
+// Stand-in for DevExpress Blazor (used by ZalmeMex.Web): event arguments and the small
 // interfaces handed to the pages' callbacks and templates.
 using System;
 using Microsoft.AspNetCore.Components.Web;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress Blazor (used by 014 ZalmeMex.Web): form layout, tabs, grid layout, tree
+// Stand-in for DevExpress Blazor (used by ZalmeMex.Web): form layout, tabs, grid layout, tree
 // view and layout breakpoint, drawn as plain divs, labels, lists and buttons.
 using System;
 using System.Collections.Generic;

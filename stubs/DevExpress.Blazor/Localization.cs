@@ -1,4 +1,4 @@
-// Stand-in for DevExpress Blazor localization (used by 014 ZalmeMex.Web): the components ask the
+// Stand-in for DevExpress Blazor localization (used by ZalmeMex.Web): the components ask the
 // registered IDxLocalizationService for their texts; these are the English defaults.
 using System.Collections.Generic;
 

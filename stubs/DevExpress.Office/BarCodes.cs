@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.BarCodes (the barcode generator used by GenerateHtmlReportCommandHandler in 003):
+// Stand-in for DevExpress.BarCodes (the barcode generator used by GenerateHtmlReportCommandHandler in ZalmeMex.Logic):
 // BarCode draws its symbol through ZXing.Net and encodes the image through SkiaSharp.
 using System;
 using System.Drawing;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.Pdf.PdfDocumentProcessor (used by GeneratePdfReportCommandHandler in 003 to merge
+// Stand-in for DevExpress.Pdf.PdfDocumentProcessor (used by GeneratePdfReportCommandHandler in ZalmeMex.Logic to merge
 // the pages of a report): the merge hands on to PDFsharp.
 using System;
 using System.IO;

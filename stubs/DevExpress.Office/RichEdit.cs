@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraRichEdit.RichEditDocumentServer and DevExpress.Office.DocumentUnit (used by
-// GeneratePdfReportCommandHandler in 003 to turn one HTML page into a PDF): the page's HTML is printed to
+// GeneratePdfReportCommandHandler in ZalmeMex.Logic to turn one HTML page into a PDF): the page's HTML is printed to
 // PDF by headless Chromium (chromium on PATH), with the page size and margins given as a CSS @page rule.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress WinForms used by the desktop client (005, 009): export options, the
+// Stand-in for DevExpress WinForms used by the desktop client (ZalmeMex.Client, ZalmeMex.Views): export options, the
 // grid exporter (CSV/text/HTML/XLSX/RTF/PDF tables), PDF merging and viewing, splash screens.
 using System;
 using System.Collections.Generic;

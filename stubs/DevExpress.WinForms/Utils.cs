@@ -1,4 +1,4 @@
-// Stand-in for DevExpress WinForms used by the desktop client (005, 009): only the types and
+// Stand-in for DevExpress WinForms used by the desktop client (ZalmeMex.Client, ZalmeMex.Views): only the types and
 // members those callers use, written from the callers on top of System.Windows.Forms.
 // Appearance, skins and look-and-feel settings are accepted and ignored.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress WinForms used by the desktop client (005, 009): bar items, popup menus,
+// Stand-in for DevExpress WinForms used by the desktop client (ZalmeMex.Client, ZalmeMex.Views): bar items, popup menus,
 // the ribbon (a tab strip of pages, each a tool strip of its groups' buttons), the status bar
 // and the accordion (a tree view with a filter box).
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress WinForms used by the desktop client (005, 009): editor helper types
+// Stand-in for DevExpress WinForms used by the desktop client (ZalmeMex.Client, ZalmeMex.Views): editor helper types
 // (buttons, event args, masks, error provider), written from the callers.
 using System;
 using System.Collections;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress WinForms used by the desktop client (005, 009): editor settings
+// Stand-in for DevExpress WinForms used by the desktop client (ZalmeMex.Client, ZalmeMex.Views): editor settings
 // ("Properties" of an editor, or a grid column's in-place editor), written from the callers.
 using System;
 using System.Collections;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress WinForms used by the desktop client (005, 009): forms, buttons,
+// Stand-in for DevExpress WinForms used by the desktop client (ZalmeMex.Client, ZalmeMex.Views): forms, buttons,
 // panels and editors, each a thin wrapper over a System.Windows.Forms control that keeps an
 // EditValue and raises EditValueChanged.
 using System;

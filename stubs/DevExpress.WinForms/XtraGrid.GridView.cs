@@ -1,4 +1,4 @@
-// Stand-in for DevExpress WinForms used by the desktop client (005, 009): the grid view, drawn
+// Stand-in for DevExpress WinForms used by the desktop client (ZalmeMex.Client, ZalmeMex.Views): the grid view, drawn
 // through the grid control's DataGridView (virtual mode: cells are read from the view).
 using System;
 using System.Collections;

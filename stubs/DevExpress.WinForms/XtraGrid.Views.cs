@@ -1,4 +1,4 @@
-// Stand-in for DevExpress WinForms used by the desktop client (005, 009): grid views. A GridView
+// Stand-in for DevExpress WinForms used by the desktop client (ZalmeMex.Client, ZalmeMex.Views): grid views. A GridView
 // reads its rows from the grid control's DataSource, keeps focus, selection, sorting and unbound
 // columns, raises the grid events the callers handle, and draws through the control's DataGridView.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress WinForms used by the desktop client (005, 009): the grid control, its
+// Stand-in for DevExpress WinForms used by the desktop client (ZalmeMex.Client, ZalmeMex.Views): the grid control, its
 // columns, summaries, format rules and level tree. The control shows its main view through a
 // DataGridView in virtual mode; the view (XtraGrid.Views.Grid.GridView) holds the row logic.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress WinForms used by the desktop client (005, 009): the layout control.
+// Stand-in for DevExpress WinForms used by the desktop client (ZalmeMex.Client, ZalmeMex.Views): the layout control.
 // Items keep the locations and sizes the designer gave them (relative to their group); items
 // that reach the right or bottom edge of their group stretch with the control, and items
 // without a size are stacked one under the other. A visible caption is a label left of the control.

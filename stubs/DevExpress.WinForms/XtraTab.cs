@@ -1,4 +1,4 @@
-// Stand-in for DevExpress WinForms used by the desktop client (005, 009): the tab control (a
+// Stand-in for DevExpress WinForms used by the desktop client (ZalmeMex.Client, ZalmeMex.Views): the tab control (a
 // WinForms TabControl with close buttons drawn in the headers and custom header buttons beside
 // them), pages that can be hidden, and their events.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress WinForms used by the desktop client (005, 009): the tree list (a
+// Stand-in for DevExpress WinForms used by the desktop client (ZalmeMex.Client, ZalmeMex.Views): the tree list (a
 // TreeView built from DataSource rows by KeyFieldName/ParentFieldName, each node showing its
 // visible column values) and the wizard control (pages with Back/Next/Finish/Cancel buttons).
 using System;

@@ -1,5 +1,5 @@
 // Stand-in for NHibernate.Caches.CoreMemoryCache (not served on NuGet): only the provider class that
-// 010 HibernateBootstrapper names. It hands on to NHibernate's own in-process HashtableCacheProvider.
+// ZalmeMex.Infrastructure HibernateBootstrapper names. It hands on to NHibernate's own in-process HashtableCacheProvider.
 using NHibernate.Cache;
 
 namespace NHibernate.Caches.CoreMemoryCache

@@ -1,5 +1,5 @@
 // Stand-in for Npoi.Mapper (not served on NuGet): reads the rows of a sheet into objects, matching
-// the columns to properties by their title in the first row. Only what 009 and 014 call.
+// the columns to properties by their title in the first row. Only what ZalmeMex.Views and ZalmeMex.Web call.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -1,6 +1,6 @@
 #!/usr/bin/env python3
 """Stand-in for a Posnet thermal fiscal printer on a serial line, for the fiscal-printer library
-011_plpelromexPosnetThermalLibrary (PosnetThermal). It answers the frames the library sends and
+pl.pelromex.PosnetThermalLibrary (PosnetThermal). It answers the frames the library sends and
 records the receipts it would print in a JSON file.
 
 It runs on one end of a pseudo-terminal pair; the application opens the other end (start.sh

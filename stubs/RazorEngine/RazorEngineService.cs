@@ -1,4 +1,4 @@
-// Stand-in for RazorEngine (not served on NuGet): the service that 007 Startup registers and 003
+// Stand-in for RazorEngine (not served on NuGet): the service that ZalmeMex.Api Startup registers and ZalmeMex.Logic
 // GenerateHtmlReportCommandHandler renders report templates with. Compilation, caching by key and
 // rendering are handed on to RazorLight.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for RazorEngine (not served on NuGet): the configuration that 007 Startup builds before
+// Stand-in for RazorEngine (not served on NuGet): the configuration that ZalmeMex.Api Startup builds before
 // RazorEngineService.Create.
 namespace RazorEngine.Configuration
 {

@@ -1,5 +1,5 @@
 // Stand-in for the Magento 1 SOAP API v2 (/magento1/index.php/api/v2_soap/index), on the program's
-// own data contracts (003 MagentoWSDL) through the data contract serializer, as its client writes
+// own data contracts (ZalmeMex.Logic MagentoWSDL) through the data contract serializer, as its client writes
 // and reads them: login with the configured user and API key,
 // then orders (list by complex filters, info), products (list, info by sku or id), customers and
 // stock updates. Records are the in-memory shop's "magento1" collections, read into the contract

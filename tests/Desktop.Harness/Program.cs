@@ -1,4 +1,4 @@
-// Harness of the desktop job tests: runs the desktop client's own code (the views of 009, the sign-in
+// Harness of the desktop job tests: runs the desktop client's own code (the views of ZalmeMex.Views, the sign-in
 // dialog, the update check, a list view's export, the company profile chosen at start-up, the main
 // window's ribbon) headless under Mono and prints one line "ok ..." (exit 0) or the error (exit 1).
 // The company profile (api.json, autologon.json) is the caller's, in the folders of the HOME it is started with.

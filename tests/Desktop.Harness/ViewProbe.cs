@@ -1,5 +1,5 @@
 // The shared probe of the view tests (tests/ZalmeMex.Tests/Desktop/ViewGroup*Tests.cs): opens a view of
-// 009 as its caller does and shows it as the caller does (ShowDialog), fills one editor while it is shown,
+// ZalmeMex.Views as its caller does and shows it as the caller does (ShowDialog), fills one editor while it is shown,
 // accepts it as its OK button does and reads back what the caller reads. One line per view:
 // "ok <View> <member>=<value>" when the value read back is the value filled, else "fail <View> <error>".
 // A message box or error dialog that opens meanwhile, or a view that does not load or close within the

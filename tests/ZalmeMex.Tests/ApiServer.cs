@@ -11,7 +11,7 @@ using ZalmeMex.Api.Client.Interfaces;
 namespace ZalmeMex.Tests
 {
     /// <summary>
-    /// The real back end (007) as a child process, on a free port, against a fresh database of the
+    /// The real back end (ZalmeMex.Api) as a child process, on a free port, against a fresh database of the
     /// test run's private PostgreSQL cluster, with the shipped configuration. It stops with the test process.
     /// </summary>
     public sealed class ApiServer : IDisposable
@@ -48,7 +48,7 @@ namespace ZalmeMex.Tests
         {
             var root = RepositoryRoot();
             var configuration = new DirectoryInfo(Path.TrimEndingDirectorySeparator(AppContext.BaseDirectory)).Parent.Name;
-            var apiFolder = Path.Combine(root, "007_ZalmeMexApi", "bin", configuration, "net10.0");
+            var apiFolder = Path.Combine(root, "ZalmeMex.Api", "bin", configuration, "net10.0");
             var connectionString = PostgresCluster.CreateDatabase();
             var url = $"http://127.0.0.1:{PostgresCluster.FreePort()}";
             var logFile = Path.Combine(Path.GetTempPath(), $"zalmemex-api-{Guid.NewGuid():N}.log");
@@ -59,7 +59,7 @@ namespace ZalmeMex.Tests
                 RedirectStandardOutput = true,
                 RedirectStandardError = true,
             };
-            start.Environment["WMS_CONFIG_DIR"] = Path.Combine(root, "007_ZalmeMexApi", "configuration");
+            start.Environment["WMS_CONFIG_DIR"] = Path.Combine(root, "ZalmeMex.Api", "configuration");
             start.Environment["WMS_CONN_STRING"] = connectionString;
             start.Environment["WMS_API_URLS"] = url;
             start.Environment["WMS_PARENT_PROC_ID"] = Environment.ProcessId.ToString();

@@ -8,7 +8,7 @@ using System.Threading;
 namespace ZalmeMex.Tests.Background
 {
     /// <summary>
-    /// One more run of the API (007) on the database of a server the test started, so its worker reads
+    /// One more run of the API (ZalmeMex.Api) on the database of a server the test started, so its worker reads
     /// the worker configuration the test stored and runs a cycle at once (the first server's worker
     /// read the disabled default at its start and sleeps). Stop ends it as a service manager does
     /// (SIGTERM), so the host's stopping handlers run. On the approach of Outbound/SecondApiProcess.
@@ -27,11 +27,11 @@ namespace ZalmeMex.Tests.Background
             var url = $"http://127.0.0.1:{PostgresCluster.FreePort()}";
             var start = new ProcessStartInfo("dotnet", "ZalmeMex.Api.dll")
             {
-                WorkingDirectory = Path.Combine(folder.FullName, "007_ZalmeMexApi", "bin", configuration, "net10.0"),
+                WorkingDirectory = Path.Combine(folder.FullName, "ZalmeMex.Api", "bin", configuration, "net10.0"),
                 RedirectStandardOutput = true,
                 RedirectStandardError = true,
             };
-            start.Environment["WMS_CONFIG_DIR"] = Path.Combine(folder.FullName, "007_ZalmeMexApi", "configuration");
+            start.Environment["WMS_CONFIG_DIR"] = Path.Combine(folder.FullName, "ZalmeMex.Api", "configuration");
             start.Environment["WMS_CONN_STRING"] = server.ConnectionString;
             start.Environment["WMS_API_URLS"] = url;
             start.Environment["WMS_PARENT_PROC_ID"] = Environment.ProcessId.ToString();

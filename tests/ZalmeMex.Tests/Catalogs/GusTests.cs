@@ -112,7 +112,7 @@ namespace ZalmeMex.Tests.Catalogs
             public IDictionary<string, string> ApiEnvironment()
             {
                 var config = Directory.CreateDirectory(Path.Combine(_certificates, "configuration")).FullName;
-                foreach (var file in Directory.GetFiles(Path.Combine(DesktopClientTests.Root, "007_ZalmeMexApi", "configuration")))
+                foreach (var file in Directory.GetFiles(Path.Combine(DesktopClientTests.Root, "ZalmeMex.Api", "configuration")))
                     File.Copy(file, Path.Combine(config, Path.GetFileName(file)));
                 var main = JsonNode.Parse(File.ReadAllText(Path.Combine(config, "main.json")));
                 main["GusServiceAddress"] = Address;

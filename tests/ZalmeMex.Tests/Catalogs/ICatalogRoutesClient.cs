@@ -6,7 +6,7 @@ using ZalmeMex.ServiceInterfaces.PurchaseService;
 namespace ZalmeMex.Tests.Catalogs
 {
     /// <summary>
-    /// The API's price-group and expense-type write routes, which the 012 client has no method for
+    /// The API's price-group and expense-type write routes, which the ZalmeMex.Api.Client client has no method for
     /// (its IPriceGroupClient and IExpenseTypeClient only list); called through the client's own factory.
     /// </summary>
     public interface ICatalogRoutesClient

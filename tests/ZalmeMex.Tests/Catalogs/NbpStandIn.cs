@@ -49,7 +49,7 @@ namespace ZalmeMex.Tests.Catalogs
             WaitUntilAnswering();
 
             ConfigDirectory = Path.Combine(Path.GetTempPath(), $"zalmemex-nbp-config-{Guid.NewGuid():N}");
-            CopyFolder(Path.Combine(root, "007_ZalmeMexApi", "configuration"), ConfigDirectory);
+            CopyFolder(Path.Combine(root, "ZalmeMex.Api", "configuration"), ConfigDirectory);
             var mainJson = Path.Combine(ConfigDirectory, "main.json");
             var main = JsonNode.Parse(File.ReadAllText(mainJson));
             main["NbpAddress"] = Url;

@@ -120,7 +120,7 @@ namespace ZalmeMex.Tests.Ecommerce
     }
 
     /// <summary>
-    /// A second run of the API (007) on the fixture's database, so the worker it starts reads the
+    /// A second run of the API (ZalmeMex.Api) on the fixture's database, so the worker it starts reads the
     /// stored worker configuration and runs its first cycle at once (the first server's worker read
     /// the disabled default at its start and sleeps for five minutes).
     /// </summary>
@@ -138,11 +138,11 @@ namespace ZalmeMex.Tests.Ecommerce
             var url = $"http://127.0.0.1:{PostgresCluster.FreePort()}";
             var start = new ProcessStartInfo("dotnet", "ZalmeMex.Api.dll")
             {
-                WorkingDirectory = Path.Combine(folder.FullName, "007_ZalmeMexApi", "bin", configuration, "net10.0"),
+                WorkingDirectory = Path.Combine(folder.FullName, "ZalmeMex.Api", "bin", configuration, "net10.0"),
                 RedirectStandardOutput = true,
                 RedirectStandardError = true,
             };
-            start.Environment["WMS_CONFIG_DIR"] = Path.Combine(folder.FullName, "007_ZalmeMexApi", "configuration");
+            start.Environment["WMS_CONFIG_DIR"] = Path.Combine(folder.FullName, "ZalmeMex.Api", "configuration");
             start.Environment["WMS_CONN_STRING"] = server.ConnectionString;
             start.Environment["WMS_API_URLS"] = url;
             start.Environment["WMS_PARENT_PROC_ID"] = Environment.ProcessId.ToString();

@@ -8,7 +8,7 @@ using ZalmeMex.ServiceInterfaces.ShipmentService.Mobile;
 namespace ZalmeMex.Tests.Outbound
 {
     /// <summary>
-    /// The handheld's picking routes that the project's client (012) has no method for; the handheld
+    /// The handheld's picking routes that the project's client (ZalmeMex.Api.Client) has no method for; the handheld
     /// app is not in the tree, so the tests call them through the same client factory.
     /// </summary>
     public interface IHandheldShippingClient

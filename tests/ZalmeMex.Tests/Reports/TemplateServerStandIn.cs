@@ -54,7 +54,7 @@ namespace ZalmeMex.Tests.Reports
             WaitUntilAnswering();
 
             ConfigDirectory = Path.Combine(Path.GetTempPath(), $"zalmemex-templates-config-{Guid.NewGuid():N}");
-            CopyFolder(Path.Combine(root, "007_ZalmeMexApi", "configuration"), ConfigDirectory);
+            CopyFolder(Path.Combine(root, "ZalmeMex.Api", "configuration"), ConfigDirectory);
             var mainJson = Path.Combine(ConfigDirectory, "main.json");
             var main = JsonNode.Parse(File.ReadAllText(mainJson));
             main["TemplateServerAddress"] = Url + "/";

@@ -8,7 +8,7 @@ using ZalmeMex.Api.Client.Interfaces;
 namespace ZalmeMex.Tests.Stock
 {
     /// <summary>
-    /// The handheld client is not in the tree and 012 has no interface for some of its routes: these
+    /// The handheld client is not in the tree and ZalmeMex.Api.Client has no interface for some of its routes: these
     /// are called as the handheld does, over HTTP with the session token the project's client signs
     /// in with.
     /// </summary>

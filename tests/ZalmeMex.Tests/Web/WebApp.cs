@@ -8,7 +8,7 @@ using System.Threading;
 namespace ZalmeMex.Tests.Web
 {
     /// <summary>
-    /// The web app (014) as a child process from its build folder, on a free port, with the
+    /// The web app (ZalmeMex.Web) as a child process from its build folder, on a free port, with the
     /// setting ApiUrl pointing at the given API.
     /// </summary>
     public sealed class WebApp : IDisposable
@@ -24,7 +24,7 @@ namespace ZalmeMex.Tests.Web
             while (!File.Exists(Path.Combine(folder.FullName, "ZalmeMex.sln")))
                 folder = folder.Parent;
             var configuration = new DirectoryInfo(Path.TrimEndingDirectorySeparator(AppContext.BaseDirectory)).Parent.Name;
-            var webFolder = Path.Combine(folder.FullName, "014_ZalmeMex", "bin", configuration, "net10.0");
+            var webFolder = Path.Combine(folder.FullName, "ZalmeMex.Web", "bin", configuration, "net10.0");
             Url = $"http://127.0.0.1:{PostgresCluster.FreePort()}";
 
             var start = new ProcessStartInfo("dotnet", $"ZalmeMex.Web.dll --urls {Url}")
