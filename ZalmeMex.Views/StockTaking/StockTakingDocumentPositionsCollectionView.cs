@@ -366,8 +366,7 @@ namespace ZalmeMex.Views.StockTaking
                 MessageBoxHelper.Warning(ErrorMessages.NoItemSelected);
                 return;
             }
-            // Print and fast print both open the preview just as the preview command does.
-            await _reportTemplateHelper.PrintPreview(GetUnifiedPrintingModels(new List<StockTakingDocumentDto> { _currentDocument }));
+            await _reportTemplateHelper.Print(GetUnifiedPrintingModels(new List<StockTakingDocumentDto> { _currentDocument }));
         }
 
         /// <summary>
@@ -382,7 +381,7 @@ namespace ZalmeMex.Views.StockTaking
                 MessageBoxHelper.Warning(ErrorMessages.NoItemSelected);
                 return;
             }
-            await _reportTemplateHelper.PrintPreview(GetUnifiedPrintingModels(new List<StockTakingDocumentDto> { _currentDocument }));
+            await _reportTemplateHelper.FastPrint(GetUnifiedPrintingModels(new List<StockTakingDocumentDto> { _currentDocument }));
         }
 
         #endregion

@@ -123,7 +123,7 @@ namespace ZalmeMex.Views.StockTaking.Archive
                 return;
             }
 
-            await _reportTemplateHelper.PrintPreview(GetUnifiedPrintingModels(new List<ArchivalStockTakingDocumentDto>() { _currentDocument }));
+            await _reportTemplateHelper.Print(GetUnifiedPrintingModels(new List<ArchivalStockTakingDocumentDto>() { _currentDocument }));
         }
 
         [RibbonCommand(WmsRibbonPage.PrintOuts, WmsRibbonPageGroup.TemplatePrinting, "FastPrint", "TemplateFastPrint48", WmsAction = WmsActions.LogisticUnitReportViewTemplateFastPrint)]
@@ -135,7 +135,7 @@ namespace ZalmeMex.Views.StockTaking.Archive
                 return;
             }
 
-            await _reportTemplateHelper.PrintPreview(GetUnifiedPrintingModels(new List<ArchivalStockTakingDocumentDto>() { _currentDocument }));
+            await _reportTemplateHelper.FastPrint(GetUnifiedPrintingModels(new List<ArchivalStockTakingDocumentDto>() { _currentDocument }));
         }
 
         /// <summary>
