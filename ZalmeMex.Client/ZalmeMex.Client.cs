@@ -1008,18 +1008,18 @@ namespace ZalmeMex.Client
         {
             if (e is ClosePageButtonEventArgs args)
             {
-                if (GetPageSetting(args.Page).visibleBaseViewHost != null)
+                if (GetPageSetting(args.Page as XtraTabPage).visibleBaseViewHost != null)
                 {
-                    if (GetPageSetting(args.Page).visibleBaseViewHost.Visible)
+                    if (GetPageSetting(args.Page as XtraTabPage).visibleBaseViewHost.Visible)
                     {
-                        GetPageSetting(args.Page).visibleBaseViewHost.Visible = false;
-                        GetPageSetting(args.Page).visibleBaseViewHost.HostedView.Visible = false;
-                        OnViewVisibleChanged(GetPageSetting(args.Page).visibleBaseViewHost, EventArgs.Empty);
+                        GetPageSetting(args.Page as XtraTabPage).visibleBaseViewHost.Visible = false;
+                        GetPageSetting(args.Page as XtraTabPage).visibleBaseViewHost.HostedView.Visible = false;
+                        OnViewVisibleChanged(GetPageSetting(args.Page as XtraTabPage).visibleBaseViewHost, EventArgs.Empty);
                     }
                 }
 
-                var pageGuid = args.Page.Tag.ToString();
-                xtraTabControlMain.TabPages.Remove(args.Page);
+                var pageGuid = (args.Page as XtraTabPage).Tag.ToString();
+                xtraTabControlMain.TabPages.Remove(args.Page as XtraTabPage);
                 _pageSettingOnPage.Remove(pageGuid);
 
                 // The "+" page is counted too, so 2 means one real tab is left and its close

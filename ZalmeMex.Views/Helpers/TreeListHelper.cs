@@ -20,7 +20,7 @@ namespace ZalmeMex.Views.Helpers
 
             foreach (var child in node.Nodes)
             {
-                ForEachDesctendant(child, action);
+                ForEachDesctendant((TreeListNode)child, action);
             }
         }
 

@@ -283,8 +283,8 @@ namespace ZalmeMex.Views.Materials
             {
                 // The basic recipe tab cannot be closed. Any other tab is removed together with
                 // its unsaved recipes.
-                if (e.ActivePage.Text != Captions.BasicRecipe)
-                    xtraTabControl.TabPages.Remove (e.ActivePage);
+                if ((e.ActivePage as XtraTab.XtraTabPage).Text != Captions.BasicRecipe)
+                    xtraTabControl.TabPages.Remove (e.ActivePage as XtraTab.XtraTabPage);
             }
         }
 

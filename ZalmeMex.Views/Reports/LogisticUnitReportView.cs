@@ -288,7 +288,7 @@ namespace ZalmeMex.Views.Reports
             {
                 foreach (var item in _menuItems)
                 {
-                    e.Menu.Items.Add(item);
+                    ((DXSubMenuItem)e.Menu).Items.Add(item);
                 }
             }
         }

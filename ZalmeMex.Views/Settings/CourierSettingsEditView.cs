@@ -340,7 +340,7 @@ namespace ZalmeMex.Views.Settings
         /// </summary>
         private void xtraTabControlGls_SelectedPageChanging(object sender, TabPageChangingEventArgs e)
         {
-            if (e.Page.Text.StartsWith("*"))
+            if (((XtraTabPage)e.Page).Text.StartsWith("*"))
             {
                 void Exceeding()
                 {
