@@ -110,7 +110,7 @@ internal class CreateAbcAnalysisCommandHandler : IRequestHandler<CreateAbcAnalys
                         Common.Enums.Shipping.ShippingDocumentType.Internal, null), cancellationToken);
 
                     position.Quantity += internalTrans.Sum(x => x.Quantity ?? 0);
-                    documentValue += internalTrans.Sum(x => x.NetUnitPrice ?? (x.Quantity * 0 ?? 0));
+                    documentValue += internalTrans.Sum(x => (x.NetUnitPrice ?? 0) * (x.Quantity ?? 0));
                 }
 
                 // With quantity importance the value is the quantity itself, so shares rank
