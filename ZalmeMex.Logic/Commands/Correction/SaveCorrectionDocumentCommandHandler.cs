@@ -240,15 +240,14 @@ namespace ZalmeMex.Logic.Commands.Correction
                     await worker.Session.UpdateAsync(document.ShippingDocument, cancellationToken);
                 }
 
-                // For a delivery, the before net value in currency comes from
-                // PlannedNetValueInCurrency rather than an actual value. ShippedUnitsValueBefore
-                // is set only in the shipping branch.
+                // For a delivery, the before-values come from the delivery document's actual
+                // values. ShippedUnitsValueBefore is set only in the shipping branch.
                 if (request.CorrectionDocumentDto.DeliveryDocument != null)
                 {
                     document.DeliveryDocument = await _deliveryDocumentRepository.FindByIdAsync(request.CorrectionDocumentDto.DeliveryDocument.Id, cancellationToken);
 
                     document.NetValueBefore = document.DeliveryDocument.NetValue ?? 0;
-                    document.NetValueBeforeInCurrency = document.DeliveryDocument.PlannedNetValueInCurrency ?? 0;
+                    document.NetValueBeforeInCurrency = document.DeliveryDocument.NetValueInCurrency ?? 0;
                     document.GrossValueBefore = document.DeliveryDocument.GrossValue ?? 0;
                     document.GrossValueBeforeInCurrency = document.DeliveryDocument.GrossValueInCurrency ?? 0;
                     document.DeliveryDocument.IsCorrected = true;
