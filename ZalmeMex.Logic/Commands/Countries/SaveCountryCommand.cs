@@ -50,7 +50,11 @@ namespace ZalmeMex.Logic.Commands.Countries
                 {
                     var defaultCountry = await _countryRepository.FindDefaultAsync();
 
-                    if (defaultCountry != null)
+                    if (defaultCountry != null && defaultCountry.Id == request.Id)
+                    {
+                        worker.Session.Evict(defaultCountry);
+                    }
+                    else if (defaultCountry != null)
                     {
                         defaultCountry.IsDefault = false;
                         await _countryRepository.UpdateAsync(defaultCountry, cancellationToken);
