@@ -274,12 +274,13 @@ namespace ZalmeMex.Logic.Commands.Courier.Dhl
 
         /// <summary>
         /// Treats the text after the last whitespace that is followed by a digit as the house
-        /// number. Without such a match the index stays 0, so the first character is dropped into
-        /// nothing and the whole rest becomes the number.
+        /// number. Without such a match the street is left whole and the number is empty.
         /// </summary>
         string SplitNumberFromStreet(ref string street)
         {
             var matches = System.Text.RegularExpressions.Regex.Matches(street, @"\s\d");
+            if (matches.Count == 0)
+                return string.Empty;
             int max = 0;
             foreach (System.Text.RegularExpressions.Match m in matches)
             {
