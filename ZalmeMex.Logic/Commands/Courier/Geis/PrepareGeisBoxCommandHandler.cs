@@ -2,6 +2,7 @@ using MediatR;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -71,7 +72,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis
                         ? 10
                         : result
                             .Select(x => new KeyValuePair<DateTime, decimal>(x.Key, x.Value.Sum(y => y.Packages.Sum(z => z.Weight))))
-                            .Where(x => x.Value > 0).Select(x => x.Value).Average();
+                            .Where(x => x.Value > 0).Select(x => x.Value).DefaultIfEmpty().Average();
 
                     // Falls back to 10 when the average comes out as zero, so a cargo pickup is
                     // not booked with zero weight.
@@ -242,7 +243,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Geis
                 result.Add(new ExportService
                 {
                     Code = "2",
-                    Parameter_1 = document.CodValue.ToString("N"),
+                    Parameter_1 = document.CodValue.ToString("F2", CultureInfo.InvariantCulture),
                     Parameter_2 = document.CodCurrency.Symbol,
                     Parameter_4 = availableCurrencies.Contains(document.CodCurrency.Symbol) ? document.CodCurrency.Symbol : "UND"
                 });
