@@ -75,8 +75,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Gls
 						);
 						
 						// If a package has no history, the method either throws the service error
-						// or returns early without Complete, so updates to earlier packages are
-						// rolled back.
+						// or keeps the package's tracking number and moves on to the next package.
 						if (statusResult.TuDetailsResponse?.History == null || statusResult.TuDetailsResponse.History.Length == 0)
 						{
 							if (statusResult.TuDetailsResponse?.ExitCode != null)
@@ -84,7 +83,8 @@ namespace ZalmeMex.Logic.Commands.Courier.Gls
 								throw new WmsException(statusResult.TuDetailsResponse.ExitCode.ErrorDscr);
 							}
 
-							return Unit.Value;
+							trackingNumbers += courierPackage.TrackingNumber + " ";
+							continue;
 						}
 
 						// The first history entry is taken as the current status.
