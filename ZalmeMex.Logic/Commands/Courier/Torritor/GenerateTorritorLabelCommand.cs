@@ -203,24 +203,24 @@ namespace ZalmeMex.Logic.Commands.Courier.Torritor
             }
             catch (Exception e)
             {
-                // HTTP error statuses are rethrown with both request and response text; any other
-                // exception is swallowed and null is returned.
+                // HTTP error statuses are rethrown with the response text; any other exception is
+                // rethrown as is.
                 if (e is WebException &&
                     ((WebException)e).Status == WebExceptionStatus.ProtocolError)
                 {
                     using (var stream = ((HttpWebResponse)((WebException)e).Response).GetResponseStream())
                     {
                         var result = new StreamReader(stream).ReadToEnd();
-                        // The message includes the request XML, which contains the password.
-                        throw new WmsException(String.Concat("Request: ", xmlDocument.OuterXml, "\r\n Response: ", result));
+                        // The message includes the response text only.
+                        throw new WmsException(String.Concat("Response: ", result));
                     }
                 }
+                throw;
             }
             finally
             {
                 response?.Close();
             }
-            return null;
         }
 
         /// <summary>
