@@ -234,15 +234,15 @@ namespace ZalmeMex.Logic.Commands.Courier.Torritor
                         throw new WmsException("Pobranie nie wybrano waluty");
                     }
 
-                    // With "N2" and the invariant culture, the amount has two decimals, a dot as
-                    // the decimal mark and a comma as the thousands separator. For example, 1234.5
-                    // is written as "1,234.50".
+                    // With "F2" and the invariant culture, the amount has two decimals, a dot as
+                    // the decimal mark and no thousands separator. For example, 1234.5
+                    // is written as "1234.50".
                     copyCodElement = new XElement("logisticService",
                         new XElement("logisticServiceRequirementCode", "COD"),
                         new XElement(
                             "cashOnDeliveryAmount",
                             new XAttribute("currencyCode", currencyCode.Symbol),
-                            request.CourierDocument.CodValue.ToString("N2", CultureInfo.InvariantCulture)));
+                            request.CourierDocument.CodValue.ToString("F2", CultureInfo.InvariantCulture)));
                 }
 
                 XElement copyIncotermsElement = null;
@@ -258,7 +258,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Torritor
 
                 var entityIdentificationList = new List<XElement>();
                 // One logisticUnit is written per package. Weight is in kilograms and dimensions
-                // are in metres, all formatted "N2" like the amounts. Values of 1000 or more would
+                // are in metres, all formatted "N2". Values of 1000 or more would
                 // pick up a thousands comma.
                 foreach (var package in request.CourierDocument.Packages)
                 {
@@ -441,7 +441,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Torritor
                             ),
                             new XElement("totalGrossWeight",
                                 new XAttribute("measurementUnitCode", "KGM"),
-                                request.CourierDocument.Packages.Sum(x => x.Weight).ToString("N2",
+                                request.CourierDocument.Packages.Sum(x => x.Weight).ToString("F2",
                                     CultureInfo.InvariantCulture)
                             ),
                             copyEntityList,
