@@ -122,15 +122,16 @@ namespace ZalmeMex.Logic.Commands.Courier
                 await _courierDocumentRepository.UpdateAsync(document, cancellationToken);
 
                 // Stored packages whose id is not in the DTO list are deleted. This step, and the
-                // loop after it, read request.Data.Packages without a null check.
+                // loop after it, are skipped when the DTO list is null, keeping the stored packages.
                 foreach(var courierPackage in document.Packages)
                 {
-                    if(!request.Data.Packages.Any(x => x.Id == courierPackage.Id))
+                    if(request.Data.Packages != null && !request.Data.Packages.Any(x => x.Id == courierPackage.Id))
                     {
                         await worker.Session.DeleteAsync(courierPackage, cancellationToken);
                     }
                 }
 
+                if(request.Data.Packages != null)
                 foreach(var packageDto in request.Data.Packages)
                 {
                     var package = document.Packages.FirstOrDefault(x => x.Id == packageDto.Id);
