@@ -231,8 +231,8 @@ namespace ZalmeMex.Logic.Commands.Deliveries
                     await _logisticUnitHelper.SetLogisticUnitWeight(unit);
 
                 position.Quantity = (position.Quantity ?? decimal.Zero) + unit.Quantity;
-                // A null unit weight makes this sum null, clearing the position weight.
-                position.Weight = (position.Weight ?? decimal.Zero) + unit.Weight;
+                // A null unit weight counts as zero in this sum.
+                position.Weight = (position.Weight ?? decimal.Zero) + (unit.Weight ?? decimal.Zero);
 
                 // Only a New line moves to partially delivered; lines in any other status keep
                 // theirs.
@@ -309,8 +309,8 @@ namespace ZalmeMex.Logic.Commands.Deliveries
         }
 
         /// <summary>
-        /// Compares the new weight plus the summed weight of all non removed units with positive
-        /// quantity against the place's maximum; a place without properties or without a maximum is
+        /// Compares the new weight plus the summed weight of the non removed units with positive
+        /// quantity on the place against the place's maximum; a place without properties or without a maximum is
         /// never limited.
         /// </summary>
         private void CheckIfPlaceCanHandleAdditionalWeight(Place place, decimal weight, bool throwsException)
@@ -319,7 +319,7 @@ namespace ZalmeMex.Logic.Commands.Deliveries
             {
                 if (place.Properties == null) return;
                 var sumWeight = session.Session.Query<LogisticUnit>().
-                    Where(x => x.Removed != true && x.Quantity > 0).Sum(x => x.Weight) ?? decimal.Zero;
+                    Where(x => x.Place == place && x.Removed != true && x.Quantity > 0).Sum(x => x.Weight) ?? decimal.Zero;
 
                 if (place.Properties.MaxWeight.HasValue)
                 {
