@@ -60,7 +60,7 @@ namespace ZalmeMex.Logic.Commands.Deliveries
                         order.DocumentStatus = DocumentStatus.Unconfirmed;
                         await _deliveryDocumentRepository.UpdateAsync(order, cancellationToken);
                     }
-                    else
+                    else if (order.DeliveryDocuments != null && order.DeliveryDocuments.Count > 0)
                     {
                         // Any unhandled material leaves the order PartiallyClosed; none closes it.
                         var newStatus = (await _deliveryDocumentHelper.FindUnhandledMaterials(request.DocumentId))
