@@ -84,9 +84,9 @@ namespace ZalmeMex.Logic.Commands.DocumentNumbers
                 setting.InvoiceMailTemplate = request.DocumentNumberSettingDto.InvoiceMailTemplate != null ? await _mailTemplateRepository.LoadAsync(request.DocumentNumberSettingDto.InvoiceMailTemplate.Id, cancellationToken) : null;
                 setting.ProductionPriceGroup = request.DocumentNumberSettingDto.ProductionPriceGroup != null ? await _priceGroupRepository.LoadAsync(request.DocumentNumberSettingDto.ProductionPriceGroup.Id, cancellationToken) : null;
                 // Unlike the other references, the default report template is set only when the
-                // DTO carries a nonzero Id. In every other case the stored template is left as it
-                // is, including when the DTO sends null.
-                if (request.DocumentNumberSettingDto.DefaultReportTemplate != null && request.DocumentNumberSettingDto.Id != 0)
+                // DTO carries a template with a nonzero Id. In every other case the stored template
+                // is left as it is, including when the DTO sends null.
+                if (request.DocumentNumberSettingDto.DefaultReportTemplate != null && request.DocumentNumberSettingDto.DefaultReportTemplate.Id != 0)
                 {
                     setting.DefaultReportTemplate = await _reportTemplateRepository.LoadAsync(request.DocumentNumberSettingDto.DefaultReportTemplate.Id, cancellationToken);
                 }
