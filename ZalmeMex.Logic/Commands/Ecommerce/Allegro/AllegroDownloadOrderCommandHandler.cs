@@ -193,10 +193,9 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Allegro
                     {
                         await _mediator.Send(new CreateDocumentReservationsCommand(request.ShippingDocument.Id), cancellationToken);
                     }
-                    if (request.Config.CreateCourierDocument && request.ShippingDocument.Id > 0)
+                    if (request.Config.CreateCourierDocument && request.ShippingDocument.Id > 0 && eCourier != null)
                     {
-                        // This uses the courier matched above, so it needs a match; without one,
-                        // eCourier is null and this line throws.
+                        // This uses the courier matched above, so it runs only when one was matched.
                         var config = await _courierDocumentHelper.CourierConfig(eCourier.CourierType, cancellationToken);
                         var courierDocument = new CourierDocumentDto
                         {
