@@ -194,11 +194,11 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Allegro
                 var reqPost = new RestRequest("/order/checkout-forms/{checkoutFormId}/shipments", Method.POST);
                 reqPost.AddUrlSegment("checkoutFormId", orderNumber);
                 var jsonData = JsonConvert.SerializeObject(element);
-                reqPost.AddJsonBody(jsonData);
+                reqPost.AddParameter("application/vnd.allegro.public.v1+json", jsonData, ParameterType.RequestBody);
 
                 response = await client.ExecuteAsync(reqPost, cancellationToken);
 
-                if (response.StatusCode != HttpStatusCode.OK)
+                if (response.StatusCode != HttpStatusCode.OK && response.StatusCode != HttpStatusCode.Created)
                 {
                     await AddWorkerLog(new WorkerLog()
                     {
