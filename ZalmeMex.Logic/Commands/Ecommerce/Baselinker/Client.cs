@@ -64,7 +64,8 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Baselinker
                 // A page under 100 orders is treated as the last one.
                 if (newOrder.Count < 100)
                     break;
-                unixTimestamp = newOrder.Max(x => x.date_confirmed);
+                var nextTimestamp = newOrder.Max(x => x.date_confirmed);
+                unixTimestamp = nextTimestamp > unixTimestamp ? nextTimestamp : unixTimestamp + 1;
             }
 
             orders = orders.GroupBy(x => x.order_id).Select(x => x.First()).OrderBy(x=> x.order_id).ToList();
