@@ -80,11 +80,11 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Magento
             var calls = responselist.Select(x => magentoClient.GetProduct(x.sku, attrybute)).ToList();
             foreach (var call in calls)
             {
-                var item = await call;
                 using (var worker = _factory.Create())
                 {
                     try
                     {
+                        var item = await call;
                         // References are upper-cased before lookup and storage, so shop SKUs
                         // differing only by case map to one material.
                         var magentaReference = item.sku; magentaReference = magentaReference.ToUpper();
@@ -93,10 +93,10 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Magento
                         await requare.ProcessReporter.ReportProgress($"{Messages.MaterialDownloaded} {i++}/{responselist.Count}: {magentaReference}", (int)((decimal)i / responselist.Count * 100));
 
                         // A missing attribute list or key yields null, which Convert.ToDecimal
-                        // turns into 0. Values use the current culture, unlike weight below.
-                        var length = Convert.ToDecimal(item.additional_attributes?.Where(x => x.key == requare.Config.MaterialAssignLengthByAttributeCode)?.FirstOrDefault()?.value);
-                        var width = Convert.ToDecimal(item.additional_attributes?.Where(x => x.key == requare.Config.MaterialAssignWidthByAttributeCode)?.FirstOrDefault()?.value);
-                        var height = Convert.ToDecimal(item.additional_attributes?.Where(x => x.key == requare.Config.MaterialAssignHeightByAttributeCode)?.FirstOrDefault()?.value);
+                        // turns into 0. Values use the invariant culture, like weight below.
+                        var length = Convert.ToDecimal(item.additional_attributes?.Where(x => x.key == requare.Config.MaterialAssignLengthByAttributeCode)?.FirstOrDefault()?.value, CultureInfo.InvariantCulture);
+                        var width = Convert.ToDecimal(item.additional_attributes?.Where(x => x.key == requare.Config.MaterialAssignWidthByAttributeCode)?.FirstOrDefault()?.value, CultureInfo.InvariantCulture);
+                        var height = Convert.ToDecimal(item.additional_attributes?.Where(x => x.key == requare.Config.MaterialAssignHeightByAttributeCode)?.FirstOrDefault()?.value, CultureInfo.InvariantCulture);
                         // Weight is parsed with the invariant culture, so a dot is always the
                         // decimal separator.
                         var weight = Convert.ToDecimal(item.weight, CultureInfo.InvariantCulture);
