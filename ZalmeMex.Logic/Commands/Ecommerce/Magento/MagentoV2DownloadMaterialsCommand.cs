@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
@@ -229,7 +230,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Magento
         /// <summary>
         /// Returns the material feature whose reference matches the first value of the configured
         /// attribute, ignoring case. It returns null when no code is configured, the value is
-        /// empty, nothing matches, or any error occurs.
+        /// empty, or nothing matches; errors are passed on to the caller.
         /// </summary>
         private static async Task<MaterialFeature> GetFeature(
             MagentoV2DownloadMaterialsCommand command,
@@ -264,6 +265,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Magento
             }
             catch (Exception e)
             {
+                throw;
             }
 
             return materialFeature;
@@ -302,6 +304,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Magento
             }
             catch (Exception e)
             {
+                throw;
             }
 
             return materialGroup;
@@ -309,7 +312,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Magento
 
         /// <summary>
         /// Reads the first value of the attribute as a decimal. It returns null when no code is
-        /// configured, the value is empty or does not parse, or the call throws.
+        /// configured, the value is empty or does not parse; errors from the call are passed on.
         /// </summary>
         private async Task<decimal?> GetDecimalAttribute(string attributeCode, MagentoV2Client magentoClient, JToken item, MagentoV2DownloadMaterialsCommand command)
         {
@@ -323,9 +326,9 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Magento
                     {
                         if (attributeValue.Contains(","))
                             attributeValue = attributeValue.Split(',')[0];
-                        // Parsing follows the current culture, so the decimal separator depends on
-                        // the server locale.
-                        if (Decimal.TryParse(attributeValue, out var valueConvert))
+                        // Parsing uses the invariant culture, so the decimal separator is a dot
+                        // whatever the server locale.
+                        if (Decimal.TryParse(attributeValue, NumberStyles.Number, CultureInfo.InvariantCulture, out var valueConvert))
                         {
                             value = valueConvert;
                         }
@@ -336,7 +339,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Magento
             }
             catch (Exception e)
             {
-                return null;
+                throw;
             }
         }
     }
