@@ -108,15 +108,15 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
             var order = JObject.Parse(restOrderQueryResult.Content).Value<JObject>("order");
 
             // The shop carrier is matched by id; if none matches, prestaShopShipping is null and
-            // reading its Name throws.
+            // no courier mapping is used.
             var prestaShopShipping = shipping.FirstOrDefault(x => x.Id == order.Value<int>("id_carrier"));
             var ecommerceCourier = await _mediator.Send(new EcommerceCourierQuery(new EcommerceCourierFilterDto()
             {
-                ExternalCourierNameFilter = prestaShopShipping.Name,
+                ExternalCourierNameFilter = prestaShopShipping?.Name,
                 Sources = new List<int> { (int)ExternalCourierSourceType.PrestaShop },
                 IncludeAllSources = false,
             }), cancellationToken);
-            var courierType = ecommerceCourier.Items.FirstOrDefault();
+            var courierType = prestaShopShipping == null ? null : ecommerceCourier.Items.FirstOrDefault();
 
             // "COURIER" marks a document whose courier service was missing earlier; the delivery
             // charge is rebuilt only once a courier mapping exists, otherwise the marker stays.
@@ -174,8 +174,8 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
                         var orderItem = new ShippingDocumentPositionDto()
                         {
                             PlannedQuantity = orderProduct.Value<decimal>("product_quantity"),
-                            NetUnitPrice = orderProduct.Value<decimal>("unit_price_tax_incl"),
-                            NetUnitPriceInCurrency = orderProduct.Value<decimal>("unit_price_tax_incl"),
+                            NetUnitPrice = orderProduct.Value<decimal>("unit_price_tax_excl"),
+                            NetUnitPriceInCurrency = orderProduct.Value<decimal>("unit_price_tax_excl"),
                             ExternalEcommerceNumber = orderProduct["product_reference"].ToString(),
                             Material = material,
                             TaxRate = material.TaxRate,
@@ -227,10 +227,10 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
                         await _mediator.Send(new CreateDocumentReservationsCommand(request.ShippingDocument.Id), cancellationToken);
                     }
 
-                    if (request.Config.CreateCurierDocument && request.ShippingDocument.Id > 0)
+                    if (request.Config.CreateCurierDocument && request.ShippingDocument.Id > 0 && courierType != null)
                     {
                         // courierType is null when the carrier has no courier mapping, and this
-                        // line then throws.
+                        // block is then skipped.
                         await _courierDocumentHelper.CourierConfig(courierType.CourierType, cancellationToken);
                         var courierDto = new CourierDocumentDto()
                         {
