@@ -271,6 +271,9 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
                                
                             });
                             
+                            if (numberBaseVal == null && (request.Config.Use == ModuleToUse.Order || request.Config.Use == ModuleToUse.Debit))
+                                continue;
+
                             // Same currency lookup as the shipment branch; the local currency here
                             // is fixed to id 1 instead of the order currency.
                             currency = currencies.FirstOrDefault(x => x.Item1 == order["id_currency"].Value<int>());
@@ -472,7 +475,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
             {
                 var recipientByEmail = await uow.Query<Recipient>()
                     .FetchMany(x => x.Addresses)
-                    .FirstOrDefaultAsync(x => x.Addresses.Any(y => y.Email.Contains(customerEmail.Email)));
+                    .FirstOrDefaultAsync(x => x.Addresses.Any(y => y.Email == customerEmail.Email));
 
                 if (recipientByEmail != null)
                     return MapRecipient(recipientByEmail);
