@@ -87,8 +87,13 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
                     }
 
                     var stock = await Stock(client, product);
-                    // Throws if no stock record came back, since Stock returns null when the list
-                    // is empty.
+                    // Stock returns null when the list is empty; such a material is logged and
+                    // skipped.
+                    if (stock == null)
+                    {
+                        _seriLogger.Error(ErrorMessages.QuantityUpdateError + ":" + reference);
+                        continue;
+                    }
                     if (Convert.ToInt32(stock.Element("quantity").Value) != quantity)
                     {
                         // The record fetched from the shop is sent back with only its quantity
