@@ -62,7 +62,17 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
             // Page size is 50; the first call returns page 1 and the total page count.
             requestRest.AddParameter("limit", 50);
             var response = await client.ExecuteAsync(requestRest, cancellationToken);
+            if (!response.IsSuccessful || string.IsNullOrEmpty(response.Content))
+            {
+                request.ProcessReporter.ReportError(ZalmeMex.Resources.ErrorMessages.RequestFailed + ".");
+                return ZalmeMex.Resources.ErrorMessages.RequestFailed + ".";
+            }
             var jsonResponse = JObject.Parse(response.Content);
+            if (jsonResponse["list"] == null)
+            {
+                request.ProcessReporter.ReportError(ZalmeMex.Resources.ErrorMessages.RequestFailed + ".");
+                return ZalmeMex.Resources.ErrorMessages.RequestFailed + ".";
+            }
             var result = new List<JObject>();
             result.AddRange(jsonResponse["list"].ToObject<List<JObject>>());
             var responses = new List<Task<IRestResponse>>();
