@@ -132,7 +132,15 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
                         // requested 50 products at a time and numbered from 1.
                         string url = $"products?limit=50&page={offset}" + "&filters={\"translations.pl_PL.active\":\"1\",\"edit_date\":{\">\":\"" + DateTime.Now.AddDays(-command.Config.MaterialDownloadDays).ToString("yyyy-MM-dd") + "\"}}";
 
-                        string result = (await client.GetAsync(url, cancellationToken)).Content.ReadAsStringAsync().Result;
+                        var response = await client.GetAsync(url, cancellationToken);
+
+                        if (!response.IsSuccessStatusCode)
+                        {
+                            await writeToLog($"{ErrorMessages.RequestFailed}: " + (int)response.StatusCode + " " + response.ReasonPhrase, null, true);
+                            return Unit.Value;
+                        }
+
+                        string result = response.Content.ReadAsStringAsync().Result;
                         dynamic obj = JsonConvert.DeserializeObject(result);
 
                         foreach (var item in obj.list)
