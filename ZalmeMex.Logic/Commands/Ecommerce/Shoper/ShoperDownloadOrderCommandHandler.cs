@@ -158,18 +158,18 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
             var item = new OrderShoper(JObject.Parse(response.Content), client);
             
             // The order's shipping_id is matched to a cached delivery-type name, and couriers from
-            // source 8 alone are searched by that name. If no delivery type matches,
-            // FirstOrDefault gives null and the access throws.
+            // source 8 alone are searched by that name. If no delivery type matches, no courier
+            // is taken.
             var couriers = await _mediator.Send(new EcommerceCourierQuery(new EcommerceCourierFilterDto
                 {
                     ExternalCourierNameFilter = shippings
                         .Where(x => x.Item1 == item.OrderInfo.Value<int>("shipping_id"))
-                        .FirstOrDefault()!.Item2,
+                        .FirstOrDefault()?.Item2,
                     Sources = new List<int> {8},
                     IncludeAllSources = false
                 }),
                 cancellationToken);
-            var courier = couriers.Items.FirstOrDefault();
+            var courier = shippings.Any(x => x.Item1 == item.OrderInfo.Value<int>("shipping_id")) ? couriers.Items.FirstOrDefault() : null;
 
             // "COURIER" in ErrorMessageDetails marks a document still waiting for its courier
             // mapping. Once a courier is found, the delivery charge replaces every earlier
@@ -272,9 +272,9 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
                             cancellationToken);
                     }
 
-                    // This step uses the courier found above. If none was found, courier is null
-                    // and this block throws.
-                    if (request.Config.CreateCourierDocument && request.ShippingDocument.Id > 0)
+                    // This step uses the courier found above. If none was found, this block is
+                    // skipped.
+                    if (request.Config.CreateCourierDocument && request.ShippingDocument.Id > 0 && courier != null)
                     {
                         var courierConfig = await _courierDocumentHelper.CourierConfig(courier.CourierType, cancellationToken);
                         var courierInput = new CourierDocumentDto
