@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading;
@@ -144,6 +145,12 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
                 }
 
                 var result = await httpClient.GetAsync($"product-images?filters={{\"product_id\":\"{logisticUnit.Material.Index}\"}}", cancellationToken);
+                if (!result.IsSuccessStatusCode && result.StatusCode != HttpStatusCode.TooManyRequests)
+                {
+                    await ReportProgress($"{string.Format(ZalmeMex.Resources.ErrorMessages.ErrorInConnectionWithThe0System_, "Shoper")}{(int)result.StatusCode} {result.ReasonPhrase}: {logisticUnit.Reference}",
+                        null, true);
+                    continue;
+                }
                 var resultJson = result.Content.ReadAsStringAsync().Result;
                 dynamic resultList = JsonConvert.DeserializeObject(resultJson);
 
