@@ -45,13 +45,15 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
             }
             catch (Exception ex)
             {
-                await request.ProcessReporter.ReportError(ErrorMessages.RequestFailed + ": " + ex.Message);
+                if (request.ProcessReporter != null)
+                    await request.ProcessReporter.ReportError(ErrorMessages.RequestFailed + ": " + ex.Message);
                 return Unit.Value;
             }
 
             if (string.IsNullOrEmpty(accessToken))
             {
-                await request.ProcessReporter.ReportError(ErrorMessages.RequestFailed + ".");
+                if (request.ProcessReporter != null)
+                    await request.ProcessReporter.ReportError(ErrorMessages.RequestFailed + ".");
                 return Unit.Value;
             }
 
@@ -84,10 +86,17 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
                     restRequestProduct.AddOrUpdateParameter("filters", "{\"stock.code\":{\"=\":" + JsonConvert.ToString(reference ?? string.Empty) + "}}");
                     var responseProduct = await shoperClient.ExecuteAsync(restRequestProduct, cancellationToken);
 
+                    if (!responseProduct.IsSuccessful || string.IsNullOrEmpty(responseProduct.Content))
+                    {
+                        if (request.ProcessReporter != null)
+                            await request.ProcessReporter.ReportError(ErrorMessages.RequestFailed + ": " + reference);
+                        continue;
+                    }
+
                     var jsonObjectProduct = JObject.Parse(responseProduct.Content);
 
                     // Every product in the list that shares the stock code gets the same quantity.
-                    foreach (JObject jsonProduct in jsonObjectProduct.Value<JArray>("list"))
+                    foreach (JObject jsonProduct in jsonObjectProduct.Value<JArray>("list") ?? new JArray())
                     {
                         var stockId = jsonProduct["stock"].Value<int>("stock_id");
 
@@ -97,7 +106,13 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
                         {
                             var restRequest = new RestRequest("/product-stocks/" + stockId, Method.PUT);
                             restRequest.AddJsonBody(new { stock = quantity });
-                            await shoperClient.ExecuteAsync(restRequest, cancellationToken);
+                            var responseStock = await shoperClient.ExecuteAsync(restRequest, cancellationToken);
+                            if (!responseStock.IsSuccessful)
+                            {
+                                if (request.ProcessReporter != null)
+                                    await request.ProcessReporter.ReportError(ErrorMessages.RequestFailed + ": " + reference);
+                                continue;
+                            }
                             // The reported quantity is rounded to a whole number, so 4.6 appears
                             // as 5.
                             request.ProcessReporter?.ReportProgress(String.Format("{0} Shoper {1}. {2}:{3}", Messages.StockUpdate, request.Config.Name, reference, Convert.ToInt32(quantity)), 0, reference);
