@@ -220,7 +220,7 @@ namespace ZalmeMex.Logic.Commands.Integrations
                                 {
                                     var reservation = new Reservation
                                     {
-                                        Quantity = documentItem.PlannedQuantity,
+                                        Quantity = quantity < (lotLogisticUnit.Quantity ?? decimal.Zero) ? quantity : (lotLogisticUnit.Quantity ?? decimal.Zero),
                                         LogisticUnit = lotLogisticUnit,
                                         ShippingDocumentPosition = shippingDocumentPosition
                                     };
