@@ -397,42 +397,40 @@ namespace ZalmeMex.Logic.Commands.Invoices
 						SingleUnitPriceBrutto = pos.GrossUnitPriceInCurrency,
 						Quantity = pos.PlannedQuantity.GetValueOrDefault()
 					}).ToList();
-				var changedRatePositionsBefore = request.CorrectionDocumentDto.Positions
-					.Where(x => x.TaxRate.Id == item.TaxRate.Id && x.TaxRateBefore != null && x.TaxRateBefore.Id != item.TaxRate.Id)
-					.Select(pos => new DocumentCountHelper.UnifiedPosition() {
-						SingleUnitPrice = pos.NetUnitPriceBeforeInCurrency,
-						SingleUnitPriceBrutto = pos.GrossUnitPriceInCurrencyBefore,
-						Quantity = pos.QuantityBefore
-					}).ToList();
 				if (changedRatePositions.Any())
 				{
 					item.NetValueInCurrency += DocumentCountHelper.CountNettoDocumentSum(changedRatePositions, request.CorrectionDocumentDto.DocumentSumCalculationType, request.CorrectionDocumentDto.PositionAmountCalculationType, item.TaxRate.Value);
 					item.GrossValueInCurrency += DocumentCountHelper.CountGrossDocumentSum(changedRatePositions, request.CorrectionDocumentDto.DocumentSumCalculationType, request.CorrectionDocumentDto.PositionAmountCalculationType, item.TaxRate.Value);
 					item.TaxValueInCurrency += DocumentCountHelper.CountTaxValueDocumentSum(changedRatePositions, request.CorrectionDocumentDto.DocumentSumCalculationType, request.CorrectionDocumentDto.PositionAmountCalculationType, item.TaxRate.Value);
 				}
-				// The earlier rate is taken from the first position that moved to this rate. The
-				// before amounts of all positions moving to this rate are taken off that one
-				// rate's row.
-				ZalmeMex.ServiceInterfaces.Common.TaxRateDto taxRateBefore = request.CorrectionDocumentDto.Positions
+				// Positions that moved to this rate are grouped by their earlier rate. Each
+				// group's before amounts are taken off its own earlier rate's row.
+				foreach (ZalmeMex.ServiceInterfaces.Common.TaxRateDto taxRateBefore in request.CorrectionDocumentDto.Positions
 					.Where(x => x.TaxRate.Id == item.TaxRate.Id && x.TaxRateBefore != null && x.TaxRateBefore.Id != item.TaxRate.Id)
-					.ToList().FirstOrDefault()?.TaxRateBefore;
-				if (taxRateBefore != null)
+					.GroupBy(x => x.TaxRateBefore.Id).Select(g => g.First().TaxRateBefore).ToList())
 				{
+					var positionsBeforeForRate = request.CorrectionDocumentDto.Positions
+						.Where(x => x.TaxRate.Id == item.TaxRate.Id && x.TaxRateBefore != null && x.TaxRateBefore.Id == taxRateBefore.Id)
+						.Select(pos => new DocumentCountHelper.UnifiedPosition() {
+							SingleUnitPrice = pos.NetUnitPriceBeforeInCurrency,
+							SingleUnitPriceBrutto = pos.GrossUnitPriceInCurrencyBefore,
+							Quantity = pos.QuantityBefore
+						}).ToList();
 					// This row exists when the earlier rate was found in the lookup, because
 					// allTaxRates includes every earlier rate as well as the current ones.
-					taxRates.FirstOrDefault(x => x.TaxRate.Id == taxRateBefore.Id).NetValueInCurrency -= DocumentCountHelper.CountNettoDocumentSum(changedRatePositionsBefore, request.CorrectionDocumentDto.DocumentSumCalculationType, request.CorrectionDocumentDto.PositionAmountCalculationType, taxRateBefore.Value);
-					taxRates.FirstOrDefault(x => x.TaxRate.Id == taxRateBefore.Id).GrossValueInCurrency -= DocumentCountHelper.CountGrossDocumentSum(changedRatePositionsBefore, request.CorrectionDocumentDto.DocumentSumCalculationType, request.CorrectionDocumentDto.PositionAmountCalculationType, taxRateBefore.Value);
-					taxRates.FirstOrDefault(x => x.TaxRate.Id == taxRateBefore.Id).TaxValueInCurrency -= DocumentCountHelper.CountTaxValueDocumentSum(changedRatePositionsBefore, request.CorrectionDocumentDto.DocumentSumCalculationType, request.CorrectionDocumentDto.PositionAmountCalculationType, taxRateBefore.Value);
+					taxRates.FirstOrDefault(x => x.TaxRate.Id == taxRateBefore.Id).NetValueInCurrency -= DocumentCountHelper.CountNettoDocumentSum(positionsBeforeForRate, request.CorrectionDocumentDto.DocumentSumCalculationType, request.CorrectionDocumentDto.PositionAmountCalculationType, taxRateBefore.Value);
+					taxRates.FirstOrDefault(x => x.TaxRate.Id == taxRateBefore.Id).GrossValueInCurrency -= DocumentCountHelper.CountGrossDocumentSum(positionsBeforeForRate, request.CorrectionDocumentDto.DocumentSumCalculationType, request.CorrectionDocumentDto.PositionAmountCalculationType, taxRateBefore.Value);
+					taxRates.FirstOrDefault(x => x.TaxRate.Id == taxRateBefore.Id).TaxValueInCurrency -= DocumentCountHelper.CountTaxValueDocumentSum(positionsBeforeForRate, request.CorrectionDocumentDto.DocumentSumCalculationType, request.CorrectionDocumentDto.PositionAmountCalculationType, taxRateBefore.Value);
 				}
-				// Amounts in the base currency are derived once per row, after all additions and
-				// subtractions, by multiplying by the exchange rate. For example, net 100 at a
-				// rate of 4.5 gives 450.
-				item.TaxValue = item.TaxValueInCurrency * request.CorrectionDocumentDto.CurrencyExchangeRate;
-				item.GrossValue = item.GrossValueInCurrency * request.CorrectionDocumentDto.CurrencyExchangeRate;
-				item.NetValue = item.NetValueInCurrency * request.CorrectionDocumentDto.CurrencyExchangeRate;
 			}
 			foreach (var invoiceTaxRate in taxRates)
 			{
+				// Amounts in the base currency are derived once per row, after all additions and
+				// subtractions, by multiplying by the exchange rate. For example, net 100 at a
+				// rate of 4.5 gives 450.
+				invoiceTaxRate.TaxValue = invoiceTaxRate.TaxValueInCurrency * request.CorrectionDocumentDto.CurrencyExchangeRate;
+				invoiceTaxRate.GrossValue = invoiceTaxRate.GrossValueInCurrency * request.CorrectionDocumentDto.CurrencyExchangeRate;
+				invoiceTaxRate.NetValue = invoiceTaxRate.NetValueInCurrency * request.CorrectionDocumentDto.CurrencyExchangeRate;
 				await _invoiceTaxRateRepository.SaveAsync(invoiceTaxRate, cancellationToken);
 			}
 			return taxRates;
