@@ -194,6 +194,8 @@ namespace ZalmeMex.Logic.Commands.Invoices
                         correctionDocument.TaxValueInCurrency = correctionDocument.TaxValueInCurrency + taxRate.TaxValueInCurrency;
                     }
 
+                    correctionDocument.AmountPaid = request.CorrectionDocumentDto.AmountPaid;
+
                     // This must run after the net and tax totals are summed, since it converts
                     // those totals with the exchange rate.
                     correctionDocument = UpdateSum(correctionDocument);
@@ -275,9 +277,9 @@ namespace ZalmeMex.Logic.Commands.Invoices
                 var correctionInvoiceTaxRate = new InvoiceTaxRate
                 {
                     TaxRate = proformaTaxRate.TaxRate,
-                    GrossValueInCurrency = proformaTaxRate.GrossValueInCurrency - (invoiceTaxRatesFromPreviousInvoices.Any() ? invoiceTaxRatesFromPreviousInvoices.FirstOrDefault(x => x.TaxRate.Id == proformaTaxRate.TaxRate.Id).GrossValueInCurrency : decimal.Zero),
-                    NetValueInCurrency = proformaTaxRate.NetValueInCurrency - (invoiceTaxRatesFromPreviousInvoices.Any() ? invoiceTaxRatesFromPreviousInvoices.FirstOrDefault(x => x.TaxRate.Id == proformaTaxRate.TaxRate.Id).NetValueInCurrency : decimal.Zero),
-                    TaxValueInCurrency = proformaTaxRate.TaxValueInCurrency - (invoiceTaxRatesFromPreviousInvoices.Any() ? invoiceTaxRatesFromPreviousInvoices.FirstOrDefault(x => x.TaxRate.Id == proformaTaxRate.TaxRate.Id).TaxValueInCurrency : decimal.Zero),
+                    GrossValueInCurrency = proformaTaxRate.GrossValueInCurrency - (invoiceTaxRatesFromPreviousInvoices.Any() ? invoiceTaxRatesFromPreviousInvoices.FirstOrDefault(x => x.TaxRate.Id == proformaTaxRate.TaxRate.Id)?.GrossValueInCurrency ?? decimal.Zero : decimal.Zero),
+                    NetValueInCurrency = proformaTaxRate.NetValueInCurrency - (invoiceTaxRatesFromPreviousInvoices.Any() ? invoiceTaxRatesFromPreviousInvoices.FirstOrDefault(x => x.TaxRate.Id == proformaTaxRate.TaxRate.Id)?.NetValueInCurrency ?? decimal.Zero : decimal.Zero),
+                    TaxValueInCurrency = proformaTaxRate.TaxValueInCurrency - (invoiceTaxRatesFromPreviousInvoices.Any() ? invoiceTaxRatesFromPreviousInvoices.FirstOrDefault(x => x.TaxRate.Id == proformaTaxRate.TaxRate.Id)?.TaxValueInCurrency ?? decimal.Zero : decimal.Zero),
                 };
 
                 invoiceTaxRates.Add(correctionInvoiceTaxRate);
