@@ -60,7 +60,9 @@ namespace ZalmeMex.Logic.Commands.Mail
                 // before anything is sent.
                 string value = (await _dbSettingRepository.FindByNameAsync(DbSettingEnum.MailServerPort)).Value;
                 int port = 587;
-                int.TryParse(value, out port);
+                if (!int.TryParse(value, out var parsedPort))
+                    parsedPort = 587;
+                port = parsedPort;
                 // bool.Parse accepts only "true" or "false", in any case. Any other stored value
                 // throws.
                 var enableSsl = bool.Parse((await _dbSettingRepository.FindByNameAsync(DbSettingEnum.MailServerSsl)).Value);
