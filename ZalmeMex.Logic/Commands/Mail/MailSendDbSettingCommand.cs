@@ -57,7 +57,8 @@ namespace ZalmeMex.Logic.Commands.Mail
             {
                 string value = (await _dbSettingRepository.FindByNameAsync(DbSettingEnum.MailServerPort)).Value;
                 int port = 587;
-                int.TryParse(value, out port);
+                if (!int.TryParse(value, out port))
+                    port = 587;
                 // The SSL setting must be stored as "true" or "false". Otherwise parsing throws
                 // and no mail is sent.
                 var enableSsl = bool.Parse((await _dbSettingRepository.FindByNameAsync(DbSettingEnum.MailServerSsl)).Value);
