@@ -104,11 +104,10 @@ namespace ZalmeMex.Logic.Commands.Mail
                 };
 
                 // OrderQuantity is set only when stock is below the minimum, e.g. minimum 10 and
-                // stock 4 give 6. A null stock makes the difference null, so no order quantity is
-                // set.
-                if (material.MinQuantity != null && material.MinQuantity - material.QuantityInWarehouse > default(decimal))
+                // stock 4 give 6. A null stock counts as zero, so the whole minimum is ordered.
+                if (material.MinQuantity != null && material.MinQuantity - item.Quantity > default(decimal))
                 {
-                    item.OrderQuantity = material.MinQuantity - material.QuantityInWarehouse;
+                    item.OrderQuantity = material.MinQuantity - item.Quantity;
                 }
 
                 // SurplusQuantity is set only when stock exceeds the maximum, e.g. stock 15 and
