@@ -58,6 +58,7 @@ namespace ZalmeMex.Logic.Commands.MaterialPrices
                 // DTO, so each of these references and its Id must be filled in, even when it has
                 // not changed. LoadAsync is used to set references by Id without querying their
                 // rows.
+                var oldMaterialId = model.Material.Id;
                 model.Material = await _materialRepository.LoadAsync(request.MaterialPriceDto.Material.Id, cancellationToken);
                 model.Currency = await _currencyRepository.LoadAsync(request.MaterialPriceDto.Currency.Id, cancellationToken);
                 model.TaxRate = await _taxRateRepository.LoadAsync(request.MaterialPriceDto.TaxRate.Id, cancellationToken);
@@ -68,8 +69,10 @@ namespace ZalmeMex.Logic.Commands.MaterialPrices
                 worker.Complete();
 
                 // The material taken from the model is the new one from the DTO. If the price was
-                // moved to another material, only that material is scheduled here.
+                // moved to another material, the previous material is scheduled as well.
                 await _recipientEffectiveMaterialPriceHelper.AddEventDelay(0, model.Material.Id);
+                if (!Equals(oldMaterialId, model.Material.Id))
+                    await _recipientEffectiveMaterialPriceHelper.AddEventDelay(0, oldMaterialId);
             }
             return Unit.Value;
         }
