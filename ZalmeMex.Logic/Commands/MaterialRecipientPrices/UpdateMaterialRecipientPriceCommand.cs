@@ -86,6 +86,7 @@ namespace ZalmeMex.Logic.Commands.MaterialRecipientPrices
             using (var worker = _factory.Create())
             {
                 var model = await _materialRecipientPriceRepository.GetAsync(request.Id, cancellationToken);
+                var previousRecipientId = model.Recipient.Id;
                 // Mapping precedes relinking, so the four loaded references override whatever the
                 // mapper set.
                 MaterialRecipientPriceMapper.MapToDomain(request.MaterialRecipientPriceDto, model);
@@ -105,8 +106,10 @@ namespace ZalmeMex.Logic.Commands.MaterialRecipientPrices
                 await _materialRecipientPriceRepository.SaveAsync(model, cancellationToken);
                 
                 // Scheduling uses the recipient just assigned from the DTO. If the update moves
-                // the price to another recipient, only the new one is scheduled here.
+                // the price to another recipient, the previous one is scheduled as well.
                 await _recipientEffectiveMaterialPriceHelper.AddEventDelay(model.Recipient.Id, 0L);
+                if (previousRecipientId != model.Recipient.Id)
+                    await _recipientEffectiveMaterialPriceHelper.AddEventDelay(previousRecipientId, 0L);
                 // Complete follows scheduling, as in the delete handler, and unlike create.
                 worker.Complete();
             }
