@@ -55,6 +55,7 @@ namespace ZalmeMex.Logic.Commands.MaterialSupplierReferences
                 {
                     // The record is found by the command's Id, not by any Id inside the DTO.
                     var model = await _materialSupplierReferenceRepository.GetAsync(request.Id, cancellationToken);
+                    var previousMaterialId = model.Material.Id;
                     MaterialSupplierReferenceMapper.MapToDomain(request.MaterialSupplierReferenceDto, model);
                     // Material and supplier are reassigned from the DTO, so an update can move the
                     // code to another material or supplier.
@@ -64,9 +65,11 @@ namespace ZalmeMex.Logic.Commands.MaterialSupplierReferences
                     // UpdateAsync.
                     await _materialSupplierReferenceRepository.SaveAsync(model, cancellationToken);
                     worker.Complete();
-                    // The event names the material from the DTO, which after a move is the new
-                    // material only.
+                    // The event names the material from the DTO; after a move the previous
+                    // material gets its own event as well.
                     scope.AppendEvents(streamId: Guid.NewGuid(), events: new MaterialSupplierReferencesChangedEvent(request.MaterialSupplierReferenceDto.Material.Id));            
+                    if (previousMaterialId != request.MaterialSupplierReferenceDto.Material.Id)
+                        scope.AppendEvents(streamId: Guid.NewGuid(), events: new MaterialSupplierReferencesChangedEvent(previousMaterialId));
                 }
                 await scope.Submit(cancellationToken);
             }
