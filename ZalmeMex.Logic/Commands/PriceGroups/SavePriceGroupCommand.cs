@@ -54,8 +54,7 @@ namespace ZalmeMex.Logic.Commands.PriceGroups
           var model = new PriceGroup();
           PriceGroupMapper.MapToDomain(request.PriceGroupDto, model);
 
-          // References must be unique, but this is checked only on create. An update can change
-          // the reference without this check.
+          // References must be unique.
           if ((await _priceGroupRepository.FindByReferenceAsync(model.Reference)) != null)
           {
             throw new WmsException(string.Format(ErrorMessages.GroupWithReference0AlreadyExist, model.Reference));
@@ -78,6 +77,13 @@ namespace ZalmeMex.Logic.Commands.PriceGroups
           if (model == null)
           {
             throw new WmsException(string.Format(ErrorMessages.PriceGroupWithId0DoesNotExist, request.Id));
+          }
+
+          // Checked before mapping, since the query flushes the loaded group with its new reference.
+          var existing = await _priceGroupRepository.FindByReferenceAsync(request.PriceGroupDto.Reference);
+          if (existing != null && existing.Id != model.Id)
+          {
+            throw new WmsException(string.Format(ErrorMessages.GroupWithReference0AlreadyExist, request.PriceGroupDto.Reference));
           }
           PriceGroupMapper.MapToDomain(request.PriceGroupDto, model);
 
