@@ -37,6 +37,8 @@ namespace ZalmeMex.Logic.Commands.PrintSpooler
     /// </summary>
     public class PrintSpoolerAddDocumentCommandHandler : IRequestHandler<PrintSpoolerAddDocumentCommand, string>
     {
+        private static readonly object SpoolerLock = new object();
+
         private readonly IWmsCache _cache;
 
         public PrintSpoolerAddDocumentCommandHandler(IWmsCache cache)
@@ -46,27 +48,30 @@ namespace ZalmeMex.Logic.Commands.PrintSpooler
 
         public Task<string> Handle(PrintSpoolerAddDocumentCommand request, CancellationToken cancellationToken)
         {
-            // A missing cache entry starts an empty queue.
-            var cachedDocs = _cache.Get<List<PrintSpoolerItem>>(ApplicationInfo.CachePrintSpooler) ?? new List<PrintSpoolerItem>();
-
-            // Removes items created more than 20 minutes ago. The cached list is rewritten as a
-            // whole, so concurrent adds can overwrite each other.
-            cachedDocs = cachedDocs.Where(x => x.Create > DateTimeOffset.UtcNow.AddMinutes(-20)).ToList();
-
-            var doc = new PrintSpoolerItem
+            lock (SpoolerLock)
             {
-                Base64 = request.Document.Base64,
-                Extension = request.Document.Extension,
-                Printer = request.Document.PrinterId
-            };
+                // A missing cache entry starts an empty queue.
+                var cachedDocs = _cache.Get<List<PrintSpoolerItem>>(ApplicationInfo.CachePrintSpooler) ?? new List<PrintSpoolerItem>();
 
-            cachedDocs.Add(doc);
+                // Removes items created more than 20 minutes ago. The cached list is rewritten as a
+                // whole, so adds are serialized by the lock.
+                cachedDocs = cachedDocs.Where(x => x.Create > DateTimeOffset.UtcNow.AddMinutes(-20)).ToList();
 
-            // The 20-minute cache lifetime matches the pruning window above, so the list and its
-            // items expire together.
-            _cache.Create(ApplicationInfo.CachePrintSpooler, cachedDocs, TimeSpan.FromMinutes(20), TimeSpan.FromMinutes(20), true);
+                var doc = new PrintSpoolerItem
+                {
+                    Base64 = request.Document.Base64,
+                    Extension = request.Document.Extension,
+                    Printer = request.Document.PrinterId
+                };
 
-            return Task.FromResult(doc.Guid);
+                cachedDocs.Add(doc);
+
+                // The 20-minute cache lifetime matches the pruning window above, so the list and its
+                // items expire together.
+                _cache.Create(ApplicationInfo.CachePrintSpooler, cachedDocs, TimeSpan.FromMinutes(20), TimeSpan.FromMinutes(20), true);
+
+                return Task.FromResult(doc.Guid);
+            }
         }
     }
 }
