@@ -42,6 +42,10 @@ namespace ZalmeMex.Logic.Commands.Productions
                 if (machinePositionItem.StartTime == null)
                     throw new WmsException(ErrorMessages.WorkInThisPositionHasNotBeenStarted);
 
+                // An item that has already been ended keeps its recorded totals.
+                if (machinePositionItem.EndTime != null)
+                    return Unit.Value;
+
                 machinePositionItem.Quantity = request.Quantity;
 
                 // A null total is treated as zero so the addition below does not yield null and
