@@ -269,6 +269,8 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
                                     viewBag1.AddValue("PositionIndex", itemProcessedNumber);
                                     viewBag1.AddValue("PositionMax", template.MultiPageFirstListItemsMaxCount);
                                     viewBag1.AddValue("Page", currentPageNumber);
+                                    viewBag1.AddValue("FirstName", firstName);
+                                    viewBag1.AddValue("LastName", lastName);
                                     viewBag1.AddValue("PageCount", countOfSlides);
                                     page.Add(_razorEngineService.RunCompile(template.MultiPageFirstTemplate, hash + "_M1", o.GetType(), o, viewBag1));
                                     multiPageCounter = 1;
@@ -280,6 +282,8 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
                                     viewBag2.AddValue("PositionIndex", itemProcessedNumber);
                                     viewBag2.AddValue("PositionMax", template.MultiPageNextListItemsMaxCount);
                                     viewBag2.AddValue("Page", currentPageNumber);
+                                    viewBag2.AddValue("FirstName", firstName);
+                                    viewBag2.AddValue("LastName", lastName);
                                     viewBag2.AddValue("PageCount", countOfSlides);
                                     page.Add(_razorEngineService.RunCompile(template.MultiPageNextTemplate, hash + "_M2", o.GetType(), o, viewBag2));
                                     itemProcessedNumber += template.MultiPageNextListItemsMaxCount;
@@ -290,6 +294,8 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
                                     viewBag3.AddValue("PositionIndex", itemProcessedNumber);
                                     viewBag3.AddValue("PositionMax", template.MultiPageLastListItemsMaxCount);
                                     viewBag3.AddValue("Page", currentPageNumber);
+                                    viewBag3.AddValue("FirstName", firstName);
+                                    viewBag3.AddValue("LastName", lastName);
                                     viewBag3.AddValue("PageCount", countOfSlides);
                                     page.Add(_razorEngineService.RunCompile(template.MultiPageLastTemplate, hash + "_M3", o.GetType(), o, viewBag3));
                                     itemProcessedNumber += template.MultiPageLastListItemsMaxCount;
