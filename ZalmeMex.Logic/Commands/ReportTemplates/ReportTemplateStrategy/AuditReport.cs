@@ -47,7 +47,7 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates.ReportTemplateStrategy
                 
                 var inAuditDocumentsDtoItems = await _mediator.Send( new AuditInPositionItemsOfDocumentQuery(document.Id), cancellationToken);
                 // Grupowane po mat wejsciowym    
-                var groupBy = inAuditDocumentsDtoItems.GroupBy(x => x.MaterialReference).Select(g => g.First()).ToList();
+                var groupBy = inAuditDocumentsDtoItems.GroupBy(x => x.MaterialReference).Select(g => g.First().Clone()).ToList();
                 foreach (var posIn in groupBy)
                 {
                     // Each sum also includes the representative's own value, because it is read
@@ -58,7 +58,7 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates.ReportTemplateStrategy
                 }
                 
                 var outAuditDocumentsDtoItems = await _mediator.Send(new AuditOutPositionItemsOfDocumentQuery(document.Id), cancellationToken);
-                var outGroup= outAuditDocumentsDtoItems.GroupBy(x => x.MaterialReference).Select(g => g.First()).ToList();
+                var outGroup= outAuditDocumentsDtoItems.GroupBy(x => x.MaterialReference).Select(g => g.First().Clone()).ToList();
                 foreach (var posOut in outGroup)
                 {
                     posOut.Quantity = outAuditDocumentsDtoItems.Where(x=>x.MaterialReference == posOut.MaterialReference).Sum(x => x.Quantity);
