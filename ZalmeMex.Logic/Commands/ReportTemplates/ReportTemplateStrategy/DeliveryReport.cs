@@ -77,7 +77,7 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates.ReportTemplateStrategy
             var supplierReferencesFilter = new MaterialSupplierReferenceFilterDto
             {
                IncludeAllSuppliers = false, 
-               Suppliers = new List<long>() {item.Supplier.Id },
+               Suppliers = item.Supplier != null ? new List<long>() {item.Supplier.Id } : new List<long>(),
                IncludeAllMaterials = false,
                Materials = item.Positions?.Select(x => x.Material.Id).Distinct().ToList()
             };
