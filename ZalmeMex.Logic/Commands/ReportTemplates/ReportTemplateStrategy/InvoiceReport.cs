@@ -118,9 +118,9 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates.ReportTemplateStrategy
 
                 if (item.Positions.Any(x => x.DiscountPercent > 0))
                 {
-                    // Only discounted positions count toward this sum. For example, a net value of
+                    // All positions count toward this sum. For example, a net value of
                     // 900 against 1000 before discount gives a NetDiscount of -100.
-                    var baseSum = item.Positions.Where(x => x.DiscountPercent > 0).Sum(position => position.Quantity * position.NetUnitPriceBeforeDiscountInCurrency);
+                    var baseSum = item.Positions.Sum(position => position.Quantity * position.NetUnitPriceBeforeDiscountInCurrency);
                     item.NetDiscount = item.NetValueInCurrency.Value - baseSum;
                 }
             }
