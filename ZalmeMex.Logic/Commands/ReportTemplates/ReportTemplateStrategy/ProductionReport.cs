@@ -61,10 +61,12 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates.ReportTemplateStrategy
                         var documentDto = ProductionDocumentMapper.MapToDto(document, filter);
                         documentDto.Site = site;
                         var positionList = await _productionDocumentPositionRepository.FindPositionsOfDocumentAsync(document, cancellationToken);
+                        var documentPositions = new List<ProductionDocumentPositionDto>();
                         foreach (var position in positionList)
                         {
-                            documentDto.Positions = await GetPositions(position, reportTemplate.ReportDataType == Common.Enums.Reports.ReportDataType.ProductionPlansReport);
+                            documentPositions.AddRange(await GetPositions(position, reportTemplate.ReportDataType == Common.Enums.Reports.ReportDataType.ProductionPlansReport));
                         }
+                        documentDto.Positions = documentPositions;
 
                         // When the mapped recipient has no address, the recipient is loaded again
                         // with FetchAddress set, so the report can print the address.
@@ -106,12 +108,9 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates.ReportTemplateStrategy
 
                         var positionMachines = new List<ProductionPositionMachineDto>();
 
-                        foreach (var doc in prodPos)
-                        {
-                            positionMachines = await worker.Session.Query<DataModel.Production.ProductionPositionMachine>()
-                                .Where(x => x.ProductionDocumentPosition == guidePosition)
-                                .Select(x => ProductionPositionMachineMapper.MapToDto(x)).ToListAsync(cancellationToken);
-                        }
+                        positionMachines = await worker.Session.Query<DataModel.Production.ProductionPositionMachine>()
+                            .Where(x => x.ProductionDocumentPosition == guidePosition)
+                            .Select(x => ProductionPositionMachineMapper.MapToDto(x)).ToListAsync(cancellationToken);
 
                         var productionPositionMachineIdList = positionMachines.Select(x => x.Id).ToList();
 
