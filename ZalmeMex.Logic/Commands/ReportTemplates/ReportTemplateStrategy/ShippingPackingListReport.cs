@@ -143,6 +143,11 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates.ReportTemplateStrategy
                         // this page, then slices of 15 and 0 remaining; the rows on later pages
                         // start from i = 0.
                         var i = packinglistToAdd.Packages.Where(x => x.Page == page).Sum(x => x.Items.Count());
+                        if (i > 14)
+                        {
+                            page++;
+                            i = 0;
+                        }
                         while (diff.Any())
                         {
                             package1 = new ShippingPackageDto {Items = new List<ShippingPositionItemDto>()};
@@ -274,10 +279,12 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates.ReportTemplateStrategy
                     .ToList();
                 // The material table continues on the page where the package rows end, filling
                 // only the rows still free on it. For example, 32 package rows leave 32 % 15 = 2
-                // used rows, so 13 material rows fit there. The page value is taken as it stands
-                // after the package loop.
+                // used rows, so 13 material rows fit there. If the package rows fill the current
+                // page exactly, the material table starts on the next page.
                 var positionNoSum =
                     packinglistToAdd.Packages.Select(x => x.Items?.Count()).Sum() % 15;
+                if (positionNoSum == 0 && packinglistToAdd.Packages.Any(x => x.Page == page))
+                    page++;
                 var positionNo = 1;
                 while (findSplit.Any())
                 {
