@@ -78,7 +78,7 @@ namespace ZalmeMex.Logic.Commands.Shipping.Orders
                         order.DocumentStatus = DocumentStatus.Open;
                         await _shippingDocumentRepository.UpdateAsync(order, cancellationToken);
                     }
-                    else
+                    else if (order.ShippingDocuments != null)
                     {
                         // Rules are tried in order: a finished child marked to close its parent
                         // wins; then no unhandled materials plus any finished child; then all
