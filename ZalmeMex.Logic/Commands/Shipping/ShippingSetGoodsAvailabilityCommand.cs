@@ -75,6 +75,7 @@ namespace ZalmeMex.Logic.Commands.Shipping
                     request.Parameters.SubtractReservations = false;
 
                     var logisticUnitsOnStock = await _logisticUnitHelper.GetShippingAdvisedUnits(request.Parameters);
+                    request.Parameters.SubtractReservations = subtractReservations;
                     var quantityToShip = positionMaterialGroup.Sum(x => x.PlannedQuantity.GetValueOrDefault());
                     var onStock = logisticUnitsOnStock.Sum(x => x.Quantity).GetValueOrDefault();
                     var positionIds = new System.Collections.Generic.List<long>();
