@@ -162,10 +162,9 @@ namespace ZalmeMex.Logic.Commands.Shipping
                             throw new WmsException(ZalmeMex.Resources.ErrorMessages.Material__0__is_removed_or_inactive, position.Material.Reference);
                         }
                 
-                        // Positions whose id no longer appears in the request are deleted. This
-                        // step dereferences the request's position list without a null check,
-                        // unlike the loop below.
-                        if (request.ShippingDocumentDto.Positions.All(x => x.Id != position.Id))
+                        // Positions whose id no longer appears in the request are deleted. A
+                        // missing position list counts as zero positions, so all are deleted.
+                        if (request.ShippingDocumentDto.Positions?.All(x => x.Id != position.Id) ?? true)
                         {
                             await _shippingDocumentPositionRepository.DeleteAsync(position, cancellationToken);
                         }
@@ -189,10 +188,10 @@ namespace ZalmeMex.Logic.Commands.Shipping
 
                     // Connected services follow the same rule as positions: an entry that is
                     // missing from the request is deleted, and a matched entry is updated in
-                    // place.
+                    // place. A missing list leaves the stored services as they are.
                     foreach (ShippingDocumentConnectedService connectedService in document.ConnectedServices)
                     {
-                        if (request.ShippingDocumentDto.ConnectedServices.All(x => x.Id != connectedService.Id))
+                        if (request.ShippingDocumentDto.ConnectedServices?.All(x => x.Id != connectedService.Id) ?? false)
                         {
                             await _shippingDocumentConnectedServiceRepository.DeleteAsync(connectedService, cancellationToken);
                         }
