@@ -82,9 +82,9 @@ namespace ZalmeMex.Logic.Commands.Site
                 await command.Connection.OpenAsync(cancellationToken);
                 await command.ExecuteScalarAsync(cancellationToken);
 
-                // The pattern also matches other catalogs whose names start with this one, so
-                // their files count toward the limit and can be deleted too.
-                var files = dir.GetFiles(companyName + "*.bak").ToList();
+                // Only files named after this catalog plus an underscore and Unix seconds are
+                // counted, so other catalogs whose names start with this one are left alone.
+                var files = dir.GetFiles(companyName + "_*.bak").Where(x => Regex.IsMatch(x.Name, "^" + Regex.Escape(companyName) + @"_[0-9]+\.bak$", RegexOptions.IgnoreCase)).ToList();
                 if (files.Count > backupCount)
                 {
                     // Newest files by creation time are kept; everything after the first
