@@ -38,12 +38,12 @@ namespace ZalmeMex.Logic.Commands.Sql
             restRequest.AddParameter("lang", request.Language);
             var apiResultList = await client.ExecuteAsync<List<DatabaseQueryDto>>(restRequest, cancellationToken);
 
-            // A failed or empty response leaves Data null; an empty list lets the loops run
-            // without a null check, but it also means every local predefined query is then deleted
-            // below.
+            // A failed or empty response leaves Data null; local queries are then left untouched
+            // rather than treated as no longer listed.
             if (apiResultList.Data == null)
             {
-                apiResultList.Data = new List<DatabaseQueryDto>();
+                request.ProgressChannel.OnCompleted();
+                return Unit.Value;
             }
 
             using (var worker = _factory.Create(false, true))
