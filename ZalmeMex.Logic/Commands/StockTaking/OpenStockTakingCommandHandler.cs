@@ -77,16 +77,12 @@ namespace ZalmeMex.Logic.Commands.StockTaking
             List<Material>? materials = null;
             if (!request.Parameters.AllMaterials)
             {
-                var materialsAsync = new List<Task<Material>>();
+                materials = new List<Material>();
                 foreach (var materialId in request.Parameters.MaterialsId)
                 {
-                    materialsAsync.Add(_materialRepository.LoadAsync(materialId, cancellationToken));
+                    // Loads run one after another because they share the single unit of work.
+                    materials.Add(await _materialRepository.LoadAsync(materialId, cancellationToken));
                 }
-
-                // Only the first load is awaited here; reading Result on the rest blocks until
-                // each finishes, and a failed load surfaces as an AggregateException.
-                await Task.WhenAny(materialsAsync.ToArray());
-                materials = materialsAsync.Select(x => x.Result).ToList();
             }
 
             var places = new List<Place>();
