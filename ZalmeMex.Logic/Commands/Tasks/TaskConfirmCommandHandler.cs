@@ -35,6 +35,10 @@ namespace ZalmeMex.Logic.Commands.Tasks
             using (var worker = _factory.Create())
             {
                 var task = worker.Session.Get<DataModel.Tasks.Task>(request.Id);
+                if (task != null && (task.TaskStatus == TaskStatus.Completed || task.TaskStatus == TaskStatus.Rejected))
+                {
+                    return Unit.Value;
+                }
                 task.TaskStatus = TaskStatus.Completed;
                 task.Comment = request.Data.Comment;
                 task.CompletionDate = System.DateTime.Now;
