@@ -97,10 +97,13 @@ namespace ZalmeMex.Logic.Commands.Tasks
                         }
 
                         if (task.Parameters != null)
-                            foreach (var parameter in task.Parameters)
+                            foreach (var parameter in task.Parameters.ToList())
                             {
                                 if (!paramUpgrade.Contains(parameter.Id))
+                                {
                                     await worker.Session.DeleteAsync(parameter, cancellationToken);
+                                    task.Parameters.Remove(parameter);
+                                }
                             }
                     }
                 }
@@ -110,6 +113,7 @@ namespace ZalmeMex.Logic.Commands.Tasks
                     {
                         await _taskParameterRepository.DeleteAsync(parameter, cancellationToken);
                     }
+                    task.Parameters.Clear();
                 }
 
                 // Validation runs after mapping and after deletes are queued; a failure throws
