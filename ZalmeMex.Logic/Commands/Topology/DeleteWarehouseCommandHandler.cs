@@ -42,8 +42,9 @@ namespace ZalmeMex.Logic.Commands.Topology
             using (var worker = _factory.Create())
             {
                 var warehouse = await _warehouseRepository.GetAsync(request.Id, cancellationToken);
-                // Sectors are rebuilt from the place query below, so only sectors that own at
-                // least one place of this warehouse get marked removed.
+                // Sectors are rebuilt from the place query below; sectors that own no place of
+                // this warehouse are added back afterwards so they get marked removed as well.
+                var loadedSectors = warehouse.Sectors?.ToList() ?? new List<Sector>();
                 warehouse.Sectors = new List<Sector>();
                 // IncludeRemoved pulls places already removed as well, so every place of the
                 // warehouse is counted and rewritten.
@@ -69,6 +70,11 @@ namespace ZalmeMex.Logic.Commands.Topology
                         newSector.Places.Add(place);
                     }
                     warehouse.Sectors.Add(newSector);
+                }
+                foreach (var emptySector in loadedSectors.Where(x => !warehouse.Sectors.Contains(x)))
+                {
+                    emptySector.Places = new List<Place>();
+                    warehouse.Sectors.Add(emptySector);
                 }
                 var i = 0;
                 foreach (var sector in warehouse.Sectors)
