@@ -46,9 +46,9 @@ namespace ZalmeMex.Logic.Commands.Topology
         {
             using (var worker = _factory.Create())
             {
-                // The warehouse is looked up by reference with no null check, so a new or updated
-                // sector may end up with a null warehouse.
-                var warehouse = await _warehouseRepository.FindByReferenceAsync(request.PlaceDto.WarehouseReference, cancellationToken);
+                // The warehouse is looked up by reference and must exist before a sector is
+                // created or updated.
+                var warehouse = await _warehouseRepository.FindByReferenceOrFailAsync(request.PlaceDto.WarehouseReference, cancellationToken);
                 var sector = await _sectorRepository.FindByReferenceAsync(request.PlaceDto.SectorReference, cancellationToken);
                 // An unknown sector reference creates a sector that uses the reference as its name
                 // as well.
