@@ -47,14 +47,14 @@ namespace ZalmeMex.Logic.Commands.Users.Settings {
 
                     await worker.Session.UpdateAsync(userDocumentType);
 
-                    // Unlike the other settings this list is diffed, not replaced: rows whose id
-                    // is missing from the DTO list are deleted.
+                    // Unlike the other settings this list is diffed, not replaced: rows whose document
+                    // number id is missing from the DTO list are deleted.
                     var visibleDocumentNumbers = await worker.Session.Query<UserDocumentTypeVisibleDocumentNumber>().Where(x => x.UserDocumentType == userDocumentType).ToListAsync();
 
                     foreach (var visibleDocumentNumber in visibleDocumentNumbers) {
-                        // The comparison is between the link row's id and the DTO ids, while the
-                        // insert loop below treats the DTO ids as DocumentNumber ids.
-                        if (userDocumentTypeDto.VisibleDocumentNumbers.All(x => x.Id != visibleDocumentNumber.Id)) {
+                        // The comparison is between the linked DocumentNumber id and the DTO ids, as
+                        // in the insert loop below.
+                        if (userDocumentTypeDto.VisibleDocumentNumbers.All(x => x.Id != visibleDocumentNumber.DocumentNumber.Id)) {
                             await worker.Session.DeleteAsync(visibleDocumentNumber);
                         }
                     }
