@@ -126,7 +126,7 @@ namespace ZalmeMex.Logic.Commands.Users
                     throw new WmsException(ErrorMessages.InvalidCode);
                 }
 
-                if (!user.Login.StartsWith(val))
+                if (user.Login != val)
                 {
                     throw new WmsException(ErrorMessages.InvalidCode);
                 }
