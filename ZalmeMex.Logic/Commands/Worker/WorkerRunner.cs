@@ -71,15 +71,33 @@ namespace ZalmeMex.Logic.Commands.Worker
             {
                 // The config is read again on every pass, so a change to it takes effect on the
                 // next cycle without a restart.
-                var config =
-                    await _mediator.Send(new WorkerConfigQuery(), _cancellationTokenSource.Token);
+                WorkerConfigDto config;
+                try
+                {
+                    config = await _mediator.Send(new WorkerConfigQuery(), _cancellationTokenSource.Token);
+                }
+                catch (Exception e) when (!_cancellationTokenSource.IsCancellationRequested)
+                {
+                    _seriLogger.Error(e, "Worker config could not be loaded.");
+                    await Task.Delay(300000, _cancellationTokenSource.Token);
+                    continue;
+                }
 
                 if (config.Enabled) //if enabled execute single cycle
                 {
                     // Each cycle runs inside its own child lifetime scope, which is disposed when
                     // the cycle ends.
                     using (var localScope = _lifetimeScope.BeginLifetimeScope())
-                        await RunCycle(config, _cancellationTokenSource.Token);
+                    {
+                        try
+                        {
+                            await RunCycle(config, _cancellationTokenSource.Token);
+                        }
+                        catch (Exception e) when (!_cancellationTokenSource.IsCancellationRequested)
+                        {
+                            _seriLogger.Error(e, "Worker cycle failed.");
+                        }
+                    }
 
                     // ThreadSleepTime is in seconds. For example, 60 gives 60 * 1000 = 60000 ms
                     // between the end of one cycle and the start of the next. Cancelling during
