@@ -25,6 +25,7 @@ namespace ZalmeMex.Logic.DtoMappings.Common
 
         public async Task<ListItemMobileDto> MapToPlain(CustomLineFunctionDto item, object dto, long idElement, int priority = 0)
         {
+            await Process(item, dto);
             var (customLineDto, search) = await GenerateCustomLineValue(item, dto);
             return new ListItemMobileDto
             {
@@ -37,8 +38,6 @@ namespace ZalmeMex.Logic.DtoMappings.Common
 
         private async Task<(CustomLineDto, string)> GenerateCustomLineValue(CustomLineFunctionDto item, object dto)
         {
-            await Process(item, dto);
-
             var search = "";
             if (item.SearchFields != null)
             {
@@ -267,6 +266,10 @@ namespace ZalmeMex.Logic.DtoMappings.Common
                 if (propertyInfo == null)
                 {
                     return null;
+                }
+                if (value == null)
+                {
+                    return string.Empty;
                 }
                 value = propertyInfo.GetValue(value);
                 type = propertyInfo.PropertyType;
