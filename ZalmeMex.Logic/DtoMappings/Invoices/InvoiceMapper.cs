@@ -13,8 +13,8 @@ namespace ZalmeMex.Logic.DtoMappings.Invoices
     public static class InvoiceMapper
     {
         /// <summary>
-        /// Currency is always mapped here without a null check, so an invoice must have its
-        /// currency loaded even when FetchCurrency is false.
+        /// Currency is mapped whenever it is loaded, even when FetchCurrency is false; otherwise
+        /// it stays null.
         /// </summary>
         public static InvoiceDto MapToDto(this Invoice invoice, InvoiceFilterDto filter)
         {
@@ -40,7 +40,7 @@ namespace ZalmeMex.Logic.DtoMappings.Invoices
                 PaymentWay = invoice.PaymentWay,
                 PaymentDays = invoice.PaymentDays,
                 SplitPayment = invoice.SplitPayment,
-                Currency = invoice.Currency.MapToDto(),
+                Currency = invoice.Currency?.MapToDto(),
                 IsCorrected = invoice.IsCorrected,
                 TaxValueInCurrency = invoice.TaxValueInCurrency,
                 TaxValue = invoice.TaxValue,
