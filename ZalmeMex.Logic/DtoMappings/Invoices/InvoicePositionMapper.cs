@@ -34,7 +34,7 @@ namespace ZalmeMex.Logic.DtoMappings.Invoices
                 GrossValue = invoicePosition.GrossValue,
                 GrossValueInCurrency = invoicePosition.GrossValueInCurrency,
                 NetUnitPriceBeforeDiscountInCurrency = invoicePosition.NetUnitPriceBeforeDiscountInCurrency,
-                GrossUnitPrice = invoicePosition.GrossUnitPriceInCurrency,
+                GrossUnitPrice = invoicePosition.GrossUnitPrice,
                 GrossUnitPriceInCurrency = invoicePosition.GrossUnitPriceInCurrency,
                 TaxValue = invoicePosition.TaxValue,
                 TaxValueInCurrency = invoicePosition.TaxValueInCurrency,
