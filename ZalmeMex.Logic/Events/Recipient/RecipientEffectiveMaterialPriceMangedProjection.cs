@@ -149,7 +149,8 @@
                  {
                      // Rows that are unchanged and not removed are skipped, so their LastChange
                      // keeps its value.
-                     if (newPrice.NetPrice != price.NetPrice || price.Removed)
+                     if (newPrice.NetPrice != price.NetPrice || price.Removed ||
+                         newPrice.PriceGroup?.Id != price.PriceGroup?.Id)
                      {
                          price.Removed = false;
                          price.NetPrice = newPrice.NetPrice;
