@@ -61,9 +61,9 @@ namespace ZalmeMex.Logic.Helpers.Documents
                 Random random = new Random();
                 RegexOptions options = RegexOptions.Singleline | RegexOptions.IgnoreCase;
 
-                // ".*" is greedy and reaches the last "]", so with text after the marker the
-                // length fails to parse and nothing is replaced.
-                string regExPattern = @"RandL(?<theBody>.*)]";
+                // ".*?" is lazy and stops at the first "]" after the marker, so only the
+                // length of that marker is captured.
+                string regExPattern = @"RandL(?<theBody>.*?)]";
 
                 Regex regex = new Regex(regExPattern, options);
 
