@@ -188,18 +188,23 @@ namespace ZalmeMex.Logic.Helpers.Documents
                         case DocumentType.ShippingNoteWeb:
                         case DocumentType.ShippingNoteOut:
                         case DocumentType.ShippingNoteColl:
-                            // All three queries are built and started before the helper picks one,
-                            // and each runs in the same session.
-                            await Func(null, documentNumberDto, uow.Session.Query<ShippingDocument>()
-                                .Where(x =>
-                                    x.IssueDate.Value.Month == issueTime.Month &&
-                                    x.IssueDate.Value.Year == issueTime.Year &&
-                                    x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<ShippingDocument>()
-                                .Where(x =>
-                                    x.IssueDate.Value.Year == issueTime.Year &&
-                                    x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<ShippingDocument>().MaxAsync(x => (int?)x.LastNumber));
+                            // Only the query for the counter's reset scope is run, in the same
+                            // session, before the helper is called.
+                            var shippingLast = documentNumberDto.ResetMonthly
+                                ? await uow.Session.Query<ShippingDocument>()
+                                    .Where(x =>
+                                        x.IssueDate.Value.Month == issueTime.Month &&
+                                        x.IssueDate.Value.Year == issueTime.Year &&
+                                        x.DocumentNumber.Id == documentNumberDto.Id)
+                                    .MaxAsync(x => (int?)x.LastNumber)
+                                : documentNumberDto.ResetYearly
+                                    ? await uow.Session.Query<ShippingDocument>()
+                                        .Where(x =>
+                                            x.IssueDate.Value.Year == issueTime.Year &&
+                                            x.DocumentNumber.Id == documentNumberDto.Id)
+                                        .MaxAsync(x => (int?)x.LastNumber)
+                                    : await uow.Session.Query<ShippingDocument>().MaxAsync(x => (int?)x.LastNumber);
+                            await Func(shippingLast, null, null, null, null);
                             break;
 
                         case DocumentType.ReceiptNote:
@@ -339,9 +344,9 @@ namespace ZalmeMex.Logic.Helpers.Documents
                 // counter advance, so a user-typed or already recalculated number leaves the
                 // stored sequence as it is.
                 lastNumber = await UpdateSequenceIfOtherThenAsync(documentNumberToUpdate, documentNumber);
-                if (lastNumber == 0 && documentNumber.Contains("?"))
+                if (lastNumber == 0 && !documentNumber.Contains("?") && documentNumberToUpdate.ActualPattern.Contains("?"))
                 {
-                    // A number produced from a "?" pattern was not the stored next value, so its
+                    // A filled-in number was not the stored next value, so its
                     // counter is read back out of the text: split on digit runs and keep only the
                     // numeric pieces, e.g. "WZ/12/2024" gives ["12","2024"].
                     var numberParts = Regex.Split(documentNumber, "([0-9]+)").ToList();
@@ -358,9 +363,9 @@ namespace ZalmeMex.Logic.Helpers.Documents
                     if (patternParts.Contains("Name"))
                         patternParts.Remove("Name");
 
-                    // If the pattern has no "?" token, IndexOf returns -1 and the indexer throws;
-                    // likewise when the text holds fewer digit runs than tokens.
-                    var index = patternParts.IndexOf("?");
+                    // The pattern holds a "?" token here ("?" or a padded "?2".."?7"); a text
+                    // with fewer digit runs than tokens still makes the indexer throw.
+                    var index = patternParts.FindIndex(x => x.StartsWith("?"));
                     lastNumber = Convert.ToInt32(numberParts[index]);
                 }
 
