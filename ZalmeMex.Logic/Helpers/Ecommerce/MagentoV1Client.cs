@@ -83,9 +83,9 @@ namespace ZalmeMex.Logic.Helpers.Ecommerce
         {
             // A quantity of zero or less marks the item out of stock.
             bool inStock = qty > 0 ? true : false;
-            // The quantity is formatted with the current culture, so a comma decimal separator can
-            // reach the service.
-            var stock = new MagentoWSDL.catalogInventoryStockItemUpdateEntity() { qty = qty.ToString(), is_in_stock = inStock ? 1 : 0 };
+            // The quantity is formatted with the invariant culture, so a point is always used as
+            // the decimal separator.
+            var stock = new MagentoWSDL.catalogInventoryStockItemUpdateEntity() { qty = qty.ToString(System.Globalization.CultureInfo.InvariantCulture), is_in_stock = inStock ? 1 : 0 };
             await _client.catalogInventoryStockItemUpdateAsync(_sessionKey, sku, stock);
         }
 
