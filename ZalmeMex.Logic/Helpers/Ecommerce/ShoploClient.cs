@@ -285,8 +285,8 @@ namespace ZalmeMex.Logic.Helpers.Ecommerce
             var response = await PutSend("/services/orders/" + id.ToString(), isSend);
             dynamic result = JsonConvert.DeserializeObject(response);
 
-            // Reads the "orders" key from the response while the request was sent under "order".
-            return result["orders"];
+            // Reads the "order" key from the response, the same key the request was sent under.
+            return result["order"];
         }
 
         public async Task<JObject> UpdateProduct(int productId, int variantId, Dictionary<string, string> parameters)
