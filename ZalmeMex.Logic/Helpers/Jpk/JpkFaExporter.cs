@@ -164,7 +164,7 @@ namespace ZalmeMex.Logic.Helpers.Jpk
                 new XElement(tns + "P_3A", invoice.Recipient.NameLine1),
                 new XElement(tns + "P_3B", $"{invoice.Recipient.Address.Street} {invoice.Recipient.Address.HomeNumber}{(invoice.Recipient.Address.ApartamentNumber != null ? "/" + invoice.Recipient.Address.ApartamentNumber : "")} {invoice.Recipient.Address.PostalCode} {invoice.Recipient.Address.City} {invoice.Recipient.Address.Country}"),
                 new XElement(tns + "P_3C", $"{site.NameLine1}{(site.NameLine2 != null ? " " + site.NameLine2 : "")}"),
-                new XElement(tns + "P_3D", $"{site.Address.Street} {site.Address.HomeNumber}{(site.Address.ApartamentNumber != null ? ("/" + site.Address.ApartamentNumber) : "")}{site.Address.PostalCode} {site.Address.City} {site.Address.Country}")
+                new XElement(tns + "P_3D", $"{site.Address.Street} {site.Address.HomeNumber}{(site.Address.ApartamentNumber != null ? ("/" + site.Address.ApartamentNumber) : "")} {site.Address.PostalCode} {site.Address.City} {site.Address.Country}")
                 );
 
                 // The seller country code and tax number are emitted only when the site has a Nip.
@@ -231,11 +231,11 @@ namespace ZalmeMex.Logic.Helpers.Jpk
                 var taxRates = invoice.TaxRates.Select(x => x.TaxRate).ToList();
                 element.Add(new XElement(tns + "P_19", true));
                 if (taxRates.FirstOrDefault(x => x.TaxRateLegalType == TaxRateLegalType.Directive) != null)
-                    new XElement(tns + "P_19A", taxRates.FirstOrDefault(x => x.TaxRateLegalType == TaxRateLegalType.Directive).LegalDescription);
+                    element.Add(new XElement(tns + "P_19A", taxRates.FirstOrDefault(x => x.TaxRateLegalType == TaxRateLegalType.Directive).LegalDescription));
                 if (taxRates.FirstOrDefault(x => x.TaxRateLegalType == TaxRateLegalType.Law) != null)
-                    new XElement(tns + "P_19B", taxRates.FirstOrDefault(x => x.TaxRateLegalType == TaxRateLegalType.Law).LegalDescription);
+                    element.Add(new XElement(tns + "P_19B", taxRates.FirstOrDefault(x => x.TaxRateLegalType == TaxRateLegalType.Law).LegalDescription));
                 if (taxRates.FirstOrDefault(x => x.TaxRateLegalType == TaxRateLegalType.Regulation) != null)
-                    new XElement(tns + "P_19B", taxRates.FirstOrDefault(x => x.TaxRateLegalType == TaxRateLegalType.Regulation).LegalDescription);
+                    element.Add(new XElement(tns + "P_19B", taxRates.FirstOrDefault(x => x.TaxRateLegalType == TaxRateLegalType.Regulation).LegalDescription));
             }
             else { element.Add(new XElement(tns + "P_19", false)); }
 
