@@ -44,9 +44,9 @@ namespace ZalmeMex.Logic.Helpers.Jpk
                                     new XAttribute(XNamespace.Xmlns + "xsd", xsd)
                                     );
 
-            var first = criteria.FirstTime ? (byte)1 : (byte)1;
+            var first = criteria.FirstTime ? (byte)1 : (byte)2;
 
-            rootElement.Add(JpkCommon.HeadingXMLV7(criteria.DateFrom, criteria.DateTo, criteria.TaxOfficeReference, criteria.Quarterly ? "JPK_V7K (1) " : "JPK_V7M (1)", tns, 1, first));
+            rootElement.Add(JpkCommon.HeadingXMLV7(criteria.DateFrom, criteria.DateTo, criteria.TaxOfficeReference, criteria.Quarterly ? "JPK_V7K (1)" : "JPK_V7M (1)", tns, 1, first));
             rootElement.Add(JpkCommon.BusinessEntityV7XML(site, tns, etd, criteria));
 
             _observer.OnNext(new JpkProgressNotification(ZalmeMex.Resources.Messages.GeneratingXmlForInvoices, percent, JpkProgressNotification.NotificationType.Info));
