@@ -617,17 +617,19 @@ namespace ZalmeMex.Logic.Helpers.LogisticUnits
         }
 
         /// <summary>
-        /// Runs the merge without awaiting it. The unit of work is disposed as soon as the task is
-        /// returned.
+        /// Runs the merge inside its own unit of work and completes it once the merge has
+        /// finished.
         /// </summary>
-        public Task<LogisticUnit> CombineLogisticUnitsOnPlaceWithMaterial(Material material, Place place)
+        public async Task<LogisticUnit> CombineLogisticUnitsOnPlaceWithMaterial(Material material, Place place)
         {
             using (var worker = _factory.Create())
             {
                 var logisticUnits = worker.Session.Query<LogisticUnit>()
                     .Where(x => x.Material == material && x.Place == place && !x.Removed);
 
-                return CombineLogisticUnitsOnPlace(logisticUnits);
+                var result = await CombineLogisticUnitsOnPlace(logisticUnits);
+                worker.Complete();
+                return result;
             }
         }
 
@@ -907,6 +909,7 @@ namespace ZalmeMex.Logic.Helpers.LogisticUnits
                     // and lot number grow.
                     destinationLogisticUnit = worker.Session.Query<LogisticUnit>().First(x => x.Reference == logisticUnitReference);
                     destinationLogisticUnit.Place = targetPlace;
+                    destinationLogisticUnit.NestedPlace = nestedPlace;
 
                     if (destinationLogisticUnit.Blocked)
                     {
