@@ -417,7 +417,7 @@ namespace ZalmeMex.Logic.Helpers.Shipping
             // the same object.
             if (document.Owner != null && logisticUnit.Owner != document.Owner)
             {
-                throw new WmsException(ErrorMessages.LogisticUnitHasDifferentOwner0, logisticUnit.Owner.Reference);
+                throw new WmsException(ErrorMessages.LogisticUnitHasDifferentOwner0, logisticUnit.Owner?.Reference);
             }
 
             var mobileSetting = await _userHelper.GetSettingsAsync(userId);
@@ -482,16 +482,17 @@ namespace ZalmeMex.Logic.Helpers.Shipping
             // The ?? applies to the whole product, so a unit without a net price adds zero to the
             // shipped value instead of making it null.
             position.ShippedUnitsValue += quantity * logisticUnit.NetUnitPrice ?? 0;
-            // Stock leaves the unit before the item is recorded, so the unit's weight is
+
+            // The shipped item is written in its own event scope before the unit changes, so its
+            // net weight is taken from the unit's stock and weight before they are reduced.
+            await AddLogisticUnitToPosition(userId, logisticUnit, position, quantity, userComment, wholeUnit);
+
+            // Stock leaves the unit after the item is recorded, and the unit's weight is
             // recomputed from the reduced quantity.
             logisticUnit.Quantity -= quantity;
 
             await _logisticUnitRepository.UpdateAsync(logisticUnit);
             await _logisticUnitHelper.SetLogisticUnitWeight(logisticUnit);
-
-            // The shipped item is written in its own event scope after the position and unit
-            // changes, so those changes are not part of that scope's submit.
-            await AddLogisticUnitToPosition(userId, logisticUnit, position, quantity, userComment, wholeUnit);
         }
     }
 }
