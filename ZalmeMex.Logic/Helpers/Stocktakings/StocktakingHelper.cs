@@ -216,7 +216,7 @@ namespace ZalmeMex.Logic.Helpers.Stocktakings
                 PlaceAfterReference = position.PlaceAfter?.Reference,
                 QuantityAfter = position.QuantityAfter,
                 QuantityBefore = position.QuantityBefore,
-                PriceBefore = position.PriceAfter,
+                PriceBefore = position.PriceBefore,
                 PriceAfter = position.PriceAfter,
                 Status = position.Status.ToDescription(),
                 StockTakingDate = position.StockTakingDate,
