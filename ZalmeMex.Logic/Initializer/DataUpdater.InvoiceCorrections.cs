@@ -33,7 +33,7 @@ namespace ZalmeMex.Logic.Initializer
                         var correctionDocument = new CorrectionDocument();
                         correctionDocument.NetValueBefore = parent.NetValue ?? 0;
                         correctionDocument.GrossValueBefore = parent.GrossValue ?? 0;
-                        correctionDocument.GrossValueBeforeInCurrency = parent.NetValueInCurrency;
+                        correctionDocument.GrossValueBeforeInCurrency = parent.GrossValueInCurrency;
                         correctionDocument.NetValueBeforeInCurrency = parent.NetValueInCurrency;
                         correctionDocument.PaymentTime = invoice.PaymentTime;
                         correctionDocument.ServiceTime = invoice.ServiceTime;
@@ -94,7 +94,6 @@ namespace ZalmeMex.Logic.Initializer
                             {
                                 correctionPosition.Quantity = 0;
                             }
-                            brisirovka = false;
 
                             // The before-line is the first parent position with the same Material
                             // id, or with the same ServiceItem id when the position has no
@@ -124,13 +123,14 @@ namespace ZalmeMex.Logic.Initializer
 
                             // Deltas in money terms: before 3 × 10, after 5 × 10 gives net +20. A
                             // negative result lowers the document total.
-                            correctionDocument.NetValue += position.Quantity * position.NetUnitPrice - posBefore.Quantity * posBefore.NetUnitPrice;
-                            correctionDocument.NetValueInCurrency += position.Quantity * position.NetUnitPriceInCurrency - posBefore.Quantity * posBefore.NetUnitPriceInCurrency;
+                            var quantityAfter = brisirovka ? 0 : position.Quantity;
+                            correctionDocument.NetValue += quantityAfter * position.NetUnitPrice - posBefore.Quantity * posBefore.NetUnitPrice;
+                            correctionDocument.NetValueInCurrency += quantityAfter * position.NetUnitPriceInCurrency - posBefore.Quantity * posBefore.NetUnitPriceInCurrency;
 
                             // Gross adds the rate to 1. For 2 × 10 at rate 0.23 against no
                             // before-line, gross grows by 24.6. position.TaxRate must be set here.
-                            correctionDocument.GrossValue += position.Quantity * position.NetUnitPrice * (position.TaxRate.Value + 1) - (posBefore.Quantity * posBefore.NetUnitPrice * ((posBefore.TaxRate?.Value ?? 0) + 1));
-                            correctionDocument.GrossValueInCurrency += position.Quantity * position.NetUnitPriceInCurrency * (position.TaxRate.Value + 1) - (posBefore.Quantity * posBefore.NetUnitPriceInCurrency * ((posBefore.TaxRate?.Value ?? 0) + 1));
+                            correctionDocument.GrossValue += quantityAfter * position.NetUnitPrice * (position.TaxRate.Value + 1) - (posBefore.Quantity * posBefore.NetUnitPrice * ((posBefore.TaxRate?.Value ?? 0) + 1));
+                            correctionDocument.GrossValueInCurrency += quantityAfter * position.NetUnitPriceInCurrency * (position.TaxRate.Value + 1) - (posBefore.Quantity * posBefore.NetUnitPriceInCurrency * ((posBefore.TaxRate?.Value ?? 0) + 1));
                             positions.Add(correctionPosition);
 
                             // AmountPaid is reassigned on every pass, so only the value after the
