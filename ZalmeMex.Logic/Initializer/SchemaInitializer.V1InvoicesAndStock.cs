@@ -134,7 +134,7 @@ namespace ZalmeMex.Logic.Initializer
                 IDbCommand cmd = CreateConnectionCommand(conn);
                 cmd.CommandText = @"ALTER TABLE [Invoices] 
                                         ADD [ServiceTime] datetime NOT NULL 
-                                        CONSTRAINT INVOICE_TYPE DEFAULT '1900-01-01'";
+                                        CONSTRAINT INVOICE_SERVICE_TIME DEFAULT '1900-01-01'";
                 cmd.ExecuteNonQuery();
             }
         }
