@@ -149,7 +149,7 @@ namespace ZalmeMex.Logic.Queries.Analysis
                     {
                         //external ShippingDocumentPosition of DocumentType of Shipment are summarized if their ClosureDate is in that week
                         var externalShippingDocumentPositions = shippingDocumentPositions.Where(x => x.ShippingDocument.ClosureDate != null && x.Quantity > 0)
-                        .Where(x => x.ShippingDocument.ClosureDate >= currentDate && x.ShippingDocument.ClosureDate < NextSunday(currentDate))
+                        .Where(x => x.ShippingDocument.ClosureDate >= currentDate && x.ShippingDocument.ClosureDate < currentDate.AddDays(7))
                         .Where(x => x.ShippingDocument.DocumentType == ShippingDocumentType.Shipment);
                         if (externalShippingDocumentPositions.Any())
                             value += externalShippingDocumentPositions.Sum(x => x.Quantity) ?? 0;
@@ -159,7 +159,7 @@ namespace ZalmeMex.Logic.Queries.Analysis
                     {
                         //external ShippingDocumentPosition of DocumentType of ExternalOrder are summarized if their PlannedDate is in that week
                         var externalShippingOrderDocumentPositions = shippingDocumentPositions
-                            .Where(x => x.ShippingDocument.PlannedDate >= currentDate && x.ShippingDocument.PlannedDate < NextSunday(currentDate))
+                            .Where(x => x.ShippingDocument.PlannedDate >= currentDate && x.ShippingDocument.PlannedDate < currentDate.AddDays(7))
                             .Where(x => x.ShippingDocument.DocumentType == ShippingDocumentType.ExternalOrder);
                         if (externalShippingOrderDocumentPositions.Any())
                             value += externalShippingOrderDocumentPositions.Sum(x => x.PlannedQuantity) ?? 0;
@@ -169,7 +169,7 @@ namespace ZalmeMex.Logic.Queries.Analysis
                     {
                         //internal ShippingDocumentPosition of DocumentType of InternalMovement are summarized if their ClosureDate is in that week
                         var internalShippingDocumentPositions = shippingDocumentPositions.Where(x => x.ShippingDocument.ClosureDate != null && x.Quantity > 0)
-                        .Where(x => x.ShippingDocument.ClosureDate >= currentDate && x.ShippingDocument.ClosureDate < NextSunday(currentDate))
+                        .Where(x => x.ShippingDocument.ClosureDate >= currentDate && x.ShippingDocument.ClosureDate < currentDate.AddDays(7))
                         .Where(x => x.ShippingDocument.DocumentType == ShippingDocumentType.InternalMovement);
 
                         if (internalShippingDocumentPositions.Any())
@@ -302,7 +302,7 @@ namespace ZalmeMex.Logic.Queries.Analysis
 
             if (values.Count() == 1)
             {
-                return values.First();
+                return StandardDeviation;
             }
 
             var avg = values.Average();
