@@ -40,6 +40,10 @@ namespace ZalmeMex.Logic.Queries.Deliveries
             using (var worker=_factory.Create())
             {
                 var correctionDocument = await _correctionDocumentRepository.FindByIdAsync(request.Id);
+                if (correctionDocument is null)
+                {
+                    return new List<DeliveryDocumentPositionDto>();
+                }
                 // The match is by entity reference; FirstOrDefault takes one delivery even if
                 // several point at the same correction.
                 var doc = await worker.Session.Query<DeliveryDocument>().Where(x => x.CorrectionDocument == correctionDocument).FirstOrDefaultAsync(cancellationToken);
