@@ -51,7 +51,9 @@ namespace ZalmeMex.Logic.Queries.ExchangeRates
                         RateDate = request.DateTime,
                         Rate = 1
                     }
-                    : await _exchangeRateRepository.FindByCurrencyAndDateAsync(currency.Symbol, request.DateTime) is ExchangeRate rate ? ExchangeRateMapper.MapToDto(rate) : null;
+                    : currency == null
+                        ? null
+                        : await _exchangeRateRepository.FindByCurrencyAndDateAsync(currency.Symbol, request.DateTime) is ExchangeRate rate ? ExchangeRateMapper.MapToDto(rate) : null;
             }
         }
     }
