@@ -114,15 +114,17 @@ namespace ZalmeMex.Logic.Queries.Jpk
                         else
                         {
                             // Any number that is neither a non-Pro invoice is assumed to be a
-                            // correction; if none exists the result is null and the next line
-                            // throws.
+                            // correction; if none exists the number is skipped.
                             var correctionDocument = await _correctionDocumentRepository.FindByNumberAsync(invoiceNumber);
-                            // Positions and tax rates are loaded separately and assigned onto the
-                            // correction before it is handed to the exporter.
-                            correctionDocument.Positions = (await _correctionDocumentPositionRepository.FindPositionsByDocumentIdAsync(correctionDocument.Id)).ToList();
-                            correctionDocument.TaxRates = await _invoiceTaxRateRepository.FindByCorrectionIdAsync(correctionDocument.Id);
-                            count += correctionDocument.Positions.Count();
-                            correctionList.Add(correctionDocument);
+                            if (correctionDocument != null)
+                            {
+                                // Positions and tax rates are loaded separately and assigned onto the
+                                // correction before it is handed to the exporter.
+                                correctionDocument.Positions = (await _correctionDocumentPositionRepository.FindPositionsByDocumentIdAsync(correctionDocument.Id)).ToList();
+                                correctionDocument.TaxRates = await _invoiceTaxRateRepository.FindByCorrectionIdAsync(correctionDocument.Id);
+                                count += correctionDocument.Positions.Count();
+                                correctionList.Add(correctionDocument);
+                            }
                         }
 
                         // Reports only when the integer percentage changes. Example: count 40 and
@@ -230,10 +232,13 @@ namespace ZalmeMex.Logic.Queries.Jpk
                         else
                         {
                             var correctionDocument = await _correctionDocumentRepository.FindByNumberAsync(invoiceNumber);
-                            correctionDocument.Positions = (await _correctionDocumentPositionRepository.FindPositionsByDocumentIdAsync(correctionDocument.Id)).ToList();
-                            correctionDocument.TaxRates = await _invoiceTaxRateRepository.FindByCorrectionIdAsync(correctionDocument.Id);
-                            count2 += correctionDocument.Positions.Count();
-                            correctionList2.Add(correctionDocument);
+                            if (correctionDocument != null)
+                            {
+                                correctionDocument.Positions = (await _correctionDocumentPositionRepository.FindPositionsByDocumentIdAsync(correctionDocument.Id)).ToList();
+                                correctionDocument.TaxRates = await _invoiceTaxRateRepository.FindByCorrectionIdAsync(correctionDocument.Id);
+                                count2 += correctionDocument.Positions.Count();
+                                correctionList2.Add(correctionDocument);
+                            }
                         }
 
                         if (_percent != (++_countExecute) * 100 / count2)
