@@ -127,14 +127,16 @@ namespace ZalmeMex.Logic.Queries.Jpk
             root.Add(PodmiotXMLJPK_FA(entity.entityIdentifier, entity.address));
 
             // faktura
-            float sumAllInvoicesPersentRate = 0;
+            double sumAllInvoicesPersentRate = 0;
 
             // Every invoice element is written before any invoice line. The line elements come
             // after FakturaCtrl, in the order the lists give them. Fv.Invoices must not be null;
             // an empty list gives a count of 0 and a total of "0.00".
             foreach (var item in fv.Invoices)
             {
-                root.Add(FakturaXMLJPK_FA(item));
+                XElement fakturaNode = FakturaXMLJPK_FA(item);
+                fakturaNode.Element(tns + "KodWaluty").Value = currency;
+                root.Add(fakturaNode);
                 // The control total is built from each invoice's sumTotalValue, which is the same
                 // value written to P_15. It does not re-add the VAT rate amounts.
                 sumAllInvoicesPersentRate += item.sumTotalValue;
@@ -159,7 +161,7 @@ namespace ZalmeMex.Logic.Queries.Jpk
                 // The line total adds up P_11, the net line value. Gross values are not included.
                 sumAllInvoicesPersentRate += item.value;
             }
-            // This uses the same float accumulation and two-decimal rounding as FakturaCtrl above.
+            // This uses the same double accumulation and two-decimal rounding as FakturaCtrl above.
             root.Add(new XElement(tns + "FakturaWierszCtrl",
                                     new XElement(tns + "LiczbaWierszyFaktur", fv.Rows.Count),
                                     new XElement(tns + "WartoscWierszyFaktur", sumAllInvoicesPersentRate.ToString("F2", CultureInfo.InvariantCulture.NumberFormat))
@@ -556,7 +558,7 @@ namespace ZalmeMex.Logic.Queries.Jpk
         {
 
             XElement fakturaNode = new XElement(tns + "Faktura");
-            // KodWaluty is always "PLN" here, whatever currency JPK_FA was given.
+            // KodWaluty is written as "PLN" here; JPK_FA replaces it with the currency it was given.
             fakturaNode.Add(new XElement(tns + "KodWaluty", "PLN"),
                                         new XElement(tns + "P_1", $"{invoice.date:yyyy-MM-dd}"),
                                         new XElement(tns + "P_2A", invoice.number),
