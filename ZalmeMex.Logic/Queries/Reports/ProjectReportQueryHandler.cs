@@ -59,7 +59,7 @@ namespace ZalmeMex.Logic.Queries.Reports
                         AuditDocument = position.ShippingDocument.AuditDocument != null ? position.ShippingDocument.AuditDocument.Number : string.Empty,
                         MaterialReference = position.Material.Reference,
                         Quantity = position.Quantity ?? 0,
-                        DateTime = position.ShippingDocument.IssueDate.Value,
+                        DateTime = position.ShippingDocument.PlannedDate.Value,
                         ProjectReference = position.ShippingDocument.Project.Reference,
                         MaterialName = position.Material.Name,
                         DocumentNumber = position.ShippingDocument.Number
