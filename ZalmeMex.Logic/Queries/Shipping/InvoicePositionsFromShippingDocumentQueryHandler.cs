@@ -73,9 +73,9 @@ namespace ZalmeMex.Logic.Queries.Shipping
                         {
                             if (dto.Quantity == 0)
                             {
-                                // Value throws if the planned quantity is null, so a pre-shipping
-                                // position with neither quantity set fails the whole query.
-                                dto.Quantity = position.PlannedQuantity.Value;
+                                // An unset planned quantity counts as zero, so a pre-shipping
+                                // position with neither quantity set is kept with quantity zero.
+                                dto.Quantity = position.PlannedQuantity.GetValueOrDefault();
                             }
                         }
                         else
