@@ -43,6 +43,10 @@ namespace ZalmeMex.Logic.Queries.Shipping
             using (var worker = _factory.Create())
             {
                 var document = await _correctionDocumentRepository.FindByIdAsync(request.Id);
+                if (document == null)
+                {
+                    return null;
+                }
 
                 // The link is held on the shipping document, so it is searched by that reference;
                 // if several match, only the first is returned.
