@@ -129,7 +129,7 @@ namespace ZalmeMex.Logic.Queries.Shipping
                     {
                         // Among the units holding this material, the one whose place reference
                         // sorts last is taken as the suggested place.
-                        var foundUnits = logisticUnits.Where(x => x.Material == shippingDocumentPosition.Material).OrderByDescending(x => x.Place.Reference).ToList();
+                        var foundUnits = logisticUnits.Where(x => x.Material == shippingDocumentPosition.Material).OrderByDescending(x => x.Place?.Reference).ToList();
                         if (foundUnits.Any())
                         {
                             var unit = foundUnits.First();
@@ -139,7 +139,7 @@ namespace ZalmeMex.Logic.Queries.Shipping
                             });
 
                             int pickingOrder = 0;
-                            if (unit.Place.Properties != null)
+                            if (unit.Place?.Properties != null)
                             {
                                 // Subtracting from int.MaxValue inverts the order, so the
                                 // descending sort below lists low picking orders first, e.g.
@@ -170,7 +170,9 @@ namespace ZalmeMex.Logic.Queries.Shipping
 
                 // The row layout comes from the user's settings as JSON; if it deserializes to
                 // null, the result is an empty list.
-                var customLineFunction = JsonConvert.DeserializeObject<CustomLineFunctionDto>(settings.ListLayoutShippingDocumentPosition);
+                var customLineFunction = string.IsNullOrEmpty(settings?.ListLayoutShippingDocumentPosition)
+                    ? null
+                    : JsonConvert.DeserializeObject<CustomLineFunctionDto>(settings.ListLayoutShippingDocumentPosition);
 
                 if (customLineFunction != null)
                 {
