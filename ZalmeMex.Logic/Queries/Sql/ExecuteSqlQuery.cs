@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
@@ -33,7 +34,9 @@ namespace ZalmeMex.Logic.Queries.Sql
 
         public async Task<string> Handle(ExecuteSqlQuery request, CancellationToken cancellationToken)
         {
-            if(!request.QueryString.ToUpper().StartsWith("SELECT "))
+            if(!request.QueryString.ToUpper().StartsWith("SELECT ")
+               || request.QueryString.Trim().TrimEnd(';').Contains(";")
+               || Regex.IsMatch(request.QueryString, @"\b(INSERT|UPDATE|DELETE|MERGE|DROP|ALTER|CREATE|TRUNCATE|EXEC|EXECUTE|INTO|GRANT|REVOKE|DENY)\b", RegexOptions.IgnoreCase))
                 throw new WmsException(ErrorMessages.Execution_of_UPDATE_and_DELETE_scripts_is_blocked);
 
             using (var worker = _factory.Create(true))
