@@ -38,7 +38,7 @@ namespace ZalmeMex.Logic.Queries.Topology
 
                 // A place without properties yields null rather than an empty DTO; callers must
                 // handle null.
-                if(place.Properties == null)
+                if(place?.Properties == null)
                 {
                     return null;
                 }
