@@ -116,6 +116,11 @@ namespace ZalmeMex.Logic.Repositories.ContainerManagement
             {
                 filter.FetchFeature = true;
             }
+
+            if (!filter.IncludeAllMaterialGroups)
+            {
+                filter.FetchMaterialGroup = true;
+            }
         }
 
         public DetachedCriteria GetCriteria(LogisticUnitFilterDto filter)
