@@ -83,7 +83,7 @@ namespace ZalmeMex.Logic.Repositories.ContainerManagement
 				.CreateAlias("material.MeasurementUnit", "materialMeasurementUnit", JoinType.LeftOuterJoin)
 				.CreateAlias("material.TaxRate", "materialTaxRate", JoinType.LeftOuterJoin)
 				.CreateAlias("material.SuggestedPlace", "materialSuggestedPlace", JoinType.LeftOuterJoin)
-				.CreateAlias("material.MaterialGroup", "materialGroup", filter.FetchMaterialGroup ? JoinType.LeftOuterJoin : JoinType.None);
+				.CreateAlias("material.MaterialGroup", "materialGroup", filter.FetchMaterialGroup || !filter.IncludeAllMaterialGroups ? JoinType.LeftOuterJoin : JoinType.None);
 
 			// Unless removed units are asked for, only units that are not flagged removed and have
 			// a positive quantity count as stock.
