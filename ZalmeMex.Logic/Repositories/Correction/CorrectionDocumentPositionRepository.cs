@@ -21,12 +21,12 @@ namespace ZalmeMex.Logic.Repositories.Correction
     public class CorrectionDocumentPositionRepository : HibernateRepository<CorrectionDocumentPosition>
     {
         /// <summary>
-        /// The criteria are built for ShippingDocumentPosition although the method returns
+        /// The criteria are built for CorrectionDocumentPosition, matching the returned
         /// correction document positions.
         /// </summary>
         public IEnumerable<CorrectionDocumentPosition> FindAll(bool fetchMeasurementUnit)
         {
-            var criteria = DetachedCriteria.For<ShippingDocumentPosition>();
+            var criteria = DetachedCriteria.For<CorrectionDocumentPosition>();
             if(fetchMeasurementUnit)
             {
                 criteria.CreateAlias("MeasurementUnit", "m", JoinType.LeftOuterJoin);
