@@ -154,8 +154,7 @@ namespace ZalmeMex.Logic.Repositories.Deliveries
         }
 
         /// <summary>
-        /// Returns only the first page of positions with the filter's default Page and PageSize, so
-        /// a document with more positions than one page is cut short.
+        /// Returns all positions of the document, without paging.
         /// </summary>
         public async Task<IList<DeliveryDocumentPosition>> FindPositionsOfDocumentAsync(DeliveryDocument deliveryDocument, CancellationToken token = default(CancellationToken))
         {
@@ -167,7 +166,12 @@ namespace ZalmeMex.Logic.Repositories.Deliveries
                 FetchAll = true
             };
 
-            return await FindAllAsync(filter, token);
+            var criteria = GetCriteria(filter);
+
+            criteria.SetResultTransformer(Transformers.DistinctRootEntity);
+            criteria.AddOrder(new Order("Id", true));
+
+            return await FindAllAsync(criteria, token);
         }
         #endregion
 
