@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using NHibernate.Criterion;
@@ -19,11 +20,27 @@ namespace ZalmeMex.Logic.Repositories.Events {
         
         public UserEventOccurrenceRepository(UnitOfWorkFactory factory) : base(factory) { }
 
-        public Task<IList<UserEventOccurrence>> FindAllAsync(UserEventOccurrenceFilterDto filter,
+        public async Task<IList<UserEventOccurrence>> FindAllAsync(UserEventOccurrenceFilterDto filter,
             CancellationToken cancellationToken = default)
         {
+            // Page over occurrence ids first, so joined parameter rows do not affect the page.
+            var idQuery = Session.QueryOver(() => item);
+            if (!string.IsNullOrEmpty(filter.TransactionDetailsFilter))
+            {
+                idQuery.Where(() => item.TransactionDetails == filter.TransactionDetailsFilter);
+            }
+            var pageIds = await idQuery
+                .Select(Projections.Id())
+                .Skip((filter.Page - 1) * filter.PageSize)
+                .Take(filter.PageSize)
+                .ListAsync<object>(cancellationToken);
+            if (pageIds.Count == 0)
+            {
+                return new List<UserEventOccurrence>();
+            }
+
             // Joining the parameter collection multiplies rows per occurrence. Distinct filtering
-            // then runs after Skip/Take, so pages can hold fewer than PageSize items.
+            // collapses them back to one item per occurrence of the selected page.
             var query = Session.QueryOver(() => item)
                 .JoinAlias(x => x.UserEventOccurrenceParameters, () => userEventOccurrenceParameter,
                     NHibernate.SqlCommand.JoinType.LeftOuterJoin);
@@ -34,16 +51,13 @@ namespace ZalmeMex.Logic.Repositories.Events {
                 query.Where(() => item.TransactionDetails == filter.TransactionDetailsFilter);
             }
 
+            query.Where(Restrictions.In(Projections.Id(), pageIds.ToArray()));
             query.TransformUsing(Transformers.DistinctRootEntity);
-            query
-                .Skip((filter.Page - 1) * filter.PageSize)
-                .Take(filter.PageSize);
-            return query.ListAsync(cancellationToken);
+            return await query.ListAsync(cancellationToken);
         }
         
         /// <summary>
-        /// No join here, so each occurrence is counted once. This count can exceed what the paged
-        /// list returns.
+        /// No join here, so each occurrence is counted once, matching the paged list.
         /// </summary>
         public async Task<long> CountAllAsync(UserEventOccurrenceFilterDto filter,
             CancellationToken cancellationToken = default)
