@@ -34,12 +34,12 @@ namespace ZalmeMex.Logic.Repositories.Production
         private NHibernate.IQueryOver<ProductionDocumentPosition, ProductionDocumentPosition> GetQuery(ProductionDocumentPositionFilterDto filter)
         {
             // Material, document and measurement unit are aliased always but joined only when
-            // their Fetch flag is set.
+            // their Fetch flag is set; the document is also joined when an issue date filter is given.
             var c = Session.QueryOver<ProductionDocumentPosition>(() => model)
                 .JoinAlias(x => x.Material, () => material,
                     filter.FetchMaterial ? NHibernate.SqlCommand.JoinType.LeftOuterJoin : NHibernate.SqlCommand.JoinType.None)
                 .JoinAlias(x => x.ProductionDocument, () => document,
-                    filter.FetchDocument ? NHibernate.SqlCommand.JoinType.LeftOuterJoin : NHibernate.SqlCommand.JoinType.None)
+                    (filter.FetchDocument || filter.IssueDateFilter != null) ? NHibernate.SqlCommand.JoinType.LeftOuterJoin : NHibernate.SqlCommand.JoinType.None)
                 .JoinAlias(x => x.MeasurementUnit, () => measurementUnit,
                     filter.FetchMeasurementUnit ? NHibernate.SqlCommand.JoinType.LeftOuterJoin : NHibernate.SqlCommand.JoinType.None);
 
@@ -75,6 +75,9 @@ namespace ZalmeMex.Logic.Repositories.Production
             // query.
             var copy = filter.Clone();
             copy.FetchAll = false;   // count
+            // The JSON clone keeps only DataMember properties, which this filter's own members
+            // are not, so the issue date filter is carried over by hand.
+            copy.IssueDateFilter = filter.IssueDateFilter;
 
             return await GetQuery(copy).RowCountInt64Async();
         }
