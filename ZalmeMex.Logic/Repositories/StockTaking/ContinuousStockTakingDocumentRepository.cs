@@ -37,6 +37,7 @@ namespace ZalmeMex.Logic.Repositories.StockTaking
         public Task<IList<ContinuousStockTakingDocument>> FindAllAsync(ContinuousStockTakingDocumentFilterDto filter)
         {
             var criteria = GetCriteria(filter);
+            criteria.AddOrder(Order.Asc("Id"));
             // Pages are counted from 1: page 2 with size 50 skips 50 documents.
             criteria.SetFirstResult((filter.Page - 1) * filter.PageSize);
             criteria.SetMaxResults(filter.PageSize);
