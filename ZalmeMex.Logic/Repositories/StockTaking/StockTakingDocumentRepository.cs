@@ -29,7 +29,7 @@ namespace ZalmeMex.Logic.Repositories.StockTaking
 				.For<ZalmeMex.DataModel.StockTaking.StockTakingDocument>()
 				.SetResultTransformer(Transformers.DistinctRootEntity)
 				.CreateAlias(nameof(ZalmeMex.DataModel.StockTaking.StockTakingDocument.Positions), "p",
-					filter.FetchPositions ? JoinType.InnerJoin : JoinType.None);
+					filter.FetchPositions ? JoinType.LeftOuterJoin : JoinType.None);
 
 			// Ids and statuses are restricted only when not told to include all, so their lists
 			// are read only in that case.
