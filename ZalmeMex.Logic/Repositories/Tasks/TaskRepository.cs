@@ -56,9 +56,10 @@ namespace ZalmeMex.Logic.Repositories.Tasks
         {
             // The parameters join repeats task rows, so DistinctRootEntity folds them back into
             // one per task.
-            var criteria = DetachedCriteria.For<Task>()
-                .CreateAlias(nameof(Task.Parameters), "param", JoinType.LeftOuterJoin)
-                .SetResultTransformer(Transformers.DistinctRootEntity);
+            var criteria = DetachedCriteria.For<Task>();
+            if (filter.FetchAll)
+                criteria.CreateAlias(nameof(Task.Parameters), "param", JoinType.LeftOuterJoin)
+                    .SetResultTransformer(Transformers.DistinctRootEntity);
             // Each date bound applies only when it is set; both ends are inclusive.
             if (filter.StartDate != null)
             {
