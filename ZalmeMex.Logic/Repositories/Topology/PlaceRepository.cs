@@ -91,7 +91,7 @@ namespace ZalmeMex.Logic.Repositories.Topology
         {
             var query = this.GetQuery(filter);
             // Ordering by id keeps the list order stable between calls.
-            query.OrderByAlias(() => model.Id);
+            query = query.OrderByAlias(() => model.Id).Asc;
             return await query.ListAsync(cancellationToken);
         }
 
