@@ -45,9 +45,8 @@ namespace ZalmeMex.Logic.Validators.Courier
             {
                 return;
             }
-            // Packages must not be null here; other document types may reach this line with none
-            // and throw.
-            if (dto.Packages.Any(courierPackageDto => courierPackageDto.Weight == 0))
+            // Packages may be null here; other document types may reach this line with none.
+            if (dto.Packages != null && dto.Packages.Any(courierPackageDto => courierPackageDto.Weight == 0))
             {
                 throw new WmsException(ErrorMessages.TheWeightCannotBeEqualTo0);
             }
