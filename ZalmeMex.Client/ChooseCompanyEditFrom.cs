@@ -194,7 +194,7 @@ namespace ZalmeMex.Client
                 // name "Shop", "C:\Data\Shop\main.mdf" is not asked about, while
                 // "C:\Data\main.mdf" is.
                 if ((DatabaseType)comboBoxEditDatabaseType.EditValue == DatabaseType.Local && _edit &&
-                    textEditLocalDatabaseFilePath.EditValue.ToString().Split('\\').ToList().All(x => x != name) &&
+                    textEditLocalDatabaseFilePath.EditValue?.ToString()?.Split('\\').ToList().All(x => x != name) == true &&
                     MessageBoxHelper.Question(Messages
                             .The_database_file_is_in_a_different_folder_do_you_want_to_move_it_to_the_company_folder) ==
                     DialogResult.Yes)
@@ -210,19 +210,28 @@ namespace ZalmeMex.Client
                     try
                     {
                         // File.Move throws if the source is missing or the target already exists.
-                        // The catch then points the config at the company folder anyway.
+                        // The catch then points the config at the company folder if the file is
+                        // already there.
                         File.Move(textEditLocalDatabaseFilePath.EditValue.ToString(), newPath);
                         configDto.SqlLocalDbFileName = newPath;
                         databaseHelper.SaveDatabaseConfig(configDto);
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
                         configDto = databaseHelper.GetDatabaseConfig();
                         // The fallback path is built from SqlLocalDbDatabaseName as stored, with
-                        // no ".mdf" appended.
-                        configDto.SqlLocalDbFileName =Path.Combine( helper.GetCompanyFolder(true) + "\\" + name,
-                            configDto.SqlLocalDbDatabaseName);
-                        databaseHelper.SaveDatabaseConfig(configDto);
+                        // ".mdf" appended.
+                        var fallbackPath = Path.Combine( helper.GetCompanyFolder(true) + "\\" + name,
+                            configDto.SqlLocalDbDatabaseName + ".mdf");
+                        if (File.Exists(fallbackPath))
+                        {
+                            configDto.SqlLocalDbFileName = fallbackPath;
+                            databaseHelper.SaveDatabaseConfig(configDto);
+                        }
+                        else
+                        {
+                            MessageBoxHelper.Error(ex.Message);
+                        }
                     }
                 }
 
