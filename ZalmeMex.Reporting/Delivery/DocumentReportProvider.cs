@@ -372,7 +372,7 @@ namespace ZalmeMex.Reporting.Delivery
 
             // The absolute value is used because a correction can lower the amount below zero, and
             // the words are written without a sign.
-            rowi.AmoutInWords = SumByWordsHelper.ConvertMoney(Math.Abs(row.SumBrutto), invoice.Currency.Symbol,
+            rowi.AmoutInWords = SumByWordsHelper.ConvertMoney(Math.Abs(row.SumBrutto), invoice.Currency?.Symbol ?? "PLN",
                 parameters.Language);
             rowi.BankNumber = parameters.SiteBankAccount?.BankAccount;
             rowi.BankName = parameters.SiteBankAccount?.BankName;
@@ -537,8 +537,8 @@ namespace ZalmeMex.Reporting.Delivery
             row.SignatureLeft = parameters.SignatureOur;
             row.SignatureRight = parameters.SignatureOther;
             row.UserInfo = parameters.CustomText;
-            // A missing currency is shown as PLN, but the amount in words and ShowExchangeInfo
-            // below read invoice.Currency.Symbol directly.
+            // A missing currency is shown as PLN, and the amount in words and ShowExchangeInfo
+            // below treat it as PLN as well.
             row.Currency = invoice.Currency != null ? invoice.Currency.Symbol : "PLN";
 
             var subtitle = string.Empty;
@@ -711,7 +711,7 @@ namespace ZalmeMex.Reporting.Delivery
 
             var rowi = documentReportDataSet.Invoice.NewInvoiceRow();
 
-            rowi.AmoutInWords = SumByWordsHelper.ConvertMoney(row.SumBrutto, invoice.Currency.Symbol, parameters.Language);
+            rowi.AmoutInWords = SumByWordsHelper.ConvertMoney(row.SumBrutto, invoice.Currency?.Symbol ?? "PLN", parameters.Language);
             rowi.BankNumber = parameters.SiteBankAccount?.BankAccount;
             rowi.BankName = parameters.SiteBankAccount?.BankName;
             rowi.PaymentDate = invoice.PaymentTime;
@@ -744,7 +744,7 @@ namespace ZalmeMex.Reporting.Delivery
             // The fixed flags below are set after SetReportParams, so they override whatever the
             // print parameters say.
             SetReportParams(raport, parameters);
-            raport.Parameters["ShowExchangeInfo"].Value = invoice.Currency.Symbol != "PLN";
+            raport.Parameters["ShowExchangeInfo"].Value = isCurrency;
             raport.Parameters["ShowRight"].Value = true;
             raport.Parameters["ShowComment"].Value = !string.IsNullOrEmpty(invoice.UserComment);
 
@@ -1855,7 +1855,7 @@ namespace ZalmeMex.Reporting.Delivery
             row.SumBruttoAfterDiscount = row.SumBrutto - row.SumBrutto * shippingDocument.DocumentDiscount;
             documentReportDataSet.General.AddGeneralRow(row);
 
-            if (parameters.ShowShippingAddress)
+            if (parameters.ShowShippingAddress && shippingDocument.ShippingAddress != null)
             {
                 AddMiddleFromShippingAddress(documentReportDataSet, shippingDocument.ShippingAddress, shippingAddressTitle);
                 raport.Parameters["ShowMiddle"].Value = true;
