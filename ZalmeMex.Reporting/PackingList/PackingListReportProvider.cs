@@ -171,9 +171,9 @@ namespace ZalmeMex.Reporting.PackingList
             }
 
             generalRow.Picture = site.Logo;
-            // In the delivery report these totals are added up per item, not per package. A
-            // package that holds several materials is therefore counted once for each item it
-            // holds. The shipping report instead groups by package number before summing.
+            // In the delivery report these totals are added up per package number, from the first
+            // item in each group, so a package that holds several materials is counted once. The
+            // shipping report groups by package number in the same way.
             decimal sumPackageWeightNet = 0, sumPackageWeightTara = 0, sumPackageWeightGross = 0, sumQuantity = 0;
             Dictionary<string, decimal> sumQuantityInUnit = new Dictionary<string, decimal>();
 
@@ -201,23 +201,19 @@ namespace ZalmeMex.Reporting.PackingList
                 if (packingListItemDto.PackageWeightNet.HasValue)
                 {
                     itemRow.PackageWeightNet = packingListItemDto.PackageWeightNet.Value;
-                    sumPackageWeightNet = sumPackageWeightNet + packingListItemDto.PackageWeightNet.Value;
                 }
 
                 if (packingListItemDto.PackageWeightTara.HasValue)
                 {
                     itemRow.PackageWeightTara = packingListItemDto.PackageWeightTara.Value;
-                    sumPackageWeightTara = sumPackageWeightTara + packingListItemDto.PackageWeightTara.Value;
                 }
 
                 if (packingListItemDto.PackageWeightGross.HasValue)
                 {
                     itemRow.PackageWeightGross = packingListItemDto.PackageWeightGross.Value;
-                    sumPackageWeightGross = sumPackageWeightGross + packingListItemDto.PackageWeightGross.Value;
                 }
 
                 itemRow.PackageQuantity = packingListItemDto.PackageQuantity;
-                sumQuantity += packingListItemDto.PackageQuantity;
 
                 itemRow.MaterialName = packingListItemDto.MaterialName;
                 itemRow.MaterialReference = packingListItemDto.MaterialReference;
@@ -255,6 +251,27 @@ namespace ZalmeMex.Reporting.PackingList
                 sumQuantityInUnit[itemRow.Unit] += packingListItemDto.Quantity;
 
                 packingListDataSet.Item.AddItemRow(itemRow);
+            }
+
+            var packingListItemsByNumber = packingListItems.GroupBy(x => x.PackageNumber);
+            foreach (var packingListItemsGroup in packingListItemsByNumber)
+            {
+                sumQuantity += packingListItemsGroup.First().PackageQuantity;
+
+                if (packingListItemsGroup.First().PackageWeightNet.HasValue)
+                {
+                    sumPackageWeightNet += packingListItemsGroup.First().PackageWeightNet.Value;
+                }
+
+                if (packingListItemsGroup.First().PackageWeightTara.HasValue)
+                {
+                    sumPackageWeightTara += packingListItemsGroup.First().PackageWeightTara.Value;
+                }
+
+                if (packingListItemsGroup.First().PackageWeightGross.HasValue)
+                {
+                    sumPackageWeightGross += packingListItemsGroup.First().PackageWeightGross.Value;
+                }
             }
 
             // Summary rows take their names, index and unit from the first item of each material
