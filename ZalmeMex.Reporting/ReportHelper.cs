@@ -425,7 +425,7 @@ namespace ZalmeMex.Reporting
 
         /// <summary>
         /// Merges one report per data source into a single preview. The template layout is loaded
-        /// only into the first report, so later reports keep their default layout. An empty list
+        /// into every report before its document is generated. An empty list
         /// leaves report null when the preview is called.
         /// </summary>
         public static void ShowMultipleReportPreview(ReportType reportType, List<object> dataSources, string template = null)
@@ -447,6 +447,8 @@ namespace ZalmeMex.Reporting
                 else
                 {
                     var tempReport = GetReport(reportType, dataSource);
+                    if (!string.IsNullOrEmpty(template))
+                        tempReport.LoadLayout(template);
                     if (tempReport.Pages.Count == 0)
                     {
                         tempReport.CreateDocument();
