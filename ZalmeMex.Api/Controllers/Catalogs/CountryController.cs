@@ -37,7 +37,11 @@ namespace ZalmeMex.Api.Controllers.Catalogs
         [HttpPut("{id:long}")]
         public async Task<ActionResult<Unit>> Update(long id, [FromBody] CountryDto dto)
         {
-            await HandleMediatorRequest(new SaveCountryCommand(id, dto));
+            var result = await HandleMediatorRequest(new SaveCountryCommand(id, dto));
+            if (result.Result != null && !(result.Result is OkObjectResult))
+            {
+                return result.Result;
+            }
 
             return Unit.Value;
         }
