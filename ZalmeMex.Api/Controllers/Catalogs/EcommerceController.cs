@@ -92,7 +92,11 @@ namespace ZalmeMex.Api.Controllers.Catalogs
         [HttpPut("payments/{id:long}")]
         public Task<ActionResult<Unit>> UpdatePayment(long id, [FromBody] EcommercePaymentDto payment)
         {
-            return HandleMediatorRequest(new UpdateEcommercePaymentCommand(payment));
+            return HandleCustomRequest(()=>
+            {
+                payment.Id = id;
+                return Mediator.Send(new UpdateEcommercePaymentCommand(payment));
+            });
         }
         
         [HttpDelete("payments/{id:long}")]
