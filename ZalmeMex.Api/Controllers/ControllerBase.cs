@@ -17,6 +17,10 @@ namespace ZalmeMex.Api.Controllers
 
         protected IMediator Mediator { get; }
 
+        // The messages of the exception and its inner exceptions, without types or stack traces.
+        private static string MessagesOf(Exception ex) =>
+            ex.InnerException == null ? ex.Message : ex.Message + " " + MessagesOf(ex.InnerException);
+
         public async Task<ActionResult> HandleMediatorRequestIgnoreResult<T>(IRequest<T> request)
         {
             try
@@ -43,7 +47,7 @@ namespace ZalmeMex.Api.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(new ErrorDto { ErrorType = ErrorType.System, Message = ex.ToString() });
+                return BadRequest(new ErrorDto { ErrorType = ErrorType.System, Message = MessagesOf(ex) });
             }
         }
 
@@ -73,7 +77,7 @@ namespace ZalmeMex.Api.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(new ErrorDto { ErrorType = ErrorType.System, Message = ex.ToString() });
+                return BadRequest(new ErrorDto { ErrorType = ErrorType.System, Message = MessagesOf(ex) });
             }
         }
 
@@ -109,7 +113,7 @@ namespace ZalmeMex.Api.Controllers
             }
             catch (Exception ex)
             {
-                return BadRequest(new ErrorDto { ErrorType = ErrorType.System, Message = ex.ToString() });
+                return BadRequest(new ErrorDto { ErrorType = ErrorType.System, Message = MessagesOf(ex) });
             }
         }
     }

@@ -93,7 +93,7 @@ namespace ZalmeMex.Tests.Platform
 
             var refusal = await Assert.ThrowsAnyAsync<Exception>(() => sites.SaveLicence(new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 }));
 
-            Assert.Contains("Serializ", refusal.Message);
+            Assert.Contains("End of Stream", refusal.Message);
             Assert.DoesNotContain(await sites.List(), x => x.NameLine1 == "DEMO LICENCE");
         }
 
