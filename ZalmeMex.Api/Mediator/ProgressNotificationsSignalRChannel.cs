@@ -36,7 +36,7 @@ namespace ZalmeMex.Api.Mediator
 
         public void OnCompleted() => _notificationsStream.OnNext(("completed", null));
         
-        public void OnError(Exception error) => _notificationsStream.OnNext(("error", JsonSerializer.Serialize(error)));
+        public void OnError(Exception error) => _notificationsStream.OnNext(("error", JsonSerializer.Serialize(new { error.Message })));
 
         public void Dispose()
         {
