@@ -42,7 +42,8 @@ namespace ZalmeMex.Api.Mediator
         {
             _httpContextAccessor.HttpContext.Response.Cookies.Append(_authConfig.CookieName, jwt, new CookieOptions
             {
-                Expires = userToken.LogonDate.Add(userToken.Validity)
+                Expires = userToken.LogonDate.Add(userToken.Validity),
+                Secure = _httpContextAccessor.HttpContext.Request.IsHttps
             });
         }
 
