@@ -159,9 +159,10 @@ namespace ZalmeMex.Views.Analysis.Abc
             {
                 // Next stays on the parameters page when the editor refuses to save, so invalid
                 // options never reach the progress page.
-                if (!await _abcAnalysisParameterEditView.OnSaveAsync())
+                e.Handled = true;
+                if (await _abcAnalysisParameterEditView.OnSaveAsync())
                 {
-                    e.Handled = true;
+                    wizardControl.SelectedPage = wizardPageProgress;
                 }
             }
         }
