@@ -104,7 +104,7 @@ namespace ZalmeMex.Views.Analysis
         }
 
         [RibbonCommand(WmsRibbonPage.Operations, WmsRibbonPageGroup.Analysis, "SaveAnalysis", "Save48")]
-        private async void SaveAnalysisCommand()
+        private async Task SaveAnalysisCommand()
         {
             if (_analysisDocument == null)
             {
