@@ -150,10 +150,9 @@ namespace ZalmeMex.Views.Analysis
             if (data == null || data.Count == 0)
                 return;
 
-            // Day columns come from the first row's StackInDate keys only; a later row with a key
-            // not seen here makes the row indexer throw, and keys missing from a row leave that
-            // cell DBNull.
-            foreach (var day in data.FirstOrDefault().StackInDate.Select(x => x.Key).ToList())
+            // Day columns come from the StackInDate keys of all rows, in order of first
+            // appearance; keys missing from a row leave that cell DBNull.
+            foreach (var day in data.SelectMany(x => x.StackInDate.Select(y => y.Key)).Distinct().ToList())
             {
                 _dataTable.Columns.Add(day, typeof(decimal));
             }
