@@ -105,6 +105,7 @@ namespace ZalmeMex.Views.Attachment
 
             RemoveFromDataSource(bindingSourceAttachments, selectedAttachment);
 
+            _newlyAddedAttachments.Remove(selectedAttachment);
             _removedAttachments.Add(selectedAttachment);
         }
 
