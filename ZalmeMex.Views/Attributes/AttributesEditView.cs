@@ -48,6 +48,7 @@ namespace ZalmeMex.Views.Attributes
 
         protected override async Task PerformSaveAsync()
         {
+            Values.Clear();
             foreach (LayoutControlItem item in layoutControlGroup11.Items)
             {
                 var attributeValueDto = new AttributeValueDto();
@@ -94,8 +95,9 @@ namespace ZalmeMex.Views.Attributes
                         }
                         else
                         {
-                            // Both Date and DateTime attributes are stored in DateValue here,
-                            // while CreateFields prefills DateTime inputs from DateTimeValue.
+                            // Both Date and DateTime attributes are sent in DateValue and Value here;
+                            // the server reads a DateTime value back into DateTimeValue, from which
+                            // CreateFields prefills DateTime inputs.
                             attributeValueDto.DateValue = Convert.ToDateTime(datetimeedit);
                             attributeValueDto.Value = attributeValueDto.DateValue.ToString();
 
