@@ -901,6 +901,21 @@ namespace ZalmeMex.Views.BaseViews
                     // The size list is fetched once per material reference and kept for the life
                     // of the view; later cells for the same material reuse the cached collection
                     // without another query.
+                    // Both the displayed and the stored value come from the Length member of each
+                    // available size, for whichever size type was requested, so width and height
+                    // lists must also expose their value through Length.
+                    var lookEditLen = new RepositoryItemLookUpEdit
+                    {
+                        DisplayMember = "Length",
+                        DisplayFormat = { FormatType = FormatType.Numeric, FormatString = "n4" },
+                        ValueMember = "Length",
+                        Columns =
+                        {
+                            new LookUpColumnInfo("Length", Captions.Value){ FormatType = FormatType.Numeric, FormatString = "n4"}
+                        }
+                    };
+                    e.RepositoryItem = lookEditLen;
+
                     if (!sizes.ContainsKey(materialDto.Reference))
                     {
                         var availableItems =
@@ -915,21 +930,7 @@ namespace ZalmeMex.Views.BaseViews
                         }
                     }
 
-                    // Both the displayed and the stored value come from the Length member of each
-                    // available size, for whichever size type was requested, so width and height
-                    // lists must also expose their value through Length.
-                    var lookEditLen = new RepositoryItemLookUpEdit
-                    {
-                        DisplayMember = "Length",
-                        DisplayFormat = { FormatType = FormatType.Numeric, FormatString = "n4" },
-                        ValueMember = "Length",
-                        Columns =
-                        {
-                            new LookUpColumnInfo("Length", Captions.Value){ FormatType = FormatType.Numeric, FormatString = "n4"}
-                        },
-                        DataSource = sizes[materialDto.Reference]
-                    };
-                    e.RepositoryItem = lookEditLen;
+                    lookEditLen.DataSource = sizes[materialDto.Reference];
                     break;
                 default:
                     throw new ArgumentOutOfRangeException();
@@ -1289,8 +1290,8 @@ namespace ZalmeMex.Views.BaseViews
         /// <param name="dateEdit">datetimeedit</param>
         protected void ValidateDateTimeIsNonNegative(DateEdit dateEdit)
         {
-            // Only DBNull counts as empty; a null EditValue would reach the cast below.
-            if (dateEdit.EditValue == DBNull.Value)
+            // Both null and DBNull count as empty.
+            if (dateEdit.EditValue == null || dateEdit.EditValue == DBNull.Value)
             {
                 SetValidationError(dateEdit, ErrorMessages.NoValueSelected);
                 return;
