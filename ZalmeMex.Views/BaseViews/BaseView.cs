@@ -203,11 +203,15 @@ namespace ZalmeMex.Views.BaseViews
         }
 
         /// <summary>
-        /// Every column move is written to disk straight away, not just when the view is hidden.
+        /// Every column move is written to disk straight away, not just when the view is hidden,
+        /// unless a user-named layout is applied.
         /// </summary>
         private void DefaultGridViewOnColumnPositionChanged(object sender, EventArgs e)
         {
-            SaveDefaultGridLayout();
+            if (!_isCustomLayoutApplied)
+            {
+                SaveDefaultGridLayout();
+            }
         }
 
         private void DefaultGridViewOnKeyDown(object sender, KeyEventArgs e)
