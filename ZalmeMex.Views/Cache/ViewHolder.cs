@@ -27,6 +27,9 @@ namespace ZalmeMex.Views.Cache
         private static readonly ConcurrentDictionary<string, MaterialListDialogView> MaterialDialogViews =
             new ConcurrentDictionary<string, MaterialListDialogView>();
 
+        private static readonly ConcurrentDictionary<string, MaterialListDialogView> MaterialOrServiceDialogViews =
+            new ConcurrentDictionary<string, MaterialListDialogView>();
+
         private static readonly ConcurrentDictionary<string, MaterialListDialogView> ServiceItemDialogViews =
             new ConcurrentDictionary<string, MaterialListDialogView>();
 
@@ -75,14 +78,15 @@ namespace ZalmeMex.Views.Cache
 
         public static async Task InitializeMaterials(string context, bool showServices)
         {
-            // showServices only takes effect when the view for this context is first created. A
-            // later call with a different flag gets the existing window unchanged.
-            MaterialDialogViews.AddOrUpdate(context, contextItem => new MaterialListDialogView(contextItem, showServices, true)
+            // Views with and without services are kept apart, so each flag gets its own window
+            // for this context.
+            var views = showServices ? MaterialOrServiceDialogViews : MaterialDialogViews;
+            views.AddOrUpdate(context, contextItem => new MaterialListDialogView(contextItem, showServices, true)
             {
                 StartPosition = FormStartPosition.CenterParent
             }, (s, view) => view);
 
-            MaterialDialogViews[context].Initialize();
+            views[context].Initialize();
         }
 
         public static async Task<MaterialDto> GetMaterial(string context)
@@ -100,10 +104,10 @@ namespace ZalmeMex.Views.Cache
         public static async Task<Tuple<MaterialDto, ServiceItemDto>> GetMaterialOrService(string context)
         {
             await InitializeMaterials(context, true);
-            if (MaterialDialogViews[context].ShowDialog() == DialogResult.OK)
+            if (MaterialOrServiceDialogViews[context].ShowDialog() == DialogResult.OK)
             {
-                return new Tuple<MaterialDto, ServiceItemDto>(MaterialDialogViews[context].Material,
-                    MaterialDialogViews[context].ServiceItem);
+                return new Tuple<MaterialDto, ServiceItemDto>(MaterialOrServiceDialogViews[context].Material,
+                    MaterialOrServiceDialogViews[context].ServiceItem);
             }
 
             return null;
