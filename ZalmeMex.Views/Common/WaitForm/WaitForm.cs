@@ -30,7 +30,7 @@ namespace ZalmeMex.Views.Common.WaitForm
         }
 
         /// <summary>
-        /// The task is started before the modal loop, and its continuation closes the form. Close
+        /// The task is started once the form is shown, and its continuation closes the form. Close
         /// goes through Invoke because the continuation runs off the UI thread.
         /// </summary>
         public void ShowDialog(Action action)
@@ -49,7 +49,13 @@ namespace ZalmeMex.Views.Common.WaitForm
                 this.Invoke(new Action(this.Close));
             });
 
-            thread.Start();
+            EventHandler onShown = null;
+            onShown = (s, e) =>
+            {
+                this.Shown -= onShown;
+                thread.Start();
+            };
+            this.Shown += onShown;
 
             this.ShowDialog();
         }
