@@ -96,6 +96,7 @@ namespace ZalmeMex.Views.Correction
             if (shippingDocument.Status != DocumentStatus.AwaitsProcessing)
             {
                 MessageBoxHelper.Warning(ErrorMessages.PositionsOfDocumentAlreadyShipped);
+                return;
             }
             await ClientProvider.Provide<IShippingDocumentClient>().AutoRelease(shippingDocument.Id);
             await ClientProvider.Provide<ICorrectionDocumentClient>()
