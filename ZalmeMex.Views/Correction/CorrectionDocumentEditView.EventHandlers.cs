@@ -280,12 +280,15 @@ public partial class CorrectionDocumentEditView : BaseEditView<CorrectionDocumen
                 documentNumberDto = await ViewCache.GetVisibleDocumentNumbers(DocumentType.CorrectionInvoice);
 
                 // First() throws if no correction-invoice numbering is visible. The calculation
-                // types of the first sequence become the document's defaults.
+                // types of the first sequence become a new document's defaults.
                 _documentNumberSetting =
                     await ClientProvider.Provide<IDocumentNumberClient>()
                         .GetSetting(documentNumberDto.First().Id);
-                DataSource.PositionAmountCalculationType = _documentNumberSetting.PositionAmountCalculationType;
-                DataSource.DocumentSumCalculationType = _documentNumberSetting.DocumentSumCalculationType;
+                if (!EditingMode)
+                {
+                    DataSource.PositionAmountCalculationType = _documentNumberSetting.PositionAmountCalculationType;
+                    DataSource.DocumentSumCalculationType = _documentNumberSetting.DocumentSumCalculationType;
+                }
                 break;
             case CorrectionDocumentType.RectificationInvoice:
             case CorrectionDocumentType.InvoiceDuplicate:
