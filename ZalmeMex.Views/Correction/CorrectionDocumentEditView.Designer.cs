@@ -904,7 +904,7 @@ namespace ZalmeMex.Views.Correction
             this.colValueNetto.OptionsColumn.AllowEdit = false;
             this.colValueNetto.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(((DevExpress.Data.SummaryItemType)(resources.GetObject("colValueNetto.Summary"))), resources.GetString("colValueNetto.Summary1"), resources.GetString("colValueNetto.Summary2"), resources.GetString("colValueNetto.Summary3"))});
-            this.colValueNetto.UnboundExpression = "[SingleUnitPriceInCurrency] * [PlannedQuantity]";
+            this.colValueNetto.UnboundExpression = "[NetUnitPriceInCurrency] * [PlannedQuantity]";
             this.colValueNetto.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
             // 
             // colTaxValueBefore
