@@ -257,8 +257,7 @@ namespace ZalmeMex.Views.Correction
             this.colGrossValue.OptionsColumn.ReadOnly = true;
             this.colGrossValue.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(((DevExpress.Data.SummaryItemType)(resources.GetObject("colGrossValue.Summary"))), resources.GetString("colGrossValue.Summary1"), resources.GetString("colGrossValue.Summary2"))});
-            this.colGrossValue.UnboundExpression = "[Quantity] * [GrossUnitPriceInCurrency] * [TaxRate.Value] + [Quantity] * [GrossUnit" +
-    "PriceInCurrency]";
+            this.colGrossValue.UnboundExpression = "[Quantity] * [GrossUnitPriceInCurrency]";
             this.colGrossValue.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
             // 
             // gridControl
