@@ -265,8 +265,9 @@ namespace ZalmeMex.Views.Correction
             // yet.
             Current.GrossValue ??= default;
             Current.AmountPaid ??= default;
-            // The form is given GrossValueInCurrency, while the line above only defaults
-            // GrossValue. The currency name is taken from the linked invoice, so the correction
+            Current.GrossValueInCurrency ??= default;
+            // The form is given GrossValueInCurrency, which is defaulted above as well.
+            // The currency name is taken from the linked invoice, so the correction
             // must have an Invoice with a Currency.
             var setPaymentForm = new SetPaidAmountForm(Current.Number, (decimal)Current.GrossValueInCurrency, (decimal)Current.AmountPaid, Current.Invoice.Currency.Name)
             {
