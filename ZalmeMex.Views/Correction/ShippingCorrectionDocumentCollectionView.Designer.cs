@@ -1036,7 +1036,7 @@ namespace ZalmeMex.Views.Correction
             resources.ApplyResources(this.colSumNettoBeforeInCurrency, "colSumNettoBeforeInCurrency");
             this.colSumNettoBeforeInCurrency.DisplayFormat.FormatString = "n2";
             this.colSumNettoBeforeInCurrency.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.colSumNettoBeforeInCurrency.FieldName = "GrossValueBeforeInCurrency";
+            this.colSumNettoBeforeInCurrency.FieldName = "NetValueBeforeInCurrency";
             this.colSumNettoBeforeInCurrency.MinWidth = 17;
             this.colSumNettoBeforeInCurrency.Name = "colSumNettoBeforeInCurrency";
             this.colSumNettoBeforeInCurrency.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
