@@ -423,9 +423,10 @@ namespace ZalmeMex.Views.Courier
                     {
                         // Zero ids make these attribute values be stored as new rows linked to the
                         // new document.
-                        attributeValueDto.DocumentId = 0;
-                        attributeValueDto.Id = 0;
-                        newDocument.Attributes.Add(attributeValueDto);
+                        var attributeValueCopy = attributeValueDto.Clone();
+                        attributeValueCopy.DocumentId = 0;
+                        attributeValueCopy.Id = 0;
+                        newDocument.Attributes.Add(attributeValueCopy);
                     }
                 }
 
