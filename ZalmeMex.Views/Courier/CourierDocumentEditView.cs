@@ -395,9 +395,9 @@ namespace ZalmeMex.Views.Courier
             if (MergingMode && !_convert)
                 return;
 
-            // The first visible definition is taken. This throws if the type has no definitions or
-            // is neither of the two handled here, because documentNumbers is then null or empty.
-            lookUpEditDefinition.EditValue = DataSource.DocumentNumber = documentNumbers.First();
+            // The first visible definition is taken. No definition is selected if the type has no
+            // definitions or is neither of the two handled here.
+            lookUpEditDefinition.EditValue = DataSource.DocumentNumber = documentNumbers?.FirstOrDefault();
 
             // Attribute fields are rebuilt for the new document type. This is skipped when the
             // event fires before InitAttributes has run.
