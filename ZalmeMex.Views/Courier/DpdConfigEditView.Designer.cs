@@ -108,6 +108,7 @@ namespace ZalmeMex.Views.Courier
             // textEditDpdFid
             // 
             resources.ApplyResources(this.textEditDpdFid, "textEditDpdFid");
+            this.textEditDpdFid.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.defaultBindingSource, "Fid", true));
             this.textEditDpdFid.Name = "textEditDpdFid";
             this.textEditDpdFid.Properties.Mask.EditMask = resources.GetString("textEditDpdFid.Properties.Mask.EditMask");
             this.textEditDpdFid.Properties.NullValuePrompt = resources.GetString("textEditDpdFid.Properties.NullValuePrompt");
