@@ -98,10 +98,10 @@ namespace ZalmeMex.Views.Courier
 #if false
             // These four service types allow no extra services. Disabling does not change an
             // item's check state.
-            if ((InpostServiceTypeEnum) lookUpEditService.EditValue == InpostServiceTypeEnum.PaczkaPaczkomat ||
-                (InpostServiceTypeEnum) lookUpEditService.EditValue == InpostServiceTypeEnum.PaczkaKurier ||
-                (InpostServiceTypeEnum) lookUpEditService.EditValue == InpostServiceTypeEnum.PocztexKurier ||
-                (InpostServiceTypeEnum) lookUpEditService.EditValue == InpostServiceTypeEnum.PocztexAirMail)
+            if ((InpostServiceTypeEnum) eventArgs.NewValue == InpostServiceTypeEnum.PaczkaPaczkomat ||
+                (InpostServiceTypeEnum) eventArgs.NewValue == InpostServiceTypeEnum.PaczkaKurier ||
+                (InpostServiceTypeEnum) eventArgs.NewValue == InpostServiceTypeEnum.PocztexKurier ||
+                (InpostServiceTypeEnum) eventArgs.NewValue == InpostServiceTypeEnum.PocztexAirMail)
             {
                 checkedComboBoxEditAddictionalServices.Properties.Items.ToList().ForEach(x =>
                 {
@@ -111,7 +111,7 @@ namespace ZalmeMex.Views.Courier
 
             // PaczkaA disallows every guarantee level and cash on delivery. All other items keep
             // the Enabled state set above.
-            if ((InpostServiceTypeEnum) lookUpEditService.EditValue == InpostServiceTypeEnum.PaczkaA)
+            if ((InpostServiceTypeEnum) eventArgs.NewValue == InpostServiceTypeEnum.PaczkaA)
             {
                 var paczkaA = new List<InpostAdditionalServiceEnum>
                 {
@@ -204,7 +204,7 @@ namespace ZalmeMex.Views.Courier
             lookUpEditService.Properties.Buttons.AddRange(new EditorButton[]
                 {new EditorButton((ButtonPredefines) resources.GetObject("lookUpEditService.Properties.Buttons"))});
             lookUpEditService.StyleController = layoutControl1;
-            lookUpEditService.EditValueChanged += lookUpEditService_EditValueChanged;
+            lookUpEditService.EditValueChanging += lookUpEditService_EditValueChanged;
             // 
             // Root
             // 
