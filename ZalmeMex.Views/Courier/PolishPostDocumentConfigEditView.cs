@@ -35,10 +35,17 @@ namespace ZalmeMex.Views.Courier
             EnumBinder<PolishPostServiceType>.BindToLookup(lookUpEditServiceType);
             EnumBinder<PolishPostCategoryType>.BindToLookup(lookUpEditCategoryType);
 
-            // Decided once, at construction. A null DataSource or an empty order number hides the
-            // field. No shown code re-evaluates this when data arrives later.
-            allegro.Visibility = string.IsNullOrEmpty(DataSource?.OrderIdAllegro) ? LayoutVisibility.Never : LayoutVisibility.Always;
+            // Decided at construction and again whenever the bound record changes. A missing record
+            // or an empty order number hides the field.
+            UpdateAllegroVisibility();
+            defaultBindingSource.CurrentChanged += (s, e) => UpdateAllegroVisibility();
 
+        }
+
+        private void UpdateAllegroVisibility()
+        {
+            var dto = defaultBindingSource.Current as PolishPostDocumentConfigDto ?? DataSource;
+            allegro.Visibility = string.IsNullOrEmpty(dto?.OrderIdAllegro) ? LayoutVisibility.Never : LayoutVisibility.Always;
         }
 
         /// <summary>
