@@ -193,13 +193,13 @@ namespace ZalmeMex.Views.Delivery
 
                     // The supplier price list is used only when the imported position left the net
                     // price empty. It is matched by material Reference, not by Id.
-                    if (dto.NetUnitPrice == null && _materialSupplierPrices != null)
+                    if (dto.NetUnitPriceInCurrency == null && _materialSupplierPrices != null)
                     {
                         MaterialSupplierPriceDto price = _materialSupplierPrices.FirstOrDefault(x => x.Material.Reference == documentPosition.Material.Reference);
 
                         if (price != null)
                         {
-                            dto.NetUnitPrice = price.PriceNetto;
+                            dto.NetUnitPriceInCurrency = price.PriceNetto;
                         }
                     }
 
@@ -412,7 +412,7 @@ namespace ZalmeMex.Views.Delivery
         {
             if (positions != null && positions.ToList().Any())
             {
-                _currentPositionOrder = positions.OrderByDescending(x => x.Id).First().PositionOrder;
+                _currentPositionOrder = positions.OrderByDescending(x => x.PositionOrder).First().PositionOrder;
                 _currentPositionOrder++;
             }
         }
