@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.ServiceInterfaces.DeliveryService;
 using ZalmeMex.Views.BaseViews;
+using ZalmeMex.Views.Helpers;
 
 namespace ZalmeMex.Views.Delivery
 {
@@ -47,10 +48,20 @@ namespace ZalmeMex.Views.Delivery
             SetGridRowNumber(_positionsView.ViewGridView);
             _positionsView.ViewGridView.ShowLoadingPanel();
             // Positions is awaited on the UI thread, so the grid below is touched back on that
-            // thread; if the call throws, the loading panel stays shown.
-            var positions = await ClientProvider.Provide<IDeliveryDocumentClient>().Positions(_filter);
-            _positionsView.ViewBindingSource.DataSource = positions.Items;
-            _positionsView.ViewGridView.HideLoadingPanel();
+            // thread; if the call throws, the error is shown and the loading panel is hidden.
+            try
+            {
+                var positions = await ClientProvider.Provide<IDeliveryDocumentClient>().Positions(_filter);
+                _positionsView.ViewBindingSource.DataSource = positions.Items;
+            }
+            catch (Exception ex)
+            {
+                MessageBoxHelper.ExceptionError(ex);
+            }
+            finally
+            {
+                _positionsView.ViewGridView.HideLoadingPanel();
+            }
         }
 
         protected override void Dispose(bool disposing)
