@@ -120,8 +120,8 @@ namespace ZalmeMex.Views.Helpers
         /// </summary>
         public object GetPropertyValue(object obj, string propertyName)
         {
-            foreach (var prop in propertyName.Split('.').Select(s => obj.GetType().GetProperty(s)))
-                obj = prop.GetValue(obj, null);
+            foreach (var prop in propertyName.Split('.').Select(s => obj == null ? null : obj.GetType().GetProperty(s)))
+                obj = obj == null ? null : prop.GetValue(obj, null);
 
             return obj;
         }
