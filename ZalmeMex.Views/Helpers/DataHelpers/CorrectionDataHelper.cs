@@ -65,9 +65,9 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
             filterCopy.PageSize = Int32.MaxValue;
             filterCopy.IdList = idList;
             filterCopy.IncludeAllId = false;
-            // This always asks the shipping document client, whatever the filter type, so
-            // reloading by id does not go through FindByType.
-            return (await ClientProvider.Provide<IShippingDocumentClient>().FindCorrections(filterCopy)).Items;
+            // Reloading by id goes through FindByType, so it asks the client that matches the
+            // filter type.
+            return (await FindByType(_filterType, filterCopy)).Items;
         }
 
         private async Task<ListDto<CorrectionDocumentDto>> FindByType(FilterType type, CorrectionDocumentFilterDto filter)
