@@ -282,8 +282,10 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
             }
 
             // Only the selected rows are fetched again, by Id. The base FindFewAsync returns null,
-            // so a helper that does not override it fails on the lookup below.
+            // so a helper that does not override it leaves the rows as they are.
             var items = await FindFewAsync(filter, CurrentList.Select(x => x.Id).ToList());
+            if (items == null)
+                return;
 
             var itemsNotFound = new List<TDto>();
             foreach (var gridPositionDto in CurrentList)
@@ -326,7 +328,7 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
             // matches the current filter.
             var items = await FindFewAsync(FilterHelper.Filter.Clone(), new List<long> {((TDto) item).Id});
 
-            var dto = items.FirstOrDefault();
+            var dto = items?.FirstOrDefault();
             // An item the current filter excludes is not added.
             if (dto == null)
                 return;
