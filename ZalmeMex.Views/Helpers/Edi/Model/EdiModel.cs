@@ -134,16 +134,16 @@ namespace ZalmeMex.Views.Helpers.Edi.Model
         {
             get
             {
-            // Items are grouped by the current rate only, so PrevPercentage repeats the key even
-            // when PrevTax differs. For example, lines at 23 and 8 give two Tax entries.
-            return Items.GroupBy(i => i.Tax)
+            // Items are grouped by the current and previous rate together, so each entry carries
+            // both rates. For example, lines at 23 and 8 give two Tax entries.
+            return Items.GroupBy(i => new { i.Tax, i.PrevTax })
                     .Select(g => new Tax()
                                      {
 
-                                         Percentage = g.Key,
+                                         Percentage = g.Key.Tax,
                                          TaxValue = g.Sum(x => x.TaxValue),
                                          TaxNetValue = g.Sum(x => x.NetValue),
-                                         PrevPercentage = g.Key,
+                                         PrevPercentage = g.Key.PrevTax,
                                          PrevTaxValue = g.Sum(x => x.PrevTaxValue),
                                          PrevTaxNetValue = g.Sum(x => x.PrevNetValue),
                                      }).ToList();
@@ -223,10 +223,10 @@ namespace ZalmeMex.Views.Helpers.Edi.Model
             public decimal PrevTaxValue { get { return PrevQuantity * PrevNetPrice * PrevTax / 100; } set { } }
 
             /// <summary>
-            /// Adds the line tax from TaxValue to the unit price. For example, NetPrice 10 and line
-            /// tax 4.60 give 14.60, and GrossValue then multiplies that by Quantity again.
+            /// Adds the per-unit tax to the unit price. For example, NetPrice 10 and Tax 23 give
+            /// 12.30, and GrossValue then multiplies that by Quantity.
             /// </summary>
-            public decimal GrossPrice { get { return NetPrice + TaxValue; } set { } }
+            public decimal GrossPrice { get { return NetPrice + NetPrice * this.Tax / 100; } set { } }
 
             public decimal NetValue { get { return NetPrice * Quantity; } set { } }
             public decimal PrevNetValue { get { return PrevNetPrice * PrevQuantity; } set { } }
@@ -456,7 +456,7 @@ namespace ZalmeMex.Views.Helpers.Edi.Model
 
             public decimal TaxValue { get { return Quantity * NetPrice * this.Tax / 100; } set { } }
 
-            public decimal GrossPrice { get { return NetPrice + TaxValue; } set { } }
+            public decimal GrossPrice { get { return NetPrice + NetPrice * this.Tax / 100; } set { } }
 
             public decimal NetValue { get { return NetPrice * Quantity; } set { } }
 
