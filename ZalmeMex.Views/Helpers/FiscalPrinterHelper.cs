@@ -258,10 +258,9 @@ namespace ZalmeMex.Views.Helpers
             positionElement.Add(new XAttribute("cena", price.ToString("0.00", CultureInfo.InvariantCulture)));
             positionElement.Add(new XAttribute("stawka", stawkaVat));
             positionElement.Add(new XAttribute("jednostka", unit));
-            // The quantity is printed with as many decimals as the unit's precision. The "N"
-            // format uses the current culture's separators, unlike the invariant formatting used
-            // for prices.
-            positionElement.Add(new XAttribute("ilosc", position.Quantity.ToString("N"+precision)));
+            // The quantity is printed with as many decimals as the unit's precision. The "F"
+            // format with the invariant culture matches the formatting used for prices.
+            positionElement.Add(new XAttribute("ilosc", position.Quantity.ToString("F"+precision, CultureInfo.InvariantCulture)));
             positionElement.Add(new XAttribute("nazwa", name));
             
             if (position.DiscountPercent != 0)
