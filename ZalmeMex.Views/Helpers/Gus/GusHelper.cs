@@ -125,7 +125,17 @@ namespace ZalmeMex.Views.Helpers.Gus
                 // session was obtained.
                 if (!string.IsNullOrEmpty(sessionId))
                 {
-                    client.Wyloguj(sessionId);
+                    // A failed sign-out must not replace the result or the error already produced.
+                    try
+                    {
+                        client.Wyloguj(sessionId);
+                    }
+                    catch (CommunicationException)
+                    {
+                    }
+                    catch (TimeoutException)
+                    {
+                    }
                 }
             }
         }
