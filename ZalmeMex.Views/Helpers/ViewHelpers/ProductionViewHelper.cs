@@ -15,8 +15,8 @@ namespace ZalmeMex.Views.Helpers.ViewHelpers
     public class ProductionViewHelper
     {
         /// <summary>
-        /// These lists are instance fields and are never cleared, so a second call on the same
-        /// instance returns the earlier results again along with the new ones.
+        /// These lists are instance fields and are cleared at the start of each call, so a call
+        /// returns only the results for the document it was given.
         /// </summary>
         private readonly List<ShippingDocumentDto> _connectedShippingDocuments = new List<ShippingDocumentDto>();
         private readonly List<DeliveryDocumentDto> _connectedDeliveryDocuments = new List<DeliveryDocumentDto>();
@@ -24,6 +24,10 @@ namespace ZalmeMex.Views.Helpers.ViewHelpers
 
         public async Task<List<string>> GetDerivedDocumentNumbersAsync(long productionDocumentId)
         {
+            _connectedShippingDocuments.Clear();
+            _connectedDeliveryDocuments.Clear();
+            _connectedMovementDocuments.Clear();
+
             // One query per position and per document type follows, so a document with 10
             // positions makes 30 lookups, run one after another.
             var productionDocumentPositions = await ClientProvider.Provide<Api.Client.Interfaces.IProductionDocumentClient>().PositionsOfDocument(productionDocumentId);
