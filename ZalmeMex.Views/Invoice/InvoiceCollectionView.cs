@@ -164,7 +164,7 @@ namespace ZalmeMex.Views.Invoice
         {
             // Adding from shipping is refused when the selected document already carries a
             // correction.
-            if (Current.IsCorrected)
+            if (Current?.IsCorrected == true)
             {
                 MessageBoxHelper.Warning(Messages.ACorrectionHasAlreadyBeenCreatedForTheSelectedDocument);
                 return;
@@ -340,7 +340,7 @@ namespace ZalmeMex.Views.Invoice
 
             // Null totals are replaced with zero so the .Value reads below do not throw on an
             // unpriced document.
-            Current.GrossValue ??= 0;
+            Current.GrossValueInCurrency ??= 0;
             Current.AmountPaid ??= 0;
 
             var form = new SetPaidAmountForm(Current.Number, Current.GrossValueInCurrency.Value, Current.AmountPaid.Value, Current.Currency.Symbol) { StartPosition = FormStartPosition.CenterScreen };
@@ -555,7 +555,8 @@ namespace ZalmeMex.Views.Invoice
 
         private async Task SetInvoiceTotalPaid(InvoiceDto dto, Control invoker)
         {
-            // Passes the parameter type's default value instead of an amount chosen by the user.
+            // The default of the nullable amount is null, which the server reads as paid in full
+            // at the document's gross value in currency.
             await ClientProvider.Provide<IInvoiceClient>().SetInvoiceAmountPaid(dto.Id, default);
         }
 
