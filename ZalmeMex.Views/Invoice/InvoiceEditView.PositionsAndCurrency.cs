@@ -35,9 +35,9 @@ namespace ZalmeMex.Views.Invoice
             ValidateValueIsSelected (lookUpEditPaymentWay);
             ValidateValueIsSelected (lookupEditCurrency1);
 
-            // The unboxing cast expects EditValue to hold a PaymentWay. It runs even when the
-            // selection check above has just failed.
-            if ((PaymentWay)lookUpEditPaymentWay.EditValue == PaymentWay.Unknown)
+            // The unboxing cast accepts an empty EditValue, which the selection check above reports.
+            // It runs even when the selection check above has just failed.
+            if ((PaymentWay?)lookUpEditPaymentWay.EditValue == PaymentWay.Unknown)
             {
                 SetValidationError (lookUpEditPaymentWay, ErrorMessages.Payment_cannot_be_unknown);
                 CustomError = true;
