@@ -370,7 +370,7 @@ namespace ZalmeMex.Views.Invoice
                 colSingleUnitPriceInCurrency.FieldName, CountDiscountedPrice(price, discount));
 
             price = (decimal) gridViewPositions.GetRowCellValue(gridViewPositions.FocusedRowHandle,
-                colSingleUnitPriceBeforeDiscountInCurrency.FieldName);
+                colSingleUnitBruttoPriceBeforeDiscountInCurrnecy.FieldName);
             gridViewPositions.SetRowCellValue(gridViewPositions.FocusedRowHandle,
                 colSingleUnitPriceBruttoInCurrency.FieldName, CountDiscountedPrice(price, discount));
         }
@@ -390,6 +390,7 @@ namespace ZalmeMex.Views.Invoice
                     form.StartPosition = FormStartPosition.CenterScreen;
                     if (form.ShowDialog() == DialogResult.OK)
                     {
+                        _discounted = true;
                         for (var i = 0; i < gridViewPositions.DataRowCount; i++)
                         {
                             var model = (InvoicePositionDto) gridViewPositions.GetRow(i);
@@ -581,7 +582,7 @@ namespace ZalmeMex.Views.Invoice
                 DocumentCountHelper.CountTaxPositionSum(positionDto.GrossValueInCurrency, positionDto.TaxRate.Value,
                     DataSource.PositionAmountCalculationType, positionDto.NetValueInCurrency);
             if (!_discounted)
-                positionDto.GrossUnitPriceBeforeDiscountInCurrency = positionDto.GrossValueInCurrency;
+                positionDto.GrossUnitPriceBeforeDiscountInCurrency = positionDto.GrossUnitPriceInCurrency;
         }
     }
 }
