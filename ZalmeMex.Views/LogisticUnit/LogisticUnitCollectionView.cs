@@ -191,8 +191,13 @@ namespace ZalmeMex.Views.LogisticUnit
                 return;
             }
 
-            // Deletes only the focused unit even though the grid allows multi-select; there is no
-            // confirmation before the call.
+            // Deletes only the focused unit even though the grid allows multi-select; the user
+            // confirms before the call.
+            if (MessageBoxHelper.Question(Messages.AreYouSureYouWantToDeleteItem_) != System.Windows.Forms.DialogResult.Yes)
+            {
+                return;
+            }
+
             await ClientProvider.Provide<ILogisticUnitClient>()
                 .Delete(Current.Id);
 
