@@ -97,11 +97,11 @@ namespace ZalmeMex.Views.Materials
                 if (e.RowHandle < 0) return;
 
                 // Each row of the versions level is a bare version string. The recipe is fetched
-                // for the material focused in the main grid (Current), not for a row read from
-                // this view, so this relies on the focused material being the one whose versions
-                // were expanded.
-                var recipeVersion = GridViewHelper.GetRow<string>(sender as GridView, e.RowHandle);
-                FetchMasterRowChildren(e, ClientProvider.Provide<IMaterialClient>().RecipeList(Current.Id, recipeVersion));
+                // for the material row in the parent grid whose versions were expanded.
+                var versionView = sender as GridView;
+                var recipeVersion = GridViewHelper.GetRow<string>(versionView, e.RowHandle);
+                var parentMaterial = GridViewHelper.GetRow<MaterialDto>(versionView.ParentView as GridView, versionView.SourceRowHandle);
+                FetchMasterRowChildren(e, ClientProvider.Provide<IMaterialClient>().RecipeList(parentMaterial.Id, recipeVersion));
             });
 
             // Versions / Wersje receptur

@@ -371,6 +371,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             var detail = viewArgs.DefaultView as GridView;
             if (detail == null || listArgs.ChildList == null)
                 return null;
+            detail.ParentView = this;
+            detail.SourceRowHandle = rowHandle;
             detail.SetList(listArgs.ChildList);
             return detail;
         }

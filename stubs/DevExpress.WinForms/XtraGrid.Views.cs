@@ -59,6 +59,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object Tag { get; set; }
 
+        /// <summary>For a detail view: the master view and the master row it was expanded from.</summary>
+        public BaseView ParentView { get; set; }
+
+        public int SourceRowHandle { get; set; }
+
         public virtual GridControl GridControl
         {
             get => _gridControl;
