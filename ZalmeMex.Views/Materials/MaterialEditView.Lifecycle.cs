@@ -379,6 +379,10 @@ namespace ZalmeMex.Views.Materials
         }
         private async void simpleButtonRefresh_Click(object sender, EventArgs e)
         {
+            if (DataSource.DocumentNumber == null)
+            {
+                return;
+            }
             // The definition is fetched again so that Next reflects the server's current counter,
             // not the copy held when the form opened.
             DataSource.DocumentNumber = await ClientProvider.Provide<IDocumentNumberClient>().Get(DataSource.DocumentNumber.Id);
