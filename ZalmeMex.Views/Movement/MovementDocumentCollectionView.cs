@@ -274,7 +274,7 @@ namespace ZalmeMex.Views.Movement
         }
         //-------new MovementDocument-------
 
-        public async Task AddMovementFromShippingDocument(ShippingDocumentDto shippingDocumentDto)
+        public async Task<bool> AddMovementFromShippingDocument(ShippingDocumentDto shippingDocumentDto)
         {
             // The first preview passes false. Any result with Id > 0 is taken as already saved,
             // and the user must confirm before more are created.
@@ -282,11 +282,12 @@ namespace ZalmeMex.Views.Movement
             if (movements.Any(x => x.Id > 0))
             {
                 // The numbers of every previewed movement are listed, separated by spaces.
-                if (MessageBoxHelper.Question(string.Format(Messages.Documents0HaveBeenAlreadyCreatedCreateAgain, string.Join(" ", movements.Select(x => x.Number)))) == DialogResult.No) return;
+                if (MessageBoxHelper.Question(string.Format(Messages.Documents0HaveBeenAlreadyCreatedCreateAgain, string.Join(" ", movements.Select(x => x.Number)))) == DialogResult.No) return false;
             }
             // The preview is requested again with true, and that result replaces the first one.
             // Cancelling one dialog only skips that document; the loop continues with the next.
             movements = await ClientProvider.Provide<IMovementDocumentClient>().PreviewShippingDocumentMovement(shippingDocumentDto.Id, true);
+            var added = false;
             foreach (var item in movements)
             {
                 EditViewHost<MovementDocumentDto> form = EditViewProvider<MovementDocumentDto>.Provide(typeof(MovementDocumentEditView));
@@ -301,9 +302,14 @@ namespace ZalmeMex.Views.Movement
                 {
                     form.DataSource = item;
                     if (await form.ShowDialogAsync() == DialogResult.OK)
+                    {
                         await DataHelper.AddItem(form.DataSource);
+                        added = true;
+                    }
                 }
             }
+            // True when at least one movement was saved.
+            return added;
         }
 
         /// <summary>

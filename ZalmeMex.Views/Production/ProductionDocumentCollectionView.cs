@@ -561,9 +561,9 @@ namespace ZalmeMex.Views.Production
             ProductionDocumentPositionDto child = CurrentChild.Clone();
             child.ProductionDocument = Current.Clone();
 
-            await InvokeActionRequest(new InvokeActionRequestEventArgs(typeof(MovementDocumentCollectionView), nameof(MovementDocumentCollectionView.AddMovementFromShippingDocument)
-                , new object[] { interiorOutcomeDto }));
-            if (MessageBoxHelper.Question(Resources.Messages.OperationSucceeded + "\n" + Resources.Messages.ProceedToIncomeDocuments) == DialogResult.Yes)
+            if (await InvokeActionRequest(new InvokeActionRequestEventArgs(typeof(MovementDocumentCollectionView), nameof(MovementDocumentCollectionView.AddMovementFromShippingDocument)
+                , new object[] { interiorOutcomeDto }))
+                && MessageBoxHelper.Question(Resources.Messages.OperationSucceeded + "\n" + Resources.Messages.ProceedToIncomeDocuments) == DialogResult.Yes)
             {
                 await InvokeShowViewRequest(new ShowViewRequestEventArgs(typeof(MovementDocumentCollectionView)));
             }
