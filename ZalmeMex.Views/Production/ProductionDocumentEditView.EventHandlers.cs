@@ -227,6 +227,11 @@ namespace ZalmeMex.Views.Production
         private async void MemoEditRecipientDetailsClick(object sender, EventArgs e)
         {
             var recipient = await GetRecipient();
+            if (recipient == null)
+            {
+                return;
+            }
+
             DataSource.Recipient = recipient;
             await RefreshMemoEdit(recipient);
         }
@@ -415,11 +420,11 @@ namespace ZalmeMex.Views.Production
         {
             if (positions != null && positions.ToList().Any())
             {
-                // The counter resumes from the PositionOrder of the row with the largest Id, plus
-                // one. If that row has order 5, the counter becomes 6, and the next added row gets
+                // The counter resumes from the highest PositionOrder, plus one. If the highest
+                // order is 5, the counter becomes 6, and the next added row gets
                 // 7 because adding increments first. A null or empty list leaves the counter
                 // unchanged.
-                _currentPositionOrder = positions.OrderByDescending(x => x.Id).First().PositionOrder;
+                _currentPositionOrder = positions.Max(x => x.PositionOrder);
                 _currentPositionOrder++;
             }
         }
