@@ -89,6 +89,7 @@ namespace ZalmeMex.Views.Production
         /// </summary>
         internal static async Task<bool> GetErrorInMaterial(MaterialDto material, string version)
         {
+            if (material == null) { return true; }
             // An empty version is sent as null, so "" and null behave the same.
             var x = await ClientProvider.Provide<IMaterialClient>().RecipeList(material.Id, (string.IsNullOrEmpty(version) ? null : version));
             // A null or empty recipe list both count as an error.
