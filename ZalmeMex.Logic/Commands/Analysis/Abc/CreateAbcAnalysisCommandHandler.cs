@@ -93,7 +93,7 @@ internal class CreateAbcAnalysisCommandHandler : IRequestHandler<CreateAbcAnalys
                         }, Common.Enums.Shipping.ShippingDocumentType.ExternalShipping, null), cancellationToken);
 
                     position.Quantity += external.Sum(x => x.Quantity ?? 0);
-                    documentValue += external.Sum(x => x.NetUnitPrice ?? (x.Quantity * 0 ?? 0));
+                    documentValue += external.Sum(x => (x.NetUnitPrice ?? 0) * (x.Quantity ?? 0));
                 }
 
                 if (request.Parameters.IncludeInternal)
