@@ -224,8 +224,8 @@ namespace ZalmeMex.Logic.Commands.Courier.Torritor
         }
 
         /// <summary>
-        /// Same exchange as SendLabel but returns the raw response body as text; on non-HTTP errors
-        /// it returns an empty string.
+        /// Same exchange as SendLabel but returns the raw response body as text; errors are passed
+        /// on as in SendLabel.
         /// </summary>
         public string Send(string data)
         {
@@ -262,15 +262,15 @@ namespace ZalmeMex.Logic.Commands.Courier.Torritor
                     using (var stream = ((HttpWebResponse)((WebException)e).Response).GetResponseStream())
                     {
                         var result = new StreamReader(stream).ReadToEnd();
-                        throw new WmsException(String.Concat("Request: ", data, "\r\n Response: ", result));
+                        throw new WmsException(String.Concat("Response: ", result));
                     }
                 }
+                throw;
             }
             finally
             {
                 response?.Close();
             }
-            return "";
         }
 
 
