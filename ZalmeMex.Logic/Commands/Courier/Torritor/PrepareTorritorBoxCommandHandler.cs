@@ -257,16 +257,15 @@ namespace ZalmeMex.Logic.Commands.Courier.Torritor
 
 
                 var entityIdentificationList = new List<XElement>();
-                // One logisticUnit is written per package. Weight is in kilograms and dimensions
-                // are in metres, all formatted "N2". Values of 1000 or more would
-                // pick up a thousands comma.
+                // One logisticUnit is written per package. Weight is in kilograms, formatted "F2"
+                // like the total; dimensions are in metres, formatted "N2".
                 foreach (var package in request.CourierDocument.Packages)
                 {
                     entityIdentificationList.Add(
                         new XElement("logisticUnit",
                             new XElement("grossWeight",
                                 new XAttribute("measurementUnitCode", "KGM"),
-                                package.Weight.ToString("N2",
+                                package.Weight.ToString("F2",
                                     CultureInfo.InvariantCulture)),
                             new XElement("dimension",
                                 new XElement("depth",
