@@ -143,9 +143,9 @@ namespace ZalmeMex.Logic.Commands.Courier.Gel
           // Cash on delivery is accepted only in EUR. If no currency is set, the check passes and
           // the value is sent.
           if (request.CourierDocument.CodCurrency != null && request.CourierDocument.CodCurrency.Symbol != "EUR") throw new WmsException(ErrorMessages.CashOnDeliveryOnlyInEUR);
-          // "N2" formatting follows the current culture, so the decimal and group separators
-          // depend on the thread culture.
-          req.AddParameter("cod", request.CourierDocument.CodValue.ToString("N2"));
+          // "F2" formatting has no group separator; the decimal separator follows the thread
+          // culture.
+          req.AddParameter("cod", request.CourierDocument.CodValue.ToString("F2"));
         }
         // One "colli" entry is sent per package, and collicnt must equal the number of them.
         req.AddParameter("collicnt", request.CourierDocument.Packages.Count);

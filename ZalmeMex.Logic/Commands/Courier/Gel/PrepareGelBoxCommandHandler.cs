@@ -124,7 +124,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Gel
         {
           // Only EUR is allowed for cash on delivery. If no currency is set, the check passes.
           if (request.CourierDocument.CodCurrency != null && request.CourierDocument.CodCurrency.Symbol != "EUR") throw new WmsException(ErrorMessages.CashOnDeliveryOnlyInEUR);
-          req.AddParameter("cod", request.CourierDocument.CodValue.ToString("N2"));
+          req.AddParameter("cod", request.CourierDocument.CodValue.ToString("F2"));
           // In this handler "export" is sent only for cash-on-delivery shipments.
           req.AddParameter("export", "n");
         }
