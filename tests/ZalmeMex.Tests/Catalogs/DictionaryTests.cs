@@ -49,6 +49,11 @@ namespace ZalmeMex.Tests.Catalogs
             var listed = (await countries.FindAll()).Where(x => x.Name.StartsWith(prefix)).ToList();
             Assert.Equal(new[] { "KA" }, listed.Select(x => x.IsoAlfaReference).ToArray());
             Assert.NotNull(await countries.GetDefault());
+            // Made default, then saved again with the flag still set, as its edit view does.
+            var home = new CountryDto { Id = countryId, Name = prefix + "-Kraina", IsoAlfaReference = "KA", PhonePrefix = "+999", IsDefault = true };
+            await countries.Update(countryId, home);
+            await countries.Update(countryId, home);
+            Assert.Equal(countryId, (await countries.GetDefault()).Id);
         }
 
         [Fact]
