@@ -14,6 +14,7 @@ using ZalmeMex.Common.Enums.Scheduler;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.ServiceInterfaces.AttributeService;
 using ZalmeMex.ServiceInterfaces.Common;
+using ZalmeMex.ServiceInterfaces.Common.Reports;
 using ZalmeMex.ServiceInterfaces.DeliveryService;
 using ZalmeMex.ServiceInterfaces.EventService;
 using ZalmeMex.ServiceInterfaces.Scheduler;
@@ -72,7 +73,8 @@ namespace ZalmeMex.Tests.Platform
             var series = await numbers.Get(id);
             series.DocumentName = name + "-X";
             await numbers.Update(id, series);
-            await numbers.SaveSetting(id, new DocumentNumberSettingDto { ExportToExternal = true, ExternalInDocumentDefinition = "IN" });
+            var templateId = await server.AdminClient().ApiClientFactory.Create<IReportTemplateClient>().Create(new ReportTemplateDto { Name = name, SinglePageTemplate = "<p>@Model.Number</p>" });
+            await numbers.SaveSetting(id, new DocumentNumberSettingDto { ExportToExternal = true, ExternalInDocumentDefinition = "IN", DefaultReportTemplate = new ReportTemplateDto { Id = templateId } });
 
             Assert.NotEqual(firstValue, secondValue);
             Assert.Equal(2, (await numbers.Get(id)).Number);
@@ -80,6 +82,7 @@ namespace ZalmeMex.Tests.Platform
             var setting = await numbers.GetSetting(id);
             Assert.True(setting.ExportToExternal);
             Assert.Equal("IN", setting.ExternalInDocumentDefinition);
+            Assert.Equal(templateId, setting.DefaultReportTemplate?.Id);
             Assert.NotEmpty(await numbers.GetPatterns());
             await numbers.Delete(id);
             Assert.DoesNotContain(await numbers.List(new DocumentNumberFilterDto()), x => x.Id == id);
