@@ -76,6 +76,8 @@ namespace ZalmeMex.Tests.Courier
             await ConfigureAsync("wrong");
             var error = await CarrierTests.RefusedAsync<WmsException>(_client, CourierTypeEnum.Torritor);
             Assert.Contains("could not be authenticated", error.Message);
+            // The carrier's answer is shown without the request that carried the password.
+            Assert.DoesNotContain("Password", error.Message);
         }
     }
 }
