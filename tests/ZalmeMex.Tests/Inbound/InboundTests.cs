@@ -12,6 +12,7 @@ using ZalmeMex.Common.Exceptions;
 using ZalmeMex.ServiceInterfaces.DeliveryService;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
+using ZalmeMex.ServiceInterfaces.UserService;
 using ZalmeMex.Tests.Background;
 
 namespace ZalmeMex.Tests.Inbound
@@ -165,6 +166,29 @@ namespace ZalmeMex.Tests.Inbound
                 (await deliveries.OrderUnhandledPositions(orderId)).Select(p => (p.Material.Id, p.PlannedQuantity.Value)));
             var units = await client.ApiClientFactory.Create<ILogisticUnitClient>().List(new LogisticUnitFilterDto { IncludeAllPlaces = false, Places = { placeId } });
             Assert.Equal(new[] { 3m, 6m }, units.Items.Where(u => u.Quantity > 0).Select(u => u.Quantity.Value).OrderBy(q => q));
+        }
+
+        [Fact]
+        public async Task IN03_a_handheld_checking_place_weights_counts_only_the_units_on_the_scanned_place()
+        {
+            var (client, prefix, placeReference, placeId, materialIds, documentId) = await NewDeliveryAsync();
+            var users = client.ApiClientFactory.Create<IUserClient>();
+            await users.CreateUser(new UserDto { Login = prefix + "-USR", Password = "pass1" });
+            var settings = await users.DefaultUserMobileSettings();
+            settings.DeliveryCheckWeightOnPlaceWhilePerformingDelivery = true;
+            await users.UpdateUserMobileSettings((await users.List()).Single(u => u.Login == prefix + "-USR").Id, settings);
+            var places = client.ApiClientFactory.Create<IPlaceClient>();
+            var properties = await places.PlaceProperties(placeId);
+            properties.MaxWeight = 20m;
+            await places.UpdatePlaceProperties(properties, placeId, properties.Id);
+            var (_, _, _, otherPlace) = await StockFixture.CreateTopologyAsync(client, prefix + "B");
+            var mobile = (await ApiServer.Shared).Client(prefix + "-USR", "pass1").ApiClientFactory.Create<IMobileDeliveryDocumentClient>();
+            var positions = (await client.ApiClientFactory.Create<IDeliveryDocumentClient>().DocumentPositions(documentId)).OrderBy(p => p.PositionOrder).ToList();
+
+            // 50 kg elsewhere in the warehouse does not count against the 20 kg place.
+            await mobile.CreatePositionItem(positions[0].Id, new LogisticUnitDto { Reference = prefix + "-H0", Material = new MaterialDto { Id = materialIds[0] }, PlaceReference = otherPlace, Quantity = 5m, Weight = 50m });
+            await mobile.CreatePositionItem(positions[1].Id, new LogisticUnitDto { Reference = prefix + "-H1", Material = new MaterialDto { Id = materialIds[1] }, PlaceReference = placeReference, Quantity = 4m });
+            Assert.Equal(4m, (await client.ApiClientFactory.Create<IDeliveryDocumentClient>().Position(positions[1].Id)).Quantity);
         }
 
         [Fact]
