@@ -37,7 +37,7 @@ namespace ZalmeMex.Logic.Commands.PrintSpooler
     /// </summary>
     public class PrintSpoolerAddDocumentCommandHandler : IRequestHandler<PrintSpoolerAddDocumentCommand, string>
     {
-        private static readonly object SpoolerLock = new object();
+        internal static readonly object SpoolerLock = new object();
 
         private readonly IWmsCache _cache;
 

@@ -35,21 +35,26 @@ namespace ZalmeMex.Logic.Commands.PrintSpooler
     public async Task<string> Handle(PrintSpoolerAddTemplateCommand request, CancellationToken cancellationToken)
     {
       var bytes = await _mediator.Send(new PrepareGeneratePdfReportCommand(request.Document.TemplateId, request.Document.Items, null, request.Document.Count), cancellationToken);
-      var list = _cache.Get<List<PrintSpoolerItem>>(ApplicationInfo.CachePrintSpooler) ?? new List<PrintSpoolerItem>();
-      // Items older than 20 minutes are dropped on every write, so the list cannot grow without
-      // bound even while new jobs keep the cache entry alive.
-      list = list.Where(x => x.Create > DateTimeOffset.UtcNow.AddMinutes(-20)).ToList();
-      var item = new PrintSpoolerItem
+      // The list is read and written back under the document handler's lock, so adds at the same
+      // time do not overwrite each other.
+      lock (PrintSpoolerAddDocumentCommandHandler.SpoolerLock)
       {
-        Base64 = Convert.ToBase64String(bytes),
-        Extension = PrintSpoolerExtension.Pdf,
-        Printer = request.Document.PrinterId,
-      };
-      list.Add(item);
-      // The whole list is written back, replacing the entry; the 20-minute lifetimes match the age
-      // filter above.
-      _cache.Create(ApplicationInfo.CachePrintSpooler, list, TimeSpan.FromMinutes(20), TimeSpan.FromMinutes(20), true);
-      return item.Guid;
+        var list = _cache.Get<List<PrintSpoolerItem>>(ApplicationInfo.CachePrintSpooler) ?? new List<PrintSpoolerItem>();
+        // Items older than 20 minutes are dropped on every write, so the list cannot grow without
+        // bound even while new jobs keep the cache entry alive.
+        list = list.Where(x => x.Create > DateTimeOffset.UtcNow.AddMinutes(-20)).ToList();
+        var item = new PrintSpoolerItem
+        {
+          Base64 = Convert.ToBase64String(bytes),
+          Extension = PrintSpoolerExtension.Pdf,
+          Printer = request.Document.PrinterId,
+        };
+        list.Add(item);
+        // The whole list is written back, replacing the entry; the 20-minute lifetimes match the age
+        // filter above.
+        _cache.Create(ApplicationInfo.CachePrintSpooler, list, TimeSpan.FromMinutes(20), TimeSpan.FromMinutes(20), true);
+        return item.Guid;
+      }
     }
   }
 }
