@@ -8,8 +8,11 @@ using Xunit;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.ServiceInterfaces.Integrations;
+using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.MailService;
+using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.RecipientService;
+using ZalmeMex.ServiceInterfaces.Reservations;
 using ZalmeMex.Tests.Inbound;
 
 namespace ZalmeMex.Tests.Integration
@@ -60,6 +63,36 @@ namespace ZalmeMex.Tests.Integration
 
             var projects = await external.GetAsync($"integrations/closed-projects?dateFrom={DateTime.Today.AddDays(-1):yyyy-MM-dd}&dateTo={DateTime.Today.AddDays(1):yyyy-MM-dd}");
             Assert.True(projects.IsSuccessStatusCode, await projects.Content.ReadAsStringAsync());
+        }
+
+        [Fact]
+        public async Task INT01_an_item_with_a_lot_number_reserves_the_lot_units_up_to_its_quantity()
+        {
+            var server = await ApiServer.Shared;
+            var client = server.AdminClient();
+            var stock = await StockFixture.CreateAsync(client);
+            var recipientReference = stock.Prefix + "-REC";
+            await client.ApiClientFactory.Create<IRecipientClient>().Create(new RecipientDto { Reference = recipientReference, Name = recipientReference });
+            await IntegrationData.CreateNumberingAsync(client, DocumentType.Shipping);
+            foreach (var unit in new[] { "-L1", "-L2" })
+                await client.ApiClientFactory.Create<ILogisticUnitClient>().Create(new LogisticUnitDto
+                {
+                    Reference = stock.Prefix + unit, Material = new MaterialDto { Id = stock.MaterialIds[0] }, PlaceReference = stock.PlaceReference,
+                    Quantity = 5m, Lot = new LotDto { Number = stock.Prefix + "-LOT", Time = DateTime.Today },
+                });
+            using var external = await IntegrationData.ExternalSystemAsync(server);
+
+            // Planned 7 from a lot held in two units of 5: the first unit is reserved whole, the second for the rest.
+            var shippingId = await IntegrationData.CreatedIdAsync(await IntegrationData.PostAsync(external, "integrations/shipping-order", new DocumentDto
+            {
+                ExternalNumber = stock.Prefix + "-EXT-L",
+                ContractorReference = recipientReference,
+                PlannedDate = DateTime.Today.AddDays(1),
+                Items = new List<ItemDto> { new ItemDto { MaterialReference = stock.Prefix + "-M1", PlannedQuantity = 7m, LotNumber = stock.Prefix + "-LOT" } },
+            }));
+
+            var reservations = await client.ApiClientFactory.Create<IShippingDocumentClient>().Reservations(new ReservationFilterDto { IncludeAllShippingDocuments = false, ShippingDocuments = { shippingId } });
+            Assert.Equal(new[] { 2m, 5m }, reservations.Select(r => r.Quantity).OrderBy(q => q));
         }
 
         [Fact]
