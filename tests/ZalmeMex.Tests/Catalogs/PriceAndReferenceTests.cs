@@ -48,6 +48,8 @@ namespace ZalmeMex.Tests.Catalogs
             var retailId = await routes.CreatePriceGroup(new PriceGroupDto { Reference = prefix + "-D", Name = "Detal", DefaultCurrency = currency, DefaultTaxRate = defaults.TaxRate });
             var wholesaleId = await routes.CreatePriceGroup(new PriceGroupDto { Reference = prefix + "-H", Name = "Hurt", DefaultCurrency = currency, DefaultTaxRate = defaults.TaxRate });
             await routes.UpdatePriceGroup(wholesaleId, new PriceGroupDto { Id = wholesaleId, Reference = prefix + "-H", Name = "Hurt 2", DefaultCurrency = currency, DefaultTaxRate = defaults.TaxRate });
+            // An update may not take another group's reference.
+            await Assert.ThrowsAsync<WmsException>(() => routes.UpdatePriceGroup(wholesaleId, new PriceGroupDto { Id = wholesaleId, Reference = prefix + "-D", Name = "Hurt 2", DefaultCurrency = currency, DefaultTaxRate = defaults.TaxRate }));
 
             var material = new MaterialDto { Id = materialId };
             var retailPrice = await prices.Create(new MaterialPriceDto { Material = material, Currency = currency, TaxRate = defaults.TaxRate, PriceGroup = new PriceGroupDto { Id = retailId }, PriceNetto = 100, PriceBrutto = 123 });
