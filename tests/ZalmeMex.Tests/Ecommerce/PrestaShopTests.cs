@@ -62,7 +62,7 @@ namespace ZalmeMex.Tests.Ecommerce
             await ListsAsync();
             await _fixture.Shops.PutAsync("prestashop", "products", $"{{\"id\":5101,\"reference\":\"{m1}\",\"id_default_combination\":\"\"}}");
             await _fixture.Shops.PutAsync("prestashop", "stock_availables", "{\"id\":5101,\"id_product\":5101,\"id_product_attribute\":0,\"quantity\":0}");
-            foreach (var (id, rows) in new[] { (5201, $"{{\"product_reference\":\"{m1}\",\"product_quantity\":\"2\",\"unit_price_tax_incl\":\"12.30\"}},{{\"product_reference\":\"{stock.Prefix}-M2\",\"product_quantity\":\"1\",\"unit_price_tax_incl\":\"7.50\"}}"), (5202, $"{{\"product_reference\":\"{m1}\",\"product_quantity\":\"3\",\"unit_price_tax_incl\":\"12.30\"}}") })
+            foreach (var (id, rows) in new[] { (5201, $"{{\"product_reference\":\"{m1}\",\"product_quantity\":\"2\",\"unit_price_tax_incl\":\"12.30\",\"unit_price_tax_excl\":\"10.00\"}},{{\"product_reference\":\"{stock.Prefix}-M2\",\"product_quantity\":\"1\",\"unit_price_tax_incl\":\"7.50\",\"unit_price_tax_excl\":\"6.10\"}}"), (5202, $"{{\"product_reference\":\"{m1}\",\"product_quantity\":\"3\",\"unit_price_tax_incl\":\"12.30\",\"unit_price_tax_excl\":\"10.00\"}}") })
             {
                 await _fixture.Shops.PutAsync("prestashop", "customers", $"{{\"id\":{id},\"email\":\"buyer{id}@example.test\",\"firstname\":\"Olga\",\"lastname\":\"Buyer{id}\",\"company\":\"\"}}");
                 await _fixture.Shops.PutAsync("prestashop", "addresses", $"{{\"id\":{id},\"id_customer\":{id},\"firstname\":\"Olga\",\"lastname\":\"Buyer{id}\",\"company\":\"\",\"address1\":\"Prosta {id}\",\"address2\":\"\",\"postcode\":\"00-001\",\"city\":\"Warszawa\",\"phone\":\"500100200\",\"phone_mobile\":\"\",\"id_country\":14,\"vat_number\":\"\"}}");
@@ -99,7 +99,7 @@ namespace ZalmeMex.Tests.Ecommerce
 
             var orders = await _fixture.OrdersFromAsync(name);
             Assert.Equal(new[] { "PS5201", "PS5202" }, orders.Select(x => x.ExternalOrder));
-            Assert.Equal(new[] { "M1x2@12.30 M2x1@7.50 delivery@10.00", "M1x3@12.30 delivery@10.00" }, await Task.WhenAll(orders.Select(x => _fixture.LinesAsync(x, stock.Prefix))));
+            Assert.Equal(new[] { "M1x2@10.00 M2x1@6.10 delivery@10.00", "M1x3@10.00 delivery@10.00" }, await Task.WhenAll(orders.Select(x => _fixture.LinesAsync(x, stock.Prefix))));
             Assert.Equal(10m, decimal.Parse((string)(await _fixture.Shops.UpdatesAsync("prestashop")).Last(x => (string)x["key"] == m1)["value"], CultureInfo.InvariantCulture));
         }
     }
