@@ -60,6 +60,23 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
+        public async Task FIN04_two_positions_moved_from_two_rates_to_a_third_are_taken_off_their_own_rates()
+        {
+            var data = await FinanceData.Create();
+            var invoice = await data.IssueTwoRateInvoice();
+            var correction = await data.CorrectionOf(invoice);
+            var rate5 = (await data.Api<ITaxRateClient>().FindAll()).First(r => r.Value == 0.05m);
+            foreach (var position in correction.Positions)
+                position.TaxRate = rate5;
+
+            var id = await data.Api<IInvoiceClient>().CreateCorrection(invoice.Id, correction);
+
+            // The 81.00 net stays; its tax falls from 6.90 at 23% and 4.08 at 8% to 4.05 at 5%.
+            var saved = (await data.Api<IInvoiceClient>().FindCorrections(new CorrectionDocumentFilterDto { IncludeAllId = false, IdList = { id } })).Items.Single();
+            Assert.Equal(new decimal?[] { 0.00m, -6.93m }, new[] { saved.NetValueInCurrency, saved.TaxValueInCurrency });
+        }
+
+        [Fact]
         public async Task FIN02_the_sales_history_of_a_recipient_holds_the_invoice_and_correction_lines()
         {
             var data = await FinanceData.Create();
