@@ -84,6 +84,7 @@ namespace ZalmeMex.Tests.Production
             await Assert.ThrowsAsync<HttpRequestException>(() => handheld.PutAsync($"{items}/{sawItem}/start"));
             await Assert.ThrowsAsync<HttpRequestException>(() => handheld.PutAsync($"{items}/{sawItem}/end?quantity=7"));
             await handheld.PutAsync($"{items}/{sawItem}/end?quantity=3");
+            await handheld.PutAsync($"{items}/{sawItem}/end?quantity=3"); // sent again, as a handheld retries
 
             var step = await production.MachineOfPosition(saw.Id);
             Assert.Equal(3m, step.Quantity);
