@@ -15,11 +15,13 @@ using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.Common.Reports;
 using ZalmeMex.ServiceInterfaces.PrintSpooler;
+using ZalmeMex.ServiceInterfaces.Production;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.ReportService;
 using ZalmeMex.ServiceInterfaces.TopologyService;
 using ZalmeMex.Tests.Analyses;
 using ZalmeMex.Tests.Inbound;
+using ZalmeMex.Tests.Production;
 using ZalmeMex.Tests.Stock;
 
 namespace ZalmeMex.Tests.Reports
@@ -110,6 +112,27 @@ namespace ZalmeMex.Tests.Reports
             });
 
             Assert.Contains("AUDIT " + number, PdfText.Of(await templates.PrepareGenerateReport(templateId, new List<long> { auditId }, 1)));
+        }
+
+        [Fact]
+        public async Task REP07_a_production_order_prints_the_ingredients_of_every_line()
+        {
+            var client = await AnalysisData.AdminAsync();
+            await EnsureSiteAsync(client);
+            var (stock, productId) = await ProductionTests.ProductAsync(client);
+            var orderId = await ProductionTests.OrderAsync(client, stock.Prefix + "/ZP", productId, 3m);
+            await client.ApiClientFactory.Create<IProductionDocumentClient>().CreatePosition(orderId, new ProductionDocumentPositionDto { PositionOrder = 2, Material = new MaterialDto { Id = productId }, PlannedQuantity = 1m });
+            var templates = client.ApiClientFactory.Create<IReportTemplateClient>();
+            var templateId = await templates.Create(new ReportTemplateDto
+            {
+                Name = stock.Prefix + " ZP",
+                ReportDataType = ReportDataType.ProductionOrdersReport,
+                SinglePageTemplate = "<html><body>@foreach (var p in Model.Positions) {<p>ING @p.Material.Reference</p>}</body></html>",
+            });
+
+            var text = PdfText.Of(await templates.PrepareGenerateReport(templateId, new List<long> { orderId }, 1));
+
+            Assert.Equal(4, text.Split("ING " + stock.Prefix).Length - 1);
         }
 
         [Fact]
