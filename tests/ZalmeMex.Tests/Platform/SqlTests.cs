@@ -68,6 +68,10 @@ namespace ZalmeMex.Tests.Platform
             var queries = (await sql.PredefinedQueries()).OrderBy(q => q.Reference).ToList();
             Assert.Equal(new[] { ("SITES", "Sites", "SELECT Name FROM Sites"), ("USERS", "Users", "SELECT Login FROM Users") }, queries.Select(q => (q.Reference, q.Name, q.Query)));
             Assert.Contains(ApiServer.AdminLogin, await sql.Execute(queries[1].Query));
+
+            vendor.Dispose();
+            await sql.SynchronizePredefinedQueries("pl");
+            Assert.Equal(2, (await sql.PredefinedQueries()).Count);
         }
     }
 }
