@@ -67,6 +67,10 @@ namespace ZalmeMex.Tests.Stock
             var rejectedId = await tasks.Create(MoveTask(stock, TaskStatus.New));
             var deletedId = await tasks.Create(MoveTask(stock, TaskStatus.New));
 
+            var edited = MoveTask(stock, TaskStatus.New);
+            edited.Parameters.RemoveAt(1);
+            await tasks.Update(rejectedId, edited);
+            Assert.Single((await FindAsync(tasks, rejectedId)).Parameters);
             await tasks.Reject(rejectedId, "no forklift");
             await tasks.Delete(deletedId);
 
