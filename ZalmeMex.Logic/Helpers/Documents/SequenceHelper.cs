@@ -149,24 +149,24 @@ namespace ZalmeMex.Logic.Helpers.Documents
                     // Picks the highest number already stored for the counter's reset scope, never
                     // lets it fall below the counter, then formats the following number. Example:
                     // stored maximum 41, counter 38, gives last 41, so the document gets 42.
-                    async Task Func(int? last, DocumentNumberDto docNumber, Task<int?> firstTask, Task<int?> secondTask, Task<int?> thirdTask)
+                    async Task Func(int? last, DocumentNumberDto docNumber, Func<Task<int?>> firstTask, Func<Task<int?>> secondTask, Func<Task<int?>> thirdTask)
                     {
                         // A null DTO means the caller already supplied the maximum in last; the
                         // three queries are then null and not awaited.
                         if (docNumber != null)
                         {
                             if (docNumber.ResetMonthly)
-                                last = await firstTask;
+                                last = await firstTask();
 
                             // Yearly applies only when monthly is off, so a counter flagged for
                             // both uses the monthly maximum.
                             if (documentNumberDto.ResetYearly && !documentNumberDto.ResetMonthly)
-                                last = await secondTask;
+                                last = await secondTask();
 
                             // Without any reset the maximum is taken over the whole table, with no
                             // filter on this counter's id.
                             if (!docNumber.ResetMonthly && !docNumber.ResetYearly)
-                                last = await thirdTask;
+                                last = await thirdTask();
                         }
 
                         // A null last compares false here, so an empty table falls through to
@@ -210,58 +210,58 @@ namespace ZalmeMex.Logic.Helpers.Documents
                         case DocumentType.ReceiptNote:
                         case DocumentType.ReceiptNoteIn:
                         case DocumentType.ReceiptNoteWeb:
-                            await Func(null, documentNumberDto, uow.Session.Query<DeliveryDocument>()
+                            await Func(null, documentNumberDto, () => uow.Session.Query<DeliveryDocument>()
                                 .Where(x =>
                                     x.IssueDate.Value.Month == issueTime.Month &&
                                     x.IssueDate.Value.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<DeliveryDocument>()
+                                .MaxAsync(x => (int?)x.LastNumber), () => uow.Session.Query<DeliveryDocument>()
                                 .Where(x =>
                                     x.IssueDate.Value.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<DeliveryDocument>().MaxAsync(x => (int?)x.LastNumber));
+                                .MaxAsync(x => (int?)x.LastNumber), () => uow.Session.Query<DeliveryDocument>().MaxAsync(x => (int?)x.LastNumber));
                             break;
 
                         case DocumentType.Received:
                         case DocumentType.Sent:
-                            await Func(null, documentNumberDto, uow.Session.Query<CourierDocument>()
+                            await Func(null, documentNumberDto, () => uow.Session.Query<CourierDocument>()
                                 .Where(x =>
                                     x.DateAdded.Month == issueTime.Month &&
                                     x.DateAdded.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<CourierDocument>()
+                                .MaxAsync(x => (int?)x.LastNumber), () => uow.Session.Query<CourierDocument>()
                                 .Where(x =>
                                     x.DateAdded.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<CourierDocument>().MaxAsync(x => (int?)x.LastNumber));
+                                .MaxAsync(x => (int?)x.LastNumber), () => uow.Session.Query<CourierDocument>().MaxAsync(x => (int?)x.LastNumber));
                             break;
 
                         case DocumentType.MovementDoc:
                         case DocumentType.TransferDoc:
-                            await Func(null, documentNumberDto, uow.Session.Query<MovementDocument>()
+                            await Func(null, documentNumberDto, () => uow.Session.Query<MovementDocument>()
                                 .Where(x =>
                                     x.DocumentDate.Month == issueTime.Month &&
                                     x.DocumentDate.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<MovementDocument>()
+                                .MaxAsync(x => (int?)x.LastNumber), () => uow.Session.Query<MovementDocument>()
                                 .Where(x =>
                                     x.DocumentDate.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<MovementDocument>().MaxAsync(x => (int?)x.LastNumber));
+                                .MaxAsync(x => (int?)x.LastNumber), () => uow.Session.Query<MovementDocument>().MaxAsync(x => (int?)x.LastNumber));
                             break;
 
                         case DocumentType.ProductionDocumentCoded:
                         case DocumentType.ProductionDocumentGtWeb:
-                            await Func(null, documentNumberDto, uow.Session.Query<ProductionDocument>()
+                            await Func(null, documentNumberDto, () => uow.Session.Query<ProductionDocument>()
                                 .Where(x =>
                                     x.IssueDate.Value.Month == issueTime.Month &&
                                     x.IssueDate.Value.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<ProductionDocument>()
+                                .MaxAsync(x => (int?)x.LastNumber), () => uow.Session.Query<ProductionDocument>()
                                 .Where(x =>
                                     x.IssueDate.Value.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<ProductionDocument>().MaxAsync(x => (int?)x.LastNumber));
+                                .MaxAsync(x => (int?)x.LastNumber), () => uow.Session.Query<ProductionDocument>().MaxAsync(x => (int?)x.LastNumber));
                             break;
 
                         case DocumentType.Customer:
@@ -283,42 +283,42 @@ namespace ZalmeMex.Logic.Helpers.Documents
                         case DocumentType.CorrectionAcceptDoc:
                         case DocumentType.CorrectionScrapDoc:
                         case DocumentType.CorrectionReevaluationDoc:
-                            await Func(null, documentNumberDto, uow.Session.Query<CorrectionDocument>()
+                            await Func(null, documentNumberDto, () => uow.Session.Query<CorrectionDocument>()
                                 .Where(x =>
                                     x.IssueDate.Value.Month == issueTime.Month &&
                                     x.IssueDate.Value.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<CorrectionDocument>()
+                                .MaxAsync(x => (int?)x.LastNumber), () => uow.Session.Query<CorrectionDocument>()
                                 .Where(x =>
                                     x.IssueDate.Value.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<CorrectionDocument>().MaxAsync(x => (int?)x.LastNumber));
+                                .MaxAsync(x => (int?)x.LastNumber), () => uow.Session.Query<CorrectionDocument>().MaxAsync(x => (int?)x.LastNumber));
                             break;
 
                         case DocumentType.AuditDoc:
                             // Audit documents are not filtered by counter id, so their monthly and
                             // yearly maxima span every audit counter.
-                            await Func(null, documentNumberDto, uow.Session.Query<AuditDocument>()
+                            await Func(null, documentNumberDto, () => uow.Session.Query<AuditDocument>()
                                 .Where(x =>
                                     x.IssueDate.Value.Month == issueTime.Month &&
                                     x.IssueDate.Value.Year == issueTime.Year)
-                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<AuditDocument>()
+                                .MaxAsync(x => (int?)x.LastNumber), () => uow.Session.Query<AuditDocument>()
                                 .Where(x =>
                                     x.IssueDate.Value.Year == issueTime.Year)
-                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<AuditDocument>().MaxAsync(x => (int?)x.LastNumber));
+                                .MaxAsync(x => (int?)x.LastNumber), () => uow.Session.Query<AuditDocument>().MaxAsync(x => (int?)x.LastNumber));
                             break;
 
                         case DocumentType.StockTakingDoc:
-                            await Func(null, documentNumberDto, uow.Session.Query<StockTakingDocument>()
+                            await Func(null, documentNumberDto, () => uow.Session.Query<StockTakingDocument>()
                                 .Where(x =>
                                     x.OpeningDate.Month == issueTime.Month &&
                                     x.OpeningDate.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<StockTakingDocument>()
+                                .MaxAsync(x => (int?)x.LastNumber), () => uow.Session.Query<StockTakingDocument>()
                                 .Where(x =>
                                     x.OpeningDate.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<StockTakingDocument>().MaxAsync(x => (int?)x.LastNumber));
+                                .MaxAsync(x => (int?)x.LastNumber), () => uow.Session.Query<StockTakingDocument>().MaxAsync(x => (int?)x.LastNumber));
                             break;
 
                         case DocumentType.Invoice:
@@ -326,16 +326,16 @@ namespace ZalmeMex.Logic.Helpers.Documents
                         case DocumentType.ProformaInvoice:
                         case DocumentType.AdvanceInvoice:
                         case DocumentType.FinalInvoice:
-                            await Func(null, documentNumberDto, uow.Session.Query<Invoice>()
+                            await Func(null, documentNumberDto, () => uow.Session.Query<Invoice>()
                                 .Where(x =>
                                     x.IssueTime.Month == issueTime.Month &&
                                     x.IssueTime.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<Invoice>()
+                                .MaxAsync(x => (int?)x.LastNumber), () => uow.Session.Query<Invoice>()
                                 .Where(x =>
                                     x.IssueTime.Year == issueTime.Year &&
                                     x.DocumentNumber.Id == documentNumberDto.Id)
-                                .MaxAsync(x => (int?)x.LastNumber), uow.Session.Query<Invoice>().MaxAsync(x => (int?)x.LastNumber));
+                                .MaxAsync(x => (int?)x.LastNumber), () => uow.Session.Query<Invoice>().MaxAsync(x => (int?)x.LastNumber));
                             break;
                     }
                 }
