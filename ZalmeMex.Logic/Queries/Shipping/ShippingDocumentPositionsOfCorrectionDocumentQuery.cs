@@ -43,9 +43,12 @@ namespace ZalmeMex.Logic.Queries.Shipping
         {
             using (UnitOfWorkItem worker = _factory.Create())
             {
-                // Whatever FindByIdAsync returns for an unknown id is used in the filter below
-                // unchecked.
+                // An unknown id gives an empty list rather than a filter on a null reference.
                 CorrectionDocument correctionDocument = await _correctionDocumentRepository.FindByIdAsync(request.Id);
+                if (correctionDocument == null)
+                {
+                    return new List<ShippingDocumentPositionDto>();
+                }
                 // Only the first matching shipping document is used if several point to the same
                 // correction document.
                 var shippingDocument = await worker.Session.Query<ShippingDocument>().FirstOrDefaultAsync(x => x.CorrectionDocument == correctionDocument, cancellationToken);
