@@ -101,6 +101,22 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
+        public async Task OUT07_a_part_of_a_unit_picked_on_a_handheld_carries_its_share_of_the_unit_weight()
+        {
+            var (client, stock, documentId, positions) = await ArrangeAsync();
+            var units = client.ApiClientFactory.Create<ILogisticUnitClient>();
+            var unit = await units.One(stock.LogisticUnitIds[0]);
+            unit.Weight = 25m;
+            await units.Update(unit.Id, unit);
+
+            await client.ApiClientFactory.Create<IHandheldShippingClient>().PerformLogisticUnit(positions[0].Id, new PerformPositionLogisticUnitDto { LogisticUnitReference = unit.Reference, Quantity = 4m });
+
+            // 4 of the unit's 10 pieces carry 4 / 10 of its 25 kg.
+            var item = (await client.ApiClientFactory.Create<IShippingDocumentClient>().ItemsOfPosition(positions[0].Id)).Single();
+            Assert.Equal(10m, item.WeightNet);
+        }
+
+        [Fact]
         public async Task OUT07_picking_more_than_lies_on_the_place_is_refused()
         {
             var (client, stock, documentId, positions) = await ArrangeAsync();
