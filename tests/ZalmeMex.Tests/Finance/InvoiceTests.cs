@@ -7,6 +7,7 @@ using ZalmeMex.Common.Enums.Invoice;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.ServiceInterfaces.CorrectionService;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
+using ZalmeMex.ServiceInterfaces.SequenceService;
 
 namespace ZalmeMex.Tests.Finance
 {
@@ -29,6 +30,32 @@ namespace ZalmeMex.Tests.Finance
                 IncludeAllRecipients = false, Recipients = { invoice.Recipient.Id }, IncludeAllTypes = false, Types = { InvoiceType.Invoice },
             });
             Assert.Equal(invoice.Number, Assert.Single(listed.Items).Number);
+        }
+
+        [Fact]
+        public async Task FIN02_invoices_of_a_series_numbered_from_its_pattern_take_the_next_numbers_in_turn()
+        {
+            var data = await FinanceData.Create();
+            var name = FinanceData.Unique("FVQ");
+            var seriesId = await data.Api<IDocumentNumberClient>().Create(new DocumentNumberDto
+            {
+                DocumentType = data.InvoiceNumbering.DocumentType, DocumentName = name, Definition = data.InvoiceNumbering.Definition,
+                ActualPattern = "[Name]/[Year]/[?]", ResetYearly = true, Parent = new DocumentNumberDto { Id = data.InvoiceNumbering.Id },
+            });
+            var series = await data.Api<IDocumentNumberClient>().Get(seriesId);
+            var recipient = await data.Recipient();
+            var material = await data.Material(data.Rate23);
+
+            var numbers = new string[2];
+            for (var i = 0; i < numbers.Length; i++)
+            {
+                var invoice = data.Invoice(recipient, data.Position(material, data.Rate23, 1, 10.00m, 1));
+                invoice.DocumentNumber = series;
+                invoice.Number = $"{name}/{DateTime.Today:yyyy}/[?]";
+                numbers[i] = (await data.Api<IInvoiceClient>().FindInvoiceById(await data.Api<IInvoiceClient>().Create(invoice))).Number;
+            }
+
+            Assert.Equal(new[] { $"{name}/{DateTime.Today:yyyy}/1", $"{name}/{DateTime.Today:yyyy}/2" }, numbers);
         }
 
         [Fact]
