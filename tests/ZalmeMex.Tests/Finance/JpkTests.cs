@@ -67,6 +67,7 @@ namespace ZalmeMex.Tests.Finance
             Assert.Equal("51.00", (string)first.Element(Tns + "P_13_2"));
             Assert.Equal("4.08", (string)first.Element(Tns + "P_14_2"));
             Assert.Equal("91.98", (string)first.Element(Tns + "P_15"));
+            Assert.StartsWith("Prosta 2 00-850 Warszawa", (string)first.Element(Tns + "P_3D"));
             var second = faktury.Single(f => (string)f.Element(Tns + "P_2A") == correction.Number);
             Assert.Equal("KOREKTA", (string)second.Element(Tns + "RodzajFaktury"));
             Assert.Equal(invoice.Number, (string)second.Element(Tns + "NrFaKorygowanej"));
@@ -136,6 +137,19 @@ namespace ZalmeMex.Tests.Finance
             Assert.Equal("51.00", Value(sale, "K_17"));
             Assert.Equal("4.08", Value(sale, "K_18"));
             Assert.Equal("10.98", Value(Read(file), "PodatekNalezny"));
+
+            // The same sale sent as a correcting file declares that purpose (2) in its heading.
+            var correcting = await data.Api<IInvoiceClient>().GenerateJpkFile(new JpkCriteriaDto
+            {
+                JpkType = JpkType.FaVat7,
+                DateFrom = DateTime.Today.AddDays(-1),
+                DateTo = DateTime.Today.AddDays(1),
+                TaxOfficeReference = 1471,
+                FirstTime = false,
+                DocumentsNumber = new List<string> { invoice.Number },
+                PurchaseDocuments = new List<string>(),
+            });
+            Assert.Equal("2", Value(Read(correcting), "CelZlozenia"));
         }
     }
 }
