@@ -59,6 +59,20 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
+        public async Task FIN02_a_position_of_a_euro_invoice_shows_its_gross_unit_price_in_both_currencies()
+        {
+            var data = await FinanceData.Create();
+            var invoice = data.Invoice(await data.Recipient(), data.Position(await data.Material(data.Rate23), data.Rate23, 1, 10.00m, 1));
+            invoice.Currency = (await data.Api<ICurrencyClient>().FindAll()).First(c => c.Symbol == "EUR");
+            invoice.ExchangeRate = 4m;
+
+            var position = (await data.Api<IInvoiceClient>().Positions(await data.Api<IInvoiceClient>().Create(invoice))).Single();
+
+            Assert.Equal(12.30m, position.GrossUnitPriceInCurrency);
+            Assert.Equal(49.20m, position.GrossUnitPrice);
+        }
+
+        [Fact]
         public async Task FIN04_correcting_one_position_records_the_difference_on_its_tax_rate()
         {
             var data = await FinanceData.Create();
