@@ -238,7 +238,7 @@ namespace ZalmeMex.Client
                 // Skipped with shared settings, because then the events database is the main one
                 // and the block above already covered it.
                 if (!_sameSettings && (DatabaseType)comboBoxEditEventDatabaseType.EditValue == DatabaseType.Local && _edit &&
-                    textEditLoacalDatabaseEvnetsFilePath.EditValue.ToString().Split('\\').ToList().All(x => x != name) &&
+                    textEditLoacalDatabaseEvnetsFilePath.EditValue?.ToString()?.Split('\\').ToList().All(x => x != name) == true &&
                     MessageBoxHelper.Question(Messages
                             .The_database_file_is_in_a_different_folder_do_you_want_to_move_it_to_the_company_folder) ==
                     DialogResult.Yes)
@@ -253,12 +253,20 @@ namespace ZalmeMex.Client
                         configDto.SqlLocalDbFileName = newPath;
                         databaseHelper.SaveEventsDatabaseConfig(configDto);
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
                         configDto = databaseHelper.GetEventsDatabaseConfig();
-                        configDto.SqlLocalDbFileName = Path.Combine(helper.GetCompanyFolder(true) + "\\" + name,
-                            configDto.SqlLocalDbDatabaseName);
-                        databaseHelper.SaveEventsDatabaseConfig(configDto);
+                        var fallbackPath = Path.Combine(helper.GetCompanyFolder(true) + "\\" + name,
+                            configDto.SqlLocalDbDatabaseName + ".mdf");
+                        if (File.Exists(fallbackPath))
+                        {
+                            configDto.SqlLocalDbFileName = fallbackPath;
+                            databaseHelper.SaveEventsDatabaseConfig(configDto);
+                        }
+                        else
+                        {
+                            MessageBoxHelper.Error(ex.Message);
+                        }
                     }
                 }
 
