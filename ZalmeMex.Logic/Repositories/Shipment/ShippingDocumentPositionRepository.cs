@@ -211,8 +211,7 @@ namespace ZalmeMex.Logic.Repositories.Shipment
     }
 
     /// <summary>
-    /// Loads the first page of the given document's lines with all related records; the page size
-    /// is whatever the filter defaults to.
+    /// Loads all of the given document's lines with all related records, in one page.
     /// </summary>
     public async Task<IList<DataModel.Shipment.ShippingDocumentPosition>> FindPositionsOfDocumentAsync(DataModel.Shipment.ShippingDocument shippingDocument, CancellationToken token = default(CancellationToken))
     {
@@ -221,7 +220,8 @@ namespace ZalmeMex.Logic.Repositories.Shipment
         IssueDateFilter = null,
         IncludeAllDocuments = false,
         Documents = new List<long> { shippingDocument.Id },
-        FetchAll = true
+        FetchAll = true,
+        PageSize = int.MaxValue
       };
       return await FindAllAsync(filter, token);
     }
