@@ -45,6 +45,7 @@ namespace ZalmeMex.Tests.Catalogs
             var countryId = await countries.Create(new CountryDto { Name = prefix + "-Kraina", IsoAlfaReference = "KR" });
             var otherId = await countries.Create(new CountryDto { Name = prefix + "-Inna", IsoAlfaReference = "IN" });
             await countries.Update(countryId, new CountryDto { Id = countryId, Name = prefix + "-Kraina", IsoAlfaReference = "KA", PhonePrefix = "+999" });
+            await Assert.ThrowsAnyAsync<System.Exception>(() => countries.Update(countryId, new CountryDto { Id = countryId, Name = prefix + "-Kraina", IsoAlfaReference = "IN" }));
             await countries.Delete(otherId);
             var listed = (await countries.FindAll()).Where(x => x.Name.StartsWith(prefix)).ToList();
             Assert.Equal(new[] { "KA" }, listed.Select(x => x.IsoAlfaReference).ToArray());
