@@ -121,6 +121,9 @@ namespace ZalmeMex.Tests.Courier
             advice.DocumentType = CourierDocumentType.Advice;
             advice.Packages.Clear();
             var id = await _courier.Create(advice);
+            var stored = await _courier.Get(id);
+            stored.Comment = prefix + " called";
+            await _courier.Update(id, stored);
 
             await _courier.ConvertAdvice(id);
 
