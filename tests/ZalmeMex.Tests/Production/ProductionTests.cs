@@ -10,6 +10,7 @@ using ZalmeMex.Common.Enums.Delivery;
 using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.Common.Enums.Production;
 using ZalmeMex.Common.Exceptions;
+using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.Production;
@@ -83,6 +84,8 @@ namespace ZalmeMex.Tests.Production
             var line = (await production.PositionsOfDocument(id)).Single();
             Assert.Equal(productId, line.Material.Id);
             Assert.Equal(3m, line.PlannedQuantity);
+            var earlier = await production.Positions(new ProductionDocumentPositionFilterDto { IssueDateFilter = new DateFilterDto { DateToAvailable = true, DateTo = DateTime.Today.AddDays(-1) } });
+            Assert.Equal(earlier.Items.Count, earlier.Count);
             await Assert.ThrowsAsync<WmsException>(() => OrderAsync(client, stock.Prefix + "/ZP", productId, 1m, "-2"));
 
             await production.Delete(id);
