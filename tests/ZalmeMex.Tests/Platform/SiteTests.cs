@@ -106,6 +106,7 @@ namespace ZalmeMex.Tests.Platform
             var error = await Assert.ThrowsAnyAsync<Exception>(() => sites.BackupDatabase());
 
             Assert.Contains("Keyword not supported", error.Message);
+            Assert.DoesNotContain("   at ", error.Message);
         }
     }
 }
