@@ -215,7 +215,7 @@ namespace ZalmeMex.Views.Invoice
 
             // Cash means paid on issue, so the Payment button is checked. Any other way unchecks
             // it.
-            if ((PaymentWay) lookUpEditPaymentWay.EditValue == PaymentWay.Cash)
+            if ((PaymentWay?) lookUpEditPaymentWay.EditValue == PaymentWay.Cash)
             {
                 paymentButton.Checked = true;
             }
