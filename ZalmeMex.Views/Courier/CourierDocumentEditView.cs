@@ -492,9 +492,9 @@ namespace ZalmeMex.Views.Courier
 
                 if (list.Any())
                 {
-                    // The counter continues from the PositionOrder of the row with the highest Id,
-                    // not the highest PositionOrder. When the list is null or empty it stays at 0.
-                    _currentPositionOrder = list.OrderByDescending(x => x.Id).First().PositionOrder;
+                    // The counter continues from the highest PositionOrder. When the list is null
+                    // or empty it stays at 0.
+                    _currentPositionOrder = list.Max(x => x.PositionOrder);
                     _currentPositionOrder++;
                 }
             }
