@@ -387,6 +387,7 @@ namespace Desktop.Harness
             // Columns worked out from their UnboundExpression, read as the desk shows them (the block on grid columns below).
             yield return ToPayLeft();
             yield return CorrectionLine();
+            yield return Discounts();
 
             // Production.
             var products = ViewProbe.Edit<EmptyEntityDto>(typeof(ProductQuantityEditView), () => Task.FromResult<EmptyEntityDto>(null), "Quantity", 4m,
@@ -996,6 +997,46 @@ namespace Desktop.Harness
                     return;
                 }
                 throw new InvalidOperationException("no Set payment dialog");
+            }
+        }
+
+        /// <summary>
+        /// InvoiceCollectionView.EditInvoiceCommand on the FV (2 x 61.50 gross a unit): the line's quantity typed as 3, then
+        /// Discounts turned on with 10 % in the discount dialog; the line's gross a unit before the discount read after each; left with Cancel.
+        /// </summary>
+        private static ViewProbe Discounts()
+        {
+            var read = new List<string>();
+            var probe = ViewProbe.Edit(typeof(InvoiceEditView), Fv, "GrossUnitPriceBeforeDiscountInCurrency", "61.50 61.50", setup: host => host.EditingMode = true);
+            probe.View = "DiscountedInvoiceEditView";
+            probe.Fill = async form =>
+            {
+                var grid = ViewProbe.Controls(form).OfType<DevExpress.XtraGrid.GridControl>().Select(g => g.MainView).OfType<GridView>().First(v => v.Name == "gridViewPositions");
+                grid.SetRowCellValue(0, "Quantity", 3m);
+                read.Add(((InvoicePositionDto)grid.GetRow(0)).GrossUnitPriceBeforeDiscountInCurrency.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                var answered = TenPercent();
+                ViewProbe.Press(form, "checkButtonDiscounted");
+                await answered;
+                read.Add(((InvoicePositionDto)grid.GetRow(0)).GrossUnitPriceBeforeDiscountInCurrency.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+            };
+            probe.Read = form => Task.FromResult<object>(string.Join(" ", read));
+            probe.Ok = ZalmeMex.Resources.Captions.Cancel;
+            probe.Result = DialogResult.Cancel;
+            return probe;
+
+            async Task TenPercent()
+            {
+                for (var i = 0; i < 100; i++)
+                {
+                    await Task.Delay(100);
+                    var dialog = Application.OpenForms.OfType<DiscountEditView>().FirstOrDefault(d => d.Visible);
+                    if (dialog == null)
+                        continue;
+                    await Set(dialog, "spinEditDiscount", 10m);
+                    ViewProbe.Press(dialog);
+                    return;
+                }
+                throw new InvalidOperationException("no discount dialog");
             }
         }
 

@@ -27,6 +27,7 @@ namespace ZalmeMex.Tests.Desktop
             "ConfirmDeleteReverseDialogView",
             "EditableTextDialogView",
             "InvoiceEditView",
+            "DiscountedInvoiceEditView",
             "DeliveryDocumentEditView",
             "ShippingDocumentEditView",
             "PurchaseDocumentEditView",
