@@ -395,6 +395,34 @@ namespace Desktop.Harness
             products.Read = form => Task.FromResult<object>(((ProductQuantityEditView)((EditViewHost<EmptyEntityDto>)form).EditView).Products.First().Quantity);
             yield return Cell(products);
             yield return Rows(ViewProbe.Edit(typeof(ProductionDerivedEditView), async () => await Api<IProductionDocumentClient>().Get((await D()).ProductionId), null, null), 0);
+            // ProductionOrderCollectionView (edit): a production order of the set-up's recipient; the recipient picker opened from
+            // the recipient box and closed with Cancel; the order keeps its recipient.
+            var production = ViewProbe.Edit(typeof(ProductionDocumentEditView), async () =>
+            {
+                var order = await Api<IProductionDocumentClient>().Get((await D()).ProductionId);
+                order.Id = 0;
+                order.Number += "/Z";
+                order.DocumentType = ZalmeMex.Common.Enums.Production.ProductionDocumentType.Order;
+                return await Api<IProductionDocumentClient>().Get(await Api<IProductionDocumentClient>().Create(order));
+            }, "Recipient.Reference", _data.RecipientReference, setup: host => host.EditingMode = true);
+            production.Fill = async form =>
+            {
+                var open = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
+                var cancelled = Cancel();
+                Raise(ViewProbe.FindEditor(form, "memoEditRecipientDetails").Controls[0], "OnClick", EventArgs.Empty);
+                await cancelled;
+                await Task.Delay(500);
+
+                async Task Cancel()
+                {
+                    for (var i = 0; i < 100 && !Application.OpenForms.Cast<Form>().Any(f => f.Visible && !open.Contains(f)); i++)
+                        await Task.Delay(100);
+                    Application.OpenForms.Cast<Form>().First(f => f.Visible && !open.Contains(f)).DialogResult = DialogResult.Cancel;
+                }
+            };
+            production.Ok = ZalmeMex.Resources.Captions.Cancel;
+            production.Result = DialogResult.Cancel;
+            yield return production;
         }
 
         // ---- what the probe does not have: cells, rows, pick lists, answers other than OK, message boxes, dialogs without OK ----

@@ -45,6 +45,7 @@ namespace ZalmeMex.Tests.Desktop
             "ProductQuantityEditView",
             "ProductionCapacityDialogView",
             "ProductionDerivedEditView",
+            "ProductionDocumentEditView",
             "UserEventOccurrenceDialogView",
             "ReportTemplateEditView",
             "TemplatePrintViewer",
