@@ -114,9 +114,10 @@ namespace ZalmeMex.Views.Settings
 
         private async void OnWizardPage1SiteNextClicked(DevExpress.XtraWizard.WizardCommandButtonClickEventArgs e)
         {
-            if (await _siteEditView.OnSaveAsync() == false)
+            e.Handled = true;
+            if (await _siteEditView.OnSaveAsync())
             {
-                e.Handled = true;
+                this.wizardControl1.SetNextPage();
             }
         }
 
