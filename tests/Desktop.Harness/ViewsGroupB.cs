@@ -209,6 +209,17 @@ namespace Desktop.Harness
             yield return courier;
             yield return CourierSettings<DhlDocumentConfigDto>(typeof(DhlDocumentConfigEditView), CourierTypeEnum.DHL, "ServiceType", DhlServiceType.D09);
             yield return GeisAccount(CourierSettings<GeisDocumentConfigDto>(typeof(GeisDocumentConfigEditView), CourierTypeEnum.Geis, "Wrap", "Folia B"));
+            // A Polish Post document with an Allegro order number shows the number on the Advanced tab, where it is changed.
+            var polishPost = CourierSettings<PolishPostDocumentConfigDto>(typeof(PolishPostDocumentConfigEditView), CourierTypeEnum.Polpost, "OrderIdAllegro", "A-2",
+                Newtonsoft.Json.JsonConvert.SerializeObject(new PolishPostDocumentConfigDto { OrderIdAllegro = "A-1" }));
+            var advanced = polishPost.Before;
+            polishPost.Before = async form =>
+            {
+                await advanced(form);
+                if (!ViewProbe.OnScreen(ViewProbe.FindEditor(form, "OrderIdAllegro")))
+                    throw new InvalidOperationException("the Allegro order number is not shown");
+            };
+            yield return polishPost;
 
             // File and wizard dialogs: the file is named in the editor the file dialog fills.
             yield return CompanyData(Acknowledged(ViewProbe.Dialog(() => new WarehouseJpkWizardView(), "buttonEditExportPath", "/tmp/viewsB-jpk-mag.xml", f => ViewProbe.FindEditor(f, "buttonEditExportPath").Text)));
@@ -363,6 +374,7 @@ namespace Desktop.Harness
             // reason (and a changed price or quantity) and saved, and the list shows it.
             long correction = 0;
             List<decimal?> prices = null;
+            string netBefore = null;
             yield return Corrections(new DeliveryCorrectionDocumentCollectionView(), async view =>
             {
                 var saving = SaveCorrection("Zwrot B", "NetUnitPriceInCurrency", 1.5m);
@@ -376,7 +388,9 @@ namespace Desktop.Harness
                 correction = await saving;
                 // Only the position whose price was changed is corrected, to that price.
                 prices = (await Api<ICorrectionDocumentClient>().FindCorrectionPositions(correction, false)).Select(p => p.NetUnitPriceInCurrency).ToList();
-            }, row => row.Id == correction && prices.SequenceEqual(new decimal?[] { 9m }));
+                // The list's net value before, in the currency, is the shipping document's net value.
+                netBefore = await Shown(view.DefaultGridView, correction, "colSumNettoBeforeInCurrency");
+            }, row => row.Id == correction && prices.SequenceEqual(new decimal?[] { 9m }) && netBefore == $"{row.NetValueBeforeInCurrency:n2}");
             yield return Corrections(new InvoiceCorrectionCollectionView(), async view =>
             {
                 var saving = SaveCorrection("Zwrot B", "PlannedQuantity", 1m);
@@ -599,12 +613,13 @@ namespace Desktop.Harness
         /// CourierDocumentEditView (edit) shows the carrier's own settings view in its panel; the
         /// document's CustomSettingJson keeps what was filled there.
         /// </summary>
-        private static ViewProbe CourierSettings<TConfig>(Type view, CourierTypeEnum type, string member, object value)
+        private static ViewProbe CourierSettings<TConfig>(Type view, CourierTypeEnum type, string member, object value, string settings = null)
         {
             var probe = ViewProbe.Edit(typeof(CourierDocumentEditView), async () =>
             {
                 var document = await Api<ICourierClient>().Get(_data.CourierId);
                 document.CourierType = type;
+                document.CustomSettingJson = settings ?? document.CustomSettingJson;
                 // CourierDocumentCollectionView.EditCourierDocument loads the packages and shipping documents first.
                 document.Packages = await Api<ICourierClient>().Packages(document.Id);
                 document.ShippingDocuments = await Api<ICourierClient>().Shipping(document.Id);

@@ -69,6 +69,7 @@ namespace ZalmeMex.Tests.Desktop
             "CourierDocumentsEditView",
             "DhlDocumentConfigEditView",
             "GeisDocumentConfigEditView",
+            "PolishPostDocumentConfigEditView",
             "ImportCourierDocumentsEditView",
             "ChooseRecipientAddressDialogView",
             "ChooseRecipientAddressOrNewDialogView",
