@@ -19,6 +19,7 @@ using ZalmeMex.ServiceInterfaces.AnalysisService;
 using ZalmeMex.ServiceInterfaces.AnalysisService.Abc;
 using ZalmeMex.ServiceInterfaces.AnalysisService.Material;
 using ZalmeMex.ServiceInterfaces.AnalysisService.ShippingReport;
+using ZalmeMex.ServiceInterfaces.AttachmentService;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.DeliveryService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
@@ -31,6 +32,7 @@ using ZalmeMex.Views;
 using ZalmeMex.Views.Analysis;
 using ZalmeMex.Views.Analysis.Abc;
 using ZalmeMex.Views.Analysis.Shipping;
+using ZalmeMex.Views.Attachment;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Cache;
 using ZalmeMex.Views.Delivery;
@@ -203,6 +205,21 @@ namespace Desktop.Harness
                 await FillIn<MaterialTradeInfoEditView>("NameEn", "Steel pipe")(form);
             };
             yield return tradeInfo;
+            // MaterialEditView's attachments tab: an attachment added and removed again before the material is saved is not kept.
+            var attachments = ViewProbe.Edit(typeof(MaterialEditView), () => materials.Single(new SingleMaterialFilterDto { Filter = _material.Reference, IncludeQuantity = true }),
+                "attachments", 0, async material => (await ClientProvider.Provide<IAttachmentClient>().List(AttachmentTo.Material, material.Reference)).Count, host => host.EditingMode = true);
+            attachments.View = nameof(AttachmentsEditView);
+            attachments.Fill = async form =>
+            {
+                var page = (XtraTabPage)ViewProbe.FindEditor(form, "xtraTabPageAttachments");
+                page.TabControl.SelectedTabPage = page;
+                await attachments.Until(() => ViewProbe.Controls(page).OfType<AttachmentsEditView>().Any(), "attachments tab");
+                var adding = AddAttachment();
+                ViewProbe.Press(form, "simpleButtonAddAttachment");
+                await adding;
+                ViewProbe.Press(form, "simpleButtonRemoveAttachment");
+            };
+            yield return attachments;
             // ProductionDocumentEditView.GetRecipe: the recipe versions of the product, one chosen.
             var recipe = ViewProbe.Edit(typeof(MaterialRecipeEditView), () => Task.FromResult(_product), "SelectedRecipe", "V1",
                 setup: host => ((MaterialRecipeEditView)host.EditView).ReadOnlySelecting = true);
@@ -505,6 +522,21 @@ namespace Desktop.Harness
             probe.View = typeof(TView).Name;
             probe.Fill = FillIn<TView>(member, value);
             return probe;
+        }
+
+        /// <summary>The attachment dialog that opens: the file given as its file dialog's handler writes it, and saved.</summary>
+        private static async Task AddAttachment()
+        {
+            EditViewHost<AttachmentDto> host;
+            while ((host = Application.OpenForms.OfType<EditViewHost<AttachmentDto>>().FirstOrDefault(f => f.Visible)) == null)
+                await Task.Delay(100);
+            host.DataSource.Content = new byte[] { 37, 80, 68, 70 };
+            host.DataSource.Extension = ".pdf";
+            host.DataSource.Size = 4;
+            host.DataSource.AttachmentType = AttachmentType.PDF;
+            // Its bindings then show the file's name in the name editor.
+            ((DevExpress.XtraEditors.BaseEdit)ViewProbe.FindEditor(host, "Name")).EditValue = host.DataSource.Name = "umowa";
+            ViewProbe.Press(host);
         }
 
         /// <summary>Fills the editor of the member inside the part TView of the form, as the user does.</summary>

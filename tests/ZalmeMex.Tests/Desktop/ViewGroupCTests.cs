@@ -41,6 +41,7 @@ namespace ZalmeMex.Tests.Desktop
             "OutcomeOrderAnalysisParametersEditView",
             "ChooseMaterialReferenceDialogView",
             "MaterialTradeInfoEditView",
+            "AttachmentsEditView",
             "MaterialRecipeVersionEditView",
             "MeasurementUnitEditView",
             "MaterialListDialogView",
