@@ -88,6 +88,36 @@ namespace ZalmeMex.Reporting.PackingList
             return string.Format("{0}:{1:00}", timeSpan.Days * 24 + timeSpan.Hours, timeSpan.Minutes);
         }
 
+        private static void SumPerPackage(IEnumerable<PackingListItemDto> packingListItems, ref decimal sumQuantity,
+            ref decimal sumPackageWeightNet, ref decimal sumPackageWeightTara, ref decimal sumPackageWeightGross)
+        {
+            // Package weights and counts are summed once per package number, from the first item
+            // in each group. A package holding several materials appears as several items, so
+            // summing every item would count it several times. For example, package P1 with items
+            // A and B and a gross weight of 12, plus package P2 with a gross weight of 8, gives
+            // 20, not 32.
+            var packingListItemsByNumber = packingListItems.GroupBy(x => x.PackageNumber);
+            foreach (var packingListItemsGroup in packingListItemsByNumber)
+            {
+                sumQuantity += packingListItemsGroup.First().PackageQuantity;
+
+                if (packingListItemsGroup.First().PackageWeightNet.HasValue)
+                {
+                    sumPackageWeightNet += packingListItemsGroup.First().PackageWeightNet.Value;
+                }
+
+                if (packingListItemsGroup.First().PackageWeightTara.HasValue)
+                {
+                    sumPackageWeightTara += packingListItemsGroup.First().PackageWeightTara.Value;
+                }
+
+                if (packingListItemsGroup.First().PackageWeightGross.HasValue)
+                {
+                    sumPackageWeightGross += packingListItemsGroup.First().PackageWeightGross.Value;
+                }
+            }
+        }
+
         private static string GetWorkers(ICollection<EventOccurrenceDto> mobileHistory)
         {
             string result = string.Empty;
@@ -253,26 +283,7 @@ namespace ZalmeMex.Reporting.PackingList
                 packingListDataSet.Item.AddItemRow(itemRow);
             }
 
-            var packingListItemsByNumber = packingListItems.GroupBy(x => x.PackageNumber);
-            foreach (var packingListItemsGroup in packingListItemsByNumber)
-            {
-                sumQuantity += packingListItemsGroup.First().PackageQuantity;
-
-                if (packingListItemsGroup.First().PackageWeightNet.HasValue)
-                {
-                    sumPackageWeightNet += packingListItemsGroup.First().PackageWeightNet.Value;
-                }
-
-                if (packingListItemsGroup.First().PackageWeightTara.HasValue)
-                {
-                    sumPackageWeightTara += packingListItemsGroup.First().PackageWeightTara.Value;
-                }
-
-                if (packingListItemsGroup.First().PackageWeightGross.HasValue)
-                {
-                    sumPackageWeightGross += packingListItemsGroup.First().PackageWeightGross.Value;
-                }
-            }
+            SumPerPackage(packingListItems, ref sumQuantity, ref sumPackageWeightNet, ref sumPackageWeightTara, ref sumPackageWeightGross);
 
             // Summary rows take their names, index and unit from the first item of each material
             // group, and their quantity and net weight are summed over the whole group. Items with
@@ -471,31 +482,7 @@ namespace ZalmeMex.Reporting.PackingList
             }
 
             decimal sumPackageWeightNet = 0, sumPackageWeightTara = 0, sumPackageWeightGross = 0, sumQuantity = 0;
-            // Package weights and counts are summed once per package number, from the first item
-            // in each group. A package holding several materials appears as several items, so
-            // summing every item would count it several times. For example, package P1 with items
-            // A and B and a gross weight of 12, plus package P2 with a gross weight of 8, gives
-            // 20, not 32.
-            var packingListItemsByNumber = packingListItems.GroupBy(x => x.PackageNumber);
-            foreach (var packingListItemsGroup in packingListItemsByNumber)
-            {
-                sumQuantity += packingListItemsGroup.First().PackageQuantity;
-
-                if (packingListItemsGroup.First().PackageWeightNet.HasValue)
-                {
-                    sumPackageWeightNet += packingListItemsGroup.First().PackageWeightNet.Value;
-                }
-
-                if (packingListItemsGroup.First().PackageWeightTara.HasValue)
-                {
-                    sumPackageWeightTara += packingListItemsGroup.First().PackageWeightTara.Value;
-                }
-
-                if (packingListItemsGroup.First().PackageWeightGross.HasValue)
-                {
-                    sumPackageWeightGross += packingListItemsGroup.First().PackageWeightGross.Value;
-                }
-            }
+            SumPerPackage(packingListItems, ref sumQuantity, ref sumPackageWeightNet, ref sumPackageWeightTara, ref sumPackageWeightGross);
 
             var packingListItemsByMaterial = packingListItems.GroupBy(x => x.MaterialReference);
             foreach (var packingListItemsGroup in packingListItemsByMaterial)
