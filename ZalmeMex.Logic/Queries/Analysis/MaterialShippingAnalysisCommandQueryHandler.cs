@@ -280,18 +280,6 @@ namespace ZalmeMex.Logic.Queries.Analysis
             return PrevMonday(date.AddDays(-1));
         }
 
-        /// <summary>
-        /// Walks forward one day at a time. It recurses at most six times, and a Sunday is returned
-        /// unchanged.
-        /// </summary>
-        DateTime NextSunday(DateTime date)
-        {
-            if (date.DayOfWeek == DayOfWeek.Sunday)
-                return date;
-
-            return NextSunday(date.AddDays(1));
-        }
-
         double StandardDeviation(IEnumerable<double> values)
         {
             var StandardDeviation = 0.0d;
