@@ -188,23 +188,18 @@ namespace ZalmeMex.Logic.Helpers.Documents
                         case DocumentType.ShippingNoteWeb:
                         case DocumentType.ShippingNoteOut:
                         case DocumentType.ShippingNoteColl:
-                            // Only the query for the counter's reset scope is run, in the same
-                            // session, before the helper is called.
-                            var shippingLast = documentNumberDto.ResetMonthly
-                                ? await uow.Session.Query<ShippingDocument>()
-                                    .Where(x =>
-                                        x.IssueDate.Value.Month == issueTime.Month &&
-                                        x.IssueDate.Value.Year == issueTime.Year &&
-                                        x.DocumentNumber.Id == documentNumberDto.Id)
-                                    .MaxAsync(x => (int?)x.LastNumber)
-                                : documentNumberDto.ResetYearly
-                                    ? await uow.Session.Query<ShippingDocument>()
-                                        .Where(x =>
-                                            x.IssueDate.Value.Year == issueTime.Year &&
-                                            x.DocumentNumber.Id == documentNumberDto.Id)
-                                        .MaxAsync(x => (int?)x.LastNumber)
-                                    : await uow.Session.Query<ShippingDocument>().MaxAsync(x => (int?)x.LastNumber);
-                            await Func(shippingLast, null, null, null, null);
+                            // The helper runs only the query for the counter's reset scope, in the
+                            // same session.
+                            await Func(null, documentNumberDto, () => uow.Session.Query<ShippingDocument>()
+                                .Where(x =>
+                                    x.IssueDate.Value.Month == issueTime.Month &&
+                                    x.IssueDate.Value.Year == issueTime.Year &&
+                                    x.DocumentNumber.Id == documentNumberDto.Id)
+                                .MaxAsync(x => (int?)x.LastNumber), () => uow.Session.Query<ShippingDocument>()
+                                .Where(x =>
+                                    x.IssueDate.Value.Year == issueTime.Year &&
+                                    x.DocumentNumber.Id == documentNumberDto.Id)
+                                .MaxAsync(x => (int?)x.LastNumber), () => uow.Session.Query<ShippingDocument>().MaxAsync(x => (int?)x.LastNumber));
                             break;
 
                         case DocumentType.ReceiptNote:
