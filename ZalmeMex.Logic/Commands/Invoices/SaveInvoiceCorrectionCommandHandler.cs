@@ -405,12 +405,12 @@ namespace ZalmeMex.Logic.Commands.Invoices
 				}
 				// Positions that moved to this rate are grouped by their earlier rate. Each
 				// group's before amounts are taken off its own earlier rate's row.
-				foreach (ZalmeMex.ServiceInterfaces.Common.TaxRateDto taxRateBefore in request.CorrectionDocumentDto.Positions
+				foreach (var positionsOfRateBefore in request.CorrectionDocumentDto.Positions
 					.Where(x => x.TaxRate.Id == item.TaxRate.Id && x.TaxRateBefore != null && x.TaxRateBefore.Id != item.TaxRate.Id)
-					.GroupBy(x => x.TaxRateBefore.Id).Select(g => g.First().TaxRateBefore).ToList())
+					.GroupBy(x => x.TaxRateBefore.Id).ToList())
 				{
-					var positionsBeforeForRate = request.CorrectionDocumentDto.Positions
-						.Where(x => x.TaxRate.Id == item.TaxRate.Id && x.TaxRateBefore != null && x.TaxRateBefore.Id == taxRateBefore.Id)
+					ZalmeMex.ServiceInterfaces.Common.TaxRateDto taxRateBefore = positionsOfRateBefore.First().TaxRateBefore;
+					var positionsBeforeForRate = positionsOfRateBefore
 						.Select(pos => new DocumentCountHelper.UnifiedPosition() {
 							SingleUnitPrice = pos.NetUnitPriceBeforeInCurrency,
 							SingleUnitPriceBrutto = pos.GrossUnitPriceInCurrencyBefore,
