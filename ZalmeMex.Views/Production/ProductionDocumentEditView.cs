@@ -209,7 +209,8 @@ namespace ZalmeMex.Views.Production
 
         protected override Task<bool> CanBeSaved()
         {
-            if (ValidatePlannedDate() || ValidatePositions())
+            // ValidatePlannedDate returns true when the user declined a past planned date.
+            if (!ValidatePlannedDate() && ValidatePositions())
             {
                 return Task.FromResult(true);
             }

@@ -437,6 +437,40 @@ namespace Desktop.Harness
             production.Ok = ZalmeMex.Resources.Captions.Cancel;
             production.Result = DialogResult.Cancel;
             yield return production;
+            // ProductionOrderCollectionView (edit): a planned date of yesterday, whose question is answered No, leaves the order
+            // unsaved and open; then left with Cancel.
+            var planned = ViewProbe.Edit(typeof(ProductionDocumentEditView), async () =>
+            {
+                var order = await Api<IProductionDocumentClient>().Get((await D()).ProductionId);
+                order.Id = 0;
+                order.Number += "/P";
+                order.DocumentType = ZalmeMex.Common.Enums.Production.ProductionDocumentType.Order;
+                return await Api<IProductionDocumentClient>().Get(await Api<IProductionDocumentClient>().Create(order));
+            }, "saved", false, async order => (await Api<IProductionDocumentClient>().Get(order.Id)).PlannedDate?.Date == DateTime.Today.AddDays(-1), host => host.EditingMode = true);
+            planned.View = "ProductionDocumentEditView.PastPlannedDate";
+            planned.Fill = async form =>
+            {
+                var date = (BaseEdit)ViewProbe.FindEditor(form, "plannedDeliveryDateEdit");
+                date.EditValue = DateTime.Today.AddDays(-1);
+                ViewProbe.Validate(date);
+                var answered = AnswerNo();
+                ViewProbe.Press(form);
+                await answered;
+                await Task.Delay(1000);
+                if (!form.Visible || form.DialogResult != DialogResult.None)
+                    throw new InvalidOperationException("saved after No");
+
+                async Task AnswerNo()
+                {
+                    Form box = null;
+                    for (var i = 0; i < 300 && box == null; i++, await Task.Delay(100))
+                        box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form && f.Visible && Shows(f, ZalmeMex.Resources.Messages.ThePlannedDeliveryDateIsEarlierThanToday_DoYouWantToAddADocumentAnyway_));
+                    (box ?? throw new InvalidOperationException("no question on the planned date")).DialogResult = DialogResult.No;
+                }
+            };
+            planned.Ok = ZalmeMex.Resources.Captions.Cancel;
+            planned.Result = DialogResult.Cancel;
+            yield return planned;
         }
 
         // ---- what the probe does not have: cells, rows, pick lists, answers other than OK, message boxes, dialogs without OK ----

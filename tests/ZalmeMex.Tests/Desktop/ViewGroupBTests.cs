@@ -46,6 +46,7 @@ namespace ZalmeMex.Tests.Desktop
             "ProductionCapacityDialogView",
             "ProductionDerivedEditView",
             "ProductionDocumentEditView",
+            "ProductionDocumentEditView.PastPlannedDate",
             "UserEventOccurrenceDialogView",
             "ReportTemplateEditView",
             "TemplatePrintViewer",
