@@ -184,7 +184,7 @@ namespace ZalmeMex.Views.Production
         /// </summary>
         private void GridViewOnCustomRowCellEdit(object sender, CustomRowCellEditEventArgs e)
         {
-            var item = (sender as GridView).GetSelectedItem<ProductionDerivedDocumentDto>();
+            var item = (sender as GridView).GetRow<ProductionDerivedDocumentDto>(e.RowHandle);
             if (item == null || item.DerivedDocuments.Any() || item.Material == DataSource.Material)
             {
                 return;
@@ -203,11 +203,17 @@ namespace ZalmeMex.Views.Production
 
         /// <summary>
         /// Keeps the draft order's single position in step with the edited quantity, because that
-        /// position is what gets saved. The edited value must parse as a decimal.
+        /// position is what gets saved. Only quantity edits count; a cleared quantity is null.
         /// </summary>
         private void GridViewOnCellValueChanged(object sender, CellValueChangedEventArgs e)
         {
-            var value = decimal.Parse(e.Value.ToString());
+            if (e.Column.FieldName != $"{nameof(ProductionDerivedDocumentDto.ProductionQuantity)}")
+            {
+                return;
+            }
+
+            var text = e.Value?.ToString();
+            var value = string.IsNullOrEmpty(text) ? (decimal?)null : decimal.Parse(text);
             var item = (sender as GridView).GetSelectedItem<ProductionDerivedDocumentDto>();
             if (item.ProductionDocument != null)
             {
@@ -244,6 +250,11 @@ namespace ZalmeMex.Views.Production
                     if (child.ProductionQuantity < 0)
                     {
                         child.ProductionQuantity = 0;
+                    }
+
+                    if (child.ProductionDocument != null)
+                    {
+                        child.ProductionDocument.Positions.First().PlannedQuantity = child.ProductionQuantity;
                     }
 
                     UpdateChildrenQuantities(child);
