@@ -285,9 +285,8 @@ public class PurchaseDocumentCollectionView : BaseViews.BaseView
     {
         ValidationHelper.ValidateNotNull(Current);
 
-        // Null amounts are turned into 0 before .Value is read. GrossValueInCurrency is not
-        // defaulted here, so a null value still throws.
-        Current.GrossValue ??= 0;
+        // Null amounts are turned into 0 before .Value is read.
+        Current.GrossValueInCurrency ??= 0;
         Current.AmountPaid ??= 0;
 
         // The dialog works on the gross value in the document's currency. This matches the grid
