@@ -161,9 +161,9 @@ namespace ZalmeMex.Views.Purchase
                 }
 
                 positionsBindingSource.DataSource = puList;
-                // The highest of these negative ids becomes the counter that newly added rows
+                // The highest PositionOrder of these rows becomes the counter that newly added rows
                 // continue from.
-                _currentPositionOrder = Convert.ToInt32(puList.Max(x => x.Id));
+                _currentPositionOrder = Convert.ToInt32(puList.Select(x => x.PositionOrder).DefaultIfEmpty().Max());
             }
 
             // A new document created from a delivery order takes its positions from DataSource and
@@ -976,11 +976,11 @@ namespace ZalmeMex.Views.Purchase
             switch (DataSource.PositionAmountCalculationType)
             {
                 case PositionAmountCalculationType.NetAmount:
-                    if (columnName == this.colSumNetInCurrency.Name)
+                    if (columnName == this.colSumNetInCurrency.Name && position.Quantity != 0)
                     {
                         // When the net line total was typed, the unit price is derived from it.
                         // Example: a total of 10.00 over 3 units gives 3.333…, rounded away from
-                        // zero to 3.33. A quantity of zero makes this division throw.
+                        // zero to 3.33. With a quantity of zero the unit price is kept as it is.
                         var singleUnitPriceNetto = position.NetValueInCurrency / position.Quantity;
                         position.NetUnitPriceInCurrency = Math.Round(singleUnitPriceNetto, 2, MidpointRounding.AwayFromZero);
                     }
@@ -993,7 +993,7 @@ namespace ZalmeMex.Views.Purchase
                             position.TaxRate.Value, DataSource.PositionAmountCalculationType);
                     break;
                 case PositionAmountCalculationType.GrossAmount:
-                    if (columnName == this.colSumGrossInCurrency.Name)
+                    if (columnName == this.colSumGrossInCurrency.Name && position.Quantity != 0)
                     {
                         // When the gross line total was typed, the gross unit price comes from it.
                         // Example: 10.00 over 4 units gives 2.50, and the net unit price is then

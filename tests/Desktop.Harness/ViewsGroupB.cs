@@ -305,6 +305,22 @@ namespace Desktop.Harness
             purchase.Ok = ZalmeMex.Resources.Captions.Cancel;
             purchase.Result = DialogResult.Cancel;
             yield return purchase;
+            // The same cost document: a new row's net line total typed while its quantity is still 0 keeps the unit price 0.
+            var netFirst = ViewProbe.Edit(typeof(ZalmeMex.Views.Purchase.PurchaseDocumentEditView), async () => new ZalmeMex.ServiceInterfaces.PurchaseService.PurchaseDocumentDto
+            {
+                PaymentTime = DateTime.Now, ServiceTime = DateTime.Now, IssueTime = DateTime.Now, Currency = await ViewCache.GetDefaultCurrencyAsync(),
+            }, "NetUnitPriceInCurrency", 0m);
+            netFirst.View = "PurchaseDocumentEditView.NetTotalFirst";
+            netFirst.Fill = async form =>
+            {
+                ViewProbe.Press(form, "simpleButtonAdd");
+                Positions(form).SetRowCellValue(0, "TaxRate", (await ViewCache.GetTaxRatesAsync()).First(r => r.Value == 0.23m));
+                Positions(form).SetRowCellValue(0, "NetValueInCurrency", 10m);
+            };
+            netFirst.Read = form => Task.FromResult<object>(((ZalmeMex.ServiceInterfaces.PurchaseService.PurchaseDocumentPositionDto)Positions(form).GetRow(0)).NetUnitPriceInCurrency);
+            netFirst.Ok = ZalmeMex.Resources.Captions.Cancel;
+            netFirst.Result = DialogResult.Cancel;
+            yield return netFirst;
             GridView Positions(Form form) => ViewProbe.Controls(form).OfType<DevExpress.XtraGrid.GridControl>().Select(g => g.MainView).OfType<GridView>().First(v => v.Name == "gridViewPositions");
             // InvoiceEditView (import): the positions are read when the file dialog closes, so none are read here; the caller reads Result.
             var positions = ViewProbe.Edit(typeof(ImportDocumentPositionsEditView), () => Task.FromResult<EmptyEntityDto>(null), null, null);

@@ -31,6 +31,7 @@ namespace ZalmeMex.Tests.Desktop
             "DeliveryDocumentEditView",
             "ShippingDocumentEditView",
             "PurchaseDocumentEditView",
+            "PurchaseDocumentEditView.NetTotalFirst",
             "ImportDocumentPositionsEditView",
             "Delivery.SelectOrderDialogView",
             "Shipping.SelectOrderDialogView",
