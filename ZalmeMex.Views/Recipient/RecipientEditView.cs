@@ -316,7 +316,7 @@ namespace ZalmeMex.Views.Recipient
                 return;
             }
 
-            if (string.IsNullOrEmpty(textEditReference.EditValue.ToString()))
+            if (string.IsNullOrEmpty(textEditReference.EditValue?.ToString()))
             {
                 return;
             }
