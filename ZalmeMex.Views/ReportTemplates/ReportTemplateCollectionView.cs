@@ -191,16 +191,18 @@ namespace ZalmeMex.Views.ReportTemplates
             ValidationHelper.ValidateAtLeastOne(CurrentList);
 
             string data;
+            List<ReportTemplateDto> exportList = new List<ReportTemplateDto>();
             foreach (ReportTemplateDto reportTemplateDto in CurrentList)
             {
-                // Predefined is cleared on the selected rows before serialization, so the file
+                // Predefined is cleared on copies of the selected rows before serialization, so the file
                 // never carries that flag.
-                reportTemplateDto.Predefined = false;
+                ReportTemplateDto exportDto = reportTemplateDto.Clone();
+                exportDto.Predefined = false;
+                exportList.Add(exportDto);
             }
 
-            // CurrentList reads the grid selection again on each access, after the loop above has
-            // changed those rows.
-            data = JsonConvert.SerializeObject(CurrentList);
+            // The copies are serialized, so the grid rows keep their own flags.
+            data = JsonConvert.SerializeObject(exportList);
 
             using (XtraSaveFileDialog dialog = new XtraSaveFileDialog())
             {
