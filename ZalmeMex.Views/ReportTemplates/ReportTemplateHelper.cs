@@ -286,6 +286,13 @@ namespace ZalmeMex.Views.ReportTemplates
                         template = templates.FirstOrDefault(x => x.ReportDataType == documentsWithTemplate.ReportDataType);
                     }
 
+                    if (documentsWithTemplate.DocumentTypeHasManyReportsTemplates && !documentsWithTemplate.DefaultTemplates.Any())
+                    {
+                        documentsWithTemplate.DefaultTemplates = templates.Where(x => _reportDataTypes.Contains(x.ReportDataType) && x.IsDefault).Select(x => x.Id).ToList();
+                        if (!documentsWithTemplate.DefaultTemplates.Any())
+                            documentsWithTemplate.DefaultTemplates.Add(templates.FirstOrDefault().Id);
+                    }
+
                     if (documentsWithTemplate.DefaultReportTemplate == 0)
                         documentsWithTemplate.DefaultReportTemplate = template == null ? templates.FirstOrDefault().Id : template.Id;
                 }
