@@ -46,7 +46,14 @@ namespace ZalmeMex.Views.ReportTemplates
                     // The newest message goes on top.
                     memoEditLog.Text = notification.Text + Environment.NewLine + memoEditLog.Text;
                 });
-                await ClientProvider.Provide<IReportTemplateClient>().Synchronize(languageList);
+                try
+                {
+                    await ClientProvider.Provide<IReportTemplateClient>().Synchronize(languageList);
+                }
+                catch (Exception ex)
+                {
+                    memoEditLog.Text = ex.Message + Environment.NewLine + memoEditLog.Text;
+                }
             }
             simpleButtonSynchronization.Enabled = true;
         }
