@@ -337,7 +337,7 @@ namespace ZalmeMex.Views.Reports
             this.colValue.Name = "colValue";
             this.colValue.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem((DevExpress.Data.SummaryItemType)(resources.GetObject("colValue.Summary")), resources.GetString("colValue.Summary1"), resources.GetString("colValue.Summary2"))});
-            this.colValue.UnboundExpression = "[DeliveryDocumentPosition.Quantity] * [DeliveryDocumentPosition.NetUnitPrice]";
+            this.colValue.UnboundExpression = "[Quantity] * [DeliveryDocumentPosition.NetUnitPrice]";
             this.colValue.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
             // 
             // colStatus
