@@ -134,24 +134,27 @@ namespace ZalmeMex.Views.Settings
 
         private void simpleButtonTestMessage_Click(object sender, EventArgs e)
         {
-            // The port is parsed while the DTO is built, before the empty-field checks below run.
-            // The port is not part of those checks.
+            // The port is parsed before the DTO is built. A port that does not parse fails the
+            // field checks below.
+            int smtpPort;
+            var smtpPortValid = int.TryParse(textEditMailSmtpPort.Text, out smtpPort);
             var mailSettings = new MailSettingDto()
             {
                 FromAddress = textEditMailFromAddress.Text,
                 FromName = textEditMailFromName.Text,
                 FromPassword = textEditMailFromPassword.Text,
                 SmtpHost = textEditMailSmtpHost.Text,
-                SmtpPort = int.Parse(textEditMailSmtpPort.Text),
+                SmtpPort = smtpPort,
                 SmtpEnableSsl = checkEditMailSmtpEnableSsl.Checked
             };
 
-            // All four text fields must be non-empty before a test mail is attempted; the SSL flag
-            // may be either value.
+            // All four text fields must be non-empty and the port must be a number before a test
+            // mail is attempted; the SSL flag may be either value.
             if (string.IsNullOrEmpty(mailSettings.FromAddress)
                 || string.IsNullOrEmpty(mailSettings.FromName)
                 || string.IsNullOrEmpty(mailSettings.FromPassword)
-                || string.IsNullOrEmpty(mailSettings.SmtpHost))
+                || string.IsNullOrEmpty(mailSettings.SmtpHost)
+                || !smtpPortValid)
             {
                 MessageBoxHelper.Warning(Resources.ErrorMessages.CompleteAllEmailConfigurationFields);
                 return;
