@@ -28,6 +28,10 @@ namespace ZalmeMex.Views.Settings
         /// </summary>
         private ICollection<DbSettingDto> _dbSettings;
         /// <summary>
+        /// Completed when InitDbSettings has filled _dbSettings and the controls.
+        /// </summary>
+        private readonly TaskCompletionSource<bool> _dbSettingsLoaded = new TaskCompletionSource<bool>();
+        /// <summary>
         /// Read once at construction; SaveLocalSettings writes into this same instance.
         /// </summary>
         private LocalSettings _settings;
@@ -219,8 +223,8 @@ namespace ZalmeMex.Views.Settings
         /// <summary>
         /// Runs from the constructor without being awaited, so the constructor returns at the first
         /// await and the rest of this method finishes later on the UI thread. Until then the
-        /// lookups and text boxes are empty and _dbSettings stays null, which SaveDbSettings
-        /// depends on.
+        /// lookups and text boxes are empty and _dbSettings stays null, so SaveDbSettings waits
+        /// for _dbSettingsLoaded first.
         /// </summary>
         private async void InitDbSettings()
         {
@@ -261,6 +265,7 @@ namespace ZalmeMex.Views.Settings
             // template id can be found among the lookup's rows.
             bindingSourceMailTemplate.DataSource = await ClientProvider.Provide<IMailTemplateClient>().List(false);
             DbSettingHelper.InitDbEntity(_dbSettings, DbSettingEnum.CourierDefaultMailTemplateId, searchLookUpEditMailTeamplate, new ServiceInterfaces.MailService.MailTemplateDto());
+            _dbSettingsLoaded.TrySetResult(true);
         }
 
         /// <summary>
@@ -308,6 +313,7 @@ namespace ZalmeMex.Views.Settings
 
         private async Task SaveDbSettings()
         {
+            await _dbSettingsLoaded.Task;
             // EditValue must be non-null here, otherwise ToString throws. The stored text is the
             // enum's integer, matching the int.Parse on load.
             _dbSettings.First(x => x.Name == DbSettingEnum.CourierIntegrationType).Value =
