@@ -28,6 +28,7 @@ namespace ZalmeMex.Views.Settings
 	public class SettingsGhostView : BaseView
 	{
 		private InitialSettingWizard _initialSettingWizard;
+		private TaskCompletionSource<bool> _initialSettingWizardClosed;
 		private System.ComponentModel.IContainer components;
 
 		public SettingsGhostView()
@@ -131,9 +132,12 @@ namespace ZalmeMex.Views.Settings
 			var site = await ViewCache.GetCurrentSite();
 			if (site == null)
 			{
-				// The wizard is modal, so the site list below is read only after the user closes
-				// it. Anything the wizard created is seen there, and no second site is added.
+				// The site list below is read only after the user closes the wizard, not when it is
+				// hidden for another view. Anything the wizard created is seen there, and no second
+				// site is added.
+				_initialSettingWizardClosed = new TaskCompletionSource<bool>();
 				InitialSettingCommand();
+				await _initialSettingWizardClosed.Task;
 				var sites = await ClientProvider.Provide<ISiteClient>().List();
 
 				if (!sites.Any())
@@ -186,6 +190,7 @@ namespace ZalmeMex.Views.Settings
 
 		private async void InitialSettingWizardOnClosed(object sender, EventArgs eventArgs)
 		{
+			_initialSettingWizardClosed?.TrySetResult(true);
 			await AskHowToSetupApplication();
 		}
 
