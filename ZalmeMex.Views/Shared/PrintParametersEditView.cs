@@ -323,10 +323,9 @@ namespace ZalmeMex.Views.Shared
 		void SetChecks()
 		{
 			dateEditDuplicationDate.Enabled = checkEditDuplication.Checked;
-			// Ticking duplication, or opening the view with it already ticked, overwrites any
-			// stored duplication date with the current time, both in the editor and on the bound
-			// data source.
-			if (checkEditDuplication.Checked )
+			// Ticking duplication by the user sets the duplication date to the current time, both
+			// in the editor and on the bound data source.
+			if (checkEditDuplication.Checked && checkEditDuplication.Focused)
 			{
 				dateEditDuplicationDate.DateTime = DateTime.Now;
 				DataSource.DuplicationDate = DateTime.Now;
