@@ -64,8 +64,17 @@ namespace ZalmeMex.Views.Shipping
             };
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                var ediOrder = EdiFactConverter.Import(File.ReadAllBytes(openFileDialog.FileName));
-                var ediData = ediOrder as _OrderEdiFact;
+                _OrderEdiFact ediData;
+                try
+                {
+                    var ediOrder = EdiFactConverter.Import(File.ReadAllBytes(openFileDialog.FileName));
+                    ediData = ediOrder as _OrderEdiFact;
+                }
+                catch (Exception)
+                {
+                    Error(ErrorMessages.FileReadingError_ + openFileDialog.FileName);
+                    return;
+                }
                 if (ediData == null)
                 {
                     Error(ErrorMessages.FileReadingError_ + openFileDialog.FileName);
