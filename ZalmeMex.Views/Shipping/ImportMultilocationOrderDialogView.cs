@@ -59,18 +59,28 @@ namespace ZalmeMex.Views.Shipping
 
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                var mapper = new Mapper(openFileDialog.FileName);
+                System.Collections.Generic.List<ImportData> importedData;
+                try
+                {
+                    var mapper = new Mapper(openFileDialog.FileName);
 
-                // These headers must match the template's column titles exactly, or the column
-                // maps to nothing.
-                mapper.Map<ImportData>("Adres dostawy", x => x.ShippingAddressReference);
-                mapper.Map<ImportData>("Kod odbiorcy", x => x.RecipientMaterialReference);
-                mapper.Map<ImportData>("Kod materiału", x => x.MaterialReference);
-                mapper.Map<ImportData>("Ilość", x => x.Quantity);
+                    // These headers must match the template's column titles exactly, or the column
+                    // maps to nothing.
+                    mapper.Map<ImportData>("Adres dostawy", x => x.ShippingAddressReference);
+                    mapper.Map<ImportData>("Kod odbiorcy", x => x.RecipientMaterialReference);
+                    mapper.Map<ImportData>("Kod materiału", x => x.MaterialReference);
+                    mapper.Map<ImportData>("Ilość", x => x.Quantity);
 
-                // Only the first sheet (index 0) is read, so rows on other sheets are never
-                // imported.
-                var importedData = mapper.Take<ImportData>(0, 10).Select(x => x.Value).ToList();
+                    // Only the first sheet (index 0) is read, so rows on other sheets are never
+                    // imported.
+                    importedData = mapper.Take<ImportData>(0, 10).Select(x => x.Value).ToList();
+                }
+                catch (Exception ex)
+                {
+                    Error(ex.Message);
+                    RefreshMemo();
+                    return;
+                }
                 var currentAddressReference = string.Empty;
                 foreach (var importedItem in importedData)
                 {
