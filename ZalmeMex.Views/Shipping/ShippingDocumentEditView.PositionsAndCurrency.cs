@@ -212,6 +212,7 @@ namespace ZalmeMex.Views.Shipping
 						Material = position.Material,
 						PlannedQuantity = position.Quantity,
 						NetUnitPriceInCurrency = position.SingleUnitPrice,
+						NetUnitPriceBeforeDiscount = position.SingleUnitPrice.GetValueOrDefault(),
 						TaxRate = position.Material.TaxRate,
 						Unit = position.Material.Unit
 					});
