@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.ServiceInterfaces.ShipmentService;
 using ZalmeMex.Views.BaseViews;
+using ZalmeMex.Views.Helpers;
 
 namespace ZalmeMex.Views.Shipping
 {
@@ -55,11 +56,21 @@ namespace ZalmeMex.Views.Shipping
             SetGridRowNumber(_positionsView.ViewGridView);
 
             _positionsView.ViewGridView.ShowLoadingPanel();
-            // Async void. An exception thrown by this call is raised to the UI thread, and then
-            // the loading panel stays visible.
-            var dto = await ClientProvider.Provide<IShippingDocumentClient>().PositionItems(_filter);
-            _positionsView.ViewBindingSource.DataSource = dto.Items;
-            _positionsView.ViewGridView.HideLoadingPanel();
+            // Async void. An exception thrown by this call is shown to the user, and the
+            // loading panel is hidden either way.
+            try
+            {
+                var dto = await ClientProvider.Provide<IShippingDocumentClient>().PositionItems(_filter);
+                _positionsView.ViewBindingSource.DataSource = dto.Items;
+            }
+            catch (Exception ex)
+            {
+                MessageBoxHelper.ExceptionError(ex);
+            }
+            finally
+            {
+                _positionsView.ViewGridView.HideLoadingPanel();
+            }
         }
 
         #region Designer code
