@@ -13,6 +13,7 @@ using ZalmeMex.Resources;
 using ZalmeMex.Views.Common.Customization;
 using ZalmeMex.Common.RightSystem;
 using ZalmeMex.Views.ReportTemplates;
+using System;
 using System.Threading.Tasks;
 using ZalmeMex.Common;
 using System.Collections.Generic;
@@ -68,17 +69,35 @@ namespace ZalmeMex.Views.StockTaking.Archive
             }
             else
             {
+                var document = _currentDocument;
                 gridViewPositions.ShowLoadingPanel();
-                // The fetched positions are stored on the document itself and bound to the grid as
-                // the same list, so the selected document carries its positions afterwards.
-                gridViewPositions.GridControl.DataSource =
-                _currentDocument.Positions =
-                    await ClientProvider.Provide<IArchivalStockTakingClient>().Positions(_currentDocument.Id);
-                gridViewPositions.HideLoadingPanel();
+                try
+                {
+                    // The fetched positions are stored on the document itself and bound to the grid as
+                    // the same list, so the selected document carries its positions afterwards.
+                    var positions = await ClientProvider.Provide<IArchivalStockTakingClient>().Positions(document.Id);
+                    document.Positions = positions;
+                    if (document != _currentDocument)
+                        return;
+                    gridViewPositions.GridControl.DataSource = positions;
+                }
+                catch (Exception ex)
+                {
+                    // The focused document's positions are cleared, so the grid shows no other
+                    // document's positions under its caption.
+                    if (document == _currentDocument)
+                        gridControlPositions.DataSource = new List<ArchivalStockTakingDocumentPositionDto>();
+                    MessageBoxHelper.Warning(ex.Message);
+                }
+                finally
+                {
+                    if (_currentDocument == null || _currentDocument == document)
+                        gridViewPositions.HideLoadingPanel();
+                }
             }
 
-            // This runs in both branches and after the await, so the caption only shows a document
-            // name once its positions have arrived.
+            // This runs in both branches and after the await for the still focused document, so the
+            // caption only shows a document name once its positions have arrived.
             SetStatusBarTitle();
         }
 
