@@ -44,35 +44,35 @@ namespace ZalmeMex.Views.StockTaking
             var placeDifferences = positions.Count(p => p.PlaceAfterReference != p.PlaceBeforeReference);
             // Integer division truncates the percentage, e.g. 2 of 3 positions gives 66%, not 67%;
             // the same applies to every line below.
-            description.AppendFormat(Messages.DifferencesInPlaces_ + "<b>{0}</b> ({1}%)", placeDifferences, placeDifferences * 100 / positions.Count);
+            description.AppendFormat(Messages.DifferencesInPlaces_ + "<b>{0}</b> ({1}%)", placeDifferences, placeDifferences * 100 / Math.Max(positions.Count, 1));
 
             description.AppendLine();
 
             var quantityDifferences = positions.Count(p => p.QuantityAfter != p.QuantityBefore);
-            description.AppendFormat(Messages.DifferencesInQuantity_ + "<b>{0}</b> ({1}%)", quantityDifferences, quantityDifferences * 100 / positions.Count);
+            description.AppendFormat(Messages.DifferencesInQuantity_ + "<b>{0}</b> ({1}%)", quantityDifferences, quantityDifferences * 100 / Math.Max(positions.Count, 1));
 
             description.AppendLine();
 
             var buDifferences = positions.Count(p => p.MaterialAfterReference != p.MaterialBeforeReference);
-            description.AppendFormat(Captions.AssortmentDifferences_ + "<b>{0}</b> ({1}%)", buDifferences, buDifferences * 100 / positions.Count);
+            description.AppendFormat(Captions.AssortmentDifferences_ + "<b>{0}</b> ({1}%)", buDifferences, buDifferences * 100 / Math.Max(positions.Count, 1));
 
             description.AppendLine();
 
             var dimensionsDifferences = 
                 positions.Count(p=> p.LengthBefore != p.LengthAfter || p.HeightBefore != p.HeightAfter || p.WidthBefore != p.WidthAfter);
-            description.AppendFormat(Captions.DimensionsDifferences_ + "<b>{0}</b> ({1}%)", dimensionsDifferences, dimensionsDifferences * 100 / positions.Count);
+            description.AppendFormat(Captions.DimensionsDifferences_ + "<b>{0}</b> ({1}%)", dimensionsDifferences, dimensionsDifferences * 100 / Math.Max(positions.Count, 1));
 
             description.AppendLine();
 
             var adHocPosition = positions.Count(p => p.Status == StockTakingElementStatus.AdHoc);
-            description.AppendFormat(Captions.Ad_hocLogisticsUnitsAdded_ + "<b>{0}</b> ({1}%)", adHocPosition, adHocPosition * 100 / positions.Count);
+            description.AppendFormat(Captions.Ad_hocLogisticsUnitsAdded_ + "<b>{0}</b> ({1}%)", adHocPosition, adHocPosition * 100 / Math.Max(positions.Count, 1));
 
             description.AppendLine();
 
             // Any status other than Physical or AdHoc counts as not inventoried, so a newly added
             // status value lands here by default.
             var left = positions.Count(p => p.Status != StockTakingElementStatus.Physical && p.Status != StockTakingElementStatus.AdHoc);
-            description.AppendFormat(Messages.Non_inventoriedLogisticsUnits_ + "<b>{0}</b> ({1}%)",  left, left * 100 / positions.Count);
+            description.AppendFormat(Messages.Non_inventoriedLogisticsUnits_ + "<b>{0}</b> ({1}%)",  left, left * 100 / Math.Max(positions.Count, 1));
 
             description.AppendLine();
 
