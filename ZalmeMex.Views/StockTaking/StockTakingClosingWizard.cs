@@ -116,9 +116,10 @@ namespace ZalmeMex.Views.StockTaking
                     ReportFinish(documentDto);
                 }
             }
-            catch (OperationCanceledException)
+            catch (OperationCanceledException e)
             {
-
+                // Clears the flag so the window can be closed after a timeout or cancellation.
+                ReportException(e.Message);
             }
             catch (Exception e)
             {
