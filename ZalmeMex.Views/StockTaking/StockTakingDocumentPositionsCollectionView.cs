@@ -70,7 +70,14 @@ namespace ZalmeMex.Views.StockTaking
             gridViewDocuments.FocusedRowChanged += async (sender, args) =>
             {
                 _currentDocument = GridViewHelper.GetSelectedItem<StockTakingDocumentDto>(gridViewDocuments);
-                await LoadChildData();
+                try
+                {
+                    await LoadChildData();
+                }
+                catch (Exception ex)
+                {
+                    MessageBoxHelper.Error(ex.Message);
+                }
             };
         }
 
@@ -106,17 +113,27 @@ namespace ZalmeMex.Views.StockTaking
             }
             else
             {
-                // The loading panel is hidden only when the request completes; an exception from
-                // the client leaves it shown.
+                // The loading panel is hidden when the request completes or fails.
+                var document = _currentDocument;
                 gridViewPositions.ShowLoadingPanel();
-
-                gridControlPositions.DataSource = await ClientProvider.Provide<IStockTakingClient>().Positions(_currentDocument.Id);
-                // The grid's data source is reused as the document's position list, so the cast
-                // assumes the client returns an ICollection; the booking and closing wizards later
-                // read the same collection.
-                _currentDocument.Positions = (ICollection<StockTakingDocumentPositionDto>)gridControlPositions.DataSource;
-
-                gridViewPositions.HideLoadingPanel();
+                try
+                {
+                    var positions = await ClientProvider.Provide<IStockTakingClient>().Positions(document.Id);
+                    // A response for a document that is no longer focused is ignored.
+                    if (document != _currentDocument)
+                    {
+                        return;
+                    }
+                    gridControlPositions.DataSource = positions;
+                    // The grid's data source is reused as the document's position list, so the cast
+                    // assumes the client returns an ICollection; the booking and closing wizards later
+                    // read the same collection.
+                    document.Positions = (ICollection<StockTakingDocumentPositionDto>)gridControlPositions.DataSource;
+                }
+                finally
+                {
+                    gridViewPositions.HideLoadingPanel();
+                }
             }
             SetStatusBarTitle();
         }
