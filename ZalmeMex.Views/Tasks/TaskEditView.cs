@@ -94,7 +94,7 @@ namespace ZalmeMex.Views.Tasks
             return Task.CompletedTask;
         }
 
-        private Task SetQuantity(int value)
+        private Task SetQuantity(decimal value)
         {
             textEditNumber.Text = value.ToString();
             return Task.CompletedTask;
@@ -249,7 +249,7 @@ namespace ZalmeMex.Views.Tasks
                     await SetDestinationPlace(paramDestinationPlace?.Value);
                     // The Quantity parameter is dereferenced without a null check, so a stored
                     // Part task must contain one.
-                    await SetQuantity(Convert.ToInt32(paramLogic.ValueDecimal));
+                    await SetQuantity(paramLogic.ValueDecimal ?? 0);
 
                     break;
                 }
@@ -268,7 +268,7 @@ namespace ZalmeMex.Views.Tasks
                         await SetLogisticUnit(paramMaterial?.Value);
                         await SetDestinationPlaceNumber(Convert.ToInt32(paramLogic?.ValueDecimal));
                         await SetDestinationPlace(paramLogic?.Value);
-                        await SetQuantity(Convert.ToInt32(paramDestinationPlace.ValueDecimal));
+                        await SetQuantity(paramDestinationPlace.ValueDecimal ?? 0);
 
                         break;
 
