@@ -742,13 +742,19 @@ namespace ZalmeMex.Views.Topology
                     foreach (TreeListNode node in selectedItems)
                     {
                         var tolw = (TopologyTreeViewModel)treeView.GetDataRecordByNode(node);
-                        // Every selected row is cast to a place, so sector rows must not be part
-                        // of the selection.
-                        var place = (PlaceDto)tolw.Dto;
-                        // Each place is updated through its own properties Id, so every place
-                        // needs an existing PlaceProperties record.
+                        // Only place rows are updated; sector rows in the selection are skipped.
+                        if (!(tolw.Dto is PlaceDto place))
+                        {
+                            continue;
+                        }
+                        // Each place is updated through its own stored properties Id (the local
+                        // model's properties may carry none); a place without a stored
+                        // PlaceProperties record gets an empty one created first.
+                        var storedProperties = await ClientProvider.Provide<IPlaceClient>().PlaceProperties(place.Id);
+                        var propertiesId = storedProperties?.Id ?? await ClientProvider.Provide<IPlaceClient>()
+                            .CreatePlaceProperties(new PlacePropertiesDto { PlaceId = place.Id }, place.Id);
                         await ClientProvider.Provide<IPlaceClient>().UpdatePlaceProperties(propertiesForm.DataSource, place.Id, 
-                    place.PlaceProperties.Id);
+                    propertiesId);
                         var sector = CurrentWarehouse.Sectors.FirstOrDefault(x => x.Places.Contains(place));
                         // All updated places share the same properties instance in the local
                         // model.
