@@ -75,6 +75,15 @@ namespace Desktop.Harness
             // CustomLineFunctionTreeEditView (add): a new line of the tree for the list's DTO type.
             yield return ViewProbe.Edit(typeof(CustomLineFunctionEditView), () => Task.FromResult(new CustomLineFunctionDto { Guid = Guid.NewGuid() }), "Name", "Linia A",
                 setup: host => ((CustomLineFunctionEditView)host.EditView).DtoType = typeof(SupplierDto));
+            // MobileSettingEditView (a list layout button): a layout whose root carries no Guid (imported without Guids) and one
+            // line under it; saved, the caller serializes the tree with its line.
+            var layout = ViewProbe.Edit(typeof(CustomLineFunctionTreeEditView), () => Task.FromResult(new CustomLineFunctionDto
+                {
+                    FunctionLines = new List<CustomLineFunctionDto> { new CustomLineFunctionDto { Guid = Guid.NewGuid(), Name = "Linia A" } },
+                }), "FunctionLines", "Linia A", tree => Task.FromResult<object>(string.Join(",", tree.FunctionLines.Select(x => x.Name))),
+                host => ((CustomLineFunctionTreeEditView)host.EditView).DtoType = typeof(SupplierDto));
+            layout.Fill = form => Task.CompletedTask;
+            yield return layout;
 
             // GridViewHelper.Export: the options of an export to a spreadsheet; the caller reads the file name.
             var export = ViewProbe.Edit<EmptyEntityDto>(typeof(ExportOptionsEditView), () => Task.FromResult<EmptyEntityDto>(null), "buttonEditFileName", "/tmp/export-a.xlsx",

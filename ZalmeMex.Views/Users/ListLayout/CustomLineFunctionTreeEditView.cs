@@ -117,7 +117,7 @@ namespace ZalmeMex.Views.Users.ListLayout
         /// </summary>
         private void AddChildren(CustomLineFunctionDto parent)
         {
-            var children = _flatTreeList.Where(x => x.ParentGuid == parent.Guid);
+            var children = _flatTreeList.Where(x => x.ParentGuid == parent.Guid && x.Guid != Guid.Empty);
             parent.FunctionLines = new List<CustomLineFunctionDto>();
             if (children.Any())
             {

@@ -16,7 +16,7 @@ namespace ZalmeMex.Tests.Desktop
 
         public static TheoryData<string> Views => new TheoryData<string>
         {
-            "SiteEditView", "WorkerConfigEditView", "CustomLineFunctionEditView", "ExportOptionsEditView",
+            "SiteEditView", "WorkerConfigEditView", "CustomLineFunctionEditView", "CustomLineFunctionTreeEditView", "ExportOptionsEditView",
             "AllegroConfigListEditView", "BaselinkerConfigListEditView", "MagentoConfigListEditView", "MagentoV1ConfigListEditView", "PrestashopConfigListEditView", "ShoperConfigListEditView", "ShoploConfigListEditView",
             "CorrectionDocumentFilterEditView", "CourierDocumentFilterEditView", "CourierPackageFilterEditView", "DeliveryDocumentFilterEditView", "DeliveryDocumentPositionFilterEditView", "DeliveryPositionItemFilterEditView", "EcommerceCourierFilterEditView", "EventOccurrenceFilterEditView", "InvoiceFilterEditView", "InvoiceHistoryFilterEditView", "MaterialFilterEditView", "ProductionPositionMobileFilterEditView", "PurchaseDocumentFilterEditView", "RecipientFilterEditView", "RegionFilterEditView", "ServiceItemFilterEditView",
             "LogisticUnitFilterEditView", "MovementDocumentFilterEditView", "ProductionDocumentFilterEditView", "ShippingDocumentFilterEditView", "ShippingDocumentPositionFilterEditView", "ShippingPositionItemFilterEditView",
