@@ -92,5 +92,28 @@ namespace ZalmeMex.Tests.Web
 
             Assert.Equal(new[] { "RA-" + tag + "-K" }, list.Items.Select(x => x.Reference));
         }
+
+        [Fact]
+        public async Task Web_the_recipients_list_filters_on_a_field_of_the_owners_address()
+        {
+            var tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            var admin = (await ApiServer.Shared).AdminClient().ApiClientFactory;
+            var owner = await admin.Create<ISupplierClient>().Create(new SupplierDto { Reference = "LC-" + tag, Name = "List C", Address = new AddressDto { City = "Owner-" + tag } });
+            await admin.Create<IRecipientClient>().Create(new RecipientDto { Reference = "RC-" + tag, Name = "RC-" + tag, Owner = new SupplierDto { Id = owner }, Address = new AddressDto { City = "Recipient-" + tag } });
+
+            // The owner condition and a grid condition on the owner's address (two joins deep).
+            var list = await admin.Create<IRecipientClient>().List(new RecipientFilterDto
+            {
+                PageSize = 20,
+                DynamicFilter = new DynamicFilter
+                {
+                    Operator = "and", SortBy = new SortBy { Desc = true, Field = "Id" },
+                    Children = { IsIn("Owner.Id", owner), new DynamicFilter { Name = "Owner.Address.City", Operator = "contains", Value = "Owner-" + tag } },
+                },
+                SelectFields = new[] { "Name", "Reference" },
+            });
+
+            Assert.Equal(new[] { "RC-" + tag }, list.Items.Select(x => x.Reference));
+        }
     }
 }

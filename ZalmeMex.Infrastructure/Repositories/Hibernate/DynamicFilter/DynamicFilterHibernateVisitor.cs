@@ -120,8 +120,9 @@ namespace ZalmeMex.Infrastructure.Repositories.Hibernate.DynamicFilter
                 }
                 else
                 {
+                    var associationPath = alias == null ? member : $"{alias}.{member}";
                     alias = sb.ToString().ToLower().Replace(".", string.Empty);
-                    _query.RootCriteria.CreateAlias(member, alias);
+                    _query.RootCriteria.CreateAlias(associationPath, alias);
                     _aliases.Add(sb.ToString(), alias);
                 }
             }
@@ -151,6 +152,10 @@ namespace ZalmeMex.Infrastructure.Repositories.Hibernate.DynamicFilter
             // Text that does not parse throws.
             Type targetType = GetMemberType(memberPath);
             var cvalue = ConvertOperand(targetType, value);
+            if (cvalue == null)
+            {
+                return Restrictions.IsNull(MakeCriterionProjection(memberPath));
+            }
             return Restrictions.Eq(MakeCriterionProjection(memberPath), cvalue);
         }
 
