@@ -149,8 +149,9 @@ namespace ZalmeMex.Infrastructure.Repositories.Hibernate
                 }
                 else
                 {
+                    var associationPath = alias == null ? member : $"{alias}.{member}";
                     alias = sb.ToString().ToLower().Replace(".", string.Empty);
-                    query.RootCriteria.CreateAlias(member, alias,JoinType.LeftOuterJoin);
+                    query.RootCriteria.CreateAlias(associationPath, alias,JoinType.LeftOuterJoin);
                     aliases.Add(sb.ToString(), alias);
                 }
             }
@@ -175,9 +176,9 @@ namespace ZalmeMex.Infrastructure.Repositories.Hibernate
 
         protected T FindFirst(DetachedCriteria criteria)
         {
-            // UniqueResult throws when more than one row matches, because no row limit is set
-            // here.
-            return RepositoryHelper<T>.GetExecutableCriteria(Session,criteria,null).UniqueResult<T>();
+            // Limiting the result to one row makes UniqueResult return the first match instead of
+            // throwing when several rows match.
+            return RepositoryHelper<T>.GetExecutableCriteria(Session,criteria,null).SetFirstResult(0).SetMaxResults(1).UniqueResult<T>();
         }
 
         protected async Task<T> FindFirstAsync(DetachedCriteria criteria,CancellationToken cancellationToken = default(CancellationToken))
@@ -233,7 +234,7 @@ namespace ZalmeMex.Infrastructure.Repositories.Hibernate
         protected IFutureValue<long> CountFuture(DetachedCriteria criteria)
         {
             ICriteria c =RepositoryHelper<T>.GetExecutableCriteria(Session, criteria,null);
-            c.SetProjection(Projections.RowCount());
+            c.SetProjection(Projections.RowCountInt64());
             // The count is deferred until the value is read, and it runs together with the
             // session's other pending futures.
             return c.FutureValue<long>();
