@@ -303,8 +303,8 @@ namespace pl.pelromex.PosnetThermalLibrary
             if (rabatProcent != 0)
             {
                 modyfikatorAdnotacja = "2;9 ";
-                // The printer receives the absolute percentage, so the sign of rabatProcent
-                // affects only the local total. A negative value adds to it, as a surcharge would.
+                // The printer receives the absolute percentage, and the local total uses it too,
+                // so a negative value is applied as a discount in both.
                 StrAdnotacjaOProcentachRabatu = " /" + Math.Abs(rabatProcent).ToString().Replace(",", ".");
                 double wartoscTowaruPrzedRbatem;
                 double wartoscTowaruPoRabacie;
@@ -313,7 +313,7 @@ namespace pl.pelromex.PosnetThermalLibrary
                 // Example: ilosc 2, cena 10.00, rabatProcent 15 gives 20.00 before and 17.00
                 // after. The expression on the next line reduces to the discounted value, so 17.00
                 // is added to the receipt total.
-                wartoscTowaruPoRabacie = wartoscTowaruPrzedRbatem - (wartoscTowaruPrzedRbatem * rabatProcent / 100);
+                wartoscTowaruPoRabacie = wartoscTowaruPrzedRbatem - (wartoscTowaruPrzedRbatem * Math.Abs(rabatProcent) / 100);
 
                 // The running total rounds each line to 2 places before summing, so it can differ
                 // by cents from a total rounded once at the end.
@@ -459,10 +459,9 @@ namespace pl.pelromex.PosnetThermalLibrary
               log.zapiszDoLogu(" ------ " + System.DateTime.Now + " --------- | opakowanie ----------------------------------------------------");
 
 
-            // cena and ilosc are written with culture-dependent ToString, not with kropka, so
-            // under a comma culture the decimal separator is a comma. The nazwa argument is not
-            // sent.
-            sekwencja = cESC + cP + Convert.ToInt32(tryb) + "$l1" + cCR + ilosc + cCR + "P/" + cena + "/0/";
+            // cena and ilosc are formatted with kropka, so the decimal separator is always a dot.
+            // The nazwa argument is not sent.
+            sekwencja = cESC + cP + Convert.ToInt32(tryb) + "$l1" + cCR + kropka(ilosc) + cCR + "P/" + kropka(cena) + "/0/";
            
             if (logIntoFile == true)
               log.zapiszDoLogu(DateTime.Now + " | opakowanie ---> " + sekwencja);
@@ -478,8 +477,7 @@ namespace pl.pelromex.PosnetThermalLibrary
                     break;
             }
 
-            // Only taken deposits and their storno update the totals. kaucjaWydana and its storno
-            // send the command but leave wartoscKaucjiWydanych and the counters unchanged.
+            // Taken and returned deposits, and their storno, update the matching totals.
             if (tryb == TrybyKaucji.kaucjaPobrana)
             {
                 nrPozycjiKaucjiPobranych = nrPozycjiKaucjiPobranych + 1;
@@ -489,6 +487,17 @@ namespace pl.pelromex.PosnetThermalLibrary
             if (tryb == TrybyKaucji.kaucjaStornoKaucjiPobranej)
             {
                 wartoscKaucjiPobranych -= Math.Round((ilosc * cena), 2);
+                ogolnaIloscPozycjiParagonu = ogolnaIloscPozycjiParagonu - 1;
+            }
+            if (tryb == TrybyKaucji.kaucjaWydana)
+            {
+                nrPozycjiKaucjiWydanych = nrPozycjiKaucjiWydanych + 1;
+                wartoscKaucjiWydanych += Math.Round((ilosc * cena), 2);
+                ogolnaIloscPozycjiParagonu = ogolnaIloscPozycjiParagonu + 1;
+            }
+            if (tryb == TrybyKaucji.kaucjaStornoKaucjiWydanej)
+            {
+                wartoscKaucjiWydanych -= Math.Round((ilosc * cena), 2);
                 ogolnaIloscPozycjiParagonu = ogolnaIloscPozycjiParagonu - 1;
             }
             odczytajDle();
@@ -669,7 +678,7 @@ namespace pl.pelromex.PosnetThermalLibrary
                 double wartoscTowaruPoRabacie;
 
                 wartoscTowaruPrzedRbatem = ilosc * cena;
-                wartoscTowaruPoRabacie = wartoscTowaruPrzedRbatem - (wartoscTowaruPrzedRbatem * rabatProcent / 100);
+                wartoscTowaruPoRabacie = wartoscTowaruPrzedRbatem - (wartoscTowaruPrzedRbatem * Math.Abs(rabatProcent) / 100);
 
                 // Subtracts the discounted line value, mirroring sprzedajTowar, so a storno with
                 // the same arguments cancels that line's contribution.
@@ -988,9 +997,9 @@ namespace pl.pelromex.PosnetThermalLibrary
             string[] bufStsLBFSTRQ = bufor.Split(';');
 
             // The fourth ';'-separated field of the reply decides _transakcjaOk; the value 1 means
-            // true. A short reply or a non-numeric field throws out of this method, because there
-            // is no catch here.
-            if (Int32.Parse(bufStsLBFSTRQ[3]) == 1)
+            // true. A short reply or a non-numeric field leaves it false.
+            int stsTransakcji;
+            if (bufStsLBFSTRQ.Length > 3 && Int32.TryParse(bufStsLBFSTRQ[3], out stsTransakcji) && stsTransakcji == 1)
             {
                 _transakcjaOk = true;
             }
@@ -1365,10 +1374,10 @@ namespace pl.pelromex.PosnetThermalLibrary
 
             try
             {
-                // Takes the three characters after the last "#E" and strips ESC, so one- or
-                // two-digit numbers followed by ESC parse correctly. Any failure, including a
+                // Takes the three characters after the last "#E" and strips ESC and backslash, so
+                // one- or two-digit numbers followed by ESC parse correctly. Any failure, including a
                 // short buffer, yields 300, the parse-error entry.
-                returnBledy = Int32.Parse(bufor.Substring(bufor.LastIndexOf("#E") + 2, 3).Replace(cESC, ""));
+                returnBledy = Int32.Parse(bufor.Substring(bufor.LastIndexOf("#E") + 2, 3).Replace(cESC, "").Replace(cUKOSNIK, ""));
             }
             catch 
             {
