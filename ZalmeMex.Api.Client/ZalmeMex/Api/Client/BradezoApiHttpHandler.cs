@@ -30,7 +30,7 @@ namespace ZalmeMex.Api.Client
       /// </summary>
       protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken requestCancellationToken)
       {
-         var cancellationTokenSource = CancellationTokenSource.CreateLinkedTokenSource(_clientCancellationToken, requestCancellationToken);
+         using var cancellationTokenSource = CancellationTokenSource.CreateLinkedTokenSource(_clientCancellationToken, requestCancellationToken);
 
          // Handlers run one after another, in the order the constructor of WmsApiClient gave: ids,
          // culture, auth, notifications.
