@@ -58,6 +58,19 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
+        public async Task P05_signing_in_again_on_the_same_client_uses_the_new_credentials()
+        {
+            var server = await ApiServer.Shared;
+            var client = server.AdminClient();
+            var login = Unique("again");
+            await CreateUser(client.ApiClientFactory.Create<IUserClient>(), login, "pass1");
+
+            client.WithSessionAuth(login, "pass1");
+
+            Assert.Equal(login, (await client.ApiClientFactory.Create<IUserClient>().AuthenticatedUser()).Login);
+        }
+
+        [Fact]
         public async Task P06_users_are_created_listed_edited_given_a_new_password_and_deleted()
         {
             var server = await ApiServer.Shared;

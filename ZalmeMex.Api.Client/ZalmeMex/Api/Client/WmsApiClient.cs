@@ -157,6 +157,12 @@ namespace ZalmeMex.Api.Client
             _bearerToken = token;
             _didAuth = true;
         }
+        else
+        {
+            _bearerToken = null;
+            _authCookie = null;
+            _didAuth = false;
+        }
 
          return this;
       }
@@ -416,7 +422,7 @@ namespace ZalmeMex.Api.Client
                _didAuth = true;
             }
          }
-         else if (authResponse.Headers.TryGetValues("Authorization", out var headers))
+         if (!_didAuth && authResponse.Headers.TryGetValues("Authorization", out var headers))
          {
             var header = headers.FirstOrDefault(h => h.StartsWith("Bearer", StringComparison.OrdinalIgnoreCase));
             if (header != null)
@@ -428,7 +434,7 @@ namespace ZalmeMex.Api.Client
                 _didAuth = true;
             }
          }
-         else if (authResponse.IsSuccessStatusCode)
+         else if (!_didAuth && authResponse.IsSuccessStatusCode)
          {
             if (!string.IsNullOrWhiteSpace(authResponse.Content.Token))
             {
