@@ -554,8 +554,8 @@ namespace ZalmeMex.ServiceInterfaces.Common
         /// <summary>
         /// Property names match case-insensitively. Input that is not a JSON object yields null,
         /// and so does a "children" value that is not an array. If name, operator or value is
-        /// absent, GetValue returns null, and the Value call on it throws. Children, ArrayValue and
-        /// SortBy are not read.
+        /// absent, GetValue returns null, and the Value call on it throws. ArrayValue and SortBy
+        /// are not read.
         /// </summary>
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
         {
@@ -577,6 +577,11 @@ namespace ZalmeMex.ServiceInterfaces.Common
             )
             {
                 return null;
+            }
+
+            if (value is JArray children)
+            {
+                filter.Children = children.ToObject<List<DynamicFilter>>(serializer);
             }
 
             return filter;
