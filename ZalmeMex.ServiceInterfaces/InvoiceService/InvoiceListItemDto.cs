@@ -52,7 +52,7 @@ namespace ZalmeMex.ServiceInterfaces.InvoiceService
             if (other == null)
                 return false;
 
-            return other.Reference.Equals(this.Reference) && other.Type.Equals(this.Type);
+            return string.Equals(other.Reference, this.Reference) && other.Type.Equals(this.Type);
         }
 
         public override int GetHashCode()
