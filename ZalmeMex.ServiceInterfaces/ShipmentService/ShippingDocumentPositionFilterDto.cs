@@ -113,11 +113,11 @@ namespace ZalmeMex.ServiceInterfaces.ShipmentService
         public bool? IncludeOnlyInvoiced { get; set; }
          
         /// <summary>
-        /// Unlike the document filter, this FetchAll is declared virtual rather than override, so
-        /// it hides any FetchAll on the base class. A call made through a base reference will not
-        /// reach this setter. The setter assigns all six fetch flags at once.
+        /// Like the document filter, this FetchAll is declared override, so it replaces the
+        /// FetchAll on the base class. A call made through a base reference will reach this
+        /// setter. The setter assigns all six fetch flags at once.
         /// </summary>
-        public virtual bool FetchAll
+        public override bool FetchAll
         {
             set
             {
