@@ -29,13 +29,15 @@ namespace ZalmeMex.ServiceInterfaces.UserService
         [DataMember]
         public string VisibleDocumentNumbersString
         {
-            // Throws if VisibleDocumentNumbers is null, which happens when the setter never ran
+            // Yields "" if VisibleDocumentNumbers is null, which happens when the setter never ran
             // and nothing assigned the list.
-            get { return string.Join(",", VisibleDocumentNumbers.Select(x => x.Id)); }
+            get { return VisibleDocumentNumbers == null ? string.Empty : string.Join(",", VisibleDocumentNumbers.Select(x => x.Id)); }
             set
             {
-                // Assignment always replaces the list, so null or "" yield an empty list rather
-                // than null.
+                // Assignment replaces the list unless it already holds the same Ids, so null or ""
+                // yield an empty list rather than null.
+                if (VisibleDocumentNumbers != null && value == string.Join(",", VisibleDocumentNumbers.Select(x => x.Id)))
+                    return;
                 VisibleDocumentNumbers = new List<DocumentNumberDto>();
                 if (string.IsNullOrEmpty(value))
                     return;
