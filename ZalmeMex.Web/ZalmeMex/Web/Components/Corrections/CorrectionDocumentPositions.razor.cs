@@ -270,7 +270,7 @@ namespace ZalmeMex.Web.Components.Corrections
                 messageStore.Add(() => _selectedRow.MeasurementUnit, Resources.ErrorMessages.A_unit_of_measure_is_required);
             }
 
-            if (_selectedRow.Quantity <= 0)
+            if (_selectedRow.Quantity < 0 || (_selectedRow.Quantity == 0 && !_selectedRow.IsBasePosition))
             {
                 messageStore.Add(() => _selectedRow.Quantity, Resources.ErrorMessages.The_quantity_must_be_greater_than_zero);
             }
