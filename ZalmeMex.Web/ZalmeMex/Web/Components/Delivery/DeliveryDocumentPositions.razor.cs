@@ -318,11 +318,12 @@ public partial class DeliveryDocumentPositions
                 return;
             }
 
-            file.OpenReadStream(_maxFileSize);
+            using var stream = file.OpenReadStream(512000);
             var ms = new MemoryStream();
             // The sheet is read with a 512000-byte limit; a larger file makes the stream fail
             // while it is being copied.
-            await file.OpenReadStream(512000).CopyToAsync(ms);
+            await stream.CopyToAsync(ms);
+            ms.Position = 0;
 
             var mapper = new Mapper(ms);
             // The column headers must match these texts exactly so that Npoi.Mapper can bind each
@@ -408,6 +409,7 @@ public partial class DeliveryDocumentPositions
                     Material = material.Item1!,
                     Unit = material.Item1!.Unit,
                     PlannedQuantity = position.Quantity,
+                    NetUnitPriceInCurrency = position.NetUnitPirce,
                     Length = position.Lenght,
                     Remarks = position.Remarks
                 });
@@ -467,6 +469,10 @@ public partial class DeliveryDocumentPositions
                 // The first row of an empty list starts at Id 1, because Id 0 marks a row that has
                 // not been saved into the list yet.
                 _selectedRow.Id = 1;
+                if (DocumentId != 0)
+                {
+                    _addedDuringEdit.Add(_selectedRow);
+                }
             }
         }
         else
