@@ -319,6 +319,14 @@ public partial class DeliveryDocumentsPartial
         // templates controlTemplate is null.
         var controlTemplate = templates.FirstOrDefault(x => x.IsDefault) ?? templates.OrderBy(x => x.Priority).FirstOrDefault() ?? templates.FirstOrDefault();
 
+        if (controlTemplate is null)
+        {
+            _loadingComponent!.HideLoadingPanel();
+            _messgae = ErrorMessages.There_is_no_template_for_the_selected_document;
+            PopupInformation = true;
+            return;
+        }
+
         var result = await _clientProvider!.Provide<IReportTemplateClient>().PrepareGenerateReport(controlTemplate!.Id,
             new List<long> { _selectedRow.Id });
 
@@ -329,7 +337,7 @@ public partial class DeliveryDocumentsPartial
             ContentType = "application/pdf"
         });
 
-        // The panel is hidden only on this success path, because an exception above leaves it
+        // The panel is hidden here on the success path, and an exception above leaves it
         // showing.
         _loadingComponent!.HideLoadingPanel();
     }
