@@ -236,19 +236,22 @@ namespace ZalmeMex.Web.Components.Material
             {
                 _loadingComponent.ShowLoadingPanel(string.Format(Resources.Messages.Updating_material_0, _material.Reference));
 
-                await _requestHandler.GetVoidResult(_clientProvider.Provide<IMaterialClient>().Update(_material.Id, _material));
+                var isUpdated = await _requestHandler.GetVoidResult(_clientProvider.Provide<IMaterialClient>().Update(_material.Id, _material));
 
-                _loadingComponent.HideLoadingPanel();
+                if (isUpdated)
+                {
+                    _loadingComponent.HideLoadingPanel();
 
-                _toastService.ShowToast(string.Format(Resources.Messages.Material_0_updated_successfully, _material.Reference)
-                                      , ToastLevel.Success);
+                    _toastService.ShowToast(string.Format(Resources.Messages.Material_0_updated_successfully, _material.Reference)
+                                          , ToastLevel.Success);
 
-                _navigationManager.NavigateTo("materials");
+                    _navigationManager.NavigateTo("materials");
 
-                return;
+                    return;
+                }
             }
 
-            // Reached only when creation fails, so the panel opened at the start is not left
+            // Reached only when creation or update fails, so the panel opened at the start is not left
             // showing.
             _loadingComponent.HideLoadingPanel();
         }
