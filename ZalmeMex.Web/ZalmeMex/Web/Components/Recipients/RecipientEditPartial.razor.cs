@@ -72,6 +72,7 @@ public partial class RecipientEditPartial : IDisposable
         if (Id != 0)
         {
             (_recipient, _) = await _requestHandler.GetResult(_clientProvider.Provide<IRecipientClient>().Get(Id));
+            _recipient ??= new() { Address = new(), CompanyDetail = new() };
             // A recipient owned by another supplier, or with no owner, sends the user to the
             // unauthorized page and stops loading.
             if(_recipient.Owner?.Id!=_user.Supplier.Id)
@@ -186,11 +187,13 @@ public partial class RecipientEditPartial : IDisposable
                 await UpdatedAddresses(result.entity);
 
                 _loadingComponent.HideLoadingPanel();
+                if (_addresses.Any(x => x.Id <= 0))
+                    return;
                 _toastService.ShowToast(string.Format(Messages.Recipient_0_added_successfully, _recipient.Reference), ToastLevel.Success);
                 
                 // A popup hands control back to its host instead of navigating away.
                 if (IsPopup)
-                    await OnRecipientAdded.InvokeAsync();
+                    await OnRecipientAdded.InvokeAsync(_recipient);
                 else
                     _navigationManager.NavigateTo("recipients");
 
@@ -205,6 +208,8 @@ public partial class RecipientEditPartial : IDisposable
             await UpdatedAddresses(_recipient.Id);
             
             _loadingComponent.HideLoadingPanel();
+            if (_addresses.Any(x => x.Id <= 0))
+                return;
             _toastService.ShowToast(string.Format(Messages.Recipient_0_updated_successfully, _recipient.Reference), ToastLevel.Success);
 
             if (IsPopup)
@@ -263,6 +268,8 @@ public partial class RecipientEditPartial : IDisposable
         foreach (var shippingAddress in _addresses.Where(x => x.Id <= 0))
         {
             var createResult = await _requestHandler.GetResult(_clientProvider.Provide<IShippingAddressClient>().Create(shippingAddress));
+            if (!createResult.success)
+                return;
             shippingAddress.Id = createResult.entity;
         }
         
