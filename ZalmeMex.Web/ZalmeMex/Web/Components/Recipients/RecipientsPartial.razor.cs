@@ -310,12 +310,12 @@ public class RecipientsPartial : ComponentBase
     }
 
     /// <summary>
-    /// This needs a selected row, because _currentRecipient is dereferenced for its Id. The Edit
-    /// button is only rendered outside popup mode.
+    /// Edit does nothing when no row is selected. The Edit button is only rendered outside popup
+    /// mode.
     /// </summary>
     private void OnEditRecipientClick()
     {
-        if (IsPopup == false)
+        if (IsPopup == false && _currentRecipient != null)
         {
             _navigationManager.NavigateTo($"recipients/edit?id={_currentRecipient.Id}", false);
         }
