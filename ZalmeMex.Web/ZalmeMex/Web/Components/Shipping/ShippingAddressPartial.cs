@@ -310,9 +310,9 @@ public class ShippingAddressPartial : ComponentBase
 
         if (_addresses != null && _addresses.Any())
         {
-            // Copied addresses get a negative id one below the smallest present, so they stay
+            // Copied addresses get a negative id one below the smallest present or zero, so they stay
             // apart from server ids; with ids {-1, 4} the copy gets -2.
-            item.Id = _addresses.Min(x => x.Id) - 1;
+            item.Id = Math.Min(_addresses.Min(x => x.Id), 0) - 1;
         }
         else                                      
         {                                         
@@ -379,6 +379,7 @@ public class ShippingAddressPartial : ComponentBase
     }
     private async Task OnCancelButtonClick()
     {
+        _edited = 0;
         await _grid.CancelRowEdit();
     }
     private async Task HandleValidAddressSubmit()
@@ -399,9 +400,12 @@ public class ShippingAddressPartial : ComponentBase
         }
         else
         {
-            // With a recipient, any row carrying the same id is removed so the submitted row
+            // With a recipient, any row carrying the same non-zero id is removed so the submitted row
             // replaces it.
-            _addresses.Remove(_addresses.FirstOrDefault(x => x.Id == _selectedRow.Id));
+            if (_selectedRow.Id != 0)
+            {
+                _addresses.Remove(_addresses.FirstOrDefault(x => x.Id == _selectedRow.Id));
+            }
         }
 
         _addresses.Add(_selectedRow);
