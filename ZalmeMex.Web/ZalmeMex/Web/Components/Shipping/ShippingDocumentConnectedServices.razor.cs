@@ -120,6 +120,11 @@ public partial class ShippingDocumentConnectedServices
     /// selected in the grid layout.
     ///</summary>
     private string[] _selectedFields;
+    ///<summary>
+    ///Id
+    /// of the document whose connected services were last fetched.
+    ///</summary>
+    private long _loadedDocumentId;
     [CascadingParameter] private RequestHandler _requestHandler { get; init; }
     #endregion
     #region "DevExpress"
@@ -223,10 +228,14 @@ public partial class ShippingDocumentConnectedServices
             var layout = await _storageFactory.Locals.GetItem<string>("shipping-orders-connect-services") ?? _grid.SaveLayout();
             GetSelectedFields(layout);
         }
-        // The fetched list replaces the in-memory list, so unsaved additions and edits are
-        // discarded whenever the grid reloads for a saved document.
-        var returnValue = await _requestHandler.GetResult<IList<ShippingDocumentConnectedServiceDto>>(_clientProvider.Provide<IShippingDocumentClient>().DocumentConnectedServices(DocumentId));
-        _dataSource = returnValue.Item1;
+        // The list is fetched once per document; later reloads show the in-memory list, so
+        // unsaved additions and edits are kept.
+        if (_loadedDocumentId != DocumentId)
+        {
+            var returnValue = await _requestHandler.GetResult<IList<ShippingDocumentConnectedServiceDto>>(_clientProvider.Provide<IShippingDocumentClient>().DocumentConnectedServices(DocumentId));
+            _dataSource = returnValue.Item1;
+            _loadedDocumentId = DocumentId;
+        }
         loadResult.data = _dataSource;
         return loadResult;
     }
