@@ -246,9 +246,9 @@ public class ShippingDocumentPositions : ComponentBase
             messageStore.Add(() => _selectedRow.Unit!, ErrorMessages.A_unit_of_measure_is_required);
         }
 
-        if (_selectedRow.Quantity <= 0)
+        if (_selectedRow.PlannedQuantity <= 0)
         {
-            messageStore.Add(() => _selectedRow.Quantity!, ErrorMessages.The_quantity_must_be_greater_than_zero);
+            messageStore.Add(() => _selectedRow.PlannedQuantity!, ErrorMessages.The_quantity_must_be_greater_than_zero);
         }
     }
 
@@ -281,6 +281,10 @@ public class ShippingDocumentPositions : ComponentBase
             else
             {
                 _selectedRow.Id = 1;
+                if (DocumentId != 0)
+                {
+                    _addedDuringEdit.Add(_selectedRow);
+                }
             }
         }
         else
@@ -348,6 +352,7 @@ public class ShippingDocumentPositions : ComponentBase
             file.OpenReadStream(_maxFileSize);
             var ms = new MemoryStream();
             await file.OpenReadStream(512000).CopyToAsync(ms);
+            ms.Position = 0;
 
             var importer = new Mapper(ms);
             // The header texts must match the template's column headers exactly, or the mapped
@@ -427,6 +432,10 @@ public class ShippingDocumentPositions : ComponentBase
         if (failed == 0)
         {
             _dataSource = _tempDataSource;
+            if (DocumentId != 0)
+            {
+                _addedDuringEdit.AddRange(_tempDataSource);
+            }
             _successSummary = string.Format(Messages._0_positions_have_been_added_correctly_1_failed, added, failed);
         }
         
