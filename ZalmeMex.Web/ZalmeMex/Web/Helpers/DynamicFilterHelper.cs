@@ -24,6 +24,10 @@ namespace ZalmeMex.Web.Helpers
             // Nothing to filter: return only the sort holder.
             if (input == null && initialFilter == null)
             {
+                if (sort != null)
+                {
+                    dataSorter.SortBy = BuildSort(sort);
+                }
                 return dataSorter;
             }
 
@@ -70,7 +74,8 @@ namespace ZalmeMex.Web.Helpers
                         case 0:
                             // Here input holds one condition, or nothing, and initialFilter is
                             // empty.
-                            dataSorter = GetValues((IEnumerable<object>)input.First());
+                            if (input != null && input.Any())
+                                dataSorter = GetValues((IEnumerable<object>)input.First());
                             break;
                         case 1:
                             // A single initial filter becomes the root itself, so the sort is set
@@ -83,6 +88,10 @@ namespace ZalmeMex.Web.Helpers
                                 dataSorter.Children.Add(filter);
                             break;
                     }
+                }
+                else if (input != null && input.Any())
+                {
+                    dataSorter = GetValues((IEnumerable<object>)input.First());
                 }
 
                 dataSorter.SortBy = sortBy;
@@ -123,7 +132,7 @@ namespace ZalmeMex.Web.Helpers
             // Three-element condition: field, operator, value, e.g. ["Name", "contains", "abc"].
             newFilterElement.Name = input.ElementAt(0).ToString();
             newFilterElement.Operator = input.ElementAt(1).ToString();
-            newFilterElement.Value = input.ElementAt(2).ToString();
+            newFilterElement.Value = input.ElementAt(2)?.ToString();
 
             return newFilterElement;
         }
