@@ -116,8 +116,15 @@ public partial class DeliveryOrderEdit
             if (long.TryParse(_navigationManager.Uri.Replace(_navigationManager.BaseUri + "delivery-orders/" + Action + "?id=",""), out var id))
             {
                 _documentId = id;
-                (_deliveryDocument, _) = await _requestHandler.GetResult(
+                var (document, _) = await _requestHandler.GetResult(
                     _clientProvider.Provide<IDeliveryDocumentClient>().Get(_documentId));
+                if (document == null)
+                {
+                    _navigationManager.NavigateTo("delivery-orders");
+                    return;
+                }
+
+                _deliveryDocument = document;
 
                 // Only the owning supplier may open a document. Returning here also skips
                 // InitEnums, because the page is being left.
