@@ -398,7 +398,7 @@ namespace ZalmeMex.Web.Pages
                 try
                 {
                     // Only user-visible definitions of the correction-for-shipping-document type
-                    // are offered. Any exception from this request leaves _definitions unset.
+                    // are offered. A failed request leaves no definitions to choose from.
                     var definitions = await _requestHandler.GetResult(_clientProvider.Provide<IDocumentNumberClient>()
                         .List(new DocumentNumberFilterDto()
                         {
@@ -410,6 +410,7 @@ namespace ZalmeMex.Web.Pages
                 }
                 catch (Exception)
                 {
+                    _definitions = new List<DocumentNumberDto>();
                 }
 
                 // The document id is the URI with the base address, route and "?id=" removed. For
@@ -436,14 +437,17 @@ namespace ZalmeMex.Web.Pages
                 // The first visible definition becomes the default sequence. Its Id is needed for
                 // the setting and next-number requests that follow, so this assignment must come
                 // first.
-                _correctionDocument.DocumentNumber = _definitions.First();
-                var docNumbSettings =
-                    await _requestHandler.GetResult(_clientProvider.Provide<IDocumentNumberClient>().GetSetting(_correctionDocument.DocumentNumber.Id));
-                _documentNumberSettingDto = docNumbSettings.Item1;
-                // The sequence's Next value is shown as the proposed number. The number box is
-                // read-only, so this value is changed only by picking another definition.
-                _correctionDocument.Number = (await _requestHandler.GetResult(_clientProvider.Provide<IDocumentNumberClient>()
-                    .Get(_correctionDocument.DocumentNumber.Id))).Item1.Next;
+                _correctionDocument.DocumentNumber = _definitions?.FirstOrDefault();
+                if (_correctionDocument.DocumentNumber != null)
+                {
+                    var docNumbSettings =
+                        await _requestHandler.GetResult(_clientProvider.Provide<IDocumentNumberClient>().GetSetting(_correctionDocument.DocumentNumber.Id));
+                    _documentNumberSettingDto = docNumbSettings.Item1;
+                    // The sequence's Next value is shown as the proposed number. The number box is
+                    // read-only, so this value is changed only by picking another definition.
+                    _correctionDocument.Number = (await _requestHandler.GetResult(_clientProvider.Provide<IDocumentNumberClient>()
+                        .Get(_correctionDocument.DocumentNumber.Id))).Item1.Next;
+                }
                 _correctionDocument.IssueDate = DateTime.Now;
                 _correctionDocument.PlannedDate = DateTime.Now;
                 // Recipient and source document are copied from the loaded shipping document. The
@@ -513,7 +517,7 @@ namespace ZalmeMex.Web.Pages
             // Positions are kept by the positions grid component, so they are copied into the
             // model before the checks run. That component is captured only when the positions tab
             // is rendered, which happens only when a document or correction id is known.
-            _correctionDocument.Positions = _correctionDocumentPositions.GetPositions();
+            _correctionDocument.Positions = _correctionDocumentPositions?.GetPositions();
 
             if (_correctionDocument.Recipient == null)
             {
@@ -639,7 +643,7 @@ namespace ZalmeMex.Web.Pages
         /// </summary>
         private void DocumentNumberChanged(DocumentNumberDto number)
         {
-            _correctionDocument.Number = number.Next;
+            _correctionDocument.Number = number?.Next;
             _correctionDocument.DocumentNumber = number;
         }
     }
