@@ -724,10 +724,16 @@ public class ShippingOrdersEdit : ComponentBase
 				_loadingComponent.HideLoadingPanel();
 				return;
 			}
-			_shippingDocument.ShippingAddress.Id = newId;
+			_shippingDocument.Id = newId;
 			if (_shippingDocument.ShippingAddress.Id == default)
 			{
-				await _clientProvider.Provide<IRecipientClient>().AddShippingAddress(_shippingDocument.Recipient.Id, _shippingDocument.ShippingAddress.Id);
+				// A typed address has no id yet, so it is stored as a new address, which is then
+				// added to the recipient.
+				var (addressId, stored) = await _requestHandler.GetResult(_clientProvider.Provide<IShippingAddressClient>().Create(_shippingDocument.ShippingAddress));
+				if (stored)
+				{
+					await _requestHandler.GetVoidResult(_clientProvider.Provide<IRecipientClient>().AddShippingAddress(_shippingDocument.Recipient.Id, addressId));
+				}
 			}
 			_toastService.ShowToast(string.Format(Captions.Document_0_added_correctly, _shippingDocument.Number), ToastLevel.Success);
 			_loadingComponent.HideLoadingPanel();
@@ -887,7 +893,7 @@ public class ShippingOrdersEdit : ComponentBase
 	/// </summary>
 	void DocumentNumberChanged(DocumentNumberDto number)
 	{
-		_shippingDocument.Number = number.Next;
+		_shippingDocument.Number = number?.Next;
 		_shippingDocument.DocumentNumber = number;
 	}
 }
