@@ -54,6 +54,7 @@ public class Header : ComponentBase
         // Writing through the property means a change made by ThemeSwitcher also re-renders this
         // header.
         builder.AddAttribute(39, "ShownChanged", new Action<bool>(value => ThemeSwitcherShown = value));
+        builder.AddComponentReferenceCapture(40, reference => _themeSwitcher = (ThemeSwitcher.ThemeSwitcher)reference);
         builder.CloseComponent();
     }
 
