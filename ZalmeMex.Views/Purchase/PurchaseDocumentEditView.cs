@@ -230,9 +230,9 @@ namespace ZalmeMex.Views.Purchase
                 PageSize = int.MaxValue
             });
             positionsBindingSource.DataSource = result;
-            // New rows continue numbering after the highest saved PositionOrder. Max throws if the
-            // document has no positions.
-            _currentPositionOrder = Convert.ToInt32(result.Max(x => x.PositionOrder));
+            // New rows continue numbering after the highest saved PositionOrder (0 when the
+            // document has no positions).
+            _currentPositionOrder = Convert.ToInt32(result.Select(x => x.PositionOrder).DefaultIfEmpty().Max());
         }
 
         protected override async Task PerformSaveAsync()
