@@ -92,7 +92,11 @@ namespace ZalmeMex.Views.Shared {
                             error = true;
                         }
                         else {
-                            decimal.TryParse(importedItem.SingleUnitPrice, out decimal unitPrice);
+                            if (!decimal.TryParse(importedItem.SingleUnitPrice, out decimal unitPrice)) {
+                                Error($"Niepoprawna cena netto: {importedItem.SingleUnitPrice}");
+                                error = true;
+                                continue;
+                            }
                             var result = new MaterialSupplierPriceDto {
                                 Material = material,
                                 TaxRate = taxRate,
