@@ -57,6 +57,9 @@ namespace Desktop.Harness
                 case "settings":
                     SignIn();
                     return ApplicationSettings();
+                case "testmail":
+                    SignIn();
+                    return TestMailWithoutPort();
                 case "ribbon":
                     return Ribbon();
                 case "export":
@@ -182,6 +185,48 @@ namespace Desktop.Harness
             return saved == DialogResult.OK && port != null && shown == port && enabled
                 ? $"ok port={port} printerPortEnabled={enabled}"
                 : $"fail saved={saved} port={port} shown={shown} printerPortEnabled={enabled}";
+        }
+
+        /// <summary>
+        /// Application settings' test mail with every mail field filled but the SMTP port: the warning that asks for all
+        /// the mail fields, closed with OK.
+        /// </summary>
+        private static string TestMailWithoutPort()
+        {
+            string shown = null;
+            Exception error = null;
+            OpenApplicationSettings(form =>
+            {
+                foreach (var name in new[] { "textEditMailFromAddress", "textEditMailFromName", "textEditMailFromPassword", "textEditMailSmtpHost", "textEditTestEmailAddress" })
+                    ViewProbe.FindEditor(form, name).Text = "wms@example.com";
+                ViewProbe.FindEditor(form, "textEditMailSmtpPort").Text = "";
+                var box = new Timer { Interval = 200 };
+                box.Tick += (s, e) =>
+                {
+                    foreach (var other in Application.OpenForms.Cast<Form>().Where(f => f != form && f.Visible).ToList())
+                    {
+                        shown = other.Text;
+                        other.Close();
+                    }
+                };
+                box.Start();
+                // The button is pressed on its tab, as the user presses it.
+                var button = (SimpleButton)ViewProbe.FindEditor(form, "simpleButtonTestMessage");
+                for (var parent = button.Parent; parent != null; parent = parent.Parent)
+                    if (parent is TabPage page && page.Parent is TabControl tabs)
+                        tabs.SelectedTab = page;
+                try
+                {
+                    button.PerformClick();
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                }
+                box.Dispose();
+                form.Close();
+            });
+            return error == null && shown == ZalmeMex.Resources.Captions.Warning ? "ok shown=" + shown : $"fail shown={shown} {error?.GetType().Name}: {error?.Message}";
         }
 
         /// <summary>SettingsGhostView.ApplicationBehaviorCommand: act runs once the dialog has its server settings; still open 10 s later, it is closed.</summary>

@@ -117,6 +117,16 @@ namespace ZalmeMex.Tests.Desktop
         }
 
         [Fact]
+        public async Task P26_a_test_mail_without_an_smtp_port_asks_for_the_mail_fields()
+        {
+            await Profile();
+
+            var testMail = Harness("testmail");
+
+            Assert.True(testMail.StartsWith("ok shown="), testMail);
+        }
+
+        [Fact]
         public async Task REP10_a_list_view_exports_its_grid_to_a_spreadsheet()
         {
             var server = await Profile();
