@@ -47,10 +47,13 @@ namespace ZalmeMex.Views.Settings
 
             DbSettingHelper.InitDbBool(_dbSettings, DbSettingEnum.ShippingRequireOwner, checkEditShippingRequireOwner);
             DbSettingHelper.InitDbBool(_dbSettings, DbSettingEnum.DeliveryRequireOwner, checkEditDeliveryRequireOwner);
+            _dbSettingsLoaded.TrySetResult(true);
         }
 
         private async System.Threading.Tasks.Task SaveDbSettings()
         {
+            // A save pressed while the settings are still loading waits for them.
+            await _dbSettingsLoaded.Task;
             // Each key saved here matches one loaded in InitDbSettings. A new server setting needs
             // an entry in both lists, or it will either never show or never be written.
             DbSettingHelper.SaveDbInt(_dbSettings, DbSettingEnum.MobileNumberOfDecimalPlaces, textEditMobileNumberOfDecimalPlaces);

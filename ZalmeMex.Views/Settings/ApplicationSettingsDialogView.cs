@@ -23,6 +23,10 @@ namespace ZalmeMex.Views.Settings
     {
         private readonly LocalSettings _settings;
         private ICollection<DbSettingDto> _dbSettings;
+        /// <summary>
+        /// Completed when InitDbSettings has filled _dbSettings and the controls.
+        /// </summary>
+        private readonly System.Threading.Tasks.TaskCompletionSource<bool> _dbSettingsLoaded = new System.Threading.Tasks.TaskCompletionSource<bool>();
 
         private LayoutControl layoutControl1;
         private PanelControl panelControl1;
