@@ -71,11 +71,6 @@ namespace ZalmeMex.Views.StockTaking
                     // The refreshed document replaces StockTakingDocument for the caller.
                     ReportContinuousFinish(documentDto);
                 }
-                catch (TaskCanceledException)
-                {
-                    // intentionally ignore the exception
-                    return;
-                }
                 catch (Exception exception)
                 {
                     ReportException(exception.Message);
