@@ -99,12 +99,19 @@ namespace ZalmeMex.Views.StockTaking
 
             // The handler is async void from the grid's point of view, so focus changes are not
             // serialized. A quick second change can start a second load while the first is still
-            // awaiting, and the later response to arrive wins.
+            // awaiting; only the response for the still focused document is shown.
             gridViewDocuments.FocusedRowChanged += async (sender, args) =>
             {
                 _currentDocument =
                     GridViewHelper.GetSelectedItem<ContinuousStockTakingDocumentDto>(gridViewDocuments);
-                await this.LoadChildData();
+                try
+                {
+                    await this.LoadChildData();
+                }
+                catch (Exception ex)
+                {
+                    MessageBoxHelper.Error(ex.Message);
+                }
             };
 
             // These handlers together build the detail level by hand. There is always one
@@ -145,20 +152,30 @@ namespace ZalmeMex.Views.StockTaking
             }
             else
             {
-                // The loading panel is hidden only after a successful await. If the Positions call
-                // throws, the panel stays visible.
+                // The loading panel is hidden when the request completes or fails.
+                var document = _currentDocument;
                 positionsGridView.ShowLoadingPanel();
                 var client = ClientProvider.Provide<IContinuousStockTakingClient>();
 
-                bindingSourcePositions.DataSource =
-                    (await client.Positions(_currentDocument.Id, new ContinuousStockTakingPositionFilterDto
+                try
+                {
+                    var positions = (await client.Positions(document.Id, new ContinuousStockTakingPositionFilterDto
                     {
                         FetchCurrentQuantity = false,
                         FetchExternalWarehouse = false,
                         PageSize = Int32.MaxValue
                     })).Items;
-
-                positionsGridView.HideLoadingPanel();
+                    // A response for a document that is no longer focused is ignored.
+                    if (document != _currentDocument)
+                    {
+                        return;
+                    }
+                    bindingSourcePositions.DataSource = positions;
+                }
+                finally
+                {
+                    positionsGridView.HideLoadingPanel();
+                }
             }
 
             SetStatusBarTitle();
