@@ -550,6 +550,17 @@ namespace pl.pelromex.PosnetThermalLibrary
                 wartoscKaucjiPobranych -= Math.Round((ilosc * cena), 2);
                 ogolnaIloscPozycjiParagonu = ogolnaIloscPozycjiParagonu - 1;
             }
+            if (tryb == TrybyKaucji.kaucjaWydana)
+            {
+                nrPozycjiKaucjiWydanych = nrPozycjiKaucjiWydanych + 1;
+                wartoscKaucjiWydanych += Math.Round((ilosc * cena), 2);
+                ogolnaIloscPozycjiParagonu = ogolnaIloscPozycjiParagonu + 1;
+            }
+            if (tryb == TrybyKaucji.kaucjaStornoKaucjiWydanej)
+            {
+                wartoscKaucjiWydanych -= Math.Round((ilosc * cena), 2);
+                ogolnaIloscPozycjiParagonu = ogolnaIloscPozycjiParagonu - 1;
+            }
             odczytajDle();
             odczytajStatusEnq();
             if (logIntoFile == true)
