@@ -184,6 +184,12 @@ namespace ZalmeMex.Api.Client
             _bearerToken = token;
             _didAuth = true;
         }
+        else
+        {
+            _bearerToken = null;
+            _authCookie = null;
+            _didAuth = false;
+        }
 
          return this;
       }
