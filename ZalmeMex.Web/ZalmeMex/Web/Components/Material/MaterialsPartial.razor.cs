@@ -425,7 +425,7 @@ public class MaterialsPartial : ComponentBase
 
     private void OnEditMaterialClick()
     {
-        if (IsPopup == false)
+        if (IsPopup == false && _currentMaterial != null)
         {
             _navigationManager.NavigateTo("materials/edit?id=" + _currentMaterial.Id, false, false);
         }
