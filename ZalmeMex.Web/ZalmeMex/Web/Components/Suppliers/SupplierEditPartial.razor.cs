@@ -179,9 +179,13 @@ public partial class SupplierEditPartial : ComponentBase
         else
         {
             _loadingComponent.ShowLoadingPanel(string.Format(ZalmeMex.Resources.Messages.Updating_supplier_0, _supplier.Reference));
-            // Update success is not checked; the success toast and navigation follow regardless of
-            // the result.
-            await _requestHandler.GetVoidResult(_clientProvider.Provide<ISupplierClient>().Update(_supplier.Id, _supplier));
+            // A failed update keeps the form open with the user's changes; the error toast comes
+            // from the request handler.
+            if (!await _requestHandler.GetVoidResult(_clientProvider.Provide<ISupplierClient>().Update(_supplier.Id, _supplier)))
+            {
+                _loadingComponent.HideLoadingPanel();
+                return;
+            }
             _loadingComponent.HideLoadingPanel();
             _toastService.ShowToast(string.Format(ZalmeMex.Resources.Messages.Supplier_0_updated_successfully, _supplier.Reference), ToastLevel.Success);
             if (IsPopup)
