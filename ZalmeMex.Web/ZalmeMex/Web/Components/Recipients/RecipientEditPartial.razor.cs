@@ -203,7 +203,11 @@ public partial class RecipientEditPartial : IDisposable
         else
         {
             _loadingComponent.ShowLoadingPanel(string.Format(Messages.Updating_recipient_0, _recipient.Reference));
-            await _requestHandler.GetVoidResult(_clientProvider.Provide<IRecipientClient>().Update(_recipient.Id, _recipient));
+            if (!await _requestHandler.GetVoidResult(_clientProvider.Provide<IRecipientClient>().Update(_recipient.Id, _recipient)))
+            {
+                _loadingComponent.HideLoadingPanel();
+                return;
+            }
             
             await UpdatedAddresses(_recipient.Id);
             
