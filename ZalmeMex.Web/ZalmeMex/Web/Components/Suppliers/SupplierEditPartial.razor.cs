@@ -167,9 +167,8 @@ public partial class SupplierEditPartial : ComponentBase
                 _toastService.ShowToast(string.Format(ZalmeMex.Resources.Messages.Supplier_0_added_successfully, _supplier.Reference), ToastLevel.Success);
                 if (IsPopup)
                 {
-                    // In a popup the host is notified with null after a create, the same signal
-                    // used for cancel.
-                    await OnSupplierAdded.InvokeAsync(null);
+                    // In a popup the host is handed the created supplier; cancel hands it null.
+                    await OnSupplierAdded.InvokeAsync(_supplier);
                     return;
                 }
                 _navigationManager.NavigateTo("suppliers");
