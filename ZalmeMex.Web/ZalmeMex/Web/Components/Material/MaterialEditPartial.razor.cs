@@ -113,9 +113,11 @@ namespace ZalmeMex.Web.Components.Material
 
                 // A material with no owner is open to every supplier; only one owned by a
                 // different supplier sends the user away. NavigateTo does not stop this method, so
-                // nothing after it may rely on the check.
-                if (_material.Owner != null && _material.Owner.Id != _user.Supplier.Id)
+                // nothing after it may rely on the check. A material that cannot be loaded sends the
+                // user away as well.
+                if (_material == null || _material.Owner != null && _material.Owner.Id != _user.Supplier.Id)
                 {
+                    _material ??= new();
                     _navigationManager.NavigateTo("unauthorized/material");
                 }
             }

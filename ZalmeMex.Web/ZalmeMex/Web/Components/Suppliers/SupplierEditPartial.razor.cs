@@ -76,6 +76,7 @@ public partial class SupplierEditPartial : ComponentBase
         if (Id != 0)
         {
             (_supplier, var result) = await _requestHandler.GetResult(_clientProvider.Provide<ISupplierClient>().Get(Id));
+            _supplier ??= new() { Address = new(), CompanyDetail = new() };
             // Only suppliers owned by the current user's supplier may be edited; a null Owner also
             // fails this check and redirects.
             if (_supplier.Owner?.Id != _user.Supplier.Id)
