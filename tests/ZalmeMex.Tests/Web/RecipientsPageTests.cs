@@ -110,6 +110,18 @@ namespace ZalmeMex.Tests.Web
             await browser.WaitFor(True("location.pathname === '/recipients'"));
         }
 
+        // Adds one typed shipping address on the open shipping-addresses tab.
+        private static async Task AddAddress(Browser browser, string street)
+        {
+            await browser.Evaluate(Js($"zmClick('button', '{Captions.Add}')"));
+            await browser.WaitFor(True($"zmInput('{Captions.PostalCode}')"));
+            await browser.Evaluate(Js($@"zmSet('{Captions.City}', 'Sopot'); zmSet('{Captions.PostalCode}', '81-001'); zmSet('{Captions.Street}', '{street}');
+                {{ const s = document.querySelector('form select'); s.value = [...s.options].find(o => o.value !== '-1').value;
+                s.dispatchEvent(new Event('change', {{bubbles: true}})); }}"));
+            await browser.Evaluate(Js($"zmClick('form button', '{Captions.Add}')"));
+            await browser.WaitFor(True($"zmHas('{street}')"));
+        }
+
         [Fact]
         public async Task Web_recipients_of_the_users_supplier_created_through_the_api_are_listed_after_sign_in_and_no_others()
         {
@@ -168,6 +180,41 @@ namespace ZalmeMex.Tests.Web
 
             var saved = await recipients.Get(id);
             Assert.Equal(("Edited recipient " + tag, "WEB-SUP"), (saved.Name, saved.Owner?.Reference));
+        }
+
+        [Fact]
+        public async Task Web_addresses_added_to_an_existing_recipient_are_all_saved_and_leave_other_recipients_addresses_alone()
+        {
+            var tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            using var browser = await SignIn();
+            var recipients = _fixture.Api.AdminClient().ApiClientFactory.Create<IRecipientClient>();
+            var ids = new long[2];
+            for (var i = 0; i < 2; i++)
+            {
+                await browser.Navigate(_fixture.Web.Url + "/recipients/new");
+                await browser.WaitFor(True($"zmInput('{Captions.Name}') && document.querySelector('form select option[value]:not([value=\"-1\"])')"));
+                await AddOnPage(browser, tag + i);
+                ids[i] = (await recipients.List(new RecipientFilterDto { ReferenceFilter = "WR-" + tag + i })).Items.Single().Id;
+            }
+
+            // On the second recipient: a copy of its master data (its id must not be a server id,
+            // such as the first recipient's address) and two new addresses in a row.
+            await browser.Navigate(_fixture.Web.Url + "/recipients/edit?id=" + ids[1]);
+            await browser.WaitFor(True($"zmInput('{Captions.Name}') && zmInput('{Captions.Name}').value === 'Web recipient {tag}1'"));
+            await browser.Evaluate(Js($"zmClick('a', '{Captions.ShippingAddresses}')"));
+            await browser.WaitFor(True($"zmHas('Morska {tag}1')"));
+            await browser.Evaluate(Js($"zmClick('button', '{Captions.Add_from_master_data}')"));
+            await browser.WaitFor(True("zmHas('Długa 5')"));
+            await AddAddress(browser, "Nowa 1 " + tag);
+            await AddAddress(browser, "Nowa 2 " + tag);
+            await browser.Evaluate(Js($"zmClick('a', '{Captions.Basic_informations}')"));
+            await browser.WaitFor(True($"zmInput('{Captions.Name}')"));
+            await browser.Evaluate(Js($"zmClick('button', '{Captions.Update_recipient}')"));
+            await browser.WaitFor(True("location.pathname === '/recipients'"));
+
+            Assert.Equal(new[] { "Długa 5", "Morska " + tag + "1", "Nowa 1 " + tag, "Nowa 2 " + tag },
+                (await recipients.ShippingAddresses(ids[1])).Select(x => x.Street).OrderBy(x => x, StringComparer.Ordinal));
+            Assert.Equal(new[] { "Morska " + tag + "0" }, (await recipients.ShippingAddresses(ids[0])).Select(x => x.Street));
         }
     }
 }
