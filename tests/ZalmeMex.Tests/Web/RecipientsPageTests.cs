@@ -3,11 +3,13 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xunit;
 using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Common.Enums.Delivery;
 using ZalmeMex.Resources;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.RecipientService;
 using ZalmeMex.ServiceInterfaces.SupplierService;
 using ZalmeMex.ServiceInterfaces.UserService;
+using ZalmeMex.Tests.Inbound;
 
 namespace ZalmeMex.Tests.Web
 {
@@ -215,6 +217,25 @@ namespace ZalmeMex.Tests.Web
             Assert.Equal(new[] { "Długa 5", "Morska " + tag + "1", "Nowa 1 " + tag, "Nowa 2 " + tag },
                 (await recipients.ShippingAddresses(ids[1])).Select(x => x.Street).OrderBy(x => x, StringComparer.Ordinal));
             Assert.Equal(new[] { "Morska " + tag + "0" }, (await recipients.ShippingAddresses(ids[0])).Select(x => x.Street));
+        }
+
+        [Fact]
+        public async Task Web_a_delivery_order_pdf_asked_for_with_no_delivery_template_answers_with_a_message()
+        {
+            var tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            var admin = _fixture.Api.AdminClient();
+            var unit = await admin.ApiClientFactory.Create<IMeasurementUnitClient>().GetDefault();
+            var taxRate = await admin.ApiClientFactory.Create<ITaxRateClient>().GetDefault();
+            var material = await StockFixture.CreateMaterialAsync(admin, "WM-" + tag, unit, taxRate);
+            await StockFixture.CreateDeliveryAsync(admin, "WD-" + tag, _fixture.SupplierId, new[] { material }, new[] { 1m }, unit, taxRate,
+                DeliveryDocumentType.DeliveryOrder, ownerId: _fixture.SupplierId);
+
+            using var browser = await SignIn();
+            await browser.Navigate(_fixture.Web.Url + "/delivery-orders");
+            await browser.WaitFor(True($"zmHas('WD-{tag}')"));
+            await browser.Evaluate(Js($"[...document.querySelectorAll('tr')].filter(r => r.innerText.includes('WD-{tag}')).pop().click()"));
+            await browser.Evaluate(Js($"zmClick('button', '{Captions.Download_pdf}')"));
+            await browser.WaitFor(True($"zmHas('{ErrorMessages.There_is_no_template_for_the_selected_document}')"));
         }
     }
 }
