@@ -428,6 +428,10 @@ public partial class DeliveryDocumentPositions
         if (countError == 0)
         {
             _dataSource = _tempDataSource;
+            if (DocumentId != 0)
+            {
+                _addedDuringEdit.AddRange(_tempDataSource);
+            }
             _successSummary = string.Format(Messages._0_positions_have_been_added_correctly_1_failed, countPositions,
                 countError);
         }
