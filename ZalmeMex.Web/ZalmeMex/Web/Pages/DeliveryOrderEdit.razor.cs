@@ -90,16 +90,18 @@ public partial class DeliveryOrderEdit
                     },
                     OnlyUserVisible = true
                 }));
-            // New documents take the first visible WZ definition, so at least one must be
-            // returned; an empty list makes First() throw.
-            _deliveryDocument.DocumentNumber = _definitions.First();
-
-            var (nextNumber, _) =
-                await _requestHandler.GetResult(
-                    _clientProvider.Provide<IDocumentNumberClient>().Get(_deliveryDocument.DocumentNumber.Id));
-            // The number is prefilled from the definition's next value. The user can still edit it
-            // while the document is new.
-            _deliveryDocument.Number = nextNumber.Next;
+            // New documents take the first visible WZ definition. With none, the definition and
+            // number stay empty and validation asks for them.
+            _deliveryDocument.DocumentNumber = _definitions?.FirstOrDefault();
+            if (_deliveryDocument.DocumentNumber != null)
+            {
+                var (nextNumber, _) =
+                    await _requestHandler.GetResult(
+                        _clientProvider.Provide<IDocumentNumberClient>().Get(_deliveryDocument.DocumentNumber.Id));
+                // The number is prefilled from the definition's next value. The user can still edit
+                // it while the document is new.
+                _deliveryDocument.Number = nextNumber.Next;
+            }
             _deliveryDocument.IssueDate = DateTime.Now;
             _deliveryDocument.PlannedDate = DateTime.Now;
             // If no currency named "PLN" is among the cascaded currencies, this stays null and

@@ -565,12 +565,14 @@ public class ShippingOrdersEdit : ComponentBase
 
 			// New orders start on the first series the server returns for shipping orders. The
 			// order number is then taken from that series' next value.
-			_shippingDocument.DocumentNumber = _definitions.First();
-
-			var setting = await _requestHandler.GetResult(_clientProvider.Provide<IDocumentNumberClient>().GetSetting(_shippingDocument.DocumentNumber.Id));
-			_documentNumberSettingDto = setting.Item1;
-			var documentNumber = await _requestHandler.GetResult(_clientProvider.Provide<IDocumentNumberClient>().Get(_shippingDocument.DocumentNumber.Id));
-			_shippingDocument.Number = documentNumber.Item1.Next;
+			_shippingDocument.DocumentNumber = _definitions?.FirstOrDefault();
+			if (_shippingDocument.DocumentNumber != null)
+			{
+				var setting = await _requestHandler.GetResult(_clientProvider.Provide<IDocumentNumberClient>().GetSetting(_shippingDocument.DocumentNumber.Id));
+				_documentNumberSettingDto = setting.Item1;
+				var documentNumber = await _requestHandler.GetResult(_clientProvider.Provide<IDocumentNumberClient>().Get(_shippingDocument.DocumentNumber.Id));
+				_shippingDocument.Number = documentNumber.Item1.Next;
+			}
 
 			// Both dates default to now, so a new order passes the planned-date check unless the
 			// user clears it.

@@ -101,7 +101,7 @@ public partial class SupplierEditPartial : ComponentBase
             // The next free reference for the supplier document type becomes the default; with no
             // numbering entry the reference stays null and validation blocks saving until one is
             // typed.
-            _supplier.Reference = _list.FirstOrDefault()?.Next;
+            _supplier.Reference = _list?.FirstOrDefault()?.Next;
             _supplier.CompanyDetail = new CompanyDetailDto();
             _supplier.Address ??= new AddressDto();
             // Country defaults to the entry with ISO code PL, stored by its Name because the combo
@@ -237,7 +237,7 @@ public partial class SupplierEditPartial : ComponentBase
             // The whole supplier is replaced by the register result, discarding anything already
             // typed, so the reference is restored from the numbering list afterwards.
             _supplier = result;
-            _supplier.Reference = _list.FirstOrDefault()?.Next;
+            _supplier.Reference = _list?.FirstOrDefault()?.Next;
         }
     }
 }
