@@ -423,6 +423,11 @@ namespace ZalmeMex.Web.Pages
                     _documentId = documentId;
                     var (doc, validDoc) = await _requestHandler.GetResult(_clientProvider.Provide<IShippingDocumentClient>()
                         .Get(_documentId));
+                    if (doc == null)
+                    {
+                        _navigationManager.NavigateTo("shipping-corrections");
+                        return;
+                    }
                     _shippingDocument = doc;
                     // A shipping document owned by another supplier, or with no owner, sends the
                     // user to the unauthorized page. The return stops the correction from being
@@ -470,15 +475,16 @@ namespace ZalmeMex.Web.Pages
                         IncludeAllId = false,
                         IdList = new List<long>() { _documentCorrectionId }
                     }));
-                _correctionDocument = correctionDoc.Item1?.Items.FirstOrDefault();
+                var correction = correctionDoc.Item1?.Items.FirstOrDefault();
                 // A missing correction or a missing owner is handled the same way as a foreign
                 // owner, so the form never shows data the supplier does not own.
-                if (_correctionDocument?.Owner == null ||
-                    _correctionDocument.Owner.Id != _user.Supplier.Id)
+                if (correction?.Owner == null ||
+                    correction.Owner.Id != _user.Supplier.Id)
                 {
                     _navigationManager.NavigateTo("unauthorized/document", false);
                     return;
                 }
+                _correctionDocument = correction;
             }
 
             InitEnums();

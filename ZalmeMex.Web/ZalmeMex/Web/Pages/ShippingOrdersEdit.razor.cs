@@ -587,7 +587,13 @@ public class ShippingOrdersEdit : ComponentBase
 		if (Action == "edit" && long.TryParse(_navigationManager.Uri.Replace(_navigationManager.BaseUri + "shipping-orders/" + Action + "?id=", ""), out var Id))
 		{
 			_documentId = Id;
-			_shippingDocument = (await _requestHandler.GetResult(_clientProvider.Provide<IShippingDocumentClient>().Get(_documentId))).Item1;
+			var document = (await _requestHandler.GetResult(_clientProvider.Provide<IShippingDocumentClient>().Get(_documentId))).Item1;
+			if (document == null)
+			{
+				_navigationManager.NavigateTo("shipping-orders");
+				return;
+			}
+			_shippingDocument = document;
 			// An order may only be opened by the supplier that owns it. If the owner is missing or
 			// differs from the signed-in user's supplier, the page leaves before the enums are
 			// filled.
