@@ -237,5 +237,17 @@ namespace ZalmeMex.Tests.Web
             await browser.Evaluate(Js($"zmClick('button', '{Captions.Download_pdf}')"));
             await browser.WaitFor(True($"zmHas('{ErrorMessages.There_is_no_template_for_the_selected_document}')"));
         }
+
+        [Fact]
+        public async Task Web_an_order_or_correction_that_does_not_exist_leads_away_from_its_edit_page()
+        {
+            using var browser = await SignIn();
+            foreach (var (page, landing) in new[] { ("delivery-orders", "/delivery-orders"), ("shipping-orders", "/shipping-orders"), ("shipping-corrections", "/unauthorized/document") })
+            {
+                await browser.Navigate(_fixture.Web.Url + "/" + page + "/edit?id=987654321");
+                await browser.WaitFor(True($"location.pathname === '{landing}'"));
+            }
+            await browser.WaitFor(True($"zmHas('{ErrorMessages.You_do_not_have_permission_to_edit_this_document}')"));
+        }
     }
 }
