@@ -762,7 +762,11 @@ public class ShippingOrdersEdit : ComponentBase
 			{
 				if (_shippingDocument.ShippingAddress.Id == default)
 				{
-					await _requestHandler.GetVoidResult(_clientProvider.Provide<IRecipientClient>().AddShippingAddress(_shippingDocument.Recipient.Id, _shippingDocument.ShippingAddress.Id));
+					var (addressId, stored) = await _requestHandler.GetResult(_clientProvider.Provide<IShippingAddressClient>().Create(_shippingDocument.ShippingAddress));
+					if (stored)
+					{
+						await _requestHandler.GetVoidResult(_clientProvider.Provide<IRecipientClient>().AddShippingAddress(_shippingDocument.Recipient.Id, addressId));
+					}
 				}
 				_loadingComponent.HideLoadingPanel();
 			}
