@@ -349,9 +349,9 @@ public class ShippingDocumentPositions : ComponentBase
                 _toast.ShowToast(ErrorMessages.WrongFileFormat, ToastLevel.Error);
                 return;
             }
-            file.OpenReadStream(_maxFileSize);
+            using var stream = file.OpenReadStream(512000);
             var ms = new MemoryStream();
-            await file.OpenReadStream(512000).CopyToAsync(ms);
+            await stream.CopyToAsync(ms);
             ms.Position = 0;
 
             var importer = new Mapper(ms);
