@@ -733,16 +733,7 @@ public class ShippingOrdersEdit : ComponentBase
 				return;
 			}
 			_shippingDocument.Id = newId;
-			if (_shippingDocument.ShippingAddress.Id == default)
-			{
-				// A typed address has no id yet, so it is stored as a new address, which is then
-				// added to the recipient.
-				var (addressId, stored) = await _requestHandler.GetResult(_clientProvider.Provide<IShippingAddressClient>().Create(_shippingDocument.ShippingAddress));
-				if (stored)
-				{
-					await _requestHandler.GetVoidResult(_clientProvider.Provide<IRecipientClient>().AddShippingAddress(_shippingDocument.Recipient.Id, addressId));
-				}
-			}
+			await AddTypedAddressToRecipient();
 			_toastService.ShowToast(string.Format(Captions.Document_0_added_correctly, _shippingDocument.Number), ToastLevel.Success);
 			_loadingComponent.HideLoadingPanel();
 		}
@@ -760,14 +751,7 @@ public class ShippingOrdersEdit : ComponentBase
 			// success toast.
 			if (await _requestHandler.GetVoidResult(_clientProvider.Provide<IShippingDocumentClient>().Update(_shippingDocument.Id, _shippingDocument)))
 			{
-				if (_shippingDocument.ShippingAddress.Id == default)
-				{
-					var (addressId, stored) = await _requestHandler.GetResult(_clientProvider.Provide<IShippingAddressClient>().Create(_shippingDocument.ShippingAddress));
-					if (stored)
-					{
-						await _requestHandler.GetVoidResult(_clientProvider.Provide<IRecipientClient>().AddShippingAddress(_shippingDocument.Recipient.Id, addressId));
-					}
-				}
+				await AddTypedAddressToRecipient();
 				_loadingComponent.HideLoadingPanel();
 			}
 			else
@@ -781,6 +765,21 @@ public class ShippingOrdersEdit : ComponentBase
 		}
 		// Both create and update return to the list after success; failures returned earlier.
 		_navigationManager.NavigateTo("shipping-orders");
+	}
+	/// <summary>
+	/// A typed address has no id yet, so it is stored as a new address, which is then added to the
+	/// recipient. An address chosen from the recipient's list already has an id and is left alone.
+	/// </summary>
+	private async Task AddTypedAddressToRecipient()
+	{
+		if (_shippingDocument.ShippingAddress.Id == default)
+		{
+			var (addressId, stored) = await _requestHandler.GetResult(_clientProvider.Provide<IShippingAddressClient>().Create(_shippingDocument.ShippingAddress));
+			if (stored)
+			{
+				await _requestHandler.GetVoidResult(_clientProvider.Provide<IRecipientClient>().AddShippingAddress(_shippingDocument.Recipient.Id, addressId));
+			}
+		}
 	}
 	public void Dispose()
 	{
