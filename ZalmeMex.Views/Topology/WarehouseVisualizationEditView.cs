@@ -687,14 +687,8 @@ namespace ZalmeMex.Views.Topology
                 return;
             }
             
-            PlacePropertiesDto properties = await ClientProvider.Provide<IPlaceClient>().PlaceProperties(place.Id);
-            // A place without stored properties gets an empty record created first, so the dialog
-            // always edits a record that has an Id.
-            if (properties == null)
-            {
-                properties = new PlacePropertiesDto{ PlaceId = place.Id};
-                properties.Id = await ClientProvider.Provide<IPlaceClient>().CreatePlaceProperties(properties, place.Id);
-            }
+            // The dialog always edits a record that has an Id.
+            PlacePropertiesDto properties = await GetOrCreatePlaceProperties(place);
 
             using (var propertiesForm = EditViewProvider<PlacePropertiesDto>.Provide(typeof(PlacePropertiesEditView)))
             {
@@ -710,6 +704,21 @@ namespace ZalmeMex.Views.Topology
                 }
             }
 
+        }
+
+        /// <summary>
+        /// The place's stored properties. A place without stored properties gets an empty record
+        /// created first, so the result always has an Id.
+        /// </summary>
+        private async Task<PlacePropertiesDto> GetOrCreatePlaceProperties(PlaceDto place)
+        {
+            PlacePropertiesDto properties = await ClientProvider.Provide<IPlaceClient>().PlaceProperties(place.Id);
+            if (properties == null)
+            {
+                properties = new PlacePropertiesDto{ PlaceId = place.Id};
+                properties.Id = await ClientProvider.Provide<IPlaceClient>().CreatePlaceProperties(properties, place.Id);
+            }
+            return properties;
         }
 
         /// <summary>
@@ -748,11 +757,8 @@ namespace ZalmeMex.Views.Topology
                             continue;
                         }
                         // Each place is updated through its own stored properties Id (the local
-                        // model's properties may carry none); a place without a stored
-                        // PlaceProperties record gets an empty one created first.
-                        var storedProperties = await ClientProvider.Provide<IPlaceClient>().PlaceProperties(place.Id);
-                        var propertiesId = storedProperties?.Id ?? await ClientProvider.Provide<IPlaceClient>()
-                            .CreatePlaceProperties(new PlacePropertiesDto { PlaceId = place.Id }, place.Id);
+                        // model's properties may carry none).
+                        var propertiesId = (await GetOrCreatePlaceProperties(place)).Id;
                         await ClientProvider.Provide<IPlaceClient>().UpdatePlaceProperties(propertiesForm.DataSource, place.Id, 
                     propertiesId);
                         var sector = CurrentWarehouse.Sectors.FirstOrDefault(x => x.Places.Contains(place));
