@@ -75,7 +75,7 @@ namespace ZalmeMex.Tests.Analyses
         };
 
         [Fact]
-        public async Task ANA06_production_station_occupancy_lists_the_order_lines_planned_on_a_machine()
+        public async Task Production_station_occupancy_lists_the_order_lines_planned_on_a_machine()
         {
             var client = await AnalysisData.AdminAsync();
             var (prefix, machineId, orderId) = await ProductionOnMachineAsync(client);
@@ -95,7 +95,7 @@ namespace ZalmeMex.Tests.Analyses
         }
 
         [Fact]
-        public async Task ANA06_a_planned_period_without_the_order_lines_leaves_the_station_empty()
+        public async Task A_planned_period_without_the_order_lines_leaves_the_station_empty()
         {
             var client = await AnalysisData.AdminAsync();
             var (prefix, machineId, orderId) = await ProductionOnMachineAsync(client);
@@ -110,7 +110,7 @@ namespace ZalmeMex.Tests.Analyses
         }
 
         [Fact]
-        public async Task ANA08_an_outbound_order_in_progress_gives_the_quantity_to_order_and_to_move()
+        public async Task An_outbound_order_in_progress_gives_the_quantity_to_order_and_to_move()
         {
             var client = await AnalysisData.AdminAsync();
             var stock = await StockFixture.CreateAsync(client);
@@ -141,7 +141,7 @@ namespace ZalmeMex.Tests.Analyses
         }
 
         [Fact]
-        public async Task ANA08_an_outbound_order_not_in_progress_saves_no_analysis()
+        public async Task An_outbound_order_not_in_progress_saves_no_analysis()
         {
             var client = await AnalysisData.AdminAsync();
             var stock = await StockFixture.CreateAsync(client);

@@ -20,7 +20,7 @@ namespace ZalmeMex.Tests.Analyses
         private static readonly DateTime Today = DateTime.Today;
 
         [Fact]
-        public async Task ANA05_shipping_analysis_gives_per_material_statistics_and_stock()
+        public async Task Shipping_analysis_gives_per_material_statistics_and_stock()
         {
             var client = await AnalysisData.AdminAsync();
             var stock = await StockFixture.CreateAsync(client);
@@ -48,7 +48,7 @@ namespace ZalmeMex.Tests.Analyses
         }
 
         [Fact]
-        public async Task ANA13_abc_classes_materials_by_shipped_quantity()
+        public async Task Abc_classes_materials_by_shipped_quantity()
         {
             var client = await AnalysisData.AdminAsync();
             var stock = await StockFixture.CreateAsync(client);
@@ -72,7 +72,7 @@ namespace ZalmeMex.Tests.Analyses
         }
 
         [Fact]
-        public async Task ANA14_xyz_classes_materials_by_demand_variability()
+        public async Task Xyz_classes_materials_by_demand_variability()
         {
             var client = await AnalysisData.AdminAsync();
             var stock = await StockFixture.CreateAsync(client);

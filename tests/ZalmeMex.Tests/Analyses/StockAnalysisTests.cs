@@ -27,7 +27,7 @@ namespace ZalmeMex.Tests.Analyses
         private static readonly DateTime Today = DateTime.Today;
 
         [Fact]
-        public async Task ANA01_saved_analyses_are_listed_opened_and_deleted()
+        public async Task Saved_analyses_are_listed_opened_and_deleted()
         {
             var client = await AnalysisData.AdminAsync();
             var analyses = client.ApiClientFactory.Create<IAnalysisClient>();
@@ -47,7 +47,7 @@ namespace ZalmeMex.Tests.Analyses
         }
 
         [Fact]
-        public async Task ANA02_place_occupancy_counts_the_units_of_an_owner_per_day()
+        public async Task Place_occupancy_counts_the_units_of_an_owner_per_day()
         {
             var client = await AnalysisData.AdminAsync();
             var stock = await StockFixture.CreateAsync(client);
@@ -74,7 +74,7 @@ namespace ZalmeMex.Tests.Analyses
         }
 
         [Fact]
-        public async Task ANA03_a_script_selects_units_and_the_edited_result_is_saved()
+        public async Task A_script_selects_units_and_the_edited_result_is_saved()
         {
             var client = await AnalysisData.AdminAsync();
             var stock = await StockFixture.CreateAsync(client);
@@ -90,7 +90,7 @@ namespace ZalmeMex.Tests.Analyses
         }
 
         [Fact]
-        public async Task ANA03_a_script_that_does_not_compile_saves_no_analysis()
+        public async Task A_script_that_does_not_compile_saves_no_analysis()
         {
             var client = await AnalysisData.AdminAsync();
             var analyses = client.ApiClientFactory.Create<IAnalysisClient>();
@@ -99,7 +99,7 @@ namespace ZalmeMex.Tests.Analyses
         }
 
         [Fact]
-        public async Task ANA04_unit_modifications_show_a_quantity_change()
+        public async Task Unit_modifications_show_a_quantity_change()
         {
             var client = await AnalysisData.AdminAsync();
             var stock = await StockFixture.CreateAsync(client);
@@ -126,7 +126,7 @@ namespace ZalmeMex.Tests.Analyses
         }
 
         [Fact]
-        public async Task ANA07_warehouse_movements_count_the_desk_receipts_and_releases_of_the_period()
+        public async Task Warehouse_movements_count_the_desk_receipts_and_releases_of_the_period()
         {
             var client = await AnalysisData.AdminAsync();
             var stock = await StockFixture.CreateAsync(client);
@@ -150,7 +150,7 @@ namespace ZalmeMex.Tests.Analyses
         }
 
         [Fact]
-        public async Task ANA09_material_quantities_are_shown_per_warehouse()
+        public async Task Material_quantities_are_shown_per_warehouse()
         {
             var client = await AnalysisData.AdminAsync();
             var stock = await StockFixture.CreateAsync(client);
@@ -164,7 +164,7 @@ namespace ZalmeMex.Tests.Analyses
         }
 
         [Fact]
-        public async Task ANA10_stock_holding_times_show_the_stock_before_and_after_the_receipt()
+        public async Task Stock_holding_times_show_the_stock_before_and_after_the_receipt()
         {
             var client = await AnalysisData.AdminAsync();
             var stock = await StockFixture.CreateAsync(client);
@@ -188,7 +188,7 @@ namespace ZalmeMex.Tests.Analyses
         }
 
         [Fact]
-        public async Task ANA10_a_date_format_that_repeats_columns_and_a_zero_interval_are_refused()
+        public async Task A_date_format_that_repeats_columns_and_a_zero_interval_are_refused()
         {
             var client = await AnalysisData.AdminAsync();
             var stock = await StockFixture.CreateAsync(client);
@@ -210,7 +210,7 @@ namespace ZalmeMex.Tests.Analyses
         }
 
         [Fact]
-        public async Task ANA11_unit_creation_history_traces_a_unit_to_its_delivery()
+        public async Task Unit_creation_history_traces_a_unit_to_its_delivery()
         {
             var client = await AnalysisData.AdminAsync();
             var stock = await StockFixture.CreateAsync(client);
@@ -228,7 +228,7 @@ namespace ZalmeMex.Tests.Analyses
         }
 
         [Fact]
-        public async Task ANA12_pallet_operations_count_the_received_and_released_pallets_of_the_day()
+        public async Task Pallet_operations_count_the_received_and_released_pallets_of_the_day()
         {
             var client = await AnalysisData.AdminAsync();
             var stock = await StockFixture.CreateAsync(client);

@@ -73,7 +73,7 @@ namespace ZalmeMex.Tests.Background
         }
 
         [Fact]
-        public async Task BG01_an_issue_made_from_an_order_puts_the_order_in_progress()
+        public async Task An_issue_made_from_an_order_puts_the_order_in_progress()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -90,7 +90,7 @@ namespace ZalmeMex.Tests.Background
         }
 
         [Fact]
-        public async Task BG03_a_new_recipients_tax_number_is_normalised_for_the_search()
+        public async Task A_new_recipients_tax_number_is_normalised_for_the_search()
         {
             var server = await ApiServer.Shared;
             var recipients = server.AdminClient().ApiClientFactory.Create<IRecipientClient>();
@@ -102,7 +102,7 @@ namespace ZalmeMex.Tests.Background
         }
 
         [Fact]
-        public async Task BG02_finishing_an_integration_delivery_with_discrepancies_mails_the_report()
+        public async Task Finishing_an_integration_delivery_with_discrepancies_mails_the_report()
         {
             var client = _fixture.Client;
             var stock = await StockFixture.CreateAsync(client);
@@ -132,7 +132,7 @@ namespace ZalmeMex.Tests.Background
         }
 
         [Fact]
-        public async Task INT04_PUT_scheduler_creates_a_recurring_stock_mail_that_the_hangfire_server_runs()
+        public async Task PUT_scheduler_creates_a_recurring_stock_mail_that_the_hangfire_server_runs()
         {
             var client = _fixture.Client;
             var scheduler = client.ApiClientFactory.Create<ISchedulerClient>();
@@ -154,7 +154,7 @@ namespace ZalmeMex.Tests.Background
         }
 
         [Fact]
-        public async Task INT05_a_worker_cycle_imports_an_edi_csv_dropped_into_the_folder_and_the_worker_stops_cleanly()
+        public async Task A_worker_cycle_imports_an_edi_csv_dropped_into_the_folder_and_the_worker_stops_cleanly()
         {
             var client = _fixture.Client;
             var stock = await StockFixture.CreateAsync(client);

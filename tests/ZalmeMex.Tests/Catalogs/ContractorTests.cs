@@ -31,7 +31,7 @@ namespace ZalmeMex.Tests.Catalogs
         };
 
         [Fact]
-        public async Task C01_recipients_are_created_listed_edited_imported_and_deleted()
+        public async Task Recipients_are_created_listed_edited_imported_and_deleted()
         {
             var recipients = await Catalog.Client<IRecipientClient>();
             var prefix = Catalog.Unique("C01");
@@ -58,7 +58,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C01_a_recipient_without_a_name_or_with_a_taken_reference_is_refused()
+        public async Task A_recipient_without_a_name_or_with_a_taken_reference_is_refused()
         {
             var recipients = await Catalog.Client<IRecipientClient>();
             var reference = Catalog.Unique("C01R");
@@ -74,7 +74,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C02_shipping_addresses_are_created_and_attached_to_a_recipient()
+        public async Task Shipping_addresses_are_created_and_attached_to_a_recipient()
         {
             var recipients = await Catalog.Client<IRecipientClient>();
             var addresses = await Catalog.Client<IShippingAddressClient>();
@@ -98,7 +98,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C03_recipient_statuses_and_types_are_created_edited_and_removed()
+        public async Task Recipient_statuses_and_types_are_created_edited_and_removed()
         {
             var statuses = await Catalog.Client<IRecipientStatusClient>();
             var types = await Catalog.Client<IRecipientTypeClient>();
@@ -122,7 +122,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C04_suppliers_are_created_listed_edited_imported_and_deleted()
+        public async Task Suppliers_are_created_listed_edited_imported_and_deleted()
         {
             var suppliers = await Catalog.Client<ISupplierClient>();
             var prefix = Catalog.Unique("C04");
@@ -145,7 +145,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C05_contractors_are_copied_between_suppliers_and_recipients_once()
+        public async Task Contractors_are_copied_between_suppliers_and_recipients_once()
         {
             var suppliers = await Catalog.Client<ISupplierClient>();
             var recipients = await Catalog.Client<IRecipientClient>();
@@ -166,7 +166,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C07_crm_entries_are_kept_per_recipient()
+        public async Task Crm_entries_are_kept_per_recipient()
         {
             var recipients = await Catalog.Client<IRecipientClient>();
             var crm = await Catalog.Client<ICrmClient>();

@@ -15,7 +15,7 @@ namespace ZalmeMex.Tests.Catalogs
     public class DictionaryTests
     {
         [Fact]
-        public async Task C20_units_tax_rates_currencies_and_countries_are_maintained()
+        public async Task Units_tax_rates_currencies_and_countries_are_maintained()
         {
             var units = await Catalog.Client<IMeasurementUnitClient>();
             var taxRates = await Catalog.Client<ITaxRateClient>();
@@ -58,7 +58,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C21_sales_regions_are_maintained()
+        public async Task Sales_regions_are_maintained()
         {
             var regions = await Catalog.Client<IRegionClient>();
             var prefix = Catalog.Unique("C21");
@@ -74,7 +74,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C22_reference_types_are_maintained()
+        public async Task Reference_types_are_maintained()
         {
             var types = await Catalog.Client<IReferenceTypeClient>();
             var prefix = Catalog.Unique("C22");
@@ -89,7 +89,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C24_expense_types_are_kept_as_a_tree()
+        public async Task Expense_types_are_kept_as_a_tree()
         {
             var routes = await Catalog.Client<ICatalogRoutesClient>();
             var expenseTypes = await Catalog.Client<IExpenseTypeClient>();
@@ -108,7 +108,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C25_projects_are_maintained()
+        public async Task Projects_are_maintained()
         {
             var projects = await Catalog.Client<IProjectClient>();
             var prefix = Catalog.Unique("C25");
@@ -122,7 +122,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C26_machines_are_maintained()
+        public async Task Machines_are_maintained()
         {
             var machines = await Catalog.Client<IMachineClient>();
             var prefix = Catalog.Unique("C26");
@@ -136,7 +136,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C27_service_items_are_maintained()
+        public async Task Service_items_are_maintained()
         {
             var items = await Catalog.Client<IServiceItemClient>();
             var defaults = await MaterialTests.NewMaterial("x", "x");

@@ -12,7 +12,7 @@ namespace ZalmeMex.Tests.Catalogs
     public class ExchangeRateTests
     {
         [Fact]
-        public async Task C23_exchange_rates_are_entered_by_hand()
+        public async Task Exchange_rates_are_entered_by_hand()
         {
             var rates = await Catalog.Client<IExchangeRateClient>();
             var euro = (await (await Catalog.Client<ICurrencyClient>()).FindAll()).Single(x => x.Symbol == "EUR");
@@ -29,7 +29,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C23_the_published_average_rates_are_downloaded_once()
+        public async Task The_published_average_rates_are_downloaded_once()
         {
             using var nbp = new NbpStandIn();
             using var server = ApiServer.Start(nbp.ApiEnvironment);

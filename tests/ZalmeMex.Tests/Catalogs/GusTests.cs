@@ -24,7 +24,7 @@ namespace ZalmeMex.Tests.Catalogs
         private readonly DesktopClientTests _desktop = new DesktopClientTests();
 
         [Fact]
-        public void C06_a_company_is_looked_up_in_the_registry_by_its_nip()
+        public void A_company_is_looked_up_in_the_registry_by_its_nip()
         {
             using var gus = new GusStandIn("YOUR_GUS_API_KEY");
 
@@ -33,7 +33,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public void C06_a_nip_the_registry_does_not_hold_finds_no_company()
+        public void A_nip_the_registry_does_not_hold_finds_no_company()
         {
             using var gus = new GusStandIn("YOUR_GUS_API_KEY");
 
@@ -41,7 +41,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public void C06_the_registry_refuses_a_user_key_it_does_not_know()
+        public void The_registry_refuses_a_user_key_it_does_not_know()
         {
             using var gus = new GusStandIn("another-key");
 
@@ -52,7 +52,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C06_the_api_looks_a_company_up_in_the_registry_for_the_web_pages()
+        public async Task The_api_looks_a_company_up_in_the_registry_for_the_web_pages()
         {
             using var gus = new GusStandIn("YOUR_GUS_API_KEY");
             using var server = ApiServer.Start(gus.ApiEnvironment());

@@ -27,7 +27,7 @@ namespace ZalmeMex.Tests.Catalogs
         private static MaterialFilterDto Filter(string prefix) => new MaterialFilterDto { ReferenceFilter = prefix + "%" };
 
         [Fact]
-        public async Task C08_materials_are_created_found_edited_and_deleted()
+        public async Task Materials_are_created_found_edited_and_deleted()
         {
             var materials = await Catalog.Client<IMaterialClient>();
             var prefix = Catalog.Unique("C08");
@@ -48,7 +48,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C08_a_material_without_a_name_or_with_a_taken_reference_is_refused()
+        public async Task A_material_without_a_name_or_with_a_taken_reference_is_refused()
         {
             var materials = await Catalog.Client<IMaterialClient>();
             var reference = Catalog.Unique("C08R");
@@ -58,7 +58,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C09_materials_are_imported_and_then_updated_field_by_field()
+        public async Task Materials_are_imported_and_then_updated_field_by_field()
         {
             var materials = await Catalog.Client<IMaterialClient>();
             var prefix = Catalog.Unique("C09");
@@ -75,7 +75,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C10_recipes_are_saved_per_version_and_listed_where_used()
+        public async Task Recipes_are_saved_per_version_and_listed_where_used()
         {
             var materials = await Catalog.Client<IMaterialClient>();
             var prefix = Catalog.Unique("C10");
@@ -101,7 +101,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C11_machines_and_side_products_are_assigned_to_a_material()
+        public async Task Machines_and_side_products_are_assigned_to_a_material()
         {
             var materials = await Catalog.Client<IMaterialClient>();
             var machines = await Catalog.Client<IMachineClient>();
@@ -132,7 +132,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C12_material_groups_are_created_edited_and_deleted()
+        public async Task Material_groups_are_created_edited_and_deleted()
         {
             var groups = await Catalog.Client<IMaterialGroupClient>();
             var prefix = Catalog.Unique("C12");
@@ -147,7 +147,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C13_multipacks_are_kept_with_a_unique_reference_and_a_positive_quantity()
+        public async Task Multipacks_are_kept_with_a_unique_reference_and_a_positive_quantity()
         {
             var packs = await Catalog.Client<IMaterialPackClient>();
             var prefix = Catalog.Unique("C13");

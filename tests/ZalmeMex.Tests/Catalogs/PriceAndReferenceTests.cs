@@ -38,7 +38,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C14_base_prices_are_kept_per_price_group()
+        public async Task Base_prices_are_kept_per_price_group()
         {
             var prices = await Catalog.Client<IMaterialPriceClient>();
             var routes = await Catalog.Client<ICatalogRoutesClient>();
@@ -65,7 +65,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C15_recipient_prices_are_kept_per_recipient()
+        public async Task Recipient_prices_are_kept_per_recipient()
         {
             var prices = await Catalog.Client<IMaterialRecipientPriceClient>();
             var currency = await (await Catalog.Client<ICurrencyClient>()).GetDefault();
@@ -91,7 +91,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C16_supplier_prices_are_kept_per_supplier()
+        public async Task Supplier_prices_are_kept_per_supplier()
         {
             var prices = await Catalog.Client<IMaterialSupplierPriceClient>();
             var currency = await (await Catalog.Client<ICurrencyClient>()).GetDefault();
@@ -117,7 +117,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C17_own_supplier_and_recipient_reference_codes_are_kept()
+        public async Task Own_supplier_and_recipient_reference_codes_are_kept()
         {
             var references = await Catalog.Client<IMaterialReferenceClient>();
             var supplierReferences = await Catalog.Client<IMaterialSupplierReferenceClient>();
@@ -154,7 +154,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C18_material_features_and_available_sizes_are_kept()
+        public async Task Material_features_and_available_sizes_are_kept()
         {
             var features = await Catalog.Client<IMaterialFeatureClient>();
             var sizes = await Catalog.Client<IMaterialAvailableSizeClient>();
@@ -177,7 +177,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C19_logistic_unit_features_are_kept()
+        public async Task Logistic_unit_features_are_kept()
         {
             var features = await Catalog.Client<ILogisticUnitFeatureClient>();
             var prefix = Catalog.Unique("C19");

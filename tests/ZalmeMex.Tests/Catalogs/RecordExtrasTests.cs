@@ -19,7 +19,7 @@ namespace ZalmeMex.Tests.Catalogs
     public class RecordExtrasTests
     {
         [Fact]
-        public async Task C28_resources_are_attached_to_a_material()
+        public async Task Resources_are_attached_to_a_material()
         {
             var resources = await Catalog.Client<IResourceClient>();
             var prefix = Catalog.Unique("C28");
@@ -35,7 +35,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C29_file_attachments_are_stored_and_read_back()
+        public async Task File_attachments_are_stored_and_read_back()
         {
             var attachments = await Catalog.Client<IAttachmentClient>();
             var item = Catalog.Unique("C29");
@@ -49,7 +49,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C30_min_and_optimal_quantities_are_kept_per_place()
+        public async Task Min_and_optimal_quantities_are_kept_per_place()
         {
             var properties = await Catalog.Client<IPlaceMaterialPropertiesClient>();
             var topology = await Catalog.Client<ITopologyClient>();
@@ -74,7 +74,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C31_shop_payments_and_couriers_are_mapped()
+        public async Task Shop_payments_and_couriers_are_mapped()
         {
             var ecommerce = await Catalog.Client<IEcommerceClient>();
             var shop = Catalog.Unique("C31");
@@ -95,7 +95,7 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
-        public async Task C32_materials_are_mapped_to_shop_offers_once()
+        public async Task Materials_are_mapped_to_shop_offers_once()
         {
             var offers = await Catalog.Client<IMaterialEcommerceClient>();
             var prefix = Catalog.Unique("C32");

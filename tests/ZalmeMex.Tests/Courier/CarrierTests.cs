@@ -81,7 +81,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR10_gls_account_shipment_label_and_status()
+        public async Task Gls_account_shipment_label_and_status()
         {
             await CourierData.ConfigureGlsAsync(_fixture);
             Assert.Equal(_fixture.Carriers.Https + "/gls/ade", (await _configs.Gls()).ServiceUrl);
@@ -91,7 +91,7 @@ namespace ZalmeMex.Tests.Courier
             Assert.NotNull(document.GlsId);
         }
             [Fact]
-        public async Task CUR11_dpd_account_shipment_label_and_status()
+        public async Task Dpd_account_shipment_label_and_status()
         {
             var carriers = _fixture.Carriers;
             var config = await _configs.Dpd();
@@ -110,7 +110,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR12_ups_account_shipment_label_and_status()
+        public async Task Ups_account_shipment_label_and_status()
         {
             var carriers = _fixture.Carriers;
             var config = await _configs.Ups();
@@ -129,7 +129,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR13_dhl_account_shipment_label_and_status()
+        public async Task Dhl_account_shipment_label_and_status()
         {
             var carriers = _fixture.Carriers;
             var config = await _configs.Dhl();
@@ -145,7 +145,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR15_inpost_account_shipment_label_and_status()
+        public async Task Inpost_account_shipment_label_and_status()
         {
             var carriers = _fixture.Carriers;
             var config = await _configs.InPost();
@@ -165,7 +165,7 @@ namespace ZalmeMex.Tests.Courier
         }
     
         [Fact]
-        public async Task CUR17_gel_account_shipment_label_and_status()
+        public async Task Gel_account_shipment_label_and_status()
         {
             var config = await _configs.Gel();
             config.BaseUrl = _fixture.Carriers.Http + "/gel/api/import";
@@ -179,7 +179,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR17_gel_refuses_a_wrong_key_and_nothing_is_registered()
+        public async Task Gel_refuses_a_wrong_key_and_nothing_is_registered()
         {
             var config = await _configs.Gel();
             config.BaseUrl = _fixture.Carriers.Http + "/gel/api/import";

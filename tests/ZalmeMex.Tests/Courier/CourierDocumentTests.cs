@@ -57,7 +57,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR01_documents_are_created_listed_edited_and_removed()
+        public async Task Documents_are_created_listed_edited_and_removed()
         {
             var prefix = CourierData.Prefix();
             var number = await CourierData.DocumentNumberAsync(_client);
@@ -87,7 +87,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR01_a_number_already_taken_is_refused()
+        public async Task A_number_already_taken_is_refused()
         {
             var prefix = CourierData.Prefix();
             var number = await CourierData.DocumentNumberAsync(_client);
@@ -99,7 +99,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR01_a_courier_document_needs_packages_of_some_weight()
+        public async Task A_courier_document_needs_packages_of_some_weight()
         {
             var prefix = CourierData.Prefix();
             var number = await CourierData.DocumentNumberAsync(_client);
@@ -113,7 +113,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR02_an_advice_becomes_a_shipping_document_once()
+        public async Task An_advice_becomes_a_shipping_document_once()
         {
             var prefix = CourierData.Prefix();
             await CourierData.DocumentNumberAsync(_client, DocumentType.ShippingAdvice, "AWZ");
@@ -134,7 +134,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR03_CUR04_a_blocked_document_is_neither_registered_nor_labelled()
+        public async Task A_blocked_document_is_neither_registered_nor_labelled()
         {
             await CourierData.ConfigureGlsAsync(_fixture);
             var prefix = CourierData.Prefix();
@@ -150,7 +150,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR03_CUR04_without_a_carrier_or_before_registration_there_is_no_label()
+        public async Task Without_a_carrier_or_before_registration_there_is_no_label()
         {
             await CourierData.ConfigureGlsAsync(_fixture);
             var noCarrier = await CourierData.CreateAsync(_client, CourierData.Prefix(), CourierTypeEnum.None);
@@ -161,7 +161,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR03_wrong_credentials_are_refused_by_the_carrier()
+        public async Task Wrong_credentials_are_refused_by_the_carrier()
         {
             await CourierData.ConfigureGlsAsync(_fixture, password: "wrong");
             try
@@ -178,7 +178,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR05_tracking_links_and_statuses_follow_the_carrier()
+        public async Task Tracking_links_and_statuses_follow_the_carrier()
         {
             await CourierData.ConfigureGlsAsync(_fixture);
             var id = await CourierData.CreateAsync(_client, CourierData.Prefix(), CourierTypeEnum.Gls);
@@ -202,7 +202,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR06_the_tracking_numbers_are_mailed_to_the_shipping_address()
+        public async Task The_tracking_numbers_are_mailed_to_the_shipping_address()
         {
             using var smtp = new MailReceiver();
             await CourierData.ConfigureGlsAsync(_fixture);
@@ -239,7 +239,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR06_a_shipping_address_without_e_mail_gets_no_mail()
+        public async Task A_shipping_address_without_e_mail_gets_no_mail()
         {
             var prefix = CourierData.Prefix();
             var document = CourierData.Document(prefix, CourierTypeEnum.Gls, await CourierData.DocumentNumberAsync(_client));
@@ -251,7 +251,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR07_a_carrier_record_becomes_one_document_per_package()
+        public async Task A_carrier_record_becomes_one_document_per_package()
         {
             // A record as the carrier's export writes it: dates and decimals in the local form.
             var prefix = CourierData.Prefix();
@@ -282,7 +282,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR08_claims_are_kept_and_given_to_documents()
+        public async Task Claims_are_kept_and_given_to_documents()
         {
             var prefix = CourierData.Prefix();
             var routes = _client.ApiClientFactory.Create<ICourierDictionaryRoutes>();
@@ -303,7 +303,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR09_info_entries_are_kept_and_given_to_documents()
+        public async Task Info_entries_are_kept_and_given_to_documents()
         {
             var prefix = CourierData.Prefix();
             var routes = _client.ApiClientFactory.Create<ICourierDictionaryRoutes>();

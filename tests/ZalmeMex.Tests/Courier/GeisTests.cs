@@ -38,7 +38,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR16_geis_account_shipment_label_and_status()
+        public async Task Geis_account_shipment_label_and_status()
         {
             var config = await ConfigureAsync();
             Assert.Equal("geis-customer", (await _configs.Geis()).CustomerCode);
@@ -55,7 +55,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR16_geis_refuses_a_wrong_password_and_nothing_is_registered()
+        public async Task Geis_refuses_a_wrong_password_and_nothing_is_registered()
         {
             var config = await ConfigureAsync("wrong");
             Assert.Empty(await _configs.GeisWrapList(config));

@@ -43,7 +43,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR14_polish_post_account_shipment_label_and_status()
+        public async Task Polish_post_account_shipment_label_and_status()
         {
             var config = await ConfigureAsync();
             Assert.Equal(263150, (await _configs.PolishPost()).PostOffice);
@@ -59,7 +59,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR14_polish_post_refuses_a_wrong_password_and_nothing_is_registered()
+        public async Task Polish_post_refuses_a_wrong_password_and_nothing_is_registered()
         {
             var config = await ConfigureAsync();
             config.Password = "wrong";

@@ -47,7 +47,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR18_suus_account_shipment_label_and_status()
+        public async Task Suus_account_shipment_label_and_status()
         {
             await ConfigureAsync();
             Assert.Equal("suus-user", (await _configs.suus()).Login);
@@ -59,7 +59,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR18_suus_refuses_a_wrong_password_and_nothing_is_registered()
+        public async Task Suus_refuses_a_wrong_password_and_nothing_is_registered()
         {
             await ConfigureAsync("wrong");
             var error = await CarrierTests.RefusedAsync<WmsException>(_client, CourierTypeEnum.Suus);

@@ -59,7 +59,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR19_torritor_account_shipment_label_and_status()
+        public async Task Torritor_account_shipment_label_and_status()
         {
             await ConfigureAsync();
             Assert.Equal("torritor-user", (await _configs.Torritor()).Username);
@@ -71,7 +71,7 @@ namespace ZalmeMex.Tests.Courier
         }
 
         [Fact]
-        public async Task CUR19_torritor_refuses_a_wrong_password_and_nothing_is_registered()
+        public async Task Torritor_refuses_a_wrong_password_and_nothing_is_registered()
         {
             await ConfigureAsync("wrong");
             var error = await CarrierTests.RefusedAsync<WmsException>(_client, CourierTypeEnum.Torritor);

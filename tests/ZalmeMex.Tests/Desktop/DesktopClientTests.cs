@@ -41,7 +41,7 @@ namespace ZalmeMex.Tests.Desktop
         }
 
         [Fact]
-        public async Task P24_the_client_builds_every_view_and_signs_in_through_its_profile_on_a_trial()
+        public async Task The_client_builds_every_view_and_signs_in_through_its_profile_on_a_trial()
         {
             await Profile();
 
@@ -62,7 +62,7 @@ namespace ZalmeMex.Tests.Desktop
         }
 
         [Fact]
-        public async Task P25_the_update_check_reads_the_manifest_of_the_update_server()
+        public async Task The_update_check_reads_the_manifest_of_the_update_server()
         {
             await Profile();
             using var updateServer = UpdateServer.Start();
@@ -73,7 +73,7 @@ namespace ZalmeMex.Tests.Desktop
         }
 
         [Fact]
-        public async Task P26_the_barcode_scanner_listens_only_on_a_configured_port()
+        public async Task The_barcode_scanner_listens_only_on_a_configured_port()
         {
             await Profile();
             var settings = Path.Combine(ProfileFolder, "settings.json");
@@ -107,7 +107,7 @@ namespace ZalmeMex.Tests.Desktop
         }
 
         [Fact]
-        public async Task P26_application_settings_save_a_barcode_port_without_a_receipt_printer_on_a_fresh_set_up()
+        public async Task Application_settings_save_a_barcode_port_without_a_receipt_printer_on_a_fresh_set_up()
         {
             await Profile();
 
@@ -117,7 +117,7 @@ namespace ZalmeMex.Tests.Desktop
         }
 
         [Fact]
-        public async Task P26_a_test_mail_without_an_smtp_port_asks_for_the_mail_fields()
+        public async Task A_test_mail_without_an_smtp_port_asks_for_the_mail_fields()
         {
             await Profile();
 
@@ -127,7 +127,7 @@ namespace ZalmeMex.Tests.Desktop
         }
 
         [Fact]
-        public async Task REP10_a_list_view_exports_its_grid_to_a_spreadsheet()
+        public async Task A_list_view_exports_its_grid_to_a_spreadsheet()
         {
             var server = await Profile();
             var suppliers = server.AdminClient().ApiClientFactory.Create<ISupplierClient>();

@@ -34,7 +34,7 @@ namespace ZalmeMex.Tests.Ecommerce
         });
 
         [Fact]
-        public async Task ECO11_allegro_connections_are_saved_and_authorized_by_the_device_flow()
+        public async Task Allegro_connections_are_saved_and_authorized_by_the_device_flow()
         {
             var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
             await UseStandInAsync();
@@ -57,7 +57,7 @@ namespace ZalmeMex.Tests.Ecommerce
         }
 
         [Fact]
-        public async Task ECO12_the_worker_downloads_allegro_orders()
+        public async Task The_worker_downloads_allegro_orders()
         {
             var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
             await UseStandInAsync();
@@ -91,7 +91,7 @@ namespace ZalmeMex.Tests.Ecommerce
         }
 
         [Fact]
-        public async Task ECO11_an_unknown_device_code_ends_the_authorization()
+        public async Task An_unknown_device_code_ends_the_authorization()
         {
             await UseStandInAsync();
             var result = await _fixture.Client.ApiClientFactory.Create<IEcommerceClient>().AllegroCheckedAuthenticate(new AllegroConfigAuthorizationDto { DriveId = "unknown", UrlVerification = "x" });

@@ -28,7 +28,7 @@ namespace ZalmeMex.Tests.Ecommerce
         };
 
         [Fact]
-        public async Task ECO13_baselinker_connections_are_saved_and_read_the_order_statuses()
+        public async Task Baselinker_connections_are_saved_and_read_the_order_statuses()
         {
             var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
             await _fixture.Shops.PutAsync("baselinker", "statuses", "[{\"id\":9001,\"name\":\"New\",\"name_for_customer\":\"New\"},{\"id\":9002,\"name\":\"Sent\",\"name_for_customer\":\"Sent\"}]");
@@ -40,7 +40,7 @@ namespace ZalmeMex.Tests.Ecommerce
         }
 
         [Fact]
-        public async Task ECO13_a_wrong_baselinker_token_is_reported_with_the_shops_message()
+        public async Task A_wrong_baselinker_token_is_reported_with_the_shops_message()
         {
             var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
             var error = await Assert.ThrowsAnyAsync<WmsException>(() => ecommerce.BaselinkerStatuses(Config("eco13-wrong", "wrong")));
@@ -48,7 +48,7 @@ namespace ZalmeMex.Tests.Ecommerce
         }
 
         [Fact]
-        public async Task ECO14_the_worker_downloads_baselinker_orders()
+        public async Task The_worker_downloads_baselinker_orders()
         {
             var stock = await _fixture.ShopStockAsync();
             var name = "eco14-" + stock.Prefix;

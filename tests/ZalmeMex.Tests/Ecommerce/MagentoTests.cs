@@ -40,7 +40,7 @@ namespace ZalmeMex.Tests.Ecommerce
         };
 
         [Fact]
-        public async Task ECO07_magento2_connections_are_saved_and_tested()
+        public async Task Magento2_connections_are_saved_and_tested()
         {
             var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
 
@@ -51,14 +51,14 @@ namespace ZalmeMex.Tests.Ecommerce
         }
 
         [Fact]
-        public async Task ECO07_a_wrong_magento2_password_gives_no_token()
+        public async Task A_wrong_magento2_password_gives_no_token()
         {
             var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
             Assert.True(string.IsNullOrEmpty(await ecommerce.MagentoV2Test(ConfigV2("eco07-wrong", "wrong"))));
         }
 
         [Fact]
-        public async Task ECO08_the_worker_downloads_magento2_orders_and_sends_stock()
+        public async Task The_worker_downloads_magento2_orders_and_sends_stock()
         {
             var stock = await _fixture.ShopStockAsync();
             var m1 = stock.Prefix + "-M1";
@@ -85,7 +85,7 @@ namespace ZalmeMex.Tests.Ecommerce
         }
 
         [Fact]
-        public async Task ECO05_magento1_connections_are_saved_and_tested()
+        public async Task Magento1_connections_are_saved_and_tested()
         {
             var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
 
@@ -97,7 +97,7 @@ namespace ZalmeMex.Tests.Ecommerce
         }
 
         [Fact]
-        public async Task ECO06_the_worker_downloads_magento1_materials_and_orders_and_sends_stock()
+        public async Task The_worker_downloads_magento1_materials_and_orders_and_sends_stock()
         {
             var stock = await _fixture.ShopStockAsync();
             var m1 = stock.Prefix + "-M1";

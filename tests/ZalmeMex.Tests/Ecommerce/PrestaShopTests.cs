@@ -40,7 +40,7 @@ namespace ZalmeMex.Tests.Ecommerce
             _fixture.Shops.PutAsync("prestashop", "countries", "[{\"id\":14,\"iso_code\":\"PL\"}]"));
 
         [Fact]
-        public async Task ECO09_prestashop_connections_are_saved_and_read_states_and_carriers()
+        public async Task Prestashop_connections_are_saved_and_read_states_and_carriers()
         {
             var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
             await ListsAsync();
@@ -54,7 +54,7 @@ namespace ZalmeMex.Tests.Ecommerce
         }
 
         [Fact]
-        public async Task ECO10_the_scheduler_downloads_prestashop_orders_and_sends_stock()
+        public async Task The_scheduler_downloads_prestashop_orders_and_sends_stock()
         {
             var stock = await _fixture.ShopStockAsync();
             var m1 = stock.Prefix + "-M1";

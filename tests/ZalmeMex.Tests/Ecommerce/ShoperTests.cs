@@ -32,7 +32,7 @@ namespace ZalmeMex.Tests.Ecommerce
         };
 
         [Fact]
-        public async Task ECO01_shoper_connections_are_saved_tested_and_read_their_lists()
+        public async Task Shoper_connections_are_saved_tested_and_read_their_lists()
         {
             var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
             await _fixture.Shops.PutAsync("shoper", "statuses", "[{\"status_id\":1,\"name\":\"New\"},{\"status_id\":2,\"name\":\"Sent\"}]");
@@ -47,14 +47,14 @@ namespace ZalmeMex.Tests.Ecommerce
         }
 
         [Fact]
-        public async Task ECO01_a_wrong_shoper_password_gives_no_token()
+        public async Task A_wrong_shoper_password_gives_no_token()
         {
             var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
             Assert.True(string.IsNullOrEmpty(await ecommerce.ShoperTest(Config("eco01-wrong", "wrong"))));
         }
 
         [Fact]
-        public async Task ECO02_the_worker_downloads_shoper_orders_and_sends_stock_and_statuses()
+        public async Task The_worker_downloads_shoper_orders_and_sends_stock_and_statuses()
         {
             var stock = await _fixture.ShopStockAsync();
             var m1 = stock.Prefix + "-M1";

@@ -31,7 +31,7 @@ namespace ZalmeMex.Tests.Ecommerce
         };
 
         [Fact]
-        public async Task ECO03_shoplo_connections_are_saved_and_listed()
+        public async Task Shoplo_connections_are_saved_and_listed()
         {
             var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
 
@@ -43,7 +43,7 @@ namespace ZalmeMex.Tests.Ecommerce
         }
 
         [Fact]
-        public async Task ECO04_the_worker_downloads_shoplo_orders_and_sends_stock()
+        public async Task The_worker_downloads_shoplo_orders_and_sends_stock()
         {
             var stock = await _fixture.ShopStockAsync();
             var m1 = stock.Prefix + "-M1";

@@ -44,7 +44,7 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
-        public async Task FIN01_a_return_on_a_shipping_correction_makes_a_receipt_and_closes_with_it()
+        public async Task A_return_on_a_shipping_correction_makes_a_receipt_and_closes_with_it()
         {
             var data = await FinanceData.Create();
             var goods = await ShippedGoods.Create(data);
@@ -72,7 +72,7 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
-        public async Task FIN01_editing_a_shipping_correction_replaces_its_follow_up_documents()
+        public async Task Editing_a_shipping_correction_replaces_its_follow_up_documents()
         {
             var data = await FinanceData.Create();
             var goods = await ShippedGoods.Create(data);
@@ -96,7 +96,7 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
-        public async Task FIN01_a_shipping_correction_is_paid_offered_to_handhelds_and_deleted()
+        public async Task A_shipping_correction_is_paid_offered_to_handhelds_and_deleted()
         {
             var data = await FinanceData.Create();
             var goods = await ShippedGoods.Create(data);
@@ -116,7 +116,7 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
-        public async Task FIN01_a_shipping_correction_that_changes_nothing_is_refused()
+        public async Task A_shipping_correction_that_changes_nothing_is_refused()
         {
             var data = await FinanceData.Create();
             var goods = await ShippedGoods.Create(data);

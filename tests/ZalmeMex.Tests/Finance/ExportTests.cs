@@ -11,7 +11,7 @@ namespace ZalmeMex.Tests.Finance
     public class ExportTests
     {
         [Fact]
-        public async Task FIN09_mala_ksiegowosc_export_writes_one_section_per_invoice_with_net_and_vat_per_rate()
+        public async Task Mala_ksiegowosc_export_writes_one_section_per_invoice_with_net_and_vat_per_rate()
         {
             var data = await FinanceData.Create();
             await data.Api<ISettingClient>().SaveDbSettings(new List<DbSettingDto>

@@ -57,7 +57,7 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
-        public async Task FIN07_an_invoice_is_mailed_now_with_its_pdf_to_the_recipient()
+        public async Task An_invoice_is_mailed_now_with_its_pdf_to_the_recipient()
         {
             var (data, id, number) = await InvoiceReadyToMail();
 
@@ -71,7 +71,7 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
-        public async Task FIN07_a_scheduled_invoice_mail_goes_out_through_hangfire_and_a_second_one_can_be_cancelled()
+        public async Task A_scheduled_invoice_mail_goes_out_through_hangfire_and_a_second_one_can_be_cancelled()
         {
             var (data, id, number) = await InvoiceReadyToMail();
             var invoices = data.Api<IInvoiceClient>();
@@ -94,7 +94,7 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
-        public async Task FIN07_an_invoice_without_an_attached_pdf_is_not_mailed()
+        public async Task An_invoice_without_an_attached_pdf_is_not_mailed()
         {
             var (data, _, _) = await InvoiceReadyToMail();
             var bare = await data.IssueTwoRateInvoice();

@@ -14,7 +14,7 @@ namespace ZalmeMex.Tests.Finance
     public class InvoiceTests
     {
         [Fact]
-        public async Task FIN02_an_invoice_of_two_positions_with_two_tax_rates_is_issued_and_listed()
+        public async Task An_invoice_of_two_positions_with_two_tax_rates_is_issued_and_listed()
         {
             var data = await FinanceData.Create();
             var invoice = await data.IssueTwoRateInvoice();
@@ -33,7 +33,7 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
-        public async Task FIN02_invoices_of_a_series_numbered_from_its_pattern_take_the_next_numbers_in_turn()
+        public async Task Invoices_of_a_series_numbered_from_its_pattern_take_the_next_numbers_in_turn()
         {
             var data = await FinanceData.Create();
             var name = FinanceData.Unique("FVQ");
@@ -59,7 +59,7 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
-        public async Task FIN02_a_position_of_a_euro_invoice_shows_its_gross_unit_price_in_both_currencies()
+        public async Task A_position_of_a_euro_invoice_shows_its_gross_unit_price_in_both_currencies()
         {
             var data = await FinanceData.Create();
             var invoice = data.Invoice(await data.Recipient(), data.Position(await data.Material(data.Rate23), data.Rate23, 1, 10.00m, 1));
@@ -73,7 +73,7 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
-        public async Task FIN04_correcting_one_position_records_the_difference_on_its_tax_rate()
+        public async Task Correcting_one_position_records_the_difference_on_its_tax_rate()
         {
             var data = await FinanceData.Create();
             var invoice = await data.IssueTwoRateInvoice();
@@ -101,7 +101,7 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
-        public async Task FIN04_two_positions_moved_from_two_rates_to_a_third_are_taken_off_their_own_rates()
+        public async Task Two_positions_moved_from_two_rates_to_a_third_are_taken_off_their_own_rates()
         {
             var data = await FinanceData.Create();
             var invoice = await data.IssueTwoRateInvoice();
@@ -118,7 +118,7 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
-        public async Task FIN02_the_sales_history_of_a_recipient_holds_the_invoice_and_correction_lines()
+        public async Task The_sales_history_of_a_recipient_holds_the_invoice_and_correction_lines()
         {
             var data = await FinanceData.Create();
             var invoice = await data.IssueTwoRateInvoice();
@@ -133,7 +133,7 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
-        public async Task FIN04_a_correction_that_changes_nothing_is_refused()
+        public async Task A_correction_that_changes_nothing_is_refused()
         {
             var data = await FinanceData.Create();
             var invoice = await data.IssueTwoRateInvoice();
@@ -145,7 +145,7 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
-        public async Task FIN05_a_partial_payment_is_stored_and_no_value_means_paid_in_full()
+        public async Task A_partial_payment_is_stored_and_no_value_means_paid_in_full()
         {
             var data = await FinanceData.Create();
             var invoice = await data.IssueTwoRateInvoice();
@@ -159,7 +159,7 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
-        public async Task FIN05_a_payment_short_of_the_gross_by_less_than_a_grosz_counts_as_full()
+        public async Task A_payment_short_of_the_gross_by_less_than_a_grosz_counts_as_full()
         {
             var data = await FinanceData.Create();
             var invoice = await data.IssueTwoRateInvoice();

@@ -40,7 +40,7 @@ namespace ZalmeMex.Tests.Finance
         private static string Value(XContainer parent, string name) => (string)parent.Descendants().First(e => e.Name.LocalName == name);
 
         [Fact]
-        public async Task FIN08_jpk_fa_carries_the_invoice_and_its_correction_sums_per_tax_rate()
+        public async Task Jpk_fa_carries_the_invoice_and_its_correction_sums_per_tax_rate()
         {
             var data = await Company();
             var invoice = await data.IssueTwoRateInvoice();
@@ -83,7 +83,7 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
-        public async Task FIN08_warehouse_jpk_mag_carries_the_receipt_and_the_goods_issue_values()
+        public async Task Warehouse_jpk_mag_carries_the_receipt_and_the_goods_issue_values()
         {
             var data = await Company();
             var goods = await ShippedGoods.Create(data);
@@ -110,7 +110,7 @@ namespace ZalmeMex.Tests.Finance
         }
     
         [Fact]
-        public async Task FIN08_jpk_v7_lists_the_sale_with_net_and_tax_per_rate_and_the_tax_due()
+        public async Task Jpk_v7_lists_the_sale_with_net_and_tax_per_rate_and_the_tax_due()
         {
             var data = await Company();
             var invoice = await data.IssueTwoRateInvoice();

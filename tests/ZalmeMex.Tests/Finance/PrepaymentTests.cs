@@ -12,7 +12,7 @@ namespace ZalmeMex.Tests.Finance
     public class PrepaymentTests
     {
         [Fact]
-        public async Task FIN03_a_prepayment_and_the_final_invoice_split_their_payments_by_the_order_tax_rates()
+        public async Task A_prepayment_and_the_final_invoice_split_their_payments_by_the_order_tax_rates()
         {
             var data = await FinanceData.Create();
             var invoices = data.Api<IInvoiceClient>();

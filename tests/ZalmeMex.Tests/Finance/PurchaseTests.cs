@@ -68,7 +68,7 @@ namespace ZalmeMex.Tests.Finance
             (await data.Api<IPurchaseDocumentClient>().List(new PurchaseDocumentFilterDto { NumberFilter = number })).Items.SingleOrDefault();
 
         [Fact]
-        public async Task FIN10_a_purchase_document_is_saved_with_sums_per_tax_rate_edited_and_deleted()
+        public async Task A_purchase_document_is_saved_with_sums_per_tax_rate_edited_and_deleted()
         {
             var data = await FinanceData.Create();
             var purchases = data.Api<IPurchaseDocumentClient>();
@@ -94,7 +94,7 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
-        public async Task FIN05_a_purchase_document_is_paid_in_part_then_in_full()
+        public async Task A_purchase_document_is_paid_in_part_then_in_full()
         {
             var data = await FinanceData.Create();
             var purchases = data.Api<IPurchaseDocumentClient>();
@@ -109,7 +109,7 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
-        public async Task FIN10_a_purchase_document_without_a_supplier_is_refused()
+        public async Task A_purchase_document_without_a_supplier_is_refused()
         {
             var data = await FinanceData.Create();
             var document = await NewDocument(data);

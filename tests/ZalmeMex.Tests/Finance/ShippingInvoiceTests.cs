@@ -20,7 +20,7 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
-        public async Task FIN02_a_closed_shipment_of_two_tax_rates_is_invoiced_once_until_the_invoice_is_deleted()
+        public async Task A_closed_shipment_of_two_tax_rates_is_invoiced_once_until_the_invoice_is_deleted()
         {
             var data = await FinanceData.Create();
             var goods = await ShippedGoods.Create(data);
@@ -42,7 +42,7 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
-        public async Task FIN02_a_shipment_not_yet_released_cannot_be_invoiced()
+        public async Task A_shipment_not_yet_released_cannot_be_invoiced()
         {
             var data = await FinanceData.Create();
             var goods = await ShippedGoods.Create(data, release: false);

@@ -32,7 +32,7 @@ namespace ZalmeMex.Tests.FiscalPrinter
         [Theory]
         [InlineData(ReceiptPrinterEncoding.CP1250, "cp1250")]
         [InlineData(ReceiptPrinterEncoding.CP852, "cp852")]
-        public async Task FIN06_fiscal_receipt_sends_both_lines_with_their_prices_and_the_total(ReceiptPrinterEncoding encoding, string codePage)
+        public async Task Fiscal_receipt_sends_both_lines_with_their_prices_and_the_total(ReceiptPrinterEncoding encoding, string codePage)
         {
             var invoice = await DeskReceipt();
             using var printer = new PosnetStandIn(encoding, "--encoding", codePage);
@@ -50,7 +50,7 @@ namespace ZalmeMex.Tests.FiscalPrinter
         }
 
         [Fact]
-        public void FIN06_fiscal_receipt_without_paper_reports_the_views_error()
+        public void Fiscal_receipt_without_paper_reports_the_views_error()
         {
             using var printer = new PosnetStandIn(ReceiptPrinterEncoding.CP1250, "--encoding", "cp1250", "--no-paper");
 

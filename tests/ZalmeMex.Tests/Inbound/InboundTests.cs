@@ -20,7 +20,7 @@ namespace ZalmeMex.Tests.Inbound
     public class InboundTests
     {
         [Fact]
-        public async Task IN02_a_delivery_received_at_the_desk_creates_logistic_units_and_closes_the_document()
+        public async Task A_delivery_received_at_the_desk_creates_logistic_units_and_closes_the_document()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -65,7 +65,7 @@ namespace ZalmeMex.Tests.Inbound
         }
 
         [Fact]
-        public async Task IN01_delivery_documents_are_created_listed_extended_and_deleted()
+        public async Task Delivery_documents_are_created_listed_extended_and_deleted()
         {
             var (client, prefix, _, _, materialIds, documentId) = await NewDeliveryAsync();
             var deliveries = client.ApiClientFactory.Create<IDeliveryDocumentClient>();
@@ -92,7 +92,7 @@ namespace ZalmeMex.Tests.Inbound
         }
 
         [Fact]
-        public async Task IN02_a_closed_delivery_or_one_without_logistic_units_is_not_received()
+        public async Task A_closed_delivery_or_one_without_logistic_units_is_not_received()
         {
             var (client, prefix, placeReference, _, materialIds, documentId) = await NewDeliveryAsync();
             var deliveries = client.ApiClientFactory.Create<IDeliveryDocumentClient>();
@@ -127,7 +127,7 @@ namespace ZalmeMex.Tests.Inbound
         }
 
         [Fact]
-        public async Task IN03_a_delivery_of_an_order_is_received_on_a_handheld_scan_by_scan_and_closed_with_its_discrepancy()
+        public async Task A_delivery_of_an_order_is_received_on_a_handheld_scan_by_scan_and_closed_with_its_discrepancy()
         {
             var (client, prefix, placeReference, placeId, materialIds, orderId, documentId) = await DeliveryOfOrderAsync();
             var deliveries = client.ApiClientFactory.Create<IDeliveryDocumentClient>();
@@ -169,7 +169,7 @@ namespace ZalmeMex.Tests.Inbound
         }
 
         [Fact]
-        public async Task IN03_a_handheld_checking_place_weights_counts_only_the_units_on_the_scanned_place()
+        public async Task A_handheld_checking_place_weights_counts_only_the_units_on_the_scanned_place()
         {
             var (client, prefix, placeReference, placeId, materialIds, documentId) = await NewDeliveryAsync();
             var users = client.ApiClientFactory.Create<IUserClient>();
@@ -192,7 +192,7 @@ namespace ZalmeMex.Tests.Inbound
         }
 
         [Fact]
-        public async Task IN04_a_delivery_order_lists_its_unhandled_positions_is_not_received_and_is_finished()
+        public async Task A_delivery_order_lists_its_unhandled_positions_is_not_received_and_is_finished()
         {
             var (client, prefix, placeReference, _, materialIds, documentId, deliveryId) = await DeliveryOfOrderAsync();
             var deliveries = client.ApiClientFactory.Create<IDeliveryDocumentClient>();
@@ -226,7 +226,7 @@ namespace ZalmeMex.Tests.Inbound
         }
 
         [Fact]
-        public async Task IN05_an_open_delivery_order_plans_its_in_orders_and_a_finished_one_is_refused()
+        public async Task An_open_delivery_order_plans_its_in_orders_and_a_finished_one_is_refused()
         {
             var (client, _, _, _, _, documentId) = await NewDeliveryAsync(DeliveryDocumentType.Normal);
             var deliveries = client.ApiClientFactory.Create<IDeliveryDocumentClient>();
@@ -245,7 +245,7 @@ namespace ZalmeMex.Tests.Inbound
         }
 
         [Fact]
-        public async Task IN07_the_packing_list_of_a_received_delivery_lists_its_units()
+        public async Task The_packing_list_of_a_received_delivery_lists_its_units()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();

@@ -20,7 +20,7 @@ namespace ZalmeMex.Tests.Integration
     public class IntegrationTests
     {
         [Fact]
-        public async Task INT01_an_external_system_creates_a_delivery_and_a_shipping_order_with_its_jwt()
+        public async Task An_external_system_creates_a_delivery_and_a_shipping_order_with_its_jwt()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -66,7 +66,7 @@ namespace ZalmeMex.Tests.Integration
         }
 
         [Fact]
-        public async Task INT01_an_item_with_a_lot_number_reserves_the_lot_units_up_to_its_quantity()
+        public async Task An_item_with_a_lot_number_reserves_the_lot_units_up_to_its_quantity()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -96,7 +96,7 @@ namespace ZalmeMex.Tests.Integration
         }
 
         [Fact]
-        public async Task INT01_a_call_without_a_token_a_taken_number_or_an_unknown_material_is_refused()
+        public async Task A_call_without_a_token_a_taken_number_or_an_unknown_material_is_refused()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -123,7 +123,7 @@ namespace ZalmeMex.Tests.Integration
         }
 
         [Fact]
-        public async Task INT03_mail_templates_are_created_listed_edited_and_removed()
+        public async Task Mail_templates_are_created_listed_edited_and_removed()
         {
             var client = (await ApiServer.Shared).AdminClient();
             var templates = client.ApiClientFactory.Create<IMailTemplateClient>();

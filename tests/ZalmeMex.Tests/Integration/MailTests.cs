@@ -23,7 +23,7 @@ namespace ZalmeMex.Tests.Integration
         }
 
         [Fact]
-        public async Task INT02_a_test_mail_goes_out_with_the_callers_settings_and_with_the_stored_ones()
+        public async Task A_test_mail_goes_out_with_the_callers_settings_and_with_the_stored_ones()
         {
             var mails = _fixture.Client.ApiClientFactory.Create<IMailMessageClient>();
             using var callersServer = new SmtpMailbox();
@@ -44,7 +44,7 @@ namespace ZalmeMex.Tests.Integration
         }
 
         [Fact]
-        public async Task INT04_the_stock_mail_carries_the_stock_shortage_and_unit_files_of_the_chosen_warehouse()
+        public async Task The_stock_mail_carries_the_stock_shortage_and_unit_files_of_the_chosen_warehouse()
         {
             var client = _fixture.Client;
             var stock = await StockFixture.CreateAsync(client, 10m, 4m);

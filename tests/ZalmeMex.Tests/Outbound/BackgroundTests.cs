@@ -65,7 +65,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT03_and_OUT08_a_worker_cycle_ships_due_orders_with_stock_and_shows_due_documents_on_handhelds()
+        public async Task A_worker_cycle_ships_due_orders_with_stock_and_shows_due_documents_on_handhelds()
         {
             var (server, client) = await OwnServerAsync();
             using var _ = server;
@@ -96,7 +96,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT13_each_new_shipping_order_is_mailed_once_through_the_stored_smtp_settings()
+        public async Task Each_new_shipping_order_is_mailed_once_through_the_stored_smtp_settings()
         {
             var (server, client) = await OwnServerAsync();
             using var _ = server;

@@ -43,7 +43,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT07_a_document_of_a_reserved_order_is_picked_on_a_handheld_closed_and_finished()
+        public async Task A_document_of_a_reserved_order_is_picked_on_a_handheld_closed_and_finished()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -82,7 +82,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT07_a_picked_item_is_split_and_a_cancelled_item_returns_to_stock()
+        public async Task A_picked_item_is_split_and_a_cancelled_item_returns_to_stock()
         {
             var (client, stock, documentId, positions) = await ArrangeAsync();
             var handheld = client.ApiClientFactory.Create<IHandheldShippingClient>();
@@ -101,7 +101,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT07_a_part_of_a_unit_picked_on_a_handheld_carries_its_share_of_the_unit_weight()
+        public async Task A_part_of_a_unit_picked_on_a_handheld_carries_its_share_of_the_unit_weight()
         {
             var (client, stock, documentId, positions) = await ArrangeAsync();
             var units = client.ApiClientFactory.Create<ILogisticUnitClient>();
@@ -117,7 +117,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT07_picking_more_than_lies_on_the_place_is_refused()
+        public async Task Picking_more_than_lies_on_the_place_is_refused()
         {
             var (client, stock, documentId, positions) = await ArrangeAsync();
             var handheld = client.ApiClientFactory.Create<IHandheldShippingClient>();
@@ -130,7 +130,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT09_picked_items_are_packed_into_packages_listed_and_a_package_is_deleted()
+        public async Task Picked_items_are_packed_into_packages_listed_and_a_package_is_deleted()
         {
             var (client, stock, documentId, positions) = await ArrangeAsync();
             var handheld = client.ApiClientFactory.Create<IHandheldShippingClient>();
@@ -165,7 +165,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT09_a_package_of_a_material_that_is_no_packaging_is_refused()
+        public async Task A_package_of_a_material_that_is_no_packaging_is_refused()
         {
             var (client, stock, documentId, positions) = await ArrangeAsync();
             var mobile = client.ApiClientFactory.Create<IMobileShippingDocumentClient>();

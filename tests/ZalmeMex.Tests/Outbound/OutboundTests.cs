@@ -36,7 +36,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT01_issue_documents_are_created_listed_edited_and_deleted()
+        public async Task Issue_documents_are_created_listed_edited_and_deleted()
         {
             var (client, stock, recipientId, documents) = await ArrangeAsync();
             var firstId = await OutboundData.CreateIssueAsync(client, stock, recipientId, stock.Prefix + "/WZ1", null, 1m, 2m);
@@ -59,7 +59,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT01_a_second_document_with_a_taken_number_is_refused()
+        public async Task A_second_document_with_a_taken_number_is_refused()
         {
             var (client, stock, recipientId, documents) = await ArrangeAsync();
             var id = await OutboundData.CreateIssueAsync(client, stock, recipientId, stock.Prefix + "/WZ", null, 1m, 1m);
@@ -69,7 +69,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT01_an_order_is_based_on_an_offer_but_an_offer_is_not()
+        public async Task An_order_is_based_on_an_offer_but_an_offer_is_not()
         {
             var (client, stock, recipientId, documents) = await ArrangeAsync();
             var offer = new ShippingDocumentDto
@@ -93,7 +93,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT02_an_order_shows_its_unhandled_lines_and_is_finished_or_cancelled()
+        public async Task An_order_shows_its_unhandled_lines_and_is_finished_or_cancelled()
         {
             var (client, stock, recipientId, documents) = await ArrangeAsync();
             var orderId = await OutboundData.CreateOrderAsync(client, stock, recipientId, stock.Prefix + "/ZO1", 6m, 3m);
@@ -112,7 +112,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT04_a_document_is_exported_as_edi_csv_and_orders_are_created_in_a_batch()
+        public async Task A_document_is_exported_as_edi_csv_and_orders_are_created_in_a_batch()
         {
             var (client, stock, recipientId, documents) = await ArrangeAsync();
             var id = await OutboundData.CreateIssueAsync(client, stock, recipientId, stock.Prefix + "/WZ", null, 2m, 3m);
@@ -136,7 +136,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT04_an_edi_csv_order_creates_its_recipient_and_document_and_an_unknown_material_is_refused()
+        public async Task An_edi_csv_order_creates_its_recipient_and_document_and_an_unknown_material_is_refused()
         {
             var (client, stock, recipientId, documents) = await ArrangeAsync();
             var feature = stock.Prefix + "-F";
@@ -158,7 +158,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT05_stock_is_reserved_for_an_order_and_the_reservation_is_removed()
+        public async Task Stock_is_reserved_for_an_order_and_the_reservation_is_removed()
         {
             var (client, stock, recipientId, documents) = await ArrangeAsync();
             var orderId = await OutboundData.CreateOrderAsync(client, stock, recipientId, stock.Prefix + "/ZO", 6m, 3m);
@@ -182,7 +182,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT05_reserved_stock_cannot_be_issued_to_another_document_but_to_its_order()
+        public async Task Reserved_stock_cannot_be_issued_to_another_document_but_to_its_order()
         {
             var (client, stock, recipientId, documents) = await ArrangeAsync();
             var orderId = await OutboundData.CreateOrderAsync(client, stock, recipientId, stock.Prefix + "/ZO", 8m, 4m);
@@ -202,7 +202,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT05_a_new_order_is_reserved_whole_only_once()
+        public async Task A_new_order_is_reserved_whole_only_once()
         {
             var (client, stock, recipientId, documents) = await ArrangeAsync();
             var orderId = await OutboundData.CreateOrderAsync(client, stock, recipientId, stock.Prefix + "/ZO", 1m, 2m);
@@ -215,7 +215,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT06_an_order_of_two_materials_is_issued_at_the_desk_and_the_stock_falls()
+        public async Task An_order_of_two_materials_is_issued_at_the_desk_and_the_stock_falls()
         {
             var (client, stock, recipientId, documents) = await ArrangeAsync();
 
@@ -231,7 +231,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT06_issuing_more_than_is_in_stock_is_refused_and_the_stock_stays()
+        public async Task Issuing_more_than_is_in_stock_is_refused_and_the_stock_stays()
         {
             var (client, stock, recipientId, documents) = await ArrangeAsync();
 
@@ -243,7 +243,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT06_goods_are_released_from_the_units_chosen_at_the_desk()
+        public async Task Goods_are_released_from_the_units_chosen_at_the_desk()
         {
             var (client, stock, recipientId, documents) = await ArrangeAsync();
             var issueId = await OutboundData.CreateIssueAsync(client, stock, recipientId, stock.Prefix + "/WZ", null, 4m, 1m);
@@ -257,7 +257,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT10_goods_availability_marks_an_order_that_the_stock_cannot_cover_and_the_income_status_follows_the_delivery()
+        public async Task Goods_availability_marks_an_order_that_the_stock_cannot_cover_and_the_income_status_follows_the_delivery()
         {
             var (client, stock, recipientId, documents) = await ArrangeAsync();
             var shortId = await OutboundData.CreateOrderAsync(client, stock, recipientId, stock.Prefix + "/ZO1", 5m, 9m);
@@ -279,7 +279,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT11_the_packing_list_of_an_issued_document_names_its_materials()
+        public async Task The_packing_list_of_an_issued_document_names_its_materials()
         {
             var (client, stock, recipientId, documents) = await ArrangeAsync();
             var issueId = await OutboundData.CreateIssueAsync(client, stock, recipientId, stock.Prefix + "/WZ", null, 2m, 1m);
@@ -292,7 +292,7 @@ namespace ZalmeMex.Tests.Outbound
         }
 
         [Fact]
-        public async Task OUT12_issue_documents_are_grouped_into_an_export_record()
+        public async Task Issue_documents_are_grouped_into_an_export_record()
         {
             var (client, stock, recipientId, documents) = await ArrangeAsync();
             var firstId = await OutboundData.CreateIssueAsync(client, stock, recipientId, stock.Prefix + "/WZ1", null, 1m, 1m);

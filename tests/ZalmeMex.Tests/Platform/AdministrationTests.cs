@@ -31,7 +31,7 @@ namespace ZalmeMex.Tests.Platform
         private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
 
         [Fact]
-        public async Task P15_dynamic_text_settings_and_db_settings_are_saved()
+        public async Task Dynamic_text_settings_and_db_settings_are_saved()
         {
             var server = await ApiServer.Shared;
             var settings = server.AdminClient().ApiClientFactory.Create<ISettingClient>();
@@ -55,7 +55,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P16_a_numbering_series_is_created_counts_up_is_renamed_gets_settings_and_is_removed()
+        public async Task A_numbering_series_is_created_counts_up_is_renamed_gets_settings_and_is_removed()
         {
             var server = await ApiServer.Shared;
             var numbers = server.AdminClient().ApiClientFactory.Create<IDocumentNumberClient>();
@@ -90,7 +90,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P17_attributes_are_defined_per_document_type_edited_and_deleted()
+        public async Task Attributes_are_defined_per_document_type_edited_and_deleted()
         {
             var server = await ApiServer.Shared;
             var attributes = server.AdminClient().ApiClientFactory.Create<IAttributeClient>();
@@ -113,7 +113,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P19_the_worker_configuration_is_saved()
+        public async Task The_worker_configuration_is_saved()
         {
             using var server = ApiServer.Start();
             await server.Client().ApiClientFactory.Create<ISetupClient>().Setup("wrk", "wrk123");
@@ -130,7 +130,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P20_scheduled_jobs_are_saved_and_listed()
+        public async Task Scheduled_jobs_are_saved_and_listed()
         {
             using var server = ApiServer.Start();
             await server.Client().ApiClientFactory.Create<ISetupClient>().Setup("sch", "sch123");
@@ -149,7 +149,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P21_the_event_log_lists_the_sign_ins_of_a_user()
+        public async Task The_event_log_lists_the_sign_ins_of_a_user()
         {
             var server = await ApiServer.Shared;
             var admin = server.AdminClient().ApiClientFactory;
@@ -171,7 +171,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P22_handheld_notifications_list_and_sum_up_the_planned_deliveries_until_cleared()
+        public async Task Handheld_notifications_list_and_sum_up_the_planned_deliveries_until_cleared()
         {
             var server = await ApiServer.Shared;
             var admin = server.AdminClient();
@@ -209,7 +209,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P23_the_previous_working_day_skips_weekends_and_polish_holidays()
+        public async Task The_previous_working_day_skips_weekends_and_polish_holidays()
         {
             var server = await ApiServer.Shared;
             var helpers = server.AdminClient().ApiClientFactory.Create<IHelperClient>();

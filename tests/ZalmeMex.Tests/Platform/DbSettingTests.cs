@@ -46,7 +46,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P15_on_a_fresh_server_the_sender_data_is_saved_through_the_settings_api()
+        public async Task On_a_fresh_server_the_sender_data_is_saved_through_the_settings_api()
         {
             using var server = ApiServer.Start();
             await server.Client().ApiClientFactory.Create<ISetupClient>().Setup(ApiServer.AdminLogin, ApiServer.AdminPassword);
@@ -59,7 +59,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task CUR03_a_carrier_gets_the_sender_data_saved_through_the_settings_api()
+        public async Task A_carrier_gets_the_sender_data_saved_through_the_settings_api()
         {
             var client = _fixture.Server.AdminClient();
             var courier = client.ApiClientFactory.Create<ICourierClient>();

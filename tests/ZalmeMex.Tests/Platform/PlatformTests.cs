@@ -10,7 +10,7 @@ namespace ZalmeMex.Tests.Platform
     public class PlatformTests
     {
         [Fact]
-        public async Task P03_first_run_setup_creates_the_first_user_once()
+        public async Task First_run_setup_creates_the_first_user_once()
         {
             using var server = ApiServer.Start();
             var setup = server.Client().ApiClientFactory.Create<ISetupClient>();
@@ -25,7 +25,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P04_sign_in_refuses_a_wrong_password()
+        public async Task Sign_in_refuses_a_wrong_password()
         {
             var server = await ApiServer.Shared;
             var users = server.Client(ApiServer.AdminLogin, "wrong").ApiClientFactory.Create<IUserClient>();
@@ -33,7 +33,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P13_without_a_stored_licence_the_server_reports_a_30_day_trial()
+        public async Task Without_a_stored_licence_the_server_reports_a_30_day_trial()
         {
             var server = await ApiServer.Shared;
             var site = server.AdminClient().ApiClientFactory.Create<ISiteClient>();

@@ -15,7 +15,7 @@ namespace ZalmeMex.Tests.Platform
         private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
 
         [Fact]
-        public async Task P01_the_started_host_sends_its_root_to_the_api_description()
+        public async Task The_started_host_sends_its_root_to_the_api_description()
         {
             var server = await ApiServer.Shared;
             using var http = new HttpClient();
@@ -28,7 +28,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P02_ping_answers_pong_with_and_without_a_database_round_trip()
+        public async Task Ping_answers_pong_with_and_without_a_database_round_trip()
         {
             var server = await ApiServer.Shared;
             using var http = new HttpClient();
@@ -38,7 +38,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P12_a_site_is_created_edited_and_given_bank_accounts()
+        public async Task A_site_is_created_edited_and_given_bank_accounts()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient().ApiClientFactory;
@@ -67,7 +67,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P12_a_bank_account_without_a_number_is_refused_and_the_old_accounts_stay()
+        public async Task A_bank_account_without_a_number_is_refused_and_the_old_accounts_stay()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient().ApiClientFactory;
@@ -83,7 +83,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P13_an_uploaded_file_that_is_no_signed_licence_is_refused_and_the_trial_stays()
+        public async Task An_uploaded_file_that_is_no_signed_licence_is_refused_and_the_trial_stays()
         {
             using var server = ApiServer.Start();
             await server.Client().ApiClientFactory.Create<ISetupClient>().Setup("lic", "lic123");
@@ -98,7 +98,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P14_backup_is_sql_server_only_and_ends_in_the_error_of_the_connection_string()
+        public async Task Backup_is_sql_server_only_and_ends_in_the_error_of_the_connection_string()
         {
             var server = await ApiServer.Shared;
             var sites = server.AdminClient().ApiClientFactory.Create<ISiteClient>();

@@ -16,7 +16,7 @@ namespace ZalmeMex.Tests.Platform
         private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
 
         [Fact]
-        public async Task P18_a_select_sent_as_the_body_comes_back_as_rows()
+        public async Task A_select_sent_as_the_body_comes_back_as_rows()
         {
             var server = await ApiServer.Shared;
             var sql = server.AdminClient().ApiClientFactory.Create<ISqlClient>();
@@ -28,7 +28,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P18_anything_but_a_select_is_blocked()
+        public async Task Anything_but_a_select_is_blocked()
         {
             var server = await ApiServer.Shared;
             var sql = server.AdminClient().ApiClientFactory.Create<ISqlClient>();
@@ -39,7 +39,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P18_user_queries_are_saved_under_unique_references_and_deleted()
+        public async Task User_queries_are_saved_under_unique_references_and_deleted()
         {
             var server = await ApiServer.Shared;
             var sql = server.AdminClient().ApiClientFactory.Create<ISqlClient>();
@@ -55,7 +55,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P18_predefined_queries_are_synchronised_from_the_vendor_server_once()
+        public async Task Predefined_queries_are_synchronised_from_the_vendor_server_once()
         {
             using var vendor = new TemplateServerStandIn();
             using var server = ApiServer.Start(vendor.ApiEnvironment);

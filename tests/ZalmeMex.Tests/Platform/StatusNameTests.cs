@@ -27,7 +27,7 @@ namespace ZalmeMex.Tests.Platform
     public class StatusNameTests
     {
         [Fact]
-        public async Task FIN01_a_saved_shipping_correction_is_new_and_its_receipt_awaits_processing()
+        public async Task A_saved_shipping_correction_is_new_and_its_receipt_awaits_processing()
         {
             var data = await FinanceData.Create();
             var goods = await ShippedGoods.Create(data);
@@ -42,7 +42,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task STK08_a_desk_transfer_line_is_finished_only_once_taken_and_is_coloured_as_finished()
+        public async Task A_desk_transfer_line_is_finished_only_once_taken_and_is_coloured_as_finished()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -67,7 +67,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task OUT07_a_line_confirmed_on_a_handheld_short_of_its_plan_is_coloured_red()
+        public async Task A_line_confirmed_on_a_handheld_short_of_its_plan_is_coloured_red()
         {
             var (client, _, documentId, positions) = await HandheldTests.ArrangeAsync();
             using var handheld = await Handheld.SignInAsync(await ApiServer.Shared);
@@ -79,7 +79,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task OUT04_an_edi_csv_order_is_imported_for_the_edi_export()
+        public async Task An_edi_csv_order_is_imported_for_the_edi_export()
         {
             var client = (await ApiServer.Shared).AdminClient();
             var stock = await StockFixture.CreateAsync(client);
@@ -98,7 +98,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task STK09_a_new_task_is_started()
+        public async Task A_new_task_is_started()
         {
             var client = (await ApiServer.Shared).AdminClient();
             var stock = await StockSetup.CreateAsync(client);

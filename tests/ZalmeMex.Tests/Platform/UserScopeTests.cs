@@ -37,7 +37,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P08_visible_and_forbidden_materials_and_groups_give_the_effective_set()
+        public async Task Visible_and_forbidden_materials_and_groups_give_the_effective_set()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -64,7 +64,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P09_visible_document_types_machines_projects_and_packages_are_saved()
+        public async Task Visible_document_types_machines_projects_and_packages_are_saved()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -99,7 +99,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P10_cache_settings_get_a_default_record_and_are_saved()
+        public async Task Cache_settings_get_a_default_record_and_are_saved()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -118,7 +118,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P11_mobile_settings_and_auto_shipping_warehouses_are_saved_per_user()
+        public async Task Mobile_settings_and_auto_shipping_warehouses_are_saved_per_user()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();

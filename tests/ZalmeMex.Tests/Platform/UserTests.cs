@@ -19,7 +19,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P04_sign_in_with_a_login_code_after_it_is_set()
+        public async Task Sign_in_with_a_login_code_after_it_is_set()
         {
             var server = await ApiServer.Shared;
             var users = server.AdminClient().ApiClientFactory.Create<IUserClient>();
@@ -35,7 +35,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P04_requests_without_a_token_are_refused()
+        public async Task Requests_without_a_token_are_refused()
         {
             var server = await ApiServer.Shared;
             var users = server.Client().ApiClientFactory.Create<IUserClient>();
@@ -43,7 +43,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P05_the_signed_in_user_gets_its_rights_map_and_the_rights_tree()
+        public async Task The_signed_in_user_gets_its_rights_map_and_the_rights_tree()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient().ApiClientFactory;
@@ -58,7 +58,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P05_signing_in_again_on_the_same_client_uses_the_new_credentials()
+        public async Task Signing_in_again_on_the_same_client_uses_the_new_credentials()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -71,7 +71,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P06_users_are_created_listed_edited_given_a_new_password_and_deleted()
+        public async Task Users_are_created_listed_edited_given_a_new_password_and_deleted()
         {
             var server = await ApiServer.Shared;
             var users = server.AdminClient().ApiClientFactory.Create<IUserClient>();
@@ -97,7 +97,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P06_a_user_without_login_a_short_login_or_a_taken_login_is_refused()
+        public async Task A_user_without_login_a_short_login_or_a_taken_login_is_refused()
         {
             var server = await ApiServer.Shared;
             var users = server.AdminClient().ApiClientFactory.Create<IUserClient>();
@@ -112,7 +112,7 @@ namespace ZalmeMex.Tests.Platform
         }
 
         [Fact]
-        public async Task P07_roles_are_created_edited_and_deleted_and_rights_are_granted_and_revoked()
+        public async Task Roles_are_created_edited_and_deleted_and_rights_are_granted_and_revoked()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient().ApiClientFactory;

@@ -18,7 +18,7 @@ namespace ZalmeMex.Tests.Production
     public class AuditStatusTests
     {
         [Fact]
-        public async Task PRD08_a_delivery_linked_at_the_desk_moves_a_planned_audit_to_collection()
+        public async Task A_delivery_linked_at_the_desk_moves_a_planned_audit_to_collection()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();

@@ -22,7 +22,7 @@ namespace ZalmeMex.Tests.Production
     public class AuditTests
     {
         [Fact]
-        public async Task PRD08_a_planned_audit_shows_the_inbound_positions_and_items_linked_to_it_and_is_done()
+        public async Task A_planned_audit_shows_the_inbound_positions_and_items_linked_to_it_and_is_done()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -66,7 +66,7 @@ namespace ZalmeMex.Tests.Production
         }
 
         [Fact]
-        public async Task PRD08_an_audit_without_linked_documents_is_deleted()
+        public async Task An_audit_without_linked_documents_is_deleted()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();

@@ -46,7 +46,7 @@ namespace ZalmeMex.Tests.Production
         }
 
         [Fact]
-        public async Task PRD05_work_items_are_recorded_at_the_desk_per_worker_on_a_machine_step()
+        public async Task Work_items_are_recorded_at_the_desk_per_worker_on_a_machine_step()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -64,7 +64,7 @@ namespace ZalmeMex.Tests.Production
         }
 
         [Fact]
-        public async Task PRD06_a_handheld_starts_and_ends_machine_items_in_step_order_within_the_allowed_quantity()
+        public async Task A_handheld_starts_and_ends_machine_items_in_step_order_within_the_allowed_quantity()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -95,7 +95,7 @@ namespace ZalmeMex.Tests.Production
         }
 
         [Fact]
-        public async Task PRD07_ongoing_production_lists_new_orders_with_their_shipped_value_until_completed()
+        public async Task Ongoing_production_lists_new_orders_with_their_shipped_value_until_completed()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();

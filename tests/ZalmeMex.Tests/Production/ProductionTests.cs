@@ -70,7 +70,7 @@ namespace ZalmeMex.Tests.Production
         }
 
         [Fact]
-        public async Task PRD01_a_production_order_with_a_line_is_created_listed_and_deleted()
+        public async Task A_production_order_with_a_line_is_created_listed_and_deleted()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -93,7 +93,7 @@ namespace ZalmeMex.Tests.Production
         }
 
         [Fact]
-        public async Task PRD02_a_line_finished_at_the_desk_finishes_its_order_and_is_not_cancelled_after()
+        public async Task A_line_finished_at_the_desk_finishes_its_order_and_is_not_cancelled_after()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -110,7 +110,7 @@ namespace ZalmeMex.Tests.Production
         }
 
         [Fact]
-        public async Task PRD02_a_line_finished_with_its_PW_holds_up_no_later_delivery_received_short_on_a_handheld()
+        public async Task A_line_finished_with_its_PW_holds_up_no_later_delivery_received_short_on_a_handheld()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -138,7 +138,7 @@ namespace ZalmeMex.Tests.Production
         }
 
         [Fact]
-        public async Task PRD03_a_production_line_issues_its_components_and_receives_the_product_once()
+        public async Task A_production_line_issues_its_components_and_receives_the_product_once()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -184,7 +184,7 @@ namespace ZalmeMex.Tests.Production
         }
 
         [Fact]
-        public async Task PRD04_the_material_demand_of_an_order_sums_the_recipe_over_its_lines()
+        public async Task The_material_demand_of_an_order_sums_the_recipe_over_its_lines()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();

@@ -30,7 +30,7 @@ namespace ZalmeMex.Tests.Reports
         };
 
         [Fact]
-        public async Task REP01_warehouse_stock_sums_the_units_of_a_material_on_a_place()
+        public async Task Warehouse_stock_sums_the_units_of_a_material_on_a_place()
         {
             var client = await AnalysisData.AdminAsync();
             var stock = await StockFixture.CreateAsync(client);
@@ -51,7 +51,7 @@ namespace ZalmeMex.Tests.Reports
         }
 
         [Fact]
-        public async Task REP02_a_material_shows_its_deliveries_and_shipments()
+        public async Task A_material_shows_its_deliveries_and_shipments()
         {
             var client = await AnalysisData.AdminAsync();
             var stock = await StockFixture.CreateAsync(client);
@@ -85,7 +85,7 @@ namespace ZalmeMex.Tests.Reports
         }
 
         [Fact]
-        public async Task REP03_documents_written_by_the_external_system_are_compared()
+        public async Task Documents_written_by_the_external_system_are_compared()
         {
             var server = await ApiServer.Shared;
             var number = "REP03/" + Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -107,7 +107,7 @@ namespace ZalmeMex.Tests.Reports
         }
 
         [Fact]
-        public async Task REP04_the_project_report_lists_the_shipments_of_a_project()
+        public async Task The_project_report_lists_the_shipments_of_a_project()
         {
             var client = await AnalysisData.AdminAsync();
             var stock = await StockFixture.CreateAsync(client);

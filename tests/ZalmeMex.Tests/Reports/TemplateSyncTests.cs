@@ -15,7 +15,7 @@ namespace ZalmeMex.Tests.Reports
     public class TemplateSyncTests
     {
         [Fact]
-        public async Task REP06_predefined_templates_are_added_updated_and_removed_stay_predefined_over_syncs_and_a_user_copy_is_kept()
+        public async Task Predefined_templates_are_added_updated_and_removed_stay_predefined_over_syncs_and_a_user_copy_is_kept()
         {
             using var templateServer = new TemplateServerStandIn();
             using var server = ApiServer.Start(templateServer.ApiEnvironment);

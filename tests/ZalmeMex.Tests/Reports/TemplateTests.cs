@@ -51,7 +51,7 @@ namespace ZalmeMex.Tests.Reports
         }
 
         [Fact]
-        public async Task REP05_templates_are_saved_one_is_the_default_and_a_deleted_one_is_hidden()
+        public async Task Templates_are_saved_one_is_the_default_and_a_deleted_one_is_hidden()
         {
             var client = await AnalysisData.AdminAsync();
             var templates = client.ApiClientFactory.Create<IReportTemplateClient>();
@@ -74,7 +74,7 @@ namespace ZalmeMex.Tests.Reports
         }
 
         [Fact]
-        public async Task REP07_a_delivery_document_is_printed_to_pdf_from_its_template()
+        public async Task A_delivery_document_is_printed_to_pdf_from_its_template()
         {
             var client = await AnalysisData.AdminAsync();
             var stock = await StockFixture.CreateAsync(client);
@@ -94,7 +94,7 @@ namespace ZalmeMex.Tests.Reports
         }
 
         [Fact]
-        public async Task REP07_an_audit_document_is_printed_from_its_template()
+        public async Task An_audit_document_is_printed_from_its_template()
         {
             var client = await AnalysisData.AdminAsync();
             await EnsureSiteAsync(client);
@@ -115,7 +115,7 @@ namespace ZalmeMex.Tests.Reports
         }
 
         [Fact]
-        public async Task REP07_a_production_order_prints_the_ingredients_of_every_line()
+        public async Task A_production_order_prints_the_ingredients_of_every_line()
         {
             var client = await AnalysisData.AdminAsync();
             await EnsureSiteAsync(client);
@@ -136,7 +136,7 @@ namespace ZalmeMex.Tests.Reports
         }
 
         [Fact]
-        public async Task REP07_material_references_sent_as_json_are_printed_from_their_template()
+        public async Task Material_references_sent_as_json_are_printed_from_their_template()
         {
             var client = await AnalysisData.AdminAsync();
             await EnsureSiteAsync(client);
@@ -157,7 +157,7 @@ namespace ZalmeMex.Tests.Reports
         }
 
         [Fact]
-        public async Task REP07_a_logistic_unit_label_printed_as_the_desk_prints_it_shows_the_units_reference()
+        public async Task A_logistic_unit_label_printed_as_the_desk_prints_it_shows_the_units_reference()
         {
             var client = await AnalysisData.AdminAsync();
             await EnsureSiteAsync(client);
@@ -175,7 +175,7 @@ namespace ZalmeMex.Tests.Reports
         }
 
         [Fact]
-        public async Task REP07_a_template_is_previewed_with_sample_data()
+        public async Task A_template_is_previewed_with_sample_data()
         {
             var client = await AnalysisData.AdminAsync();
 
@@ -191,7 +191,7 @@ namespace ZalmeMex.Tests.Reports
         }
 
         [Fact]
-        public async Task REP08_a_print_job_is_queued_for_a_printer_taken_by_its_client_and_removed()
+        public async Task A_print_job_is_queued_for_a_printer_taken_by_its_client_and_removed()
         {
             var client = await AnalysisData.AdminAsync();
             var stock = await StockFixture.CreateAsync(client);

@@ -58,7 +58,7 @@ namespace ZalmeMex.Tests.Stock
             client.ApiClientFactory.Create<IMovementDocumentClient>().Positions(new MovementDocumentPositionFilterDto { IncludeAlDocuments = false, Documents = { documentId } });
 
         [Fact]
-        public async Task STK06_a_picking_place_below_its_minimum_gets_a_move_task_up_to_the_optimum()
+        public async Task A_picking_place_below_its_minimum_gets_a_move_task_up_to_the_optimum()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -85,7 +85,7 @@ namespace ZalmeMex.Tests.Stock
         }
 
         [Fact]
-        public async Task STK08_a_handheld_takes_finishes_returns_adds_and_closes_transfer_lines()
+        public async Task A_handheld_takes_finishes_returns_adds_and_closes_transfer_lines()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -130,7 +130,7 @@ namespace ZalmeMex.Tests.Stock
         }
 
         [Fact]
-        public async Task STK08_replenishment_optimisation_plans_lines_that_fill_picking_places_to_their_optimum()
+        public async Task Replenishment_optimisation_plans_lines_that_fill_picking_places_to_their_optimum()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();

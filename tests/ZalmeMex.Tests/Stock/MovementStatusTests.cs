@@ -16,7 +16,7 @@ namespace ZalmeMex.Tests.Stock
     public class MovementStatusTests
     {
         [Fact]
-        public async Task STK08_a_transfer_taken_on_a_handheld_is_in_progress_and_the_desk_no_longer_executes_it()
+        public async Task A_transfer_taken_on_a_handheld_is_in_progress_and_the_desk_no_longer_executes_it()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -36,7 +36,7 @@ namespace ZalmeMex.Tests.Stock
         }
 
         [Fact]
-        public async Task STK08_an_ad_hoc_line_on_a_new_transfer_starts_it_manually()
+        public async Task An_ad_hoc_line_on_a_new_transfer_starts_it_manually()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();

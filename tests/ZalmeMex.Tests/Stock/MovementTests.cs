@@ -36,7 +36,7 @@ namespace ZalmeMex.Tests.Stock
         }
 
         [Fact]
-        public async Task STK07_a_movement_document_executed_at_the_desk_moves_whole_and_split_units()
+        public async Task A_movement_document_executed_at_the_desk_moves_whole_and_split_units()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -57,7 +57,7 @@ namespace ZalmeMex.Tests.Stock
         }
 
         [Fact]
-        public async Task STK07_a_movement_of_more_than_is_in_stock_is_refused_and_moves_nothing()
+        public async Task A_movement_of_more_than_is_in_stock_is_refused_and_moves_nothing()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();

@@ -14,7 +14,7 @@ namespace ZalmeMex.Tests.Stock
     public class StockMaintenanceTests
     {
         [Fact]
-        public async Task STK02_maintenance_utilities_recount_weights_copy_prices_retire_empty_units_and_rebuild_history()
+        public async Task Maintenance_utilities_recount_weights_copy_prices_retire_empty_units_and_rebuild_history()
         {
             // The utilities work on every unit of the database, so they get a server of their own.
             using var server = ApiServer.Start();
@@ -58,7 +58,7 @@ namespace ZalmeMex.Tests.Stock
         }
 
         [Fact]
-        public async Task STK03_current_stock_is_exported_as_edi_csv_one_line_per_material()
+        public async Task Current_stock_is_exported_as_edi_csv_one_line_per_material()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -83,7 +83,7 @@ namespace ZalmeMex.Tests.Stock
         }
 
         [Fact]
-        public async Task STK04_a_mix_unit_gathers_a_unit_and_moves_it_with_itself()
+        public async Task A_mix_unit_gathers_a_unit_and_moves_it_with_itself()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -109,7 +109,7 @@ namespace ZalmeMex.Tests.Stock
         }
 
         [Fact]
-        public async Task STK04_a_mix_unit_is_refused_on_a_place_that_holds_stock_or_another_mix_unit()
+        public async Task A_mix_unit_is_refused_on_a_place_that_holds_stock_or_another_mix_unit()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();

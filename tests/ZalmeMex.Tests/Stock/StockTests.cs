@@ -12,7 +12,7 @@ namespace ZalmeMex.Tests.Stock
     public class StockTests
     {
         [Fact]
-        public async Task STK01_logistic_units_are_created_edited_found_by_reference_and_deleted()
+        public async Task Logistic_units_are_created_edited_found_by_reference_and_deleted()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -44,7 +44,7 @@ namespace ZalmeMex.Tests.Stock
         }
 
         [Fact]
-        public async Task STK05_a_unit_is_moved_to_another_place_on_a_handheld()
+        public async Task A_unit_is_moved_to_another_place_on_a_handheld()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -59,7 +59,7 @@ namespace ZalmeMex.Tests.Stock
         }
 
         [Fact]
-        public async Task STK05_material_moved_by_quantity_splits_the_stock_and_refuses_more_than_is_on_the_place()
+        public async Task Material_moved_by_quantity_splits_the_stock_and_refuses_more_than_is_on_the_place()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();

@@ -36,7 +36,7 @@ namespace ZalmeMex.Tests.Stock
             (await tasks.List(new TaskFilterDto { PageSize = int.MaxValue })).Items.Single(t => t.Id == id);
 
         [Fact]
-        public async Task STK09_a_move_task_is_started_suspended_and_confirmed_which_moves_the_unit()
+        public async Task A_move_task_is_started_suspended_and_confirmed_which_moves_the_unit()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -58,7 +58,7 @@ namespace ZalmeMex.Tests.Stock
         }
 
         [Fact]
-        public async Task STK09_a_new_task_is_rejected_with_a_comment_and_only_a_new_task_is_deleted()
+        public async Task A_new_task_is_rejected_with_a_comment_and_only_a_new_task_is_deleted()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -83,7 +83,7 @@ namespace ZalmeMex.Tests.Stock
         }
 
         [Fact]
-        public async Task STK09_a_task_without_a_known_worker_is_refused()
+        public async Task A_task_without_a_known_worker_is_refused()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -95,7 +95,7 @@ namespace ZalmeMex.Tests.Stock
         }
 
         [Fact]
-        public async Task STK10_user_events_are_defined_and_occurrences_registered_directly_and_by_barcode()
+        public async Task User_events_are_defined_and_occurrences_registered_directly_and_by_barcode()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();

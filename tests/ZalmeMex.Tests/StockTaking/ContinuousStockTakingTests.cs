@@ -33,7 +33,7 @@ namespace ZalmeMex.Tests.StockTaking
         }
 
         [Fact]
-        public async Task ST02_ST04_a_continuous_stock_taking_is_counted_rechecked_closed_and_archived()
+        public async Task A_continuous_stock_taking_is_counted_rechecked_closed_and_archived()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -69,7 +69,7 @@ namespace ZalmeMex.Tests.StockTaking
         }
 
         [Fact]
-        public async Task ST02_an_open_continuous_stock_taking_cannot_be_archived_nor_its_uncounted_items_rechecked_and_is_deleted()
+        public async Task An_open_continuous_stock_taking_cannot_be_archived_nor_its_uncounted_items_rechecked_and_is_deleted()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();

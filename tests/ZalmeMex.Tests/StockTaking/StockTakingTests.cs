@@ -30,7 +30,7 @@ namespace ZalmeMex.Tests.StockTaking
         }
 
         [Fact]
-        public async Task ST01_ST04_a_periodic_stock_taking_finds_one_difference_books_it_and_is_closed_into_the_archive()
+        public async Task A_periodic_stock_taking_finds_one_difference_books_it_and_is_closed_into_the_archive()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -73,7 +73,7 @@ namespace ZalmeMex.Tests.StockTaking
         }
 
         [Fact]
-        public async Task ST01_units_already_under_a_stock_taking_cannot_be_taken_again_and_an_open_one_cannot_be_closed()
+        public async Task Units_already_under_a_stock_taking_cannot_be_taken_again_and_an_open_one_cannot_be_closed()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();

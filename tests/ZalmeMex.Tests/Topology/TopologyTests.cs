@@ -17,7 +17,7 @@ namespace ZalmeMex.Tests.Topology
         private static string NewPrefix() => "TP" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
 
         [Fact]
-        public async Task T01_warehouses_and_external_warehouses_are_created_listed_updated_and_removed()
+        public async Task Warehouses_and_external_warehouses_are_created_listed_updated_and_removed()
         {
             var server = await ApiServer.Shared;
             var topology = server.AdminClient().ApiClientFactory.Create<ITopologyClient>();
@@ -47,7 +47,7 @@ namespace ZalmeMex.Tests.Topology
         }
 
         [Fact]
-        public async Task T02_sectors_and_places_are_created_listed_updated_and_removed()
+        public async Task Sectors_and_places_are_created_listed_updated_and_removed()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -74,7 +74,7 @@ namespace ZalmeMex.Tests.Topology
         }
 
         [Fact]
-        public async Task T02_a_second_sector_with_the_same_reference_is_refused()
+        public async Task A_second_sector_with_the_same_reference_is_refused()
         {
             var server = await ApiServer.Shared;
             var topology = server.AdminClient().ApiClientFactory.Create<ITopologyClient>();
@@ -86,7 +86,7 @@ namespace ZalmeMex.Tests.Topology
         }
 
         [Fact]
-        public async Task T03_place_properties_hold_preferred_and_forbidden_materials_and_minimum_stock()
+        public async Task Place_properties_hold_preferred_and_forbidden_materials_and_minimum_stock()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
@@ -121,7 +121,7 @@ namespace ZalmeMex.Tests.Topology
         }
 
         [Fact]
-        public async Task T04_single_place_mode_lets_a_delivery_be_received_automatically_and_only_then()
+        public async Task Single_place_mode_lets_a_delivery_be_received_automatically_and_only_then()
         {
             using var server = ApiServer.Start();
             await server.Client().ApiClientFactory.Create<ISetupClient>().Setup(ApiServer.AdminLogin, ApiServer.AdminPassword);
@@ -153,7 +153,7 @@ namespace ZalmeMex.Tests.Topology
         }
 
         [Fact]
-        public async Task T05_put_away_suggestions_follow_the_master_place_and_the_places_holding_the_material()
+        public async Task Put_away_suggestions_follow_the_master_place_and_the_places_holding_the_material()
         {
             var server = await ApiServer.Shared;
             var client = server.AdminClient();
