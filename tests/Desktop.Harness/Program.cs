@@ -102,7 +102,7 @@ namespace Desktop.Harness
         private static string Ribbon()
         {
             SignIn();
-            Task.Run(ViewsGroupA.FirstSite).Wait();
+            Task.Run(SettingsAndDialogViews.FirstSite).Wait();
             var wms = new ZalmeMex.Client.Wms();
             var outside = new System.Collections.Generic.List<string>();
             var count = 0;

@@ -1,4 +1,4 @@
-// The shared probe of the view tests (tests/ZalmeMex.Tests/Desktop/ViewGroup*Tests.cs): opens a view of
+// The shared probe of the view tests (tests/ZalmeMex.Tests/Desktop/*ViewTests.cs): opens a view of
 // ZalmeMex.Views as its caller does and shows it as the caller does (ShowDialog), fills one editor while it is shown,
 // accepts it as its OK button does and reads back what the caller reads. One line per view:
 // "ok <View> <member>=<value>" when the value read back is the value filled, else "fail <View> <error>".

@@ -167,14 +167,14 @@ namespace ZalmeMex.Tests.Desktop
 
         private string HarnessPreloaded(string preload, params string[] arguments) => HarnessOutput(preload, arguments).Trim().Split('\n').Last().Trim();
 
-        /// <summary>The lines of a view group's probe (tests/Desktop.Harness/ViewsGroup&lt;X&gt;.cs), run once under Mono, by view name.</summary>
-        internal static async Task<Dictionary<string, string>> ProbeViews(string group)
+        /// <summary>The lines of a views probe (tests/Desktop.Harness/&lt;probe&gt;.cs), run once under Mono, by view name.</summary>
+        internal static async Task<Dictionary<string, string>> ProbeViews(string probe)
         {
             using var desktop = new DesktopClientTests();
             await desktop.Profile();
-            // PROBE_VIEWS (names, space-separated) probes only those views of the group, while one is being worked on.
+            // PROBE_VIEWS (names, space-separated) probes only those views of the probe, while one is being worked on.
             var only = (Environment.GetEnvironmentVariable("PROBE_VIEWS") ?? "").Split(' ', StringSplitOptions.RemoveEmptyEntries);
-            return desktop.HarnessOutput(null, new[] { "ViewsGroup" + group }.Concat(only).ToArray()).Split('\n').Select(l => l.Trim().Split(' '))
+            return desktop.HarnessOutput(null, new[] { probe }.Concat(only).ToArray()).Split('\n').Select(l => l.Trim().Split(' '))
                 .Where(l => l.Length > 1 && (l[0] == "ok" || l[0] == "fail")).ToDictionary(l => l[1], l => string.Join(" ", l));
         }
 

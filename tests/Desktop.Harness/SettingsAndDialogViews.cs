@@ -1,4 +1,4 @@
-// The views of group A (settings, users, start-up, helper dialogs) for tests/ZalmeMex.Tests/Desktop/ViewGroupATests.cs:
+// The settings, user, start-up and helper dialog views for tests/ZalmeMex.Tests/Desktop/SettingsAndDialogViewTests.cs:
 // signs in, then probes each view as its caller opens it (ViewProbe), one line per view.
 using System;
 using System.Collections.Generic;
@@ -53,7 +53,7 @@ using ZalmeMex.Views.Users.ListLayout;
 
 namespace Desktop.Harness
 {
-    public static class ViewsGroupA
+    public static class SettingsAndDialogViews
     {
         private static readonly string Prefix = "VA" + DateTime.Now.ToString("MMddHHmmss");
 
@@ -136,7 +136,7 @@ namespace Desktop.Harness
             decision.Ok = "simpleButtonAutoCreateWarehouse";
             yield return decision;
             // ViewHolder.GetSupplier: the supplier list, loaded by Initialize; the caller reads the supplier chosen.
-            var supplier = Pick(ViewProbe.Dialog(() => new SupplierListDialogView("ViewsGroupA"), "Supplier.Name", "Dostawca A", form => form.Supplier?.Name),
+            var supplier = Pick(ViewProbe.Dialog(() => new SupplierListDialogView("SettingsAndDialogViews"), "Supplier.Name", "Dostawca A", form => form.Supplier?.Name),
                 form => FocusRow(GridOf(form), "Name", "Dostawca A"));
             var openSupplierList = supplier.Open;
             supplier.Open = async () =>

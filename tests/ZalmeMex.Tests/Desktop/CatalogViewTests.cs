@@ -12,12 +12,12 @@ using ZalmeMex.Tests.Integration;
 namespace ZalmeMex.Tests.Desktop
 {
     /// <summary>
-    /// Group C (catalogs, topology, analyses): each view opened under Mono as its caller opens
+    /// The catalog, topology and analysis views: each view opened under Mono as its caller opens
     /// it, with a record from the running API or the caller's own, one field filled, and what the caller
-    /// reads back is the value filled (tests/Desktop.Harness/ViewsGroupC.cs, one run for the class). The
+    /// reads back is the value filled (tests/Desktop.Harness/CatalogViews.cs, one run for the class). The
     /// import dialogs ask for a file in a file dialog: they are shown as their callers show them, and closed.
     /// </summary>
-    public class ViewGroupCTests
+    public class CatalogViewTests
     {
         private static readonly Lazy<Task<Dictionary<string, string>>> Lines = new Lazy<Task<Dictionary<string, string>>>(async () =>
         {
@@ -28,7 +28,7 @@ namespace ZalmeMex.Tests.Desktop
             await (await Catalog.Client<ICatalogRoutesClient>()).CreatePriceGroup(new PriceGroupDto { Reference = "VIEWSC-PG", Name = "Views C", DefaultCurrency = currency, DefaultTaxRate = taxRate });
             using (var http = await IntegrationData.ExternalSystemAsync(await ApiServer.Shared))
                 await IntegrationData.CreatedIdAsync(await http.PostAsync("analysis/outcome-order?friendlyName=VIEWSC-OO", new StringContent("{\"ShippingDocuments\":[]}", Encoding.UTF8, "application/json")));
-            return await DesktopClientTests.ProbeViews("C");
+            return await DesktopClientTests.ProbeViews("CatalogViews");
         });
 
         public static TheoryData<string> Views => new TheoryData<string>

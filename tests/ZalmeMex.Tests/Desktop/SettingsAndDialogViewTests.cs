@@ -6,13 +6,13 @@ using Xunit;
 namespace ZalmeMex.Tests.Desktop
 {
     /// <summary>
-    /// Group A (settings, users, start-up, helper dialogs): each view opened under Mono as its
+    /// The settings, user, start-up and helper dialog views: each view opened under Mono as its
     /// caller opens it, with a DTO from the running API or the caller's own, one field filled, and what the
-    /// caller reads back is the value filled (tests/Desktop.Harness/ViewsGroupA.cs, one run for the class).
+    /// caller reads back is the value filled (tests/Desktop.Harness/SettingsAndDialogViews.cs, one run for the class).
     /// </summary>
-    public class ViewGroupATests
+    public class SettingsAndDialogViewTests
     {
-        private static readonly Lazy<Task<Dictionary<string, string>>> Lines = new Lazy<Task<Dictionary<string, string>>>(() => DesktopClientTests.ProbeViews("A"));
+        private static readonly Lazy<Task<Dictionary<string, string>>> Lines = new Lazy<Task<Dictionary<string, string>>>(() => DesktopClientTests.ProbeViews("SettingsAndDialogViews"));
 
         public static TheoryData<string> Views => new TheoryData<string>
         {

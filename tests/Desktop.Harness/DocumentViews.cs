@@ -1,4 +1,4 @@
-// The views of group B (documents) for tests/ZalmeMex.Tests/Desktop/ViewGroupBTests.cs: signs in, makes the
+// The document views for tests/ZalmeMex.Tests/Desktop/DocumentViewTests.cs: signs in, makes the
 // documents the callers start from through the API, then probes each view as its caller opens it (ViewProbe),
 // one line per view.
 using System;
@@ -63,7 +63,7 @@ using Delivery = ZalmeMex.Views.Delivery;
 
 namespace Desktop.Harness
 {
-    public static class ViewsGroupB
+    public static class DocumentViews
     {
         private static Data _data;
         private static ContinuousStockTakingDocumentDto _continuous;
@@ -1356,7 +1356,7 @@ namespace Desktop.Harness
                     },
                 });
                 // The start-up wizard makes the company's site; the correction editor reads it.
-                await ViewsGroupA.FirstSite();
+                await SettingsAndDialogViews.FirstSite();
                 return data;
             }
         }

@@ -6,13 +6,13 @@ using Xunit;
 namespace ZalmeMex.Tests.Desktop
 {
     /// <summary>
-    /// Group B (documents): each view opened under Mono as its caller opens it, with a DTO
+    /// The document views: each view opened under Mono as its caller opens it, with a DTO
     /// from the running API or the caller's own, one field filled, and what the caller reads back is
-    /// the value filled (tests/Desktop.Harness/ViewsGroupB.cs, one run for the class).
+    /// the value filled (tests/Desktop.Harness/DocumentViews.cs, one run for the class).
     /// </summary>
-    public class ViewGroupBTests
+    public class DocumentViewTests
     {
-        private static readonly Lazy<Task<Dictionary<string, string>>> Lines = new Lazy<Task<Dictionary<string, string>>>(() => DesktopClientTests.ProbeViews("B"));
+        private static readonly Lazy<Task<Dictionary<string, string>>> Lines = new Lazy<Task<Dictionary<string, string>>>(() => DesktopClientTests.ProbeViews("DocumentViews"));
 
         public static TheoryData<string> Views => new TheoryData<string>
         {

@@ -1,4 +1,4 @@
-// The views of group C (catalogs, topology, analyses) for tests/ZalmeMex.Tests/Desktop/ViewGroupCTests.cs:
+// The catalog, topology and analysis views for tests/ZalmeMex.Tests/Desktop/CatalogViewTests.cs:
 // signs in, makes the records the callers open (material, topology, recipient, analyses...) through the
 // API, then probes each view as its caller opens it (ViewProbe), one line per view. The import dialogs
 // ask for a file through a file dialog first: they are shown as their callers show them and closed.
@@ -49,7 +49,7 @@ using ZalmeMex.Views.Topology.ViewModel;
 
 namespace Desktop.Harness
 {
-    public static class ViewsGroupC
+    public static class CatalogViews
     {
         /// <summary>The price group the test makes (the client has no call that creates one).</summary>
         private const string PriceGroup = "VIEWSC-PG";
