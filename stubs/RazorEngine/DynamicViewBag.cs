@@ -1,4 +1,4 @@
-// Stand-in for RazorEngine (not served on NuGet): the view bag that ZalmeMex.Logic GenerateHtmlReportCommandHandler
+// Stand-in for RazorEngine (the version served on NuGet, 3.3.0, has no RazorEngineService): the view bag that ZalmeMex.Logic GenerateHtmlReportCommandHandler
 // fills and hands to RunCompile; the values reach the template as ViewBag.Name.
 using System.Collections.Generic;
 using System.Dynamic;

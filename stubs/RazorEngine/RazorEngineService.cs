@@ -1,4 +1,4 @@
-// Stand-in for RazorEngine (not served on NuGet): the service that ZalmeMex.Api Startup registers and ZalmeMex.Logic
+// Stand-in for RazorEngine (the version served on NuGet, 3.3.0, has no RazorEngineService): the service that ZalmeMex.Api Startup registers and ZalmeMex.Logic
 // GenerateHtmlReportCommandHandler renders report templates with. Compilation, caching by key and
 // rendering are handed on to RazorLight.
 using System;

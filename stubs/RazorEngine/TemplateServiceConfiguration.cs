@@ -1,4 +1,4 @@
-// Stand-in for RazorEngine (not served on NuGet): the configuration that ZalmeMex.Api Startup builds before
+// Stand-in for RazorEngine (the version served on NuGet, 3.3.0, has no RazorEngineService): the configuration that ZalmeMex.Api Startup builds before
 // RazorEngineService.Create.
 namespace RazorEngine.Configuration
 {
