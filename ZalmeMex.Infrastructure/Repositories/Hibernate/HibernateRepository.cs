@@ -248,7 +248,7 @@ namespace ZalmeMex.Infrastructure.Repositories.Hibernate
 
         public long Count()
         {
-            // The cast selects the DetachedCriteria overload.
+            // A null criteria counts every row of T.
             return Count(null);
         }
 
