@@ -13,7 +13,6 @@ namespace ZalmeMex.DataMapping.Conventions
     {
         public void Accept(IAcceptanceCriteria<IPropertyInspector> criteria)
         {
-            // The cast assumes every inspected property exposes its underlying member.
             criteria.Expect(x => x.Property.PropertyType.IsEnum);
         }
 
