@@ -1240,7 +1240,7 @@ namespace pl.pelromex.PosnetThermalLibrary
 
             // Frame layout: command, two-character checksum, then ESC and backslash as the
             // terminator. WriteLine also appends the port's NewLine after the terminator.
-            msg = komenda + suma + System.Convert.ToChar(ESC).ToString() + System.Convert.ToChar(UKOSNIK).ToString();
+            msg = komenda + suma + cESC + cUKOSNIK;
 
             sp.WriteLine(msg);
 
@@ -1321,15 +1321,15 @@ namespace pl.pelromex.PosnetThermalLibrary
             {
                 msgTmp[a] = Convert.ToByte(sumaByte[0]);
                 msgTmp[a + 1] = Convert.ToByte(sumaByte[1]);
-                msgTmp[a + 2] = 27;
-                msgTmp[a + 3] = 92;
+                msgTmp[a + 2] = ESC;
+                msgTmp[a + 3] = UKOSNIK;
             }
             else
             {
                 msgTmp[a] = 48;
                 msgTmp[a + 1] = Convert.ToByte(sumaByte[0]);
-                msgTmp[a + 2] = 27;
-                msgTmp[a + 3] = 92;
+                msgTmp[a + 2] = ESC;
+                msgTmp[a + 3] = UKOSNIK;
             }
 
             if (logIntoFile == true)
