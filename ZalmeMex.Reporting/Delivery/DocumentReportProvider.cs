@@ -43,8 +43,7 @@ namespace ZalmeMex.Reporting.Delivery
             var dif = stop.DateTime - start.DateTime;
             // TimeSpan.Hours covers only 0 to 23, so the days are added back as 24 hours each.
             // Seconds are dropped.
-            var res = string.Format("{0}:{1:00}", (dif.Days * 24) + dif.Hours, dif.Minutes);
-            return res;
+            return string.Format("{0}:{1:00}", (dif.Days * 24) + dif.Hours, dif.Minutes);
         }
 
         /// <summary>
