@@ -79,19 +79,19 @@ namespace ZalmeMex.Reporting.Material.Valsano
       Detail.Controls.AddRange(new XRControl[14]
       {
         xrLabel8,
-        (XRControl) xrLabel6,
-        (XRControl) xrLabel5,
-        (XRControl) xrLabel1,
-        (XRControl) xrLabel4,
-        (XRControl) xrLabel3,
-        (XRControl) xrLabel2,
-        (XRControl) xrLine5,
-        (XRControl) xrLine4,
-        (XRControl) xrLine3,
-        (XRControl) xrLine2,
-        (XRControl) xrLine1,
-        (XRControl) xrPictureBox1,
-        (XRControl) xrBarCodeMain
+        xrLabel6,
+        xrLabel5,
+        xrLabel1,
+        xrLabel4,
+        xrLabel3,
+        xrLabel2,
+        xrLine5,
+        xrLine4,
+        xrLine3,
+        xrLine2,
+        xrLine1,
+        xrPictureBox1,
+        xrBarCodeMain
       });
       Detail.HeightF = 221.875f;
       Detail.Name = "Detail";
@@ -136,7 +136,7 @@ namespace ZalmeMex.Reporting.Material.Valsano
       xrLabel4.CanGrow = false;
       xrLabel4.DataBindings.AddRange(new XRBinding[1]
       {
-        new XRBinding("Text", (object) null, "Material.Name")
+        new XRBinding("Text", null, "Material.Name")
       });
       xrLabel4.Font = new Font("Times New Roman", 12f, FontStyle.Regular, GraphicsUnit.Point, (byte) 238);
       xrLabel4.LocationFloat = new PointFloat(103.4583f, 89.91667f);
@@ -150,7 +150,7 @@ namespace ZalmeMex.Reporting.Material.Valsano
       xrLabel3.CanGrow = false;
       xrLabel3.DataBindings.AddRange(new XRBinding[1]
       {
-        new XRBinding("Text", (object) null, "Material.ExternalName")
+        new XRBinding("Text", null, "Material.ExternalName")
       });
       xrLabel3.Font = new Font("Times New Roman", 12f, FontStyle.Regular, GraphicsUnit.Point, (byte) 238);
       xrLabel3.LocationFloat = new PointFloat(103.4583f, 122.6667f);
@@ -164,7 +164,7 @@ namespace ZalmeMex.Reporting.Material.Valsano
       xrLabel2.CanGrow = false;
       xrLabel2.DataBindings.AddRange(new XRBinding[1]
       {
-        new XRBinding("Text", (object) null, "Material.Reference")
+        new XRBinding("Text", null, "Material.Reference")
       });
       xrLabel2.Font = new Font("Times New Roman", 12f, FontStyle.Regular, GraphicsUnit.Point, (byte) 238);
       xrLabel2.LocationFloat = new PointFloat(103.4583f, 153.3021f);
@@ -200,7 +200,7 @@ namespace ZalmeMex.Reporting.Material.Valsano
       xrBarCodeMain.AutoModule = true;
       xrBarCodeMain.DataBindings.AddRange(new XRBinding[1]
       {
-        new XRBinding("Text", (object) null, "Material.Reference")
+        new XRBinding("Text", null, "Material.Reference")
       });
       xrBarCodeMain.LocationFloat = new PointFloat(103.4583f, 12f);
       xrBarCodeMain.Name = "xrBarCodeMain";
@@ -208,7 +208,7 @@ namespace ZalmeMex.Reporting.Material.Valsano
       xrBarCodeMain.ShowText = false;
       xrBarCodeMain.SizeF = new SizeF(280.5417f, 64.66662f);
       xrBarCodeMain.StylePriority.UseTextAlignment = false;
-      xrBarCodeMain.Symbology = (BarCodeGeneratorBase) code128Generator;
+      xrBarCodeMain.Symbology = code128Generator;
       xrBarCodeMain.Text = "xrBarCodeMain";
       xrBarCodeMain.TextAlignment = TextAlignment.MiddleCenter;
       TopMargin.HeightF = 0.0f;
