@@ -1319,21 +1319,21 @@ namespace pl.pelromex.PosnetThermalLibrary
 
             if (sumaByte.Length > 1)
             {
-                msgTmp[a] = Convert.ToByte(sumaByte[0]);
-                msgTmp[a + 1] = Convert.ToByte(sumaByte[1]);
+                msgTmp[a] = sumaByte[0];
+                msgTmp[a + 1] = sumaByte[1];
                 msgTmp[a + 2] = ESC;
                 msgTmp[a + 3] = UKOSNIK;
             }
             else
             {
                 msgTmp[a] = 48;
-                msgTmp[a + 1] = Convert.ToByte(sumaByte[0]);
+                msgTmp[a + 1] = sumaByte[0];
                 msgTmp[a + 2] = ESC;
                 msgTmp[a + 3] = UKOSNIK;
             }
 
             if (logIntoFile == true)
-                log.zapiszDoLogu(DateTime.Now + " | wyslijSekwencjeZZakonczeniemMazovia ---> " + Encoding.Default.GetString(msgTmp).ToString().Replace(cESC, "[ESC]").Replace(cDLE, "[DLE]").Replace(cCR, "[CR]"));
+                log.zapiszDoLogu(DateTime.Now + " | wyslijSekwencjeZZakonczeniemMazovia ---> " + Encoding.Default.GetString(msgTmp).Replace(cESC, "[ESC]").Replace(cDLE, "[DLE]").Replace(cCR, "[CR]"));
 
             // Write of the raw byte array, so the recoded bytes are sent without being re-encoded
             // by the port's Encoding.
