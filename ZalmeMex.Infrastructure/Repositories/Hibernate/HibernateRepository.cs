@@ -100,8 +100,7 @@ namespace ZalmeMex.Infrastructure.Repositories.Hibernate
             // Without a mapper, filter names are taken as entity property paths unchanged.
             var visitor = new DynamicFilterHibernateVisitor<T>(query, memberMapper ?? DefaultMemberPathMapper.Instance);
             dynamicFilter.Accept(visitor);
-            var criterion = visitor.Criterion;
-            query.Where(criterion);
+            query.Where(visitor.Criterion);
         }
 
         /// <summary>
