@@ -1254,8 +1254,7 @@ namespace pl.pelromex.PosnetThermalLibrary
         /// <param name="sekwencja"></param>
         private void wyslijSekwencjeZZakonczeniemMazovia(string sekwencja)
         {
-            string msgString = sekwencja;
-            Byte[] msg = (standard == KodowanieZnakow.LatinII ? Encoding.GetEncoding(852) : Encoding.Default).GetBytes(msgString);
+            Byte[] msg = (standard == KodowanieZnakow.LatinII ? Encoding.GetEncoding(852) : Encoding.Default).GetBytes(sekwencja);
 
             for (int i = 0; standard == KodowanieZnakow.std_Mazovia && i < msg.Length; i++)
             {
