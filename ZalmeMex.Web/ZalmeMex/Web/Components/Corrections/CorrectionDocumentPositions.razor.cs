@@ -222,9 +222,9 @@ namespace ZalmeMex.Web.Components.Corrections
             // The layout is read back right after it is written, and its field list is compared
             // with the new one. The grid is refreshed only when the selected fields differ and the
             // stored list was not empty.
-            var temp = GetSelectedFields(await _storageFactory.Locals.GetItem<string>("shipping-correction-positions"));
+            var storedSelectedFields = GetSelectedFields(await _storageFactory.Locals.GetItem<string>("shipping-correction-positions"));
             _selectedFields = GetSelectedFields(layout);
-            if (!temp.SequenceEqual(_selectedFields) && temp.Length != 0)
+            if (!storedSelectedFields.SequenceEqual(_selectedFields) && storedSelectedFields.Length != 0)
             {
                 await _grid.Refresh();
             }
