@@ -1,44 +1,67 @@
-using Microsoft.AspNetCore.SignalR.Client;
-using Refit;
-using System;
-using System.Net.Http;
 using System.Threading;
-using ZalmeMex.Api.Client.Interfaces;
+using Refit;
+using ZalmeMex.ServiceInterfaces.UserService;
+using ZalmeMex.Common.Exceptions;
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
 
 namespace ZalmeMex.Api.Client
 {
-    public interface IClientFactory
+   /// <summary>
+   /// Builds Refit clients whose HttpClient runs every request through the shared request handlers,
+   /// in the order they were passed in.
+   /// </summary>
+   internal class ClientFactory : IClientFactory
     {
+        private readonly HttpMessageHandler _httpMessageHandler;
+        private readonly RequestHandler[] _requestHandlers;
+        public WmsApiClient.Configuration Configuration { get; }
+        public ClientFactory(WmsApiClient.Configuration configuration, HttpMessageHandler httpMessageHandler, params RequestHandler[] requestHandlers)
+        {
+            _requestHandlers = requestHandlers;
+            Configuration = configuration;
+            _httpMessageHandler = httpMessageHandler;
+        }
+
         /// <summary>
-        /// Returns an implementation of the Refit interface TApi; a null requestTimeout leaves the
-        /// timeout to the factory.
+        /// Each call creates a new HttpClient and handler chain, so the token given here cancels
+        /// every request made through the returned client.
         /// </summary>
-        TApi Create<TApi>(TimeSpan? requestTimeout = null, CancellationToken cancellationToken = default);
+        public TApi Create<TApi>(TimeSpan? requestTimeout = default, CancellationToken cancellationToken = default)
+        {
+            cancellationToken.ThrowIfCancellationRequested();
+
+            var httpClient = CreateHttpClient(cancellationToken, requestTimeout);
+            return RestService.For<TApi>(httpClient, Configuration.RefitSettings);
+        }
+
+        private HttpClient CreateHttpClient(CancellationToken cancellationToken, TimeSpan? customTimeout = default)
+        {
+            // The timeout passed in wins over Configuration.DefaultRequestTimeout. For example,
+            // null with the two-minute default gives a two-minute timeout.
+            var httpClient = new HttpClient(new BradezoApiHttpHandler(_requestHandlers, cancellationToken, _httpMessageHandler))
+                             {
+                                 BaseAddress = new Uri(Configuration.Host),
+                                 Timeout = customTimeout.GetValueOrDefault(Configuration.DefaultRequestTimeout)
+                             };
+
+            // This only asks the server for gzip. Decompressing the reply depends on the inner
+            // handler; DefaultHttpClientHeader sets AutomaticDecompression to GZip.
+            if (Configuration.CompressResponse)
+            {
+                httpClient.DefaultRequestHeaders.AcceptEncoding.Add(new System.Net.Http.Headers.StringWithQualityHeaderValue("gzip"));
+            }
+
+            return httpClient;
+        }
     }
 
-    // RequestHandler is declared once, in WmsApiClient.cs (internal, as here).
-    // internal delegate System.Threading.Tasks.Task RequestHandler(HttpRequestMessage request, CancellationToken cancellationToken);
+   public class RequestValidationException : WmsApiClientException
+   {
+        public RequestValidationException()
+        {
 
-    /// <summary>
-    /// Kinds of stream notification, numbered from 1 so the default value 0 matches no kind.
-    /// </summary>
-    public enum NotificationType
-    {
-        Next = 1,
-        Error = 2,
-        Completion = 3,
-    }
-
-    public interface IAuthApi
-    {
-        /// <summary>
-        /// ApiResponse is returned so a failed sign-in can be read from the status code instead of
-        /// being thrown.
-        /// </summary>
-        [Refit.Post("/auth/sign-in")]
-        System.Threading.Tasks.Task<ApiResponse<ServiceInterfaces.UserService.UserToken>> SignIn([Refit.Body] ServiceInterfaces.UserService.AuthenticationPayload payload, CancellationToken cancellationToken);
-        
-        [Refit.Post("/auth/sign-out")]
-        System.Threading.Tasks.Task SignOut();
-    }
+        }
+   }
 }
