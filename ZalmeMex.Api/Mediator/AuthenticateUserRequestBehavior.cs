@@ -15,18 +15,18 @@ namespace ZalmeMex.Api.Mediator
 	{
 		private readonly IHttpContextAccessor _httpContextAccessor;
 		private readonly AuthConfig _authConfig;
-		private readonly IJwtService _jweService;
+		private readonly IJwtService _jwtService;
 		private readonly IMediator _mediator;
 
 		public AuthenticateUserRequestBehavior(
 			IHttpContextAccessor httpContextAccessor,
 			AuthConfig authConfig,
-			IJwtService jweService,
+			IJwtService jwtService,
 			IMediator mediator)
 		{
 			_httpContextAccessor = httpContextAccessor;
 			_authConfig = authConfig;
-			_jweService = jweService;
+			_jwtService = jwtService;
 			_mediator = mediator;
 		}
 
@@ -58,7 +58,7 @@ namespace ZalmeMex.Api.Mediator
 					throw new AuthenticationException(AuthenticationFailureReason.JwtTokenInvalid);
 				}
 
-				if (!_jweService.DecodeToken(token, out var authenticationRequest))
+				if (!_jwtService.DecodeToken(token, out var authenticationRequest))
 				{
 					throw new AuthenticationException(AuthenticationFailureReason.JwtTokenInvalid);
 				}
