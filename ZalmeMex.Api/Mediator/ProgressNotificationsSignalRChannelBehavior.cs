@@ -55,9 +55,9 @@ namespace ZalmeMex.Api.Mediator
             }
             else
             {
-                var sseChannelType = typeof(ProgressNotificationsSignalRChannel<>).MakeGenericType(progressObjectType);
+                var channelType = typeof(ProgressNotificationsSignalRChannel<>).MakeGenericType(progressObjectType);
                 var constructorInfo =
-                    sseChannelType.GetConstructor(new[] { typeof(Guid), typeof(IHubContext<ProgressNotificationsHub>) });
+                    channelType.GetConstructor(new[] { typeof(Guid), typeof(IHubContext<ProgressNotificationsHub>) });
                 var pi =
                     progressReportingIface.GetProperty(nameof(IProgressReportingRequest<int>.ProgressChannel));
                 var requestParameter = Expression.Parameter(typeof(object), "request");
