@@ -49,9 +49,9 @@ namespace ZalmeMex.Api.Mediator
         {
             var progressObjectType = progressReportingIface.GenericTypeArguments[0];
 
-            if (ChannelSettersCache.TryGetValue(progressObjectType, out var setterExpression))
+            if (ChannelSettersCache.TryGetValue(progressObjectType, out var cachedSetter))
             {
-                setterExpression(request, operationId, hubContext);
+                cachedSetter(request, operationId, hubContext);
             }
             else
             {
