@@ -20,50 +20,42 @@ namespace ZalmeMex.Api.Helpers
 
 		public static IConfiguration Log()
 		{
-			var log = new ConfigurationBuilder()
+			return new ConfigurationBuilder()
 				.SetBasePath(ConfigDirectory)
 				.AddJsonFile("log.json", optional: false)
 				.AddJsonFile($"log.{Environment}.json", optional: true)
 				.AddJsonFile($"log.{Environment}.local.json", optional: true)
 				.Build();
-
-			return log;
 		}
 
 		public static IConfiguration Main()
 		{
-			var main = new ConfigurationBuilder()
+			return new ConfigurationBuilder()
 				.SetBasePath(ConfigDirectory)
 				.AddJsonFile("main.json", optional: false)
 				.AddJsonFile($"main.{Environment}.json", optional: true)
 				.AddJsonFile($"main.{Environment}.local.json", optional: true)
 				.Build();
-
-			return main;
 		}
 
 		public static IConfiguration Event()
 		{
-			var eventCfg = new ConfigurationBuilder()
+			return new ConfigurationBuilder()
 				.SetBasePath(ConfigDirectory)
 				.AddJsonFile("event.json", optional: false)
 				.AddJsonFile($"event.{Environment}.json", optional: true)
 				.AddJsonFile($"event.{Environment}.local.json", optional: true)
 				.Build();
-
-			return eventCfg;
 		}
 
 		public static IConfiguration Security()
 		{
-			var security = new ConfigurationBuilder()
+			return new ConfigurationBuilder()
 				.SetBasePath(ConfigDirectory)
 				.AddJsonFile("security.json", optional: false)
 				.AddJsonFile($"security.{Environment}.json", optional: true)
 				.AddJsonFile($"security.{Environment}.local.json", optional: true)
 				.Build();
-
-			return security;
 		}
 
 		public static WmsConfig WmsConfig()
