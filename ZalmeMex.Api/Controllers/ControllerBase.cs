@@ -83,8 +83,7 @@ namespace ZalmeMex.Api.Controllers
 
         public async Task<ActionResult<T>> HandleCustomRequest<T>(Func<T> func)
         {
-            var result = await HandleCustomRequest(async () => await Task.Run(func));
-            return result;
+            return await HandleCustomRequest(async () => await Task.Run(func));
         }
 
         public async Task<ActionResult<T>> HandleCustomRequest<T>(Func<Task<T>> func)
