@@ -266,7 +266,7 @@ namespace ZalmeMex.Web.Components.Material
         /// <summary>
         /// Returns the live instance, so later edits in the form show through to the caller.
         /// </summary>
-        public MaterialDto GerRecipient()
+        public MaterialDto GetMaterial()
         {
             return _material;
         }

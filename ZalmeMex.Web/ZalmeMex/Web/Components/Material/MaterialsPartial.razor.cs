@@ -502,7 +502,7 @@ public class MaterialsPartial : ComponentBase
 
     private void OnMaterialAdded()
     {
-        OnMaterialsDoubleClick(new DataGridRowClickEventArgs<MaterialDto>(_materialEditPartial.GerRecipient(),
+        OnMaterialsDoubleClick(new DataGridRowClickEventArgs<MaterialDto>(_materialEditPartial.GetMaterial(),
             new MouseEventArgs { Detail = 2 }));
     }
 
