@@ -292,7 +292,7 @@ public partial class RecipientEditPartial : IDisposable
         _addresses = addresses;
     }
 
-    public RecipientDto GerRecipient()
+    public RecipientDto GetRecipient()
     {
         return _recipient;
     }

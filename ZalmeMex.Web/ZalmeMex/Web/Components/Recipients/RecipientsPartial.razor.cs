@@ -462,7 +462,7 @@ public class RecipientsPartial : ComponentBase
     {
         // Detail is set to 2 so that the double-click check in OnRecipientDoubleClick passes.
         OnRecipientDoubleClick(new DataGridRowClickEventArgs<RecipientDto>(
-            _recipientEditPartial.GerRecipient(), new MouseEventArgs { Detail = 2 }));
+            _recipientEditPartial.GetRecipient(), new MouseEventArgs { Detail = 2 }));
     }
 
     /// <summary>

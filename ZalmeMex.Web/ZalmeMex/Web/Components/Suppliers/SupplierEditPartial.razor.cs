@@ -223,7 +223,7 @@ public partial class SupplierEditPartial : ComponentBase
         _navigationManager.NavigateTo("suppliers");
     }
 
-    public SupplierDto GerSupplier()
+    public SupplierDto GetSupplier()
     {
         return _supplier;
     }

@@ -425,7 +425,7 @@ public class SuppliersPartial : ComponentBase
         // A newly added supplier goes back to the caller the same way as a double-clicked row.
         // Detail is set to 2 so the check in OnSupplierDoubleClick passes.
         OnSupplierDoubleClick(new DataGridRowClickEventArgs<SupplierDto>(
-            _supplierEditPartial!.GerSupplier(),
+            _supplierEditPartial!.GetSupplier(),
             new MouseEventArgs() { Detail = 2 }));
     }
 
