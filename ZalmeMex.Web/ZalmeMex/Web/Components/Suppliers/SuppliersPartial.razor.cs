@@ -38,7 +38,7 @@ public class SuppliersPartial : ComponentBase
     [Parameter]
     public bool IsPopup { get; set; }
 
-    private bool _showRecipientFilterRow { get; set; }
+    private bool _showSupplierFilterRow { get; set; }
 
     private SupplierDto? _currentSupplier { get; set; }
 
@@ -66,8 +66,8 @@ public class SuppliersPartial : ComponentBase
 
         builder.OpenComponent<DxDataGrid<SupplierDto>>(2);
         builder.AddAttribute(3, "CustomData",
-            new Func<DataSourceLoadOptionsBase, CancellationToken, Task<LoadResult>>(LoadRecipients));
-        builder.AddAttribute(4, "ShowFilterRow", _showRecipientFilterRow);
+            new Func<DataSourceLoadOptionsBase, CancellationToken, Task<LoadResult>>(LoadSuppliers));
+        builder.AddAttribute(4, "ShowFilterRow", _showSupplierFilterRow);
         builder.AddAttribute(5, "PagerPageSizeSelectorVisible", true);
         // Allowed page sizes offered in the pager.
         builder.AddAttribute(6, "PagerAllowedPageSizes", new[] { 2, 10, 20, 40 });
@@ -259,7 +259,7 @@ public class SuppliersPartial : ComponentBase
         }
 
         // Every query is limited to suppliers whose Owner.Id matches the user's own supplier. This
-        // filter is merged with the user's filter and sort in LoadRecipients.
+        // filter is merged with the user's filter and sort in LoadSuppliers.
         _initFilter = new List<DynamicFilter>
         {
             new()
@@ -294,7 +294,7 @@ public class SuppliersPartial : ComponentBase
         }
     }
 
-    private async Task<LoadResult> LoadRecipients(DataSourceLoadOptionsBase options,
+    private async Task<LoadResult> LoadSuppliers(DataSourceLoadOptionsBase options,
         CancellationToken cancellationToken)
     {
         var loadResult = new LoadResult();
@@ -354,7 +354,7 @@ public class SuppliersPartial : ComponentBase
 
     private void OnShowFilterRow(ToolbarItemClickEventArgs e)
     {
-        _showRecipientFilterRow = !_showRecipientFilterRow;
+        _showSupplierFilterRow = !_showSupplierFilterRow;
     }
 
     private async void OnLayoutChanged(IDataGridLayout dataGridLayout)
