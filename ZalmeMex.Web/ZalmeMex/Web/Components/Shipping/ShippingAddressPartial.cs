@@ -78,7 +78,7 @@ public class ShippingAddressPartial : ComponentBase
             {
                 AddToolbarItem(toolbar, 0, Resources.Captions.Add, OnAddNewClick, "grid-toolbar-new icon", true);
                 AddToolbarItem(toolbar, 10, Resources.Captions.Edit, OnEditClick, "grid-toolbar-edit icon", false);
-                AddToolbarItem(toolbar, 20, Resources.Captions.Add_from_master_data, OnCustomClick, "grid-toolbar-edit icon", false);
+                AddToolbarItem(toolbar, 20, Resources.Captions.Add_from_master_data, OnAddFromMasterDataClick, "grid-toolbar-edit icon", false);
                 AddToolbarItem(toolbar, 30, Resources.Captions.Delete, Remove, "grid-toolbar-delete icon", false);
 
                 toolbar.OpenComponent<DxDataGridColumnChooserToolbarItem>(40);
@@ -304,7 +304,7 @@ public class ShippingAddressPartial : ComponentBase
         _edited = _selectedRow.Id;
         await _grid.StartRowEdit(_selectedRow);
     }
-    private async Task OnCustomClick()
+    private async Task OnAddFromMasterDataClick()
     {
         ShippingAddressDto item = new ShippingAddressDto();
 
