@@ -19,7 +19,7 @@ namespace ZalmeMex.Views.Helpers.Materials
         /// </summary>
         public static async Task SaveByMaterial(MaterialDto materialDto, ICollection<MaterialAvailableSizeDto> list, MaterialSizeType type)
         {
-            var list2 = await ClientProvider.Provide<IMaterialAvailableSizeClient>().Find(new MaterialAvailableSizeFilterDto
+            var storedSizes = await ClientProvider.Provide<IMaterialAvailableSizeClient>().Find(new MaterialAvailableSizeFilterDto
             {
                 Materials = { materialDto.Id },
                 Types = new List<MaterialSizeType> { type },
@@ -27,7 +27,7 @@ namespace ZalmeMex.Views.Helpers.Materials
                 IncludeAllTypes = false
             });
 
-            foreach (var materialAvailableSizeDto in list2)
+            foreach (var materialAvailableSizeDto in storedSizes)
             {
                 if (list.All(x => x.Id != materialAvailableSizeDto.Id))
                 {

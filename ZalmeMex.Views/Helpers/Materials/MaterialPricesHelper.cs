@@ -23,7 +23,7 @@ namespace ZalmeMex.Views.Helpers.Materials
                 materialPriceDto.PriceBrutto = materialPriceDto.PriceNetto + materialPriceDto.PriceNetto * materialPriceDto.TaxRate.Value;
             }
             
-            var list2 = await ClientProvider.Provide<IMaterialPriceClient>().Find(new MaterialPriceFilterDto
+            var storedPrices = await ClientProvider.Provide<IMaterialPriceClient>().Find(new MaterialPriceFilterDto
             {
                 Materials = { materialDto.Id },
                 IncludeAllMaterials = false
@@ -31,7 +31,7 @@ namespace ZalmeMex.Views.Helpers.Materials
 
             // Server prices whose Id is missing from the list are deleted before the remaining
             // prices are updated or created.
-            foreach (var materialPriceDto in list2)
+            foreach (var materialPriceDto in storedPrices)
             {
                 if (list.All(x => x.Id != materialPriceDto.Id))
                 {

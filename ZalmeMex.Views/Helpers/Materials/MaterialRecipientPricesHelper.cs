@@ -20,13 +20,13 @@ namespace ZalmeMex.Views.Helpers.Materials
         /// </summary>
         public static async Task SaveByRecipient(RecipientDto recipientDto, ICollection<MaterialRecipientPriceDto> list)
         {
-            var list2 = await ClientProvider.Provide<IMaterialRecipientPriceClient>().Find(new MaterialRecipientPriceFilterDto
+            var storedPrices = await ClientProvider.Provide<IMaterialRecipientPriceClient>().Find(new MaterialRecipientPriceFilterDto
             {
                 Recipients = { recipientDto.Id },
                 IncludeAllRecipients = false
             });
 
-            foreach (var materialRecipientPriceDto in list2)
+            foreach (var materialRecipientPriceDto in storedPrices)
             {
                 if (list.All(x => x.Id != materialRecipientPriceDto.Id))
                 {
@@ -55,13 +55,13 @@ namespace ZalmeMex.Views.Helpers.Materials
         public static async Task DeleteByRecipient(RecipientDto recipientDto)
         {
             
-            var list2 = await ClientProvider.Provide<IMaterialRecipientPriceClient>().Find(new MaterialRecipientPriceFilterDto
+            var storedPrices = await ClientProvider.Provide<IMaterialRecipientPriceClient>().Find(new MaterialRecipientPriceFilterDto
             {
                 Recipients = { recipientDto.Id },
                 IncludeAllRecipients = false
             });
 
-            foreach (var materialRecipientPriceDto in list2)
+            foreach (var materialRecipientPriceDto in storedPrices)
             {
                 await ClientProvider.Provide<IMaterialRecipientPriceClient>().Delete(materialRecipientPriceDto.Id);
                 

@@ -19,13 +19,13 @@ namespace ZalmeMex.Views.Helpers.Materials
         /// </summary>
         public static async Task SaveByMaterial(MaterialDto materialDto, ICollection<MaterialReferenceDto> list)
         {
-            var list2 = await ClientProvider.Provide<IMaterialReferenceClient>().Find(new MaterialReferenceFilterDto
+            var storedReferences = await ClientProvider.Provide<IMaterialReferenceClient>().Find(new MaterialReferenceFilterDto
             {
                 Materials = { materialDto.Id },
                 IncludeAllMaterials = false
             });
 
-            foreach (var materialReferenceDto in list2)
+            foreach (var materialReferenceDto in storedReferences)
             {
                 if (list.All(x => x.Id != materialReferenceDto.Id))
                 {
@@ -63,13 +63,13 @@ namespace ZalmeMex.Views.Helpers.Materials
         /// </summary>
         public static async Task RemoveByType(long typeId)
         {
-            var list2 = await ClientProvider.Provide<IMaterialReferenceClient>().Find(new MaterialReferenceFilterDto
+            var storedReferences = await ClientProvider.Provide<IMaterialReferenceClient>().Find(new MaterialReferenceFilterDto
             {
                 Types = new List<long> { typeId },
                 IncludeAllTypes = false
             });
 
-            foreach (var materialReferenceDto in list2)
+            foreach (var materialReferenceDto in storedReferences)
             {
                 await ClientProvider.Provide<IMaterialReferenceClient>().Delete(materialReferenceDto.Id);
             }
