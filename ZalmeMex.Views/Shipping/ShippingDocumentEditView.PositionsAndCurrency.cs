@@ -244,7 +244,7 @@ namespace ZalmeMex.Views.Shipping
 			if (recipient != null)
 			{
 				var materialRecipientPriceClient = ClientProvider.Provide<IMaterialRecipientPriceClient>();
-				var materialSellFilter = new MaterialRecipientPriceFilterDto
+				var recipientPriceFilter = new MaterialRecipientPriceFilterDto
 				{
 					IncludeAllRecipients = false,
 					Recipients = new List<long> {recipient.Id},
@@ -253,9 +253,9 @@ namespace ZalmeMex.Views.Shipping
 					IncludeAllCurrencies = false,
 					Currencies = new List<long> {currency.Id}
 				};
-				var materialPrice = await materialRecipientPriceClient.Find(materialSellFilter);
+				var recipientPrices = await materialRecipientPriceClient.Find(recipientPriceFilter);
 
-				foreach (var item in materialPrice)
+				foreach (var item in recipientPrices)
 				{
 					materialPrices.Add(new MaterialPriceDto
 					{
@@ -275,16 +275,16 @@ namespace ZalmeMex.Views.Shipping
 			}
 
 			var materialPriceClient = ClientProvider.Provide<IMaterialPriceClient>();
-			var materialSellFilter2 = new MaterialPriceFilterDto
+			var priceListFilter = new MaterialPriceFilterDto
 			{
 				IncludeAllMaterials = false,
 				Materials = new List<long> {materialDto.Id},
 				IncludeAllCurrencies = false,
 				Currencies = new List<long> {currency.Id}
 			};
-			var materialPrice2 = await materialPriceClient.Find(materialSellFilter2);
+			var priceListPrices = await materialPriceClient.Find(priceListFilter);
 
-			foreach (var item in materialPrice2)
+			foreach (var item in priceListPrices)
 			{
 				materialPrices.Add(item);
 			}
@@ -382,10 +382,10 @@ namespace ZalmeMex.Views.Shipping
 				return;
 			}
 
-			var date2 = await ClientProvider.Provide<IHelperClient>().PreviousWorkingDay(date);
+			var previousWorkingDay = await ClientProvider.Provide<IHelperClient>().PreviousWorkingDay(date);
 			// The exchange rate date becomes the working day before the issue date. It is written
 			// to both the editor and the document.
-			dateEditExchangeRateDate.EditValue = DataSource.CurrencyExchangeRateDate = date2;
+			dateEditExchangeRateDate.EditValue = DataSource.CurrencyExchangeRateDate = previousWorkingDay;
 		}
 
 		private async void CurrencyChanged(object sender, System.EventArgs e)
