@@ -189,9 +189,9 @@ namespace ZalmeMex.Views.Attributes
 
             // The attribute list drives both tab visibility and the set of inputs; an empty or
             // null result hides the tab and builds nothing.
-            var attributeDtos2 = await ClientProvider.Provide<IAttributeClient>().Get(new List<DocumentType> { Type });
+            var attributeDtos = await ClientProvider.Provide<IAttributeClient>().Get(new List<DocumentType> { Type });
             
-            if (attributeDtos2 == null || !attributeDtos2.Any())
+            if (attributeDtos == null || !attributeDtos.Any())
             {
                 _hideTab?.Invoke();
             }
@@ -200,16 +200,16 @@ namespace ZalmeMex.Views.Attributes
                 _showTab?.Invoke();
             }
 
-            if (attributeDtos2 != null && attributeDtos2.Any())
+            if (attributeDtos != null && attributeDtos.Any())
             {
                 // Stored values are fetched again when none were passed in or their count differs
                 // from the definitions, so prefills match the current attribute set.
-                if (InitValues == null || InitValues.Count!=attributeDtos2?.Count)
+                if (InitValues == null || InitValues.Count!=attributeDtos?.Count)
                 {
                     var valuesDto = await ClientProvider.Provide<IAttributeClient>().GetValues(Id, Type);
                     InitValues =valuesDto;
                 }
-                foreach (var attribute in attributeDtos2)
+                foreach (var attribute in attributeDtos)
                 {
                     var item = new LayoutControlItem();
                     item.Text = attribute.Name;

@@ -274,9 +274,9 @@ namespace ZalmeMex.Views.Helpers
                     if (await regionFilterEditView.ShowDialogAsync() == DialogResult.OK) reload = true;
                     break;
                 case FilterType.InvoiceHistory:
-                    var correctionEditView2 = EditViewProvider<CorrectionDocumentFilterDto>.Provide(typeof(CorrectionDocumentFilterEditView));
-                    correctionEditView2.DataSource = _filter as CorrectionDocumentFilterDto;
-                    if (await correctionEditView2.ShowDialogAsync() == DialogResult.OK) reload = true;
+                    var invoiceHistoryFilterEditView = EditViewProvider<CorrectionDocumentFilterDto>.Provide(typeof(CorrectionDocumentFilterEditView));
+                    invoiceHistoryFilterEditView.DataSource = _filter as CorrectionDocumentFilterDto;
+                    if (await invoiceHistoryFilterEditView.ShowDialogAsync() == DialogResult.OK) reload = true;
                     break;
                 case FilterType.SalesHistory:
                     // SalesHistory pairs SalesHistoryFilterDto with InvoiceHistoryFilterEditView;

@@ -34,7 +34,7 @@ namespace ZalmeMex.Views.Helpers.ViewHelpers
 
             foreach (var productionDocumentPosition in productionDocumentPositions)
             {
-                var query = new ShippingDocumentFilterDto
+                var shippingQuery = new ShippingDocumentFilterDto
                 {
                     ProductionDocumentPositions = new List<long>() { productionDocumentPosition.Id },
                     FetchAll = false,
@@ -44,18 +44,18 @@ namespace ZalmeMex.Views.Helpers.ViewHelpers
 
                 // A document linked to several positions is found once per position and its number
                 // appears that many times in the result.
-                _connectedShippingDocuments.AddRange((await ClientProvider.Provide<Api.Client.Interfaces.IShippingDocumentClient>().FindAll(query)).Items);
+                _connectedShippingDocuments.AddRange((await ClientProvider.Provide<Api.Client.Interfaces.IShippingDocumentClient>().FindAll(shippingQuery)).Items);
 
-                var query2 = new DeliveryDocumentFilterDto
+                var deliveryQuery = new DeliveryDocumentFilterDto
                 {
                     ProductionDocumentPositions = new List<long>() { productionDocumentPosition.Id },
                     FetchAll = false,
                     FetchProductionDocumentPosition = true,
                     IncludeAllProductionDocumentPositions = false
                 };
-                _connectedDeliveryDocuments.AddRange((await ClientProvider.Provide<Api.Client.Interfaces.IDeliveryDocumentClient>().FindAll(query2)).Items);
+                _connectedDeliveryDocuments.AddRange((await ClientProvider.Provide<Api.Client.Interfaces.IDeliveryDocumentClient>().FindAll(deliveryQuery)).Items);
 
-                var query3 = new MovementDocumentFilterDto
+                var movementQuery = new MovementDocumentFilterDto
                 {
                     ProductionDocumentPositions = new List<long>() { productionDocumentPosition.Id },
                     FetchAll = false,
@@ -64,7 +64,7 @@ namespace ZalmeMex.Views.Helpers.ViewHelpers
 
                 // Movement documents are fetched with List rather than FindAll and without the
                 // production position fetch flag.
-                _connectedMovementDocuments.AddRange((await ClientProvider.Provide<Api.Client.Interfaces.IMovementDocumentClient>().List(query3)).Items);
+                _connectedMovementDocuments.AddRange((await ClientProvider.Provide<Api.Client.Interfaces.IMovementDocumentClient>().List(movementQuery)).Items);
             }
 
             // Numbers are grouped by type in a fixed order: shipping, then delivery, then
