@@ -25,14 +25,14 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
         {
             // Page is set on the caller's filter. Later pages use clones of it.
             filter.Page = 1;
-            var allShippingDocuments =
+            var allPackages =
                 await ClientProvider.Provide<ICourierClient>(null, cancellationToken).PackagesList(filter);
             // A cancelled load adds nothing more to the grid; pages already added stay.
             if (cancellationToken.IsCancellationRequested) return;
-            AddItemsToGrid(allShippingDocuments.Items, allShippingDocuments.Count);
+            AddItemsToGrid(allPackages.Items, allPackages.Count);
             // Pages is one-based, so with Pages = 3 the loop asks for pages 2 and 3. A single page
             // makes one request.
-            for (var i = 2; i < allShippingDocuments.Pages + 1; i++)
+            for (var i = 2; i < allPackages.Pages + 1; i++)
             {
                 if (cancellationToken.IsCancellationRequested) return;
 

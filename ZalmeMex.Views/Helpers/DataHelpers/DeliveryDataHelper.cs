@@ -28,15 +28,15 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
             // Page one uses the caller's filter, which is left pointing at page one.
             filter.Page = 1;
 
-            var allShippingDocuments = await ClientProvider.Provide<IDeliveryDocumentClient>().FindAll(filter);
+            var allDeliveryDocuments = await ClientProvider.Provide<IDeliveryDocumentClient>().FindAll(filter);
 
             // A cancel during the request drops the page so it never reaches the grid.
             if (token.IsCancellationRequested) return;
 
-            AddItemsToGrid(allShippingDocuments.Items, allShippingDocuments.Count);
+            AddItemsToGrid(allDeliveryDocuments.Items, allDeliveryDocuments.Count);
 
             // Pages run from 2 to Pages inclusive; with Pages of 1 or 0 the loop body never runs.
-            for (int i = 2; i < allShippingDocuments.Pages + 1; i++)
+            for (int i = 2; i < allDeliveryDocuments.Pages + 1; i++)
             {
                 if (token.IsCancellationRequested) return;
 
@@ -45,11 +45,11 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
 
                 localFilter.Page = i;
 
-                var shippingDocuments = await ClientProvider.Provide<IDeliveryDocumentClient>().FindAll(localFilter);
+                var deliveryDocuments = await ClientProvider.Provide<IDeliveryDocumentClient>().FindAll(localFilter);
 
                 if (token.IsCancellationRequested) return;
 
-                AddItemsToGrid(shippingDocuments.Items, shippingDocuments.Count);
+                AddItemsToGrid(deliveryDocuments.Items, deliveryDocuments.Count);
             }
         }
 

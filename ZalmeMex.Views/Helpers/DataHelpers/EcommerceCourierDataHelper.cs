@@ -24,16 +24,16 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
 
             // The token is passed to the provider here, so a cancel may also stop the request
             // itself.
-            var allShippingDocuments = await ClientProvider.Provide<IEcommerceClient>(null, cancellationToken).Couriers(filter);
+            var allCouriers = await ClientProvider.Provide<IEcommerceClient>(null, cancellationToken).Couriers(filter);
 
             // A cancel during the request drops the page instead of adding it to the grid.
             if (cancellationToken.IsCancellationRequested) return;
 
-            AddItemsToGrid(allShippingDocuments.Items, allShippingDocuments.Count);
+            AddItemsToGrid(allCouriers.Items, allCouriers.Count);
 
             // Pages run from 2 to Pages inclusive; with one page or none the loop body does not
             // run.
-            for (int i = 2; i < allShippingDocuments.Pages + 1; i++)
+            for (int i = 2; i < allCouriers.Pages + 1; i++)
             {
                 if (cancellationToken.IsCancellationRequested) return;
 
@@ -42,11 +42,11 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
 
                 localFilter.Page = i;
 
-                var shippingDocuments = await ClientProvider.Provide<IEcommerceClient>(null, cancellationToken).Couriers(localFilter);
+                var couriers = await ClientProvider.Provide<IEcommerceClient>(null, cancellationToken).Couriers(localFilter);
 
                 if (cancellationToken.IsCancellationRequested) return;
 
-                AddItemsToGrid(shippingDocuments.Items, shippingDocuments.Count);
+                AddItemsToGrid(couriers.Items, couriers.Count);
             }
         }
 

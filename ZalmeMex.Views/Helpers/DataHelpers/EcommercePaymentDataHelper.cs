@@ -26,7 +26,7 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
         protected override async Task FindAllAsync(EcommercePaymentFilterDto filter, CancellationToken cancellationToken)
         {
             filter.Page = 1;            
-            var allShippingDocuments = await ClientProvider.Provide<IEcommerceClient>(null, cancellationToken).Payments(filter);
+            var allPayments = await ClientProvider.Provide<IEcommerceClient>(null, cancellationToken).Payments(filter);
 
             // Checked after every await, so a cancelled load adds no more rows; rows already added
             // stay in the grid.
@@ -35,10 +35,10 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
                 return;
             }
 
-            AddItemsToGrid(allShippingDocuments.Items, allShippingDocuments.Count);
+            AddItemsToGrid(allPayments.Items, allPayments.Count);
 
             // If Pages is 0 or 1, this loop does not run.
-            for (int i = 2; i < allShippingDocuments.Pages + 1; i++)
+            for (int i = 2; i < allPayments.Pages + 1; i++)
             {
                 if (cancellationToken.IsCancellationRequested)
                 {
@@ -48,14 +48,14 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
                 var anotherFilter = filter.Clone();
                 anotherFilter.Page = i;
 
-                var shippingDocuments = await ClientProvider.Provide<IEcommerceClient>(null, cancellationToken).Payments(anotherFilter);
+                var payments = await ClientProvider.Provide<IEcommerceClient>(null, cancellationToken).Payments(anotherFilter);
 
                 if (cancellationToken.IsCancellationRequested)
                 {
                     return;
                 }
 
-                AddItemsToGrid(shippingDocuments.Items, shippingDocuments.Count);
+                AddItemsToGrid(payments.Items, payments.Count);
             }
         }
 

@@ -29,18 +29,18 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
             // Page 1 gives the page count; later pages are then fetched one after another, in
             // order.
             filter.Page = 1;
-            var allCourierDocuments = await ClientProvider.Provide<ILogisticUnitClient>().List(filter);
+            var allLogisticUnits = await ClientProvider.Provide<ILogisticUnitClient>().List(filter);
 
             // Checked after each await so a load that was cancelled adds nothing once a newer load
             // has reset the list.
             if (token.IsCancellationRequested)
                 return;
 
-            AddItemsToGrid(allCourierDocuments.Items, allCourierDocuments.Count);
+            AddItemsToGrid(allLogisticUnits.Items, allLogisticUnits.Count);
 
             // Pages are numbered from 1, so this runs from 2 to Pages inclusive; with Pages 3 it
             // fetches pages 2 and 3.
-            for (var i = 2; i < allCourierDocuments.Pages + 1; i++)
+            for (var i = 2; i < allLogisticUnits.Pages + 1; i++)
             {
                 if (token.IsCancellationRequested)
                     return;

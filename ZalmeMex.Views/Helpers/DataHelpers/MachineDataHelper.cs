@@ -26,13 +26,13 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
         {
             // Page is set on the caller's filter. Later pages use clones of it.
             filter.Page = 1;
-            var allShippingDocuments =
+            var allMachines =
                 await ClientProvider.Provide<IMachineClient>().FindAll(filter);
             if (token.IsCancellationRequested) return;
-            AddItemsToGrid(allShippingDocuments.Items, allShippingDocuments.Count);
+            AddItemsToGrid(allMachines.Items, allMachines.Count);
             // With Pages = 3 the loop asks for pages 2 and 3. When Pages is 0 or 1 only the first
             // request is made.
-            for (var i = 2; i < allShippingDocuments.Pages + 1; i++)
+            for (var i = 2; i < allMachines.Pages + 1; i++)
             {
                 if (token.IsCancellationRequested) return;
 

@@ -24,17 +24,17 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
             // Page 1 gives the page count; later pages are fetched one after another, so the rows
             // keep their order.
             filter.Page = 1;
-            var allCourierDocuments = await ClientProvider.Provide<IMaterialClient>().List(filter);
+            var allMaterials = await ClientProvider.Provide<IMaterialClient>().List(filter);
 
             // A newer load may have cancelled this one while it waited; the check stops stale rows
             // from reaching the reset list.
             if (token.IsCancellationRequested)
                 return;
 
-            AddItemsToGrid(allCourierDocuments.Items, allCourierDocuments.Count);
+            AddItemsToGrid(allMaterials.Items, allMaterials.Count);
 
             // Pages are numbered from 1: with Pages 4 the loop requests pages 2, 3 and 4.
-            for (var i = 2; i < allCourierDocuments.Pages + 1; i++)
+            for (var i = 2; i < allMaterials.Pages + 1; i++)
             {
                 if (token.IsCancellationRequested)
                     return;

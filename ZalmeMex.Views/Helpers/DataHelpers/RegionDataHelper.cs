@@ -26,12 +26,12 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
             // Page is set on the caller's filter. Later pages use clones, so the caller's filter
             // stays at page 1.
             filter.Page = 1;
-            var allShippingDocuments = await ClientProvider.Provide<IRegionClient>().FindAll(filter);
+            var allRegions = await ClientProvider.Provide<IRegionClient>().FindAll(filter);
             // A cancelled load adds nothing more to the grid; pages already added stay.
             if (token.IsCancellationRequested) return;
-            AddItemsToGrid(allShippingDocuments.Items, allShippingDocuments.Count);
+            AddItemsToGrid(allRegions.Items, allRegions.Count);
             // Pages is one-based, so with Pages = 4 the loop asks for pages 2, 3 and 4.
-            for (var i = 2; i < allShippingDocuments.Pages + 1; i++)
+            for (var i = 2; i < allRegions.Pages + 1; i++)
             {
                 if (token.IsCancellationRequested) return;
 

@@ -31,17 +31,17 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
             // the first page.
             filter.Page = 1;
 
-            var allCourierDocuments =
+            var allServiceItems =
                 await ClientProvider.Provide<IServiceItemClient>().FindAll(filter);
 
             if (token.IsCancellationRequested)
                 return;
 
-            this.AddItemsToGrid(allCourierDocuments.Items, allCourierDocuments.Count);
+            this.AddItemsToGrid(allServiceItems.Items, allServiceItems.Count);
 
             // Pages are 1-based and page 1 is already added, so with Pages = 4 this fetches 2, 3
             // and 4; Pages of 0 or 1 skips the loop.
-            for (var i = 2; i < allCourierDocuments.Pages + 1; i++)
+            for (var i = 2; i < allServiceItems.Pages + 1; i++)
             {
                 if (token.IsCancellationRequested)
                     return;

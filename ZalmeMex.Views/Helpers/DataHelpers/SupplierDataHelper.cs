@@ -23,15 +23,15 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
             // Page one uses the caller's filter, which is left pointing at page one.
             filter.Page = 1;
 
-            var allRecipients = await ClientProvider.Provide<ISupplierClient>().List(filter);
+            var allSuppliers = await ClientProvider.Provide<ISupplierClient>().List(filter);
 
             // A cancel during the request drops the page so it never reaches the grid.
             if (FindAllSuppliers.IsCancellationRequested) return;
 
-            AddItemsToGrid(allRecipients.Items, allRecipients.Count);
+            AddItemsToGrid(allSuppliers.Items, allSuppliers.Count);
 
             // Pages run from 2 to Pages inclusive; with Pages of 1 or 0 the loop body never runs.
-            for (int i = 2; i < allRecipients.Pages + 1; i++)
+            for (int i = 2; i < allSuppliers.Pages + 1; i++)
             {
                 if (FindAllSuppliers.IsCancellationRequested) return;
 
@@ -39,11 +39,11 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
 
                 localFilter.Page = i;
 
-                var recipients = await ClientProvider.Provide<ISupplierClient>().List(localFilter);
+                var suppliers = await ClientProvider.Provide<ISupplierClient>().List(localFilter);
 
                 if (FindAllSuppliers.IsCancellationRequested) return;
 
-                AddItemsToGrid(recipients.Items, recipients.Count);
+                AddItemsToGrid(suppliers.Items, suppliers.Count);
             }
         }
 
