@@ -46,9 +46,9 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
                     return;
                 // Each page gets its own clone so the page number set here does not change the
                 // caller's filter.
-                var filter1 = filter.Clone();
-                filter1.Page = i;
-                var list = await ClientProvider.Provide<ILogisticUnitClient>().List(filter1);
+                var filterCopy = filter.Clone();
+                filterCopy.Page = i;
+                var list = await ClientProvider.Provide<ILogisticUnitClient>().List(filterCopy);
 
                 if (token.IsCancellationRequested)
                     return;
@@ -59,15 +59,15 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
         protected override async Task<ICollection<LogisticUnitDto>> FindFewAsync(LogisticUnitFilterDto filter, List<long> idList,
                     CancellationToken token = default)
         {
-            var filter1 = filter.Clone();
-            filter1.Page = 1;
+            var filterCopy = filter.Clone();
+            filterCopy.Page = 1;
             // One page of maximum size returns every requested Id in a single call.
-            filter1.PageSize = int.MaxValue;
-            filter1.LogisticUnitIds = idList;
+            filterCopy.PageSize = int.MaxValue;
+            filterCopy.LogisticUnitIds = idList;
             // Limits the result to the given LogisticUnitIds and nothing more.
-            filter1.IncludeAllLogisticUnitIds = false;
+            filterCopy.IncludeAllLogisticUnitIds = false;
 
-            var list = await ClientProvider.Provide<ILogisticUnitClient>().List(filter1);
+            var list = await ClientProvider.Provide<ILogisticUnitClient>().List(filterCopy);
             return list.Items;
         }
     }

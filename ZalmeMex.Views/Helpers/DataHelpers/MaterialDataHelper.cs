@@ -38,9 +38,9 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
             {
                 if (token.IsCancellationRequested)
                     return;
-                var filter1 = filter.Clone();
-                filter1.Page = i;
-                var list = await ClientProvider.Provide<IMaterialClient>().List(filter1);
+                var filterCopy = filter.Clone();
+                filterCopy.Page = i;
+                var list = await ClientProvider.Provide<IMaterialClient>().List(filterCopy);
 
                 if (token.IsCancellationRequested)
                     return;
@@ -51,15 +51,15 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
         protected override async Task<ICollection<MaterialDto>> FindFewAsync(MaterialFilterDto filter, List<long> idList,
             CancellationToken token = default)
         {
-            var filter1 = filter.Clone();
-            filter1.Page = 1;
+            var filterCopy = filter.Clone();
+            filterCopy.Page = 1;
             // A single maximum-size page returns every requested Id at once.
-            filter1.PageSize = int.MaxValue;
-            filter1.IdList = idList;
+            filterCopy.PageSize = int.MaxValue;
+            filterCopy.IdList = idList;
             // Limits the result to IdList so only the requested materials come back.
-            filter1.IncludeAllId = false;
+            filterCopy.IncludeAllId = false;
 
-            var list = await ClientProvider.Provide<IMaterialClient>().List(filter1);
+            var list = await ClientProvider.Provide<IMaterialClient>().List(filterCopy);
             return list.Items;
         }
     }
