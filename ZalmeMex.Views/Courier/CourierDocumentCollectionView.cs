@@ -703,20 +703,20 @@ namespace ZalmeMex.Views.Courier
                 var regex = dbSet.First(x => x.Name == DbSettingEnum.DocumentRegexForChildDocument).Value;
                 var suffix = dbSet.First(x => x.Name == DbSettingEnum.DocumentSuffixForChildDocument).Value;
 
-                var number2 = this.Current.Number;
+                var numberPart = this.Current.Number;
 
                 if (!string.IsNullOrEmpty(regex))
                 {
-                    var regexMatch = Regex.Match(number2, regex, RegexOptions.IgnoreCase);
+                    var regexMatch = Regex.Match(numberPart, regex, RegexOptions.IgnoreCase);
                     // The first capture group is taken; a pattern with no group yields an empty
                     // string here.
                     if (regexMatch.Success)
-                        number2 = regexMatch.Groups[1].Value;
+                        numberPart = regexMatch.Groups[1].Value;
                 }
 
                 if (!string.IsNullOrEmpty(suffix) && suffix.Contains("[RANDOM]"))
                     suffix = suffix.Replace("[RANDOM]", Guid.NewGuid().ToString().Substring(0, 4));
-                number = prefix + number2 + suffix;
+                number = prefix + numberPart + suffix;
             }
             else
             {

@@ -164,11 +164,11 @@ namespace ZalmeMex.Views.Recipient
                 {
                     // A new list is built and rebound instead of adding to the bound collection.
                     // The source must be an ICollection, because AddRange rejects null.
-                    var backlog = bindingSourceShippingAddress.DataSource as ICollection<ShippingAddressDto>;
-                    var backlog2 = new List<ShippingAddressDto>();
-                    backlog2.AddRange(backlog);
-                    backlog2.Add(form.DataSource);
-                    bindingSourceShippingAddress.DataSource = backlog2;
+                    var currentAddresses = bindingSourceShippingAddress.DataSource as ICollection<ShippingAddressDto>;
+                    var addresses = new List<ShippingAddressDto>();
+                    addresses.AddRange(currentAddresses);
+                    addresses.Add(form.DataSource);
+                    bindingSourceShippingAddress.DataSource = addresses;
                     bindingSourceShippingAddress.ResetBindings(false);
                 }
             }
@@ -201,11 +201,11 @@ namespace ZalmeMex.Views.Recipient
 
                 if (await form.ShowDialogAsync() == DialogResult.OK)
                 {
-                    var backlog = bindingSourceShippingAddress.DataSource as ICollection<ShippingAddressDto>;
-                    var backlog2 = new List<ShippingAddressDto>();
-                    backlog2.AddRange(backlog);
-                    backlog2.Add(form.DataSource);
-                    bindingSourceShippingAddress.DataSource = backlog2;
+                    var currentAddresses = bindingSourceShippingAddress.DataSource as ICollection<ShippingAddressDto>;
+                    var addresses = new List<ShippingAddressDto>();
+                    addresses.AddRange(currentAddresses);
+                    addresses.Add(form.DataSource);
+                    bindingSourceShippingAddress.DataSource = addresses;
                     bindingSourceShippingAddress.ResetBindings(false);
                 }
             }
