@@ -44,8 +44,7 @@ namespace ZalmeMex.Views.Helpers
             }
 
             var jsonString = File.ReadAllText(filename);
-            var settings = JsonConvert.DeserializeObject<T>(jsonString);
-            return settings;
+            return JsonConvert.DeserializeObject<T>(jsonString);
         }
     }
 }

@@ -44,9 +44,7 @@ namespace ZalmeMex.Views.Helpers
                 Comment = comment
             };
 
-            var view = dialog.ShowDialog();
-
-            return view;
+            return dialog.ShowDialog();
         }
 
         public static DialogResult Error(string message)
