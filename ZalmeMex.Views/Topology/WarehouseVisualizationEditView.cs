@@ -750,9 +750,9 @@ namespace ZalmeMex.Views.Topology
                 {
                     foreach (TreeListNode node in selectedItems)
                     {
-                        var tolw = (TopologyTreeViewModel)treeView.GetDataRecordByNode(node);
+                        var viewModel = (TopologyTreeViewModel)treeView.GetDataRecordByNode(node);
                         // Only place rows are updated; sector rows in the selection are skipped.
-                        if (!(tolw.Dto is PlaceDto place))
+                        if (!(viewModel.Dto is PlaceDto place))
                         {
                             continue;
                         }
