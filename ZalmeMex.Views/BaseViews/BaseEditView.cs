@@ -693,15 +693,15 @@ namespace ZalmeMex.Views.BaseViews
         {
             foreach (Control cont in control.Controls)
             {
-                if (cont is BaseEdit caste)
+                if (cont is BaseEdit edit)
                 {
-                    caste.Properties.ReadOnly = true;
-                    caste.Enabled = false;
+                    edit.Properties.ReadOnly = true;
+                    edit.Enabled = false;
                 }
 
-                if (cont is BaseButton caste2)
+                if (cont is BaseButton button)
                 {
-                    caste2.Enabled = false;
+                    button.Enabled = false;
                 }
 
                 if (cont.Controls.Count > 0)
