@@ -727,15 +727,15 @@ namespace ZalmeMex.Views.Materials
 
                     foreach (var element in recipes)
                     {
-                        var row1 = sheet.CreateRow(rowIndex++);
+                        var ingredientRow = sheet.CreateRow(rowIndex++);
 
-                        row1.CreateCell(columns["IsProduct"]).SetCellValue(false);
-                        row1.CreateCell(columns["MaterialReference"]).SetCellValue(element.RawMaterial.Reference);
-                        row1.CreateCell(columns["MaterialExternalReference"]).SetCellValue(element.RawMaterial.ExternalReference);
+                        ingredientRow.CreateCell(columns["IsProduct"]).SetCellValue(false);
+                        ingredientRow.CreateCell(columns["MaterialReference"]).SetCellValue(element.RawMaterial.Reference);
+                        ingredientRow.CreateCell(columns["MaterialExternalReference"]).SetCellValue(element.RawMaterial.ExternalReference);
                         // NPOI cells take double, so decimal quantities are converted and may lose
                         // digits beyond double precision.
-                        row1.CreateCell(columns["Quantity"]).SetCellValue(Convert.ToDouble(element.Quantity));
-                        row1.CreateCell(columns["Version"]).SetCellValue(element.Version);
+                        ingredientRow.CreateCell(columns["Quantity"]).SetCellValue(Convert.ToDouble(element.Quantity));
+                        ingredientRow.CreateCell(columns["Version"]).SetCellValue(element.Version);
                     }
                 }
 
@@ -827,16 +827,16 @@ namespace ZalmeMex.Views.Materials
                 {
                     foreach (var element in await materialMachine.Value)
                     {
-                        var row1 = sheet.CreateRow(rowIndex++);
+                        var workCellRow = sheet.CreateRow(rowIndex++);
 
-                        row1.CreateCell(columns["Material (reference)"]).SetCellValue(materialMachine.Key.Reference);
-                        row1.CreateCell(columns["Material (external reference)"]).SetCellValue(materialMachine.Key.ExternalReference);
-                        row1.CreateCell(columns["Order"]).SetCellValue(element.OrderItem);
-                        row1.CreateCell(columns["Workplace group (reference)"]).SetCellValue(element.Machine.Reference);
+                        workCellRow.CreateCell(columns["Material (reference)"]).SetCellValue(materialMachine.Key.Reference);
+                        workCellRow.CreateCell(columns["Material (external reference)"]).SetCellValue(materialMachine.Key.ExternalReference);
+                        workCellRow.CreateCell(columns["Order"]).SetCellValue(element.OrderItem);
+                        workCellRow.CreateCell(columns["Workplace group (reference)"]).SetCellValue(element.Machine.Reference);
                         // The "Time" column holds the work-time Quantity of each cell, converted
                         // to double.
-                        row1.CreateCell(columns["Time"]).SetCellValue(Convert.ToDouble(element.Quantity));
-                        row1.CreateCell(columns["Remarks"]).SetCellValue(element.UserComment);
+                        workCellRow.CreateCell(columns["Time"]).SetCellValue(Convert.ToDouble(element.Quantity));
+                        workCellRow.CreateCell(columns["Remarks"]).SetCellValue(element.UserComment);
                     }
                 }
 
@@ -897,20 +897,20 @@ namespace ZalmeMex.Views.Materials
 
                 // All by-product lists are requested at once. One row is written per by-product,
                 // repeating the material reference on each row.
-                var materialMachinesTuple = CurrentList.ToDictionary(x => x,
+                var materialSideProductsTuple = CurrentList.ToDictionary(x => x,
                     x => Task.Run(async () =>
                         await ClientProvider.Provide<IMaterialClient>().SideProductsList(x.Id)));
 
-                foreach (var materialMachine in materialMachinesTuple)
+                foreach (var materialSideProducts in materialSideProductsTuple)
                 {
-                    foreach (var element in await materialMachine.Value)
+                    foreach (var element in await materialSideProducts.Value)
                     {
-                        var row1 = sheet.CreateRow(rowIndex++);
+                        var sideProductRow = sheet.CreateRow(rowIndex++);
 
-                        row1.CreateCell(columns["Material (reference)"]).SetCellValue(materialMachine.Key.Reference);
-                        row1.CreateCell(columns["Material (external reference)"]).SetCellValue(materialMachine.Key.ExternalReference);
-                        row1.CreateCell(columns["Side material (reference)"]).SetCellValue(element.SideProduct.Reference);
-                        row1.CreateCell(columns["Value factor"])
+                        sideProductRow.CreateCell(columns["Material (reference)"]).SetCellValue(materialSideProducts.Key.Reference);
+                        sideProductRow.CreateCell(columns["Material (external reference)"]).SetCellValue(materialSideProducts.Key.ExternalReference);
+                        sideProductRow.CreateCell(columns["Side material (reference)"]).SetCellValue(element.SideProduct.Reference);
+                        sideProductRow.CreateCell(columns["Value factor"])
                             .SetCellValue(Convert.ToDouble(element.ValueRatio));
                     }
                 }
