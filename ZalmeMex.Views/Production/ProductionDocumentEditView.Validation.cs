@@ -150,9 +150,9 @@ namespace ZalmeMex.Views.Production
 
         protected bool ValidatePositions()
         {
-            var materials = positionsBindingSource.DataSource as ICollection<ProductionDocumentPositionDto>;
+            var positions = positionsBindingSource.DataSource as ICollection<ProductionDocumentPositionDto>;
             // A row without a material counts the same as having no items.
-            if (materials.Count == 0 || materials.Any(x => x.Material == null))
+            if (positions.Count == 0 || positions.Any(x => x.Material == null))
             {
                 MessageBoxHelper.Warning(ErrorMessages.YouCannotSaveaProductionOrderBecauseYouHaveNotAddedAnyItems);
                 return false;

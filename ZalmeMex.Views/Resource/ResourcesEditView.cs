@@ -138,8 +138,8 @@ namespace ZalmeMex.Views.Resource
 
         private async void SimpleButtonEditResourceOnClick(object sender, EventArgs e)
         {
-            var attachment = gridViewAttachments.GetSelectedItem<ResourceDto>();
-            if (attachment == null)
+            var resource = gridViewAttachments.GetSelectedItem<ResourceDto>();
+            if (resource == null)
             {
                 MessageBoxHelper.Warning(ErrorMessages.NoItemSelected);
                 return;
@@ -148,7 +148,7 @@ namespace ZalmeMex.Views.Resource
             var form = EditViewProvider<ResourceDto>.Provide(typeof(ResourceEditView));
             try
             {
-                form.DataSource = attachment;
+                form.DataSource = resource;
 
                 // The dialog edits the grid row object in place, so that same reference is queued.
                 // Contains prevents a second queueing when a row is edited twice; an update or
@@ -176,18 +176,18 @@ namespace ZalmeMex.Views.Resource
         {
             // Stamps the current Item on every queued entry before any call, so entries reach the
             // server with the view's Item value.
-            foreach (var attachment in _addedEditedResources)
-                attachment.Item = Item;
+            foreach (var resource in _addedEditedResources)
+                resource.Item = Item;
 
 
-            foreach (var attachment in _removedResources)
-                await ClientProvider.Provide<IResourceClient>().Delete(attachment.Id);
+            foreach (var resource in _removedResources)
+                await ClientProvider.Provide<IResourceClient>().Delete(resource.Id);
 
-            foreach (var attachment in _addedEditedResources)
-                if (attachment.Id > 0)
-                    await ClientProvider.Provide<IResourceClient>().Update(attachment.Id, attachment);
+            foreach (var resource in _addedEditedResources)
+                if (resource.Id > 0)
+                    await ClientProvider.Provide<IResourceClient>().Update(resource.Id, resource);
                 else
-                    await ClientProvider.Provide<IResourceClient>().Create(attachment);
+                    await ClientProvider.Provide<IResourceClient>().Create(resource);
         }
 
         #endregion
