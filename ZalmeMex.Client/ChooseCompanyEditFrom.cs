@@ -85,7 +85,7 @@ namespace ZalmeMex.Client
             bindingSourceCompanyEvents.DataSource = new DatabaseConfigDto();
             // Default API address for a new company; the API test appends "/ping?usingDb=false" to
             // it.
-            bindingSourceApiConfig.DataSource = new ApiConfigDto() { ApiUrls = "http://localhost:43400", RunLocal = !api };
+            bindingSourceApiConfig.DataSource = new ApiConfigDto() { ApiUrls = ApiHelper.DefaultApiUrl, RunLocal = !api };
             // Raises checkEdit1_CheckedChanged, which turns _sameSettings from false to true and
             // hides the events group.
             checkEditSameSettings.EditValue = true;
