@@ -173,11 +173,11 @@ namespace ZalmeMex.Client
 
                     // All three JSON files are written under GetUserFolderPath. They are
                     // overwritten if present.
-                    var rootFolderPath = Path.Combine(helper.GetUserFolderPath(), "database.json");
-                    var configDbPath = Path.Combine(helper.GetUserFolderPath(), "databaseEvents.json");
+                    var configDbPath = Path.Combine(helper.GetUserFolderPath(), "database.json");
+                    var configEventsPath = Path.Combine(helper.GetUserFolderPath(), "databaseEvents.json");
                     var configApiPath = Path.Combine(helper.GetUserFolderPath(), "api.json");
-                    File.WriteAllText(rootFolderPath, JsonConvert.SerializeObject(config));
-                    File.WriteAllText(configDbPath, JsonConvert.SerializeObject(configEvents));
+                    File.WriteAllText(configDbPath, JsonConvert.SerializeObject(config));
+                    File.WriteAllText(configEventsPath, JsonConvert.SerializeObject(configEvents));
                     File.WriteAllText(configApiPath, JsonConvert.SerializeObject(configApi));
                     MessageBoxHelper.Info(Messages.Company_added_successfully);
                     // Runs after the success message. File.Copy does not overwrite, so an existing
