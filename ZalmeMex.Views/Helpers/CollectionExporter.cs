@@ -62,10 +62,10 @@ namespace ZalmeMex.Views.Helpers
                 style.FillForegroundColor = IndexedColors.Grey25Percent.Index;
                 style.FillPattern = FillPattern.SolidForeground;
 
-                ISheet sheet1 = wb.CreateSheet();
+                ISheet sheet = wb.CreateSheet();
 
                 // Row zero is the header, so data rows start at index one.
-                IRow row = sheet1.CreateRow(rowCounter++);
+                IRow row = sheet.CreateRow(rowCounter++);
                 foreach (var column in _columnMappings)
                 {
                     var cell = row.CreateCell(column.Key);
@@ -75,7 +75,7 @@ namespace ZalmeMex.Views.Helpers
 
                 foreach (var obj in _objects)
                 {
-                    row = sheet1.CreateRow(rowCounter++);
+                    row = sheet.CreateRow(rowCounter++);
                     foreach (var column in _columnMappings)
                     {
                         var value = GetPropertyValue(obj, column.Value.Item2);
