@@ -345,15 +345,15 @@ namespace ZalmeMex.Views.Purchase
             positionsBindingSource.ResetBindings(false);
         }
       
-        private void RefreshMemoEdit(SupplierDto recipientDto, MemoEdit memoEdit)
+        private void RefreshMemoEdit(SupplierDto supplierDto, MemoEdit memoEdit)
         {
-            if (recipientDto == null)
+            if (supplierDto == null)
             {
                 memoEdit.Lines = null;
                 return;
             }
 
-            memoEdit.Lines = recipientDto.ToDetailLines();
+            memoEdit.Lines = supplierDto.ToDetailLines();
         }
 
         private async void MemoEditRecipientDetailsClick(object sender, EventArgs e)
