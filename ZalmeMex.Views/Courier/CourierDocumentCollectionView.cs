@@ -681,7 +681,7 @@ namespace ZalmeMex.Views.Courier
             }
 
             await DataHelper.RefreshCurrentList(true);
-            var dbSet = await ViewCache.GetDbSettings(false);
+            var dbSettings = await ViewCache.GetDbSettings(false);
             // The parent starts as a clone of the focused document; its packages and comment are
             // rebuilt from all selected documents.
             var document = Current.Clone();
@@ -697,11 +697,11 @@ namespace ZalmeMex.Views.Courier
             // number + suffix. Example: prefix "P-", regex "(\d+)", number "ZK/123" and suffix
             // "-[RANDOM]" give "P-123-" followed by the first 4 GUID characters. Otherwise the
             // next number of the user's courier numbering is used.
-            if (bool.Parse(dbSet.First(x => x.Name == DbSettingEnum.DocumentUseCustomDocumentNumberForChildDocumentPrefix).Value))
+            if (bool.Parse(dbSettings.First(x => x.Name == DbSettingEnum.DocumentUseCustomDocumentNumberForChildDocumentPrefix).Value))
             {
-                var prefix = dbSet.First(x => x.Name == DbSettingEnum.DocumentPrefixForChildDocument).Value;
-                var regex = dbSet.First(x => x.Name == DbSettingEnum.DocumentRegexForChildDocument).Value;
-                var suffix = dbSet.First(x => x.Name == DbSettingEnum.DocumentSuffixForChildDocument).Value;
+                var prefix = dbSettings.First(x => x.Name == DbSettingEnum.DocumentPrefixForChildDocument).Value;
+                var regex = dbSettings.First(x => x.Name == DbSettingEnum.DocumentRegexForChildDocument).Value;
+                var suffix = dbSettings.First(x => x.Name == DbSettingEnum.DocumentSuffixForChildDocument).Value;
 
                 var numberPart = this.Current.Number;
 
