@@ -216,9 +216,9 @@ namespace ZalmeMex.Views.Helpers
                     if (await shippingPositionItemFilterEditView.ShowDialogAsync() == DialogResult.OK) reload = true;
                     break;
                 case FilterType.CourierPackage:
-                    var Couriers = EditViewProvider<CourierPackageFilterDto>.Provide(typeof(CourierPackageFilterEditView));
-                    Couriers.DataSource = _filter as CourierPackageFilterDto;
-                    if (await Couriers.ShowDialogAsync() == DialogResult.OK) reload = true;
+                    var courierPackageFilterEditView = EditViewProvider<CourierPackageFilterDto>.Provide(typeof(CourierPackageFilterEditView));
+                    courierPackageFilterEditView.DataSource = _filter as CourierPackageFilterDto;
+                    if (await courierPackageFilterEditView.ShowDialogAsync() == DialogResult.OK) reload = true;
                     break;
                 case FilterType.EventOccurrence:
                     var eventOccurrenceFilterEditView = EditViewProvider<EventOccurrenceFilterDto>.Provide(typeof(EventOccurrenceFilterEditView));
