@@ -274,9 +274,9 @@ namespace ZalmeMex.Views.Helpers
                     if (await regionFilterEditView.ShowDialogAsync() == DialogResult.OK) reload = true;
                     break;
                 case FilterType.InvoiceHistory:
-                    var invoiceHistoryFilterEditView = EditViewProvider<CorrectionDocumentFilterDto>.Provide(typeof(CorrectionDocumentFilterEditView));
-                    invoiceHistoryFilterEditView.DataSource = _filter as CorrectionDocumentFilterDto;
-                    if (await invoiceHistoryFilterEditView.ShowDialogAsync() == DialogResult.OK) reload = true;
+                    var invoiceHistoryCorrectionEditView = EditViewProvider<CorrectionDocumentFilterDto>.Provide(typeof(CorrectionDocumentFilterEditView));
+                    invoiceHistoryCorrectionEditView.DataSource = _filter as CorrectionDocumentFilterDto;
+                    if (await invoiceHistoryCorrectionEditView.ShowDialogAsync() == DialogResult.OK) reload = true;
                     break;
                 case FilterType.SalesHistory:
                     // SalesHistory pairs SalesHistoryFilterDto with InvoiceHistoryFilterEditView;
