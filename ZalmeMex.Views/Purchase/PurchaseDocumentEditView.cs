@@ -356,7 +356,7 @@ namespace ZalmeMex.Views.Purchase
             memoEdit.Lines = supplierDto.ToDetailLines();
         }
 
-        private async void MemoEditRecipientDetailsClick(object sender, EventArgs e)
+        private async void MemoEditSupplierDetailsClick(object sender, EventArgs e)
         {
             // Clicking the read-only supplier box opens supplier selection. Cancelling keeps the
             // current supplier.
@@ -1415,7 +1415,7 @@ namespace ZalmeMex.Views.Purchase
             this.memoEditSupplierDetails.Properties.Appearance.Options.UseFont = true;
             this.memoEditSupplierDetails.Properties.ReadOnly = true;
             this.memoEditSupplierDetails.StyleController = this.layoutControl2;
-            this.memoEditSupplierDetails.Click += new System.EventHandler(this.MemoEditRecipientDetailsClick);
+            this.memoEditSupplierDetails.Click += new System.EventHandler(this.MemoEditSupplierDetailsClick);
             // 
             // lookUpEditPaymentWay
             // 
