@@ -291,10 +291,10 @@ namespace ZalmeMex.Views.Settings
 		[RequiredLicence(LicenceType.None, nameof(CurrentLicense.WmsModuleEnum.CourierDocuments))]
 		private async Task CourierSettingCommand()
 		{
-			using (var ps = EditViewProvider<EmptyEntityDto>.Provide(typeof(CourierSettingsEditView)))
+			using (var courierSettingsForm = EditViewProvider<EmptyEntityDto>.Provide(typeof(CourierSettingsEditView)))
 			{
-				ps.StartPosition = FormStartPosition.CenterScreen;
-				await ps.ShowDialogAsync();
+				courierSettingsForm.StartPosition = FormStartPosition.CenterScreen;
+				await courierSettingsForm.ShowDialogAsync();
 			}
 		}
 

@@ -83,10 +83,10 @@ namespace ZalmeMex.Views.Helpers.Materials
                             ValueRatio = 1
                         }).ToList();
 
-                    using (var recipeForm = EditViewProvider<MaterialDto>.Provide(typeof(MaterialSideProductEditView)))
+                    using (var sideProductsForm = EditViewProvider<MaterialDto>.Provide(typeof(MaterialSideProductEditView)))
                     {
-                        recipeForm.DataSource = clone;
-                        await recipeForm.ShowDialogAsync();
+                        sideProductsForm.DataSource = clone;
+                        await sideProductsForm.ShowDialogAsync();
                     }
 
                     // Machines are read for clone.Id, which is the Id left after the first dialog.
@@ -94,10 +94,10 @@ namespace ZalmeMex.Views.Helpers.Materials
                     clone.Machines = await ClientProvider.Provide<IMaterialClient>()
                         .MachinesList(clone.Id);
 
-                    using (var recipeForm = EditViewProvider<MaterialDto>.Provide(typeof(MaterialMachineEditView)))
+                    using (var machinesForm = EditViewProvider<MaterialDto>.Provide(typeof(MaterialMachineEditView)))
                     {
-                        recipeForm.DataSource = clone;
-                        await recipeForm.ShowDialogAsync();
+                        machinesForm.DataSource = clone;
+                        await machinesForm.ShowDialogAsync();
                     }
 
                     return clone;

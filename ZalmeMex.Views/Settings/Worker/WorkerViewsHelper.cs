@@ -13,13 +13,13 @@ namespace ZalmeMex.Views.Settings.Worker
             // helper whose handling of null or empty is not shown here.
             List<long> warehouseIds = ((string)simpleButton.Tag).ToLongList();
 
-            using (var objView = new SelectWarehousesDialogView() { WarehouseIds = warehouseIds })
+            using (var warehousesDialog = new SelectWarehousesDialogView() { WarehouseIds = warehouseIds })
             {
-                if (objView.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                if (warehousesDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     string warehouseSels = string.Empty;
 
-                    foreach (var dto in objView.SelectedWarehouses)
+                    foreach (var dto in warehousesDialog.SelectedWarehouses)
                     {
                         warehouseSels += dto.Id.ToString() + ";";
                     }
