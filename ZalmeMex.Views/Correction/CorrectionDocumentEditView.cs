@@ -144,8 +144,7 @@ namespace ZalmeMex.Views.Correction
         public override async Task<bool> CanBeEdited()
         {
             if (_canBeEdited.HasValue) return _canBeEdited.Value;
-            var result = await ClientProvider.Provide<ICorrectionDocumentClient>().CheckIfDocumentCouldBeEdited(DataSource.Id);
-            _canBeEdited = result;
+            _canBeEdited = await ClientProvider.Provide<ICorrectionDocumentClient>().CheckIfDocumentCouldBeEdited(DataSource.Id);
             return _canBeEdited.Value;
         }
 

@@ -296,9 +296,7 @@ namespace ZalmeMex.Views.DataExchange
                 PageSize = int.MaxValue,
                 FetchPositions = false
             };
-            var datasource = (await ClientProvider.Provide<IPurchaseDocumentClient>().List(filter));
-            var purchase = datasource.Items;
-            this.bindingSourcePurchase.DataSource = purchase;
+            this.bindingSourcePurchase.DataSource = (await ClientProvider.Provide<IPurchaseDocumentClient>().List(filter)).Items;
         }
 
 

@@ -186,11 +186,10 @@ namespace ZalmeMex.Views.Delivery
 
             // For a stored document the server decides editability by its Id; CanBeEdited is
             // called both while initialising the editing view and before each save or update.
-            var result = await ClientProvider
+            _canBeEdited = await ClientProvider
                 .Provide<IDeliveryDocumentClient>()
                 .Editable(DataSource.Id);
 
-            _canBeEdited = result;
             return _canBeEdited.Value;
         }
 

@@ -147,8 +147,7 @@ namespace ZalmeMex.Views.Invoice
                 DataSource.Number = _patternCopy = number;
                 documentNumberTextEdit.EditValue = number;
                 
-                var numberSetting = await ClientProvider.Provide<IDocumentNumberClient>().GetSetting(documentNumber.Id);
-                _documentNumberSetting = numberSetting;
+                _documentNumberSetting = await ClientProvider.Provide<IDocumentNumberClient>().GetSetting(documentNumber.Id);
 
                 // The series settings decide whether prices are calculated from net or from gross.
                 // Every later recalculation in this form branches on the value stored in

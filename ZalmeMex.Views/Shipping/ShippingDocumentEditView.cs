@@ -305,8 +305,7 @@ namespace ZalmeMex.Views.Shipping
 
             // If this call throws, nothing is cached, so the next call to CanBeEdited asks the
             // server again.
-            var bValue = await ClientProvider.Provide<IShippingDocumentClient>().Editable(DataSource.Id);
-            _canBeEdited = bValue;
+            _canBeEdited = await ClientProvider.Provide<IShippingDocumentClient>().Editable(DataSource.Id);
             return _canBeEdited.Value;
         }
 
