@@ -63,8 +63,8 @@ namespace ZalmeMex.Views.Materials
 
             // Write the id returned by Create back to the DTO, so after saving it refers to the
             // stored record.
-            var createdUserId = await ClientProvider.Provide<ITaxRateClient>().Create(DataSource);
-            dataSource.Id = createdUserId;
+            var createdTaxRateId = await ClientProvider.Provide<ITaxRateClient>().Create(DataSource);
+            dataSource.Id = createdTaxRateId;
         }
 
         protected override async Task PerformUpdateAsync()
