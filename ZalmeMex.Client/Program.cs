@@ -60,8 +60,7 @@ namespace ZalmeMex.Client
             // Set before the main window is built so its controls pick up the saved size. Font
             // throws if the size is zero, negative or not finite.
             AppearanceObject.DefaultFont = new Font("Tahoma", settings.FontSize);
-            var wms = new Wms();
-            Application.Run(wms);
+            Application.Run(new Wms());
         }
 
         /// <summary>

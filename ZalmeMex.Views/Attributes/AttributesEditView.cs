@@ -206,8 +206,7 @@ namespace ZalmeMex.Views.Attributes
                 // from the definitions, so prefills match the current attribute set.
                 if (InitValues == null || InitValues.Count!=attributeDtos?.Count)
                 {
-                    var valuesDto = await ClientProvider.Provide<IAttributeClient>().GetValues(Id, Type);
-                    InitValues =valuesDto;
+                    InitValues = await ClientProvider.Provide<IAttributeClient>().GetValues(Id, Type);
                 }
                 foreach (var attribute in attributeDtos)
                 {

@@ -32,8 +32,7 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
             // The expense types are reloaded before each full load, so the expenseTypes field
             // follows the latest FindAllAsync call and is null until the first one finishes.
             var expTypeClient = ClientProvider.Provide<IExpenseTypeClient>();
-            var res = await expTypeClient.List(new ExpenseTypeFilterDto { PageSize = int.MaxValue });
-            expenseTypes = res;
+            expenseTypes = await expTypeClient.List(new ExpenseTypeFilterDto { PageSize = int.MaxValue });
 
             // The paging loop sets Page on this copy, so the caller's filter keeps its own page
             // number.
