@@ -1125,10 +1125,9 @@ namespace ZalmeMex.Client
                         Changes = changes
                     };
 
-                    // Despite its name, this value is true when the versions match.
-                    var updatesExist = await IsUpToDate();
+                    var isUpToDate = await IsUpToDate();
 
-                    if (!updatesExist)
+                    if (!isUpToDate)
                     {
                         MessageBoxHelper.Warning(ErrorMessages
                             .TheDatabaseVersionIsNewerThanTheApplicationVersionThisMayCauseErrorsYouMustUpdateTheApplicationImmediately);
