@@ -21,7 +21,6 @@ using ZalmeMex.ServiceInterfaces.AnalysisService.LogisticUnit;
 using ZalmeMex.ServiceInterfaces.AnalysisService.Material;
 using ZalmeMex.ServiceInterfaces.AnalysisService.OccupancyProductionStations;
 using ZalmeMex.ServiceInterfaces.AnalysisService.OutcomeOrder;
-using ZalmeMex.ServiceInterfaces.AnalysisService.OutomeOrder;
 using ZalmeMex.ServiceInterfaces.AnalysisService.PlaceOccupancy;
 using ZalmeMex.ServiceInterfaces.AnalysisService.Pallet;
 using ZalmeMex.ServiceInterfaces.AnalysisService.ShippingReport;

@@ -11,7 +11,6 @@ using ZalmeMex.Common.RightSystem;
 using ZalmeMex.Resources;
 using ZalmeMex.ServiceInterfaces.AnalysisService;
 using ZalmeMex.ServiceInterfaces.AnalysisService.OutcomeOrder;
-using ZalmeMex.ServiceInterfaces.AnalysisService.OutomeOrder;
 using ZalmeMex.ServiceInterfaces.SupplierService;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Common.Customization;

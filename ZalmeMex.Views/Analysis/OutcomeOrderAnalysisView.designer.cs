@@ -83,7 +83,7 @@ namespace ZalmeMex.Views.Analysis
             this.repositoryItemTextEditMove});
             this.gridControl.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView});
-            this.bindingSourceOutcomeOrderAnalysisPositions.DataSource = typeof(ZalmeMex.ServiceInterfaces.AnalysisService.OutomeOrder.OutcomeOrderAnalysisPositionDto);
+            this.bindingSourceOutcomeOrderAnalysisPositions.DataSource = typeof(ZalmeMex.ServiceInterfaces.AnalysisService.OutcomeOrder.OutcomeOrderAnalysisPositionDto);
             resources.ApplyResources(this.gridView, "gridView");
             this.gridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colMaterialReference,

@@ -18,7 +18,7 @@ using ZalmeMex.Common.Enums.Reports;
 using ZalmeMex.Common.License;
 using ZalmeMex.Common.RightSystem;
 using ZalmeMex.Resources;
-using ZalmeMex.ServiceInterfaces.AnalysisService.OutomeOrder;
+using ZalmeMex.ServiceInterfaces.AnalysisService.OutcomeOrder;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.BaseViews.Attributes;

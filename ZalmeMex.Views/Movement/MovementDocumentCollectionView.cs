@@ -12,7 +12,7 @@ using ZalmeMex.Common.Enums.Movement;
 using ZalmeMex.Common.Enums.Reports;
 using ZalmeMex.Common.RightSystem;
 using ZalmeMex.ServiceInterfaces;
-using ZalmeMex.ServiceInterfaces.AnalysisService.OutomeOrder;
+using ZalmeMex.ServiceInterfaces.AnalysisService.OutcomeOrder;
 using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.MovementService;
 using ZalmeMex.ServiceInterfaces.ShipmentService;

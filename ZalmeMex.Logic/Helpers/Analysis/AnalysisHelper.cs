@@ -29,7 +29,7 @@ namespace ZalmeMex.Logic.Helpers.Analysis
             using (var worker = _factory.Create(false))
             {
                 var parameters = JsonConvert.DeserializeObject<OutcomeOrderAnalysisParametersDto>(document.Parameters);
-                var report = JsonConvert.DeserializeObject<ICollection<ServiceInterfaces.AnalysisService.OutomeOrder.OutcomeOrderAnalysisPositionDto>>(document.Report);
+                var report = JsonConvert.DeserializeObject<ICollection<ServiceInterfaces.AnalysisService.OutcomeOrder.OutcomeOrderAnalysisPositionDto>>(document.Report);
 
                 foreach (var position in report)
                 {

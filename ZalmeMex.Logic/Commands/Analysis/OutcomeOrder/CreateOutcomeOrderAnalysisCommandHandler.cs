@@ -15,7 +15,6 @@ using ZalmeMex.Logic.Repositories.Shipment;
 using ZalmeMex.Resources;
 using ZalmeMex.ServiceInterfaces.AnalysisService;
 using ZalmeMex.ServiceInterfaces.AnalysisService.OutcomeOrder;
-using ZalmeMex.ServiceInterfaces.AnalysisService.OutomeOrder;
 using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.ShipmentService;

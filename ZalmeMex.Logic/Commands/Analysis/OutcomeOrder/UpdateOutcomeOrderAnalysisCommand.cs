@@ -8,7 +8,6 @@ using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Repositories.Analysis;
 using ZalmeMex.Resources;
 using ZalmeMex.ServiceInterfaces.AnalysisService.OutcomeOrder;
-using ZalmeMex.ServiceInterfaces.AnalysisService.OutomeOrder;
 using Serilog;
 using Newtonsoft.Json;
 

@@ -17,7 +17,6 @@ using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.AnalysisService.OccupancyProductionStations;
 using ZalmeMex.ServiceInterfaces.AnalysisService.OutcomeOrder;
-using ZalmeMex.ServiceInterfaces.AnalysisService.OutomeOrder;
 
 namespace ZalmeMex.Api.Client.Interfaces
 {

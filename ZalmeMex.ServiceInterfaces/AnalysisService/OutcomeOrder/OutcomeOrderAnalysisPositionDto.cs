@@ -2,11 +2,10 @@ using ZalmeMex.Common;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 
-namespace ZalmeMex.ServiceInterfaces.AnalysisService.OutomeOrder
+namespace ZalmeMex.ServiceInterfaces.AnalysisService.OutcomeOrder
 {
     /// <summary>
-    /// One material row of the outcome order analysis. Namespace spelling OutomeOrder differs from
-    /// the parameters namespace OutcomeOrder, so both must be imported.
+    /// One material row of the outcome order analysis.
     /// </summary>
     [DataContract]
     public class OutcomeOrderAnalysisPositionDto : EntityDto<OutcomeOrderAnalysisPositionDto>
