@@ -36,7 +36,7 @@ namespace ZalmeMex.Views.BaseViews
     #endregion
 
     /// <summary>
-    /// Bazowa kontrolka dla else any edit view.
+    /// Bazowa kontrolka dla każdego widoku edycji.
     /// </summary>
     /// <typeparam name="T">Typ DTO bazowego czyli np OrderDto</typeparam>
     [TypeDescriptionProvider(typeof(ConcreteClassProvider))]
