@@ -82,51 +82,51 @@ namespace ZalmeMex.Logic.Commands.Analysis.LogisticUnits
 					var sorted = notSorted.OrderByDescending(x => x.Id).ToList();
 					for (var i = 0; i < sorted.Count; i++)
 					{
-						var todo = sorted[i];
+						var current = sorted[i];
 						// The oldest record is compared with an empty history entry, so its
 						// initial state shows up as a change from null values.
-						var todo2 = i + 1 < sorted.Count ? sorted[i + 1] : new LogisticUnitHistory();
+						var previous = i + 1 < sorted.Count ? sorted[i + 1] : new LogisticUnitHistory();
 						// Records are newest first, so once one is older than DateFrom all the
 						// rest are too.
-						if (todo.Time < request.Parameters.DateFrom)
+						if (current.Time < request.Parameters.DateFrom)
 							break;
 						var dto = new LogisticUnitModificationAnalysisDto
 						{
-							UserLogin = todo.UserItem?.Login,
-							UserFirstname = todo.UserItem?.Name,
-							UserSurname = todo.UserItem?.Surname
+							UserLogin = current.UserItem?.Login,
+							UserFirstname = current.UserItem?.Name,
+							UserSurname = current.UserItem?.Surname
 						};
 						// Material, feature and place are compared by reference identity, not by
 						// reference text.
-						if (todo.Material != todo2.Material)
+						if (current.Material != previous.Material)
 							dto.MaterialChange = true;
-						dto.MaterialNameBefore = todo2.Material?.Name;
-						dto.MaterialNameAfter = todo.Material?.Name;
-						dto.MaterialReferenceBefore = todo2.Material?.Reference;
-						dto.MaterialReferenceAfter = todo.Material?.Reference;
-						if (todo.Feature != todo2.Feature)
+						dto.MaterialNameBefore = previous.Material?.Name;
+						dto.MaterialNameAfter = current.Material?.Name;
+						dto.MaterialReferenceBefore = previous.Material?.Reference;
+						dto.MaterialReferenceAfter = current.Material?.Reference;
+						if (current.Feature != previous.Feature)
 							dto.FeatureChange = true;
-						dto.FeatureBefore = todo2.Feature?.Reference;
-						dto.FeatureAfter = todo.Feature?.Reference;
-						if (todo.Place != todo2.Place)
+						dto.FeatureBefore = previous.Feature?.Reference;
+						dto.FeatureAfter = current.Feature?.Reference;
+						if (current.Place != previous.Place)
 							dto.PlaceChange = true;
-						dto.PlaceBefore = todo2.Place?.Reference;
-						dto.PlaceAfter = todo.Place?.Reference;
-						if (todo.Quantity != todo2.Quantity)
+						dto.PlaceBefore = previous.Place?.Reference;
+						dto.PlaceAfter = current.Place?.Reference;
+						if (current.Quantity != previous.Quantity)
 							dto.QuantityChange = true;
-						dto.QuantityBefore = todo2.Quantity;
-						dto.QuantityAfter = todo.Quantity;
+						dto.QuantityBefore = previous.Quantity;
+						dto.QuantityAfter = current.Quantity;
 						// A record is reported only when at least one tracked field differs from
 						// the older state.
 						if (dto.MaterialChange || dto.FeatureChange || dto.PlaceChange || dto.QuantityChange)
 						{
-							dto.Reference = todo.Reference;
-							dto.Time = todo.Time;
+							dto.Reference = current.Reference;
+							dto.Time = current.Time;
 							result.Add(dto);
 						}
 						// The record just before the range still serves as the "before" state of
 						// the first change inside it, and only after that does the scan stop.
-						if (todo2.Time < request.Parameters.DateFrom)
+						if (previous.Time < request.Parameters.DateFrom)
 							break;
 					}
 					// Progress over groups fills 30..100 and is sent only when the rounded value
