@@ -122,13 +122,13 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
                             downloadChromeLocal = Environment.ExpandEnvironmentVariables(_wmsConfig.DownloadChromeLocal);
                         }
 
-                        var brosersrFeather = new BrowserFetcherOptions()
+                        var browserFetcherOptions = new BrowserFetcherOptions()
                         {
                             Path = downloadChromeLocal
                         };
 
-                        var browser = new BrowserFetcher(brosersrFeather);
-                        var getchrome = await browser.DownloadAsync("848005");
+                        var browserFetcher = new BrowserFetcher(browserFetcherOptions);
+                        var getchrome = await browserFetcher.DownloadAsync("848005");
                         chromeExe = getchrome.GetExecutablePath();
 
                         Log.Information("browse " + chromeExe);
@@ -150,14 +150,14 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
                         Args = new string[] { "--no-sandbox" },
                         ExecutablePath = chromeExe
                     };
-                    var browser2 = await Puppeteer.LaunchAsync(launch);
+                    var browser = await Puppeteer.LaunchAsync(launch);
 
                     // The finally block disposes the browser whether the render succeeds or
                     // throws, so no browser process is left running after this method.
                     try
                     {
                         // Ten minutes expressed in milliseconds, which is 600000.
-                        browser2.DefaultWaitForTimeout = (int)TimeSpan.FromMinutes(10).TotalMilliseconds;
+                        browser.DefaultWaitForTimeout = (int)TimeSpan.FromMinutes(10).TotalMilliseconds;
 
                         var listStreamPage = new List<Stream>();
 
@@ -187,7 +187,7 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
                             {
                                 foreach (var pageHtml in document)
                                 {
-                                    using (var pagePdf = await browser2.NewPageAsync())
+                                    using (var pagePdf = await browser.NewPageAsync())
                                     {
                                         await pagePdf.SetContentAsync(pageHtml);
                                         var content = await pagePdf.GetContentAsync();
@@ -248,8 +248,8 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
                     }
                     finally
                     {
-                        if (browser2 != null)
-                            await browser2.DisposeAsync();
+                        if (browser != null)
+                            await browser.DisposeAsync();
                     }
 
             }
