@@ -139,7 +139,7 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
                     // treats the path as one literal word.
                     if (RuntimeInformation.IsOSPlatform(OSPlatform.Linux))
                     {
-                        cir("chmod 777 '" + chromeExe.Replace("'", "'\\''") + "'");
+                        RunInBash("chmod 777 '" + chromeExe.Replace("'", "'\\''") + "'");
                     }
 
 
@@ -802,7 +802,7 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
         /// argument. It waits until the process exits, reading standard output to the end first so
         /// a full output pipe cannot block the child. The exit code is not checked.
         /// </summary>
-        internal static void cir(string cmd)
+        internal static void RunInBash(string cmd)
         {
             var escapedArgs = cmd.Replace("\"", "\\\"");
 
