@@ -108,8 +108,7 @@ namespace ZalmeMex.Logic.Helpers.Jpk
                     jValueRws.Add(jRw);
                 }
             }
-            var jRw1 = new JpkExporter.Rw(jRows,jValueRws);
-            return jRw1;
+            return new JpkExporter.Rw(jRows,jValueRws);
         }
 
         private JpkExporter.Wz GetJpkWz(IList<ShippingDocument> shippingDocuments)
@@ -152,8 +151,7 @@ namespace ZalmeMex.Logic.Helpers.Jpk
                     jValueWzs.Add(jWz);
                 }
             }
-            var jwz1 = new JpkExporter.Wz(jRows,jValueWzs);
-            return jwz1;
+            return new JpkExporter.Wz(jRows,jValueWzs);
         }
         
         private JpkExporter.Pz GetJpkPz(IList<DeliveryDocument> deliveryDocuments)
@@ -196,8 +194,7 @@ namespace ZalmeMex.Logic.Helpers.Jpk
                     jValuePzs.Add(jPz);
                 }
             }
-            var jpk1 = new JpkExporter.Pz(jRows,jValuePzs);
-            return jpk1;
+            return new JpkExporter.Pz(jRows,jValuePzs);
         }
         private JpkExporter.Mm GetJpkMm(IList<MovementDocument> movementDocuments)
         {
@@ -237,8 +234,7 @@ namespace ZalmeMex.Logic.Helpers.Jpk
                     jValueMms.Add(jMm);
                 }
             }
-            var jmm1 = new JpkExporter.Mm(jRows,jValueMms);
-            return jmm1;
+            return new JpkExporter.Mm(jRows,jValueMms);
         }
 
         private JpkExporter.Entity GetJpkEntity(Site site)
