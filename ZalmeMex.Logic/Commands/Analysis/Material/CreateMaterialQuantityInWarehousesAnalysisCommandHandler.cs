@@ -48,22 +48,20 @@ namespace ZalmeMex.Logic.Commands.Analysis.Material
             request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification($"{Messages.CreatingAnalysisInProgress}", -progress));
             using (var worker = _factory.Create(true))
             {
-                var res1 = await _materialRepository.FindAllAsync(new MaterialFilterDto
+                var materials = await _materialRepository.FindAllAsync(new MaterialFilterDto
                 {
                     PageSize = int.MaxValue
                 }, cancellationToken);
                 
                 // Keyed by warehouse name, so two warehouses sharing a name make Add throw.
                 var warehouseUnits = new Dictionary<string, IEnumerable<LogisticUnit>>();
-                var res2 = await _logisticUnitRepository.FindAllAsync(new LogisticUnitFilterDto
-                {
-                    PageSize = int.MaxValue
-                });
-
                 // This unfiltered list feeds the total quantity, while warehouseUnits holds
                 // per-warehouse lists, so the total need not equal the sum of the warehouse
                 // columns.
-                var allUnits = res2;
+                var allUnits = await _logisticUnitRepository.FindAllAsync(new LogisticUnitFilterDto
+                {
+                    PageSize = int.MaxValue
+                });
                 var warehouseExternalQuantities =
                     new Dictionary<string, IEnumerable<DataModel.Materials.MaterialExternalWarehouse>>();
                 foreach (var warehouse in worker.Session.Query<DataModel.Topology.Warehouse>())
@@ -89,8 +87,8 @@ namespace ZalmeMex.Logic.Commands.Analysis.Material
                 }
 
                 request.ProgressChannel.OnNext(new AnalysisCreationProgressNotification($"", 8));
-                allMaterials = res1.Count;
-                foreach (var material in res1)
+                allMaterials = materials.Count;
+                foreach (var material in materials)
                 {
                     cancellationToken.ThrowIfCancellationRequested();
                     
