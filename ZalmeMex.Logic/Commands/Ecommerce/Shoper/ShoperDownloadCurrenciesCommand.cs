@@ -87,11 +87,11 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
             }
 
             // Awaiting in list order keeps the pages in order in the result.
-            foreach (var response2 in responses)
+            foreach (var pendingResponse in responses)
             {
-                var response3 = await response2;
-                var jsonResponse3 = JObject.Parse(response3.Content);
-                result.AddRange(jsonResponse3["list"].ToObject<List<JObject>>());
+                var pageResponse = await pendingResponse;
+                var pageJson = JObject.Parse(pageResponse.Content);
+                result.AddRange(pageJson["list"].ToObject<List<JObject>>());
             }
             
             return JsonConvert.SerializeObject(result);
