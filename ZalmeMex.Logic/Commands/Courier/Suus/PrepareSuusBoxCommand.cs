@@ -228,20 +228,20 @@ namespace ZalmeMex.Logic.Commands.Courier.Suus
             const string regex = "\\s\\d"; //szukanie numeru
 
             //przeszukanie całego ciagu
-            var fl = -1;
+            var lastMatchIndex = -1;
             foreach (Match match in Regex.Matches(street, regex))
             {
-                fl = Math.Max(fl, match.Index);
+                lastMatchIndex = Math.Max(lastMatchIndex, match.Index);
             }
 
-            if (fl < 0)
+            if (lastMatchIndex < 0)
             {
                 return string.Empty;
             }
 
             //wycięcie numeru budynku
-            var streetNumber = street.Substring(fl + 1);
-            street = street.Remove(fl);
+            var streetNumber = street.Substring(lastMatchIndex + 1);
+            street = street.Remove(lastMatchIndex);
 
             return streetNumber;
         }
