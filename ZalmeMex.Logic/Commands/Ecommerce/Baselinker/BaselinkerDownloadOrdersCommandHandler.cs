@@ -295,7 +295,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Baselinker
             // over full name in both cases.
             if (order.want_invoice == "1")
             {
-                var name = (cit(order.invoice_company, order.invoice_fullname));
+                var name = (ValueOrFallback(order.invoice_company, order.invoice_fullname));
 
                 recipient = new Recipient()
                 {
@@ -327,7 +327,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Baselinker
             }
             else
             {
-                var name = (cit(order.delivery_company, order.delivery_fullname));
+                var name = (ValueOrFallback(order.delivery_company, order.delivery_fullname));
 
                 recipient = new Recipient()
                 {
@@ -435,7 +435,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Baselinker
         /// <summary>
         /// Returns change when value is null or empty, and value otherwise.
         /// </summary>
-        internal static string cit(string value, string change)
+        internal static string ValueOrFallback(string value, string change)
         {
             return string.IsNullOrEmpty(value) ? change : value;
         }
