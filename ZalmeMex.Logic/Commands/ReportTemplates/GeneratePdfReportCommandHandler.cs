@@ -166,7 +166,7 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
                         // PaperKind 0 means a custom size, and then PaperWidth and PaperHeight
                         // must both have values or .Value throws. Any kind that PaperSizeKind does
                         // not list returns null, and reading Item1 from that null later throws.
-                        if (template.PaperKind == 0)
+                        if (template.PaperKind == PaperKind.Custom)
                         {
                             paperDimension = new Tuple<double, double>(template.PaperWidth.Value,
                                 template.PaperHeight.Value);
