@@ -80,7 +80,7 @@ namespace ZalmeMex.Logic.Helpers.Recipients
     /// Same comparison for entities; both need Address and CompanyDetail set, because ToDetailLines
     /// reads them.
     /// </summary>
-    public static bool EqualRecipients(Recipient recipientDto1, Recipient recipientDto2)
+    public static bool EqualRecipients(Recipient recipient1, Recipient recipient2)
     {
       string CreateString(Recipient rec)
       {
@@ -93,7 +93,7 @@ namespace ZalmeMex.Logic.Helpers.Recipients
           .ToLower();
       }
 
-      return CreateString(recipientDto1).Equals(CreateString(recipientDto2));
+      return CreateString(recipient1).Equals(CreateString(recipient2));
     }
 
     /// <summary>
