@@ -349,14 +349,11 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
                         shippingAddress.Name = order["address_delivery"].Value<string>("firstname") + " " + order["address_delivery"].Value<string>("lastname");
                     }
 
-                    // Both variables refer to the same DTO object, so changes through either name
-                    // are seen by the create command.
-                    var shippingDocumentDto2 = shippingDocumentDto;
                     // The address must be set before GetOrCreateRecipient, which matches on
                     // ShippingAddress.Name and Symbol.
-                    shippingDocumentDto2.ShippingAddress = shippingAddress;
+                    shippingDocumentDto.ShippingAddress = shippingAddress;
                     var recipient = await GetOrCreateRecipient(uow, shippingDocumentDto, request.Config, shippingAddress, order);
-                    shippingDocumentDto2.RecipientId = recipient.Id;
+                    shippingDocumentDto.RecipientId = recipient.Id;
 
                     // Shipments never touch stored recipients; for the other modules the
                     // recipient's default receiver is filled from the shop customer.
@@ -410,7 +407,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
                     // below relies on.
                     await _mediator.Send(new ShippingDocumentCreateCommand
                     {
-                        ShippingDocumentDto = shippingDocumentDto2
+                        ShippingDocumentDto = shippingDocumentDto
                     }, cancellationToken);
 
                     switch (request.Config.Use)
@@ -418,24 +415,24 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
                         case ModuleToUse.Order:
                             await _mediator.Send(new ChangeDocumentStateCommand()
                             {
-                                DocumentId = shippingDocumentDto2.Id,
-                                DocumentType = shippingDocumentDto2.DocumentType,
+                                DocumentId = shippingDocumentDto.Id,
+                                DocumentType = shippingDocumentDto.DocumentType,
                                 DocumentState = DocumentStates.OrderSent
                             }, cancellationToken);
                             break;
                         case ModuleToUse.Debit:
                             await _mediator.Send(new ChangeDocumentStateCommand()
                             {
-                                DocumentId = shippingDocumentDto2.Id,
-                                DocumentType = shippingDocumentDto2.DocumentType,
+                                DocumentId = shippingDocumentDto.Id,
+                                DocumentType = shippingDocumentDto.DocumentType,
                                 DocumentState = DocumentStates.DebitSent
                             }, cancellationToken);
                             break;
                         case ModuleToUse.Shipment:
                             await _mediator.Send(new ChangeDocumentStateCommand()
                             {
-                                DocumentId = shippingDocumentDto2.Id,
-                                DocumentType = shippingDocumentDto2.DocumentType,
+                                DocumentId = shippingDocumentDto.Id,
+                                DocumentType = shippingDocumentDto.DocumentType,
                                 DocumentState = DocumentStates.ShipmentSent
                             }, cancellationToken);
                             break;
