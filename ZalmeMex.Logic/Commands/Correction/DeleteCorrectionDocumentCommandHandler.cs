@@ -83,11 +83,9 @@ namespace ZalmeMex.Logic.Commands.Correction
 
                         // Only the first delivery position linked to this correction position is
                         // taken; any further matches are left in place.
-                        var delPositions =
+                        var delPosition =
                             await worker.Session.Query<DeliveryDocumentPosition>().Where(x => x.CorrectionDocumentPosition == correctionDocumentPosition)
                             .FirstOrDefaultAsync(cancellationToken);
-
-                        var delPosition = delPositions;
                         // When no delivery position exists this runs with null and the item list
                         // is expected to come back empty, which is why the delete below is
                         // guarded.
@@ -103,12 +101,9 @@ namespace ZalmeMex.Logic.Commands.Correction
                         }
                         
                        // As with delivery, only the first matching shipping position is handled.
-                       var shippingPositions =
+                       var shippingPosition =
                             await worker.Session.Query<ShippingDocumentPosition>().Where(x => x.CorrectionDocumentPosition == correctionDocumentPosition)
                             .FirstOrDefaultAsync(cancellationToken);
-
-
-                        var shippingPosition = shippingPositions;
                         var shipItems = await worker.Session.Query<ShippingPositionItem>()
                             .Where(x => x.ShippingDocumentPosition == shippingPosition).ToListAsync(cancellationToken);
                         foreach (var item in shipItems)

@@ -48,8 +48,7 @@ namespace ZalmeMex.Logic.Commands.Correction
     {
       using (var worker = _factory.Create(false))
       {
-        var correctionDocument = await worker.Session.Query<CorrectionDocument>().Where(x => x.Id == request.Id).FirstOrDefaultAsync(cancellationToken);
-        var document = correctionDocument;
+        var document = await worker.Session.Query<CorrectionDocument>().Where(x => x.Id == request.Id).FirstOrDefaultAsync(cancellationToken);
         var shippingDocument = await worker.Session.Query<ZalmeMex.DataModel.Shipment.ShippingDocument>().Where(x => x.CorrectionDocument == document).FirstOrDefaultAsync(cancellationToken);
         // Either linked document may be absent; an absent one does not block closing.
         if (shippingDocument != null && shippingDocument.DocumentStatus != ZalmeMex.Common.Enums.Document.DocumentStatus.Closed)
