@@ -64,8 +64,7 @@ namespace ZalmeMex.Logic.Commands.ExchangeRate
                 // Mapping runs onto the loaded entity so the session tracks the changed fields
                 // before the currency is swapped in.
                 ExchangeRateMapper.MapToDomain(request.ExchangeRateDto, modelToUpdate);
-                var domain = modelToUpdate;
-                domain.Currency = await _currencyRepository.GetAsync(
+                modelToUpdate.Currency = await _currencyRepository.GetAsync(
                     request.ExchangeRateDto.Currency.Id,
                     cancellationToken);
                 await _exchangeRateRepository.UpdateAsync(
