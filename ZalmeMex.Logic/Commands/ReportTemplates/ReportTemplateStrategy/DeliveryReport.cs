@@ -70,7 +70,6 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates.ReportTemplateStrategy
                .Select(i => DeliveryDocumentPositionMapper.MapToDto(i, deliveryDocumentPositionFilter)).ToList();
             item.Site = site;
             var positionNo = 0;
-            var reportManager = _mediator;
 
             // References are looked up for this supplier only, restricted to the distinct
             // materials on the positions.
@@ -82,7 +81,7 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates.ReportTemplateStrategy
                Materials = item.Positions?.Select(x => x.Material.Id).Distinct().ToList()
             };
 
-            var materials = await reportManager.Send(new MaterialSupplierReferencesQuery(supplierReferencesFilter), cancellationToken);
+            var materials = await _mediator.Send(new MaterialSupplierReferencesQuery(supplierReferencesFilter), cancellationToken);
 
             foreach (var pos in item.Positions)
             {

@@ -101,7 +101,6 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates.ReportTemplateStrategy
                 //Materials
                 case ReportDataType.MaterialDataSheet:
                 {
-                    var materialRepository = _materialRepository;
                     // The other storage cases dereference ItemIdList without a null check, so they
                     // need a non-null list, even an empty one.
                     var filter = new MaterialFilterDto
@@ -111,7 +110,7 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates.ReportTemplateStrategy
                         IncludeAllId = false,
                         IdList = request.ItemIdList.ToList()
                     };
-                    var materials = await materialRepository.FindAllAsync(filter, cancellationToken);
+                    var materials = await _materialRepository.FindAllAsync(filter, cancellationToken);
                     // Mapping uses a fresh filter with only FetchAll set, so the id-list settings
                     // of the query filter play no part in mapping.
                     var materialsDto = materials.Select(x => x.MapToDto(new MaterialFilterDto {FetchAll = true}))
@@ -143,7 +142,6 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates.ReportTemplateStrategy
                 //Shipping packages
                 case ReportDataType.Collo:
                 {
-                    var shippingPackageRepository = _shippingPackageRepository;
                     var filter = new ShippingPackageFilterDto
                     {
                         PageSize = int.MaxValue,
@@ -151,7 +149,7 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates.ReportTemplateStrategy
                         IdList = request.ItemIdList.ToList(),
                         IncludeAllId = false
                     };
-                    var shippingPackages = await shippingPackageRepository.FindAllAsync(filter);
+                    var shippingPackages = await _shippingPackageRepository.FindAllAsync(filter);
                     var shippingPackagesDto = shippingPackages.Select(x => x.MapToDto(new ShippingPackageFilterDto
                         {
                             FetchAll = true
@@ -164,7 +162,6 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates.ReportTemplateStrategy
                 //Incoming documents
                 case ReportDataType.DeliveryDocumentPosition:
                 {
-                    var repository = _deliveryDocumentPositionRepository;
                     var filter = new DeliveryDocumentPositionFilterDto
                     {
                         FetchAll = true,
@@ -172,7 +169,7 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates.ReportTemplateStrategy
                         IncludeAllId = false,
                         IdList = request.ItemIdList.ToList()
                     };
-                    var documents = await repository.FindAllAsync(filter, cancellationToken);
+                    var documents = await _deliveryDocumentPositionRepository.FindAllAsync(filter, cancellationToken);
                     var documentsDto = documents.Select(x => x.MapToDto(new DeliveryDocumentPositionFilterDto
                         {
                             FetchAll = true
@@ -209,7 +206,6 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates.ReportTemplateStrategy
                 //Courier documents
                 case ReportDataType.TrasportList:
                 {
-                    var repository = _courierDocumentRepository;
                     var filter = new CourierDocumentFilterDto
                     {
                         FetchAll = true,
@@ -217,7 +213,7 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates.ReportTemplateStrategy
                         IncludeAllId = false,
                         IdList = request.ItemIdList.ToList()
                     };
-                    var documents = await repository.FindAllAsync(filter);
+                    var documents = await _courierDocumentRepository.FindAllAsync(filter);
                     var documentsDto = documents.Select(x => x.MapToDto(new CourierDocumentFilterDto()))
                         .ToList();
 
@@ -225,7 +221,6 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates.ReportTemplateStrategy
                 }
                 case ReportDataType.TrasportDocument:
                 {
-                    var repository = _courierDocumentRepository;
 
                     var filter = new CourierDocumentFilterDto
                     {
@@ -234,7 +229,7 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates.ReportTemplateStrategy
                         IncludeAllId = false,
                         IdList = request.ItemIdList.ToList()
                     };
-                    var documents = await repository.FindAllAsync(filter);
+                    var documents = await _courierDocumentRepository.FindAllAsync(filter);
                     var documentsDto = documents.Select(x => x.MapToDto(new CourierDocumentFilterDto()))
                         .ToList();
                     // Packages are fetched with one query per document, in sequence, so N
@@ -279,7 +274,6 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates.ReportTemplateStrategy
                 case ReportDataType.TrasportDocumentHub:
                 case ReportDataType.TrasportDocumentPallette:
                 {
-                    var repository = _shippingDocumentRepository;
                     var filter = new ShippingDocumentFilterDto
                     {
                         FetchAll = false,
@@ -293,7 +287,7 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates.ReportTemplateStrategy
                             ShippingDocumentType.Return
                         }
                     };
-                    var documents = await repository.FindAllAsync(filter);
+                    var documents = await _shippingDocumentRepository.FindAllAsync(filter);
                     var documentsDto = documents.Select(x =>
                         x.MapToDto(new ShippingDocumentFilterDto()))
                         .ToList();
