@@ -103,10 +103,9 @@ namespace ZalmeMex.Logic.Helpers.Materials
                     });
                     foreach (var materialDto in materialPack)
                     {
-                        var ans = materialDto;
                         // A material with no logistic units gets 0, as Sum over an empty sequence
                         // is 0.
-                        ans.QuantityInWarehouse = logisticUnits.Where(x => x.Material.Id == materialDto.Id)
+                        materialDto.QuantityInWarehouse = logisticUnits.Where(x => x.Material.Id == materialDto.Id)
                             .Sum(x => x.Quantity);
                     }
                 }
@@ -160,11 +159,10 @@ namespace ZalmeMex.Logic.Helpers.Materials
                                 var pendingQuantity = x.PlannedQuantity.GetValueOrDefault() - x.Quantity.GetValueOrDefault();
                                 return pendingQuantity > 0 ? pendingQuantity : 0;
                             });
-                        var ans = materialDto;
                         // Relies on QuantityInWarehouse already being set in this pass, so the
                         // result is only meaningful when FetchQuantity was also requested; without
                         // it the existing QuantityInWarehouse value is used.
-                        ans.QuantityMinusShippingPending = materialDto.QuantityInWarehouse - materialDto.ShippingPending;
+                        materialDto.QuantityMinusShippingPending = materialDto.QuantityInWarehouse - materialDto.ShippingPending;
                     }
                 }
             }
