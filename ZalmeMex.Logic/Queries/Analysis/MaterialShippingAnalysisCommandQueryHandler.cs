@@ -51,8 +51,7 @@ namespace ZalmeMex.Logic.Queries.Analysis
         {
             using (var worker = _factory.Create(true))
             {
-                var foundMaterial = await _materialRepository.FindByIdAsync(parameters.MaterialId);
-                var material = foundMaterial;
+                var material = await _materialRepository.FindByIdAsync(parameters.MaterialId);
 
                 var result = new MaterialShippingAnalysisDto()
                 {
@@ -126,8 +125,7 @@ namespace ZalmeMex.Logic.Queries.Analysis
         {
             using (var worker = _factory.Create(true))
             {
-                var foundMaterial = await _materialRepository.FindByIdAsync(parameters.MaterialId);
-                var material = foundMaterial;
+                var material = await _materialRepository.FindByIdAsync(parameters.MaterialId);
 
                 var result = new MaterialShippingAnalysisDto()
                 {
