@@ -98,12 +98,12 @@ namespace ZalmeMex.Logic.Commands.Deliveries
       position.DeliveryDocument = document;
 
       await _deliveryDocumentHelper.MapPositionReferences(request.Position, position);
-      // The sum is recomputed before this position is saved.
-      await _deliveryDocumentHelper.UpdateDocumentSum(document);
 
       position.DeliveryDocument = document;
 
       await _deliveryDocumentPositionRepository.SaveAsync(position, cancellationToken);
+      // The sum is recomputed after this position is saved, so it includes the new line.
+      await _deliveryDocumentHelper.UpdateDocumentSum(document);
 
       worker.Complete();
 

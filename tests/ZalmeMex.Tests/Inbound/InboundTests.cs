@@ -92,6 +92,25 @@ namespace ZalmeMex.Tests.Inbound
         }
 
         [Fact]
+        public async Task A_line_added_to_a_delivery_document_is_counted_in_its_sum()
+        {
+            var (client, _, _, _, materialIds, documentId) = await NewDeliveryAsync();
+            var deliveries = client.ApiClientFactory.Create<IDeliveryDocumentClient>();
+            Assert.Equal(28m, (await deliveries.Get(documentId)).PlannedNetValueInCurrency);
+            var first = (await deliveries.DocumentPositions(documentId)).First();
+            await deliveries.CreatePosition(documentId, new DeliveryDocumentPositionDto
+            {
+                PositionOrder = 3,
+                Material = new MaterialDto { Id = materialIds[1] },
+                PlannedQuantity = 6m,
+                NetUnitPriceInCurrency = 2m,
+                Unit = first.Unit,
+                TaxRate = first.TaxRate,
+            });
+            Assert.Equal(40m, (await deliveries.Get(documentId)).PlannedNetValueInCurrency);
+        }
+
+        [Fact]
         public async Task A_closed_delivery_or_one_without_logistic_units_is_not_received()
         {
             var (client, prefix, placeReference, _, materialIds, documentId) = await NewDeliveryAsync();
