@@ -5,8 +5,7 @@ using ZalmeMex.ServiceInterfaces.MaterialService;
 namespace ZalmeMex.Logic.Commands.MaterialGroups
 {
     /// <summary>
-    /// Request to update a product group. Id is carried with the request, but the handler maps only
-    /// MaterialGroupDto.
+    /// Request to update the product group Id with the values of MaterialGroupDto.
     /// </summary>
     public class UpdateMaterialGroupCommand : UserRequest<Unit>
     {

@@ -9,7 +9,7 @@ using ZalmeMex.Logic.Repositories.Materials;
 namespace ZalmeMex.Logic.Commands.MaterialGroups
 {
     /// <summary>
-    /// Updates a product group from the DTO alone.
+    /// Updates the product group of request.Id from the DTO.
     /// </summary>
     class UpdateMaterialGroupCommandHandler : IRequestHandler<UpdateMaterialGroupCommand, Unit>
     {
@@ -26,10 +26,10 @@ namespace ZalmeMex.Logic.Commands.MaterialGroups
         {
             using (var worker = _factory.Create())
             {
-                // A new entity is filled from the DTO and passed to UpdateAsync. The row that gets
-                // updated is therefore the one identified by the mapped values, and request.Id is
-                // not consulted.
-                MaterialGroup materialGroup = new MaterialGroup();
+                // The stored group of request.Id is mapped over in place, so fields the mapper does
+                // not set keep their stored values; the mapper copies the Id, so it is set first.
+                MaterialGroup materialGroup = await _materialGroupRepository.GetAsync(request.Id, cancellationToken);
+                request.MaterialGroupDto.Id = request.Id;
                 MaterialGroupMapper.MapToDomain(request.MaterialGroupDto, materialGroup);
                 await _materialGroupRepository.UpdateAsync(materialGroup, cancellationToken);
                 worker.Complete();

@@ -23,8 +23,7 @@ namespace ZalmeMex.Logic.Commands.ReferenceTypes
     }
 
     /// <summary>
-    /// Updates a reference type by mapping the DTO onto a new entity instance and passing it to
-    /// UpdateAsync.
+    /// Updates the reference type of request.Id by mapping the DTO onto the stored entity.
     /// </summary>
     internal class UpdateReferenceTypeCommandHandler : IRequestHandler<UpdateReferenceTypeCommand, Unit>
     {
@@ -41,9 +40,10 @@ namespace ZalmeMex.Logic.Commands.ReferenceTypes
         {
             using (var worker = _factory.Create())
             {
-                // request.Id is not read; the entity identity comes only from what the mapper
-                // copies out of the DTO.
-                var model = new ReferenceType();
+                // The stored type of request.Id is mapped over in place; the mapper copies the Id,
+                // so it is set first.
+                var model = await _referenceTypeRepository.GetAsync(request.Id, cancellationToken);
+                request.ReferenceTypeDto.Id = request.Id;
                 ReferenceTypeMapper.MapToDomain(request.ReferenceTypeDto, model);
 
                 await _referenceTypeRepository.UpdateAsync(model, cancellationToken);

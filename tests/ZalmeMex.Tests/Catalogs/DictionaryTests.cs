@@ -89,6 +89,17 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
+        public async Task A_reference_type_is_updated_by_the_id_of_the_request()
+        {
+            var types = await Catalog.Client<IReferenceTypeClient>();
+            var prefix = Catalog.Unique("C22U");
+            var id = await types.Create(new ReferenceTypeDto { Name = prefix });
+            await types.Update(id, new ReferenceTypeDto { Name = prefix, Description = "Numer katalogowy" });
+
+            Assert.Equal("Numer katalogowy", (await types.List()).Single(x => x.Id == id).Description);
+        }
+
+        [Fact]
         public async Task Expense_types_are_kept_as_a_tree()
         {
             var routes = await Catalog.Client<ICatalogRoutesClient>();

@@ -147,6 +147,17 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
+        public async Task A_material_group_is_updated_by_the_id_of_the_request()
+        {
+            var groups = await Catalog.Client<IMaterialGroupClient>();
+            var prefix = Catalog.Unique("C12U");
+            var id = await groups.Create(new MaterialGroupDto { Reference = prefix, Name = "Kleje" });
+            await groups.Update(id, new MaterialGroupDto { Reference = prefix, Name = "Kleje i silikony" });
+
+            Assert.Equal(new[] { "Kleje i silikony" }, (await groups.List()).Where(x => x.Reference == prefix).Select(x => x.Name).ToArray());
+        }
+
+        [Fact]
         public async Task Multipacks_are_kept_with_a_unique_reference_and_a_positive_quantity()
         {
             var packs = await Catalog.Client<IMaterialPackClient>();
