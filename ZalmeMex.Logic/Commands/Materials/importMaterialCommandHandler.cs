@@ -5,8 +5,10 @@ using ZalmeMex.DataModel.Common;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
 using ZalmeMex.Logic.Repositories.Common;
 using ZalmeMex.Logic.Repositories.Deliveries;
+using ZalmeMex.Logic.Repositories.Topology;
 using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.SupplierService;
+using ZalmeMex.ServiceInterfaces.TopologyService;
 
 namespace ZalmeMex.Logic.Commands.Materials
 {
@@ -20,18 +22,21 @@ namespace ZalmeMex.Logic.Commands.Materials
         private readonly MeasurementUnitRepository _measurementUnitRepository;
         private readonly TaxRateRepository _taxRateRepository;
         private readonly SupplierRepository _supplierRepository;
+        private readonly PlaceRepository _placeRepository;
         private readonly IMediator _mediator;
 
         public ImportMaterialCommandHandler(UnitOfWorkFactory factory,
             MeasurementUnitRepository measurementUnitRepository,
             TaxRateRepository taxRateRepository,
             SupplierRepository supplierRepository,
+            PlaceRepository placeRepository,
             IMediator mediator)
         {
             _factory = factory;
             _measurementUnitRepository = measurementUnitRepository;
             _taxRateRepository = taxRateRepository;
             _supplierRepository = supplierRepository;
+            _placeRepository = placeRepository;
             _mediator = mediator;
         }
 
@@ -80,12 +85,21 @@ namespace ZalmeMex.Logic.Commands.Materials
                                 cancellationToken), new SupplierFilterDto { FetchAll = false })
                         : null;
 
+                // An empty suggested place leaves it null; otherwise the place is looked up by
+                // reference and an unknown one fails, so nothing is created.
+                materialDto.SuggestedPlace =
+                    !string.IsNullOrEmpty(request.ImportMaterialDto.SuggestedPlace)
+                        ? DtoMappings.Topology.PlaceMapper.MapToDto(
+                            await _placeRepository.FindByReferenceOrFailAsync(request.ImportMaterialDto.SuggestedPlace,
+                                cancellationToken), new PlaceFilterDto { FetchAll = false })
+                        : null;
+
                 // An empty trade info is supplied because the create handler maps it whenever it
                 // is not null.
                 materialDto.MaterialTradeInfo = new MaterialTradeInfoDto();
             }
 
-            // A non-zero InitialQuantity needs a suggested place, but none is set here.
+            // A non-zero InitialQuantity needs the suggested place set above.
             await _mediator.Send(new CreateMaterialCommand(materialDto) , cancellationToken);
 
             return Unit.Value;

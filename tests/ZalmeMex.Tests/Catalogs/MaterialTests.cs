@@ -4,8 +4,10 @@ using System.Threading.Tasks;
 using Xunit;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Exceptions;
+using ZalmeMex.ServiceInterfaces.LogisticUnitService;
 using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.Production;
+using ZalmeMex.Tests.Inbound;
 
 namespace ZalmeMex.Tests.Catalogs
 {
@@ -72,6 +74,20 @@ namespace ZalmeMex.Tests.Catalogs
             var listed = (await materials.List(Filter(prefix))).Items.OrderBy(x => x.Reference).ToList();
             Assert.Equal(new[] { "Kabel 3m", "Wtyczka" }, listed.Select(x => x.Name).ToArray());
             Assert.Null(listed[0].Ean);
+        }
+
+        [Fact]
+        public async Task A_material_imported_with_an_initial_quantity_is_put_on_its_suggested_place()
+        {
+            var materials = await Catalog.Client<IMaterialClient>();
+            var prefix = Catalog.Unique("C09Q");
+            var client = (await ApiServer.Shared).AdminClient();
+            var (_, _, placeId, placeReference) = await StockFixture.CreateTopologyAsync(client, prefix);
+            var defaults = await NewMaterial("x", "x");
+            await materials.Import(new ImportMaterialDto { Reference = prefix + "-A", Name = "Listwa", Unit = defaults.Unit.Description, TaxRate = defaults.TaxRate.Name, InitialQuantity = 5m, SuggestedPlace = placeReference });
+
+            var units = await client.ApiClientFactory.Create<ILogisticUnitClient>().List(new LogisticUnitFilterDto { IncludeAllPlaces = false, Places = { placeId } });
+            Assert.Equal(new decimal?[] { 5m }, units.Items.Select(x => x.Quantity).ToArray());
         }
 
         [Fact]
