@@ -1,8 +1,10 @@
 using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
+using ZalmeMex.DataModel.Common;
 using ZalmeMex.DataModel.Recipients;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
+using ZalmeMex.Logic.DtoMappings.Common;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories.Deliveries;
 using ZalmeMex.Logic.Repositories.Recipients;
@@ -51,12 +53,12 @@ namespace ZalmeMex.Logic.Commands.Recipients
 
                     if (exist == null)
                     {
-                        // Address and CompanyDetail are assigned from the supplier objects as they
-                        // are; the shown code makes no new instances for them.
+                        // Address and CompanyDetail are copied into new rows, so editing the
+                        // recipient later leaves the supplier's rows unchanged.
                         var recipient = new Recipient()
                         {
-                            Address = supplier.Address,
-                            CompanyDetail = supplier.CompanyDetail,
+                            Address = new Address(),
+                            CompanyDetail = new CompanyDetail { NipCleaned = supplier.CompanyDetail.NipCleaned },
                             
                             ExternalReference = supplier.ExternalReference,
                             NameLine1 = supplier.NameLine1,
@@ -64,6 +66,10 @@ namespace ZalmeMex.Logic.Commands.Recipients
                             PersonOnDocuments = supplier.PersonOnDocuments,
                             Reference = supplier.Reference
                         };
+                        supplier.Address.MapToDto().MapToDomain(recipient.Address);
+                        supplier.CompanyDetail.MapToDto().MapToDomain(recipient.CompanyDetail);
+                        await worker.Session.SaveAsync(recipient.Address, cancellationToken);
+                        await worker.Session.SaveAsync(recipient.CompanyDetail, cancellationToken);
                         
                         await _recipientRepository.SaveAsync(recipient, cancellationToken);
                     }    

@@ -2,8 +2,10 @@ using System.Threading;
 using System.Threading.Tasks;
 using MediatR;
 using Serilog;
+using ZalmeMex.DataModel.Common;
 using ZalmeMex.DataModel.Deliveries;
 using ZalmeMex.Infrastructure.DataAccess.Hibernate;
+using ZalmeMex.Logic.DtoMappings.Common;
 using ZalmeMex.Logic.Mediator;
 using ZalmeMex.Logic.Repositories.Deliveries;
 using ZalmeMex.Logic.Repositories.Recipients;
@@ -43,9 +45,13 @@ namespace ZalmeMex.Logic.Commands.Suppliers
                     var supplier = await _supplierRepository.FindByReferenceAsync(recipient.Reference, false, cancellationToken);
                     if (supplier==null)
                     {
-                        // The recipient's Address and CompanyDetail objects are assigned directly
-                        // rather than copied, so both records share them.
-                        supplier = new Supplier { Address = recipient.Address, CompanyDetail = recipient.CompanyDetail, ExternalReference = recipient.ExternalReference, NameLine1 = recipient.NameLine1, NameLine2 = recipient.NameLine2, PersonOnDocuments = recipient.PersonOnDocuments, Reference = recipient.Reference };
+                        // The recipient's Address and CompanyDetail are copied into new rows, so
+                        // editing one record later leaves the other unchanged.
+                        supplier = new Supplier { Address = new Address(), CompanyDetail = new CompanyDetail { NipCleaned = recipient.CompanyDetail.NipCleaned }, ExternalReference = recipient.ExternalReference, NameLine1 = recipient.NameLine1, NameLine2 = recipient.NameLine2, PersonOnDocuments = recipient.PersonOnDocuments, Reference = recipient.Reference };
+                        recipient.Address.MapToDto().MapToDomain(supplier.Address);
+                        recipient.CompanyDetail.MapToDto().MapToDomain(supplier.CompanyDetail);
+                        await unit.Session.SaveAsync(supplier.Address, cancellationToken);
+                        await unit.Session.SaveAsync(supplier.CompanyDetail, cancellationToken);
                         await _supplierRepository.SaveAsync(supplier, cancellationToken);
                     }
                 }

@@ -166,6 +166,35 @@ namespace ZalmeMex.Tests.Catalogs
         }
 
         [Fact]
+        public async Task A_copied_contractor_keeps_its_own_address_and_company_details()
+        {
+            var suppliers = await Catalog.Client<ISupplierClient>();
+            var recipients = await Catalog.Client<IRecipientClient>();
+            var prefix = Catalog.Unique("C06");
+            var supplierId = await suppliers.Create(Supplier(prefix + "-S", "Własny S"));
+            var recipientId = await recipients.Create(Recipient(prefix + "-R", "Własny R"));
+            await recipients.SynchronizeFromSuppliers();
+            await suppliers.SynchronizeFromRecipients();
+
+            var copiedRecipient = (await recipients.List(new RecipientFilterDto { ReferenceFilter = prefix + "-S" })).Items.Single();
+            copiedRecipient = await recipients.Get(copiedRecipient.Id);
+            copiedRecipient.Address.City = "Lublin";
+            copiedRecipient.CompanyDetail.Phone = "111";
+            await recipients.Update(copiedRecipient.Id, copiedRecipient);
+            var copiedSupplier = (await suppliers.List(new SupplierFilterDto { ReferenceFilter = prefix + "-R" })).Items.Single();
+            copiedSupplier = await suppliers.Get(copiedSupplier.Id);
+            copiedSupplier.Address.City = "Opole";
+            await suppliers.Update(copiedSupplier.Id, copiedSupplier);
+
+            var supplier = await suppliers.Get(supplierId);
+            Assert.Equal("Kraków", supplier.Address.City);
+            Assert.Null(supplier.CompanyDetail.Phone);
+            Assert.Equal("Warszawa", (await recipients.Get(recipientId)).Address.City);
+            copiedRecipient = await recipients.Get(copiedRecipient.Id);
+            Assert.Equal(("Leśna", "Lublin", "675-000-00-02"), (copiedRecipient.Address.Street, copiedRecipient.Address.City, copiedRecipient.CompanyDetail.Nip));
+        }
+
+        [Fact]
         public async Task Crm_entries_are_kept_per_recipient()
         {
             var recipients = await Catalog.Client<IRecipientClient>();
