@@ -20,7 +20,7 @@ namespace ZalmeMex.Api.Controllers
         }
 
         [HttpPost()]
-        public Task<ActionResult<Unit>> Setup(string login, string password)
+        public Task<ActionResult<Unit>> Setup([FromForm] string login, [FromForm] string password)
         {
             return HandleMediatorRequest(new SetupCommand(login, password));
         }

@@ -1,6 +1,10 @@
 using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Threading;
 using System.Threading.Tasks;
 using Xunit;
+using ZalmeMex.Api.Client;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.Common.License;
@@ -22,6 +26,33 @@ namespace ZalmeMex.Tests.Platform
             var user = await server.Client("boss", "secret1").ApiClientFactory.Create<IUserClient>().AuthenticatedUser();
             Assert.Equal("boss", user.Login);
             await Assert.ThrowsAsync<WmsException>(() => setup.Setup("other", "secret2"));
+        }
+
+        [Fact]
+        public async Task First_run_setup_sends_the_password_in_the_body_not_in_the_url()
+        {
+            using var server = ApiServer.Start();
+            var urls = new List<string>();
+            var client = new WmsApiClient(server.Url, true, new UrlRecorder(urls) { InnerHandler = WmsApiClient.DefaultHttpClientHeader });
+
+            await client.ApiClientFactory.Create<ISetupClient>().Setup("boss", "secret1");
+
+            Assert.DoesNotContain(urls, x => x.Contains("secret1"));
+            var user = await server.Client("boss", "secret1").ApiClientFactory.Create<IUserClient>().AuthenticatedUser();
+            Assert.Equal("boss", user.Login);
+        }
+
+        private sealed class UrlRecorder : DelegatingHandler
+        {
+            private readonly List<string> _urls;
+
+            public UrlRecorder(List<string> urls) => _urls = urls;
+
+            protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
+            {
+                _urls.Add(request.RequestUri.ToString());
+                return base.SendAsync(request, cancellationToken);
+            }
         }
 
         [Fact]

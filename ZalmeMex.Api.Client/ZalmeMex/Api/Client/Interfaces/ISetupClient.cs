@@ -12,8 +12,10 @@ namespace ZalmeMex.Api.Client.Interfaces
         Task<bool> IsSetup();
 
         /// <summary>
-        /// The login and password have no attribute, so Refit sends them as query-string values.
+        /// The login and password go as multipart form fields in the request body, never in the
+        /// query string, where logs, proxies and history would keep them.
         /// </summary>
+        [Multipart]
         [Post("/setup")]
         Task Setup(string login, string password);
     }
