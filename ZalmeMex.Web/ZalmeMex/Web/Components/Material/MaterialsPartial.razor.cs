@@ -61,6 +61,11 @@ public class MaterialsPartial : ComponentBase
 
     private int _count;
 
+    // The grid's data columns that the select list may name; m.Id is always selected. Fields of a
+    // stored layout (the browser's local storage, which the user can edit) go into the SQL only
+    // when they are among these.
+    private static readonly string[] SelectableFields = { "Name", "Reference", "Ean", "QuantityInWarehouse", "Unit.Description", "Comment" };
+
     protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
         if (!IsPopup)
@@ -330,7 +335,7 @@ public class MaterialsPartial : ComponentBase
             $"Owner = {_user.Supplier.Id}"
         };
         var join = new List<string> { "LEFT JOIN MeasurementUnits as u ON m.MeasurementUnit = u.Id" };
-        var select = _selectedFields.Select(x => "m." + x.Replace(".", "") + " AS _" + x.Replace(".", "")).ToList();
+        var select = _selectedFields.Where(SelectableFields.Contains).Select(x => "m." + x.Replace(".", "") + " AS _" + x.Replace(".", "")).ToList();
         select.Add("m.Id AS _Id");
         select.Add("u.Id AS _UnitId");
 
@@ -370,7 +375,7 @@ public class MaterialsPartial : ComponentBase
             }
         }
 
-        var orderBy = options.Sort?.Take(1)
+        var orderBy = options.Sort?.Where(x => x.Selector == "Id" || SelectableFields.Contains(x.Selector)).Take(1)
             .Select(x => "ORDER BY _" + x.Selector + " " + (x.Desc ? "DESC" : null)).FirstOrDefault() ??
                       "ORDER BY m.Id";
 
