@@ -25,7 +25,7 @@ namespace ZalmeMex.Views.Reports
     [RibbonStandardCommands(StandardRibbonCommand.Export | StandardRibbonCommand.CustomizationGroup)]
     [RibbonGridCommand]
     [MainView(
-        right: RightEnum.Kanban_KanbanOrderDocumentCollection256Download,
+        right: RightEnum.StockLevels,
         icon: "ArrowDownOrange16",
         order: 40,
         caption: "MinimalStockLevels")]
