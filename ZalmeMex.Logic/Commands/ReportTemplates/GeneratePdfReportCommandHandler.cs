@@ -134,12 +134,12 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
                         Log.Information("browse " + chromeExe);
                     }
 
-                    // On Linux the executable's permissions are opened before launch. The path is
-                    // wrapped in single quotes, and each embedded quote becomes '\'' so the shell
-                    // treats the path as one literal word.
+                    // On Linux the executable is made runnable by all and writable by its owner alone
+                    // before launch. The path is wrapped in single quotes, and each embedded quote
+                    // becomes '\'' so the shell treats the path as one literal word.
                     if (RuntimeInformation.IsOSPlatform(OSPlatform.Linux))
                     {
-                        RunInBash("chmod 777 '" + chromeExe.Replace("'", "'\\''") + "'");
+                        RunInBash("chmod 755 '" + chromeExe.Replace("'", "'\\''") + "'");
                     }
 
 

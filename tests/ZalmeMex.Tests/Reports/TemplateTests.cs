@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing.Printing;
+using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.Json.Nodes;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Xunit;
@@ -172,6 +175,36 @@ namespace ZalmeMex.Tests.Reports
             var json = JsonConvert.SerializeObject(new[] { new LogisticUnitDto { Reference = reference, Quantity = 3 } });
 
             Assert.Contains("LU " + reference, PdfText.Of(await templates.PrepareGenerateJson(templateId, json, 1)));
+        }
+
+        [Fact]
+        public async Task A_puppeteer_template_leaves_the_browser_writable_by_its_owner_alone()
+        {
+            // The stand-in gives the API a configuration folder of its own; its ChromeExe becomes a copy kept there.
+            using var templateServer = new TemplateServerStandIn();
+            var mainJson = Path.Combine(templateServer.ConfigDirectory, "main.json");
+            var main = JsonNode.Parse(File.ReadAllText(mainJson));
+            var browser = Path.Combine(templateServer.ConfigDirectory, "chromium");
+            File.Copy(main["ChromeExe"].GetValue<string>(), browser);
+            main["ChromeExe"] = browser;
+            File.WriteAllText(mainJson, main.ToJsonString());
+            using var server = ApiServer.Start(templateServer.ApiEnvironment);
+            await server.Client().ApiClientFactory.Create<ISetupClient>().Setup(ApiServer.AdminLogin, ApiServer.AdminPassword);
+            var client = server.AdminClient();
+            await EnsureSiteAsync(client);
+            var templates = client.ApiClientFactory.Create<IReportTemplateClient>();
+            var templateId = await templates.Create(new ReportTemplateDto
+            {
+                Name = "REP07 puppeteer",
+                ReportDataType = ReportDataType.Reference,
+                TemplateEngine = TemplateEngine.Puppeteer,
+                PaperKind = PaperKind.A4,
+                SinglePageTemplate = "<html><body><p>REF @Model.Reference</p></body></html>",
+            });
+            var json = JsonConvert.SerializeObject(new[] { new MaterialReferenceDto { Reference = "REP07-P1", Name = "first" } });
+
+            Assert.Contains("REF REP07-P1", PdfText.Of(await templates.PrepareGenerateJson(templateId, json, 1)));
+            Assert.Equal(UnixFileMode.None, File.GetUnixFileMode(browser) & (UnixFileMode.GroupWrite | UnixFileMode.OtherWrite));
         }
 
         [Fact]
