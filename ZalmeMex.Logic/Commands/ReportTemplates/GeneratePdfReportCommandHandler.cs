@@ -23,11 +23,10 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
         private readonly WmsConfig _wmsConfig;
 
         /// <summary>
-        /// Holds the template of the most recent request so the static ConvertHtmlFile can read its
-        /// paper size and margins. Every handler instance shares it, so a request that starts later
-        /// overwrites the value that earlier requests in the same process see.
+        /// Holds the template of this handler's request so ConvertHtmlFile can read its paper size
+        /// and margins. The handler is resolved anew for each request, so requests do not share it.
         /// </summary>
-        private static ReportTemplateDto template;
+        private ReportTemplateDto template;
 
         public GeneratePdfReportCommandHandler(IMediator mediator, WmsConfig wmsConfig)
         {
@@ -44,7 +43,7 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
             var htmlDocuments = await command;
 
             // This must be assigned before GeneratePdf runs, because the Html2Pdf path calls
-            // ConvertHtmlFile, which reads the static field and not the parameter.
+            // ConvertHtmlFile, which reads the field and not the parameter.
             template = request.Template;
 
 
@@ -764,11 +763,11 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
 
         /// <summary>
         /// Renders one HTML page to PDF bytes with the word-processing engine. Paper kind and
-        /// margins come from the static template field. Setting Unit to millimetres before the
+        /// margins come from the template field. Setting Unit to millimetres before the
         /// margins makes their values count as millimetres. An explicit width and height override
         /// the paper kind only when both are present.
         /// </summary>
-        private static byte[] ConvertHtmlFile(string content)
+        private byte[] ConvertHtmlFile(string content)
         {
             var partDoc = new MemoryStream();
             using (RichEditDocumentServer wordProcessingServer = new RichEditDocumentServer())

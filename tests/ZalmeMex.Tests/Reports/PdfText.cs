@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace ZalmeMex.Tests.Reports
 {
@@ -17,6 +20,24 @@ namespace ZalmeMex.Tests.Reports
                 var text = process.StandardOutput.ReadToEnd();
                 process.WaitForExit();
                 return text;
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        /// <summary>The width in whole points of every page, read with poppler's pdfinfo.</summary>
+        public static List<int> PageWidths(byte[] pdf)
+        {
+            var file = Path.Combine(Path.GetTempPath(), $"zalmemex-{Guid.NewGuid():N}.pdf");
+            File.WriteAllBytes(file, pdf);
+            try
+            {
+                using var process = Process.Start(new ProcessStartInfo("pdfinfo", $"-f 1 -l 10000 \"{file}\"") { RedirectStandardOutput = true });
+                var text = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                return Regex.Matches(text, @"Page +\d+ size: +([\d.]+) x").Select(m => (int)Math.Round(double.Parse(m.Groups[1].Value, System.Globalization.CultureInfo.InvariantCulture))).ToList();
             }
             finally
             {

@@ -178,6 +178,30 @@ namespace ZalmeMex.Tests.Reports
         }
 
         [Fact]
+        public async Task Two_templates_printed_at_once_keep_their_own_paper_size()
+        {
+            var client = await AnalysisData.AdminAsync();
+            await EnsureSiteAsync(client);
+            var prefix = "REP07-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var templates = client.ApiClientFactory.Create<IReportTemplateClient>();
+            Task<long> CreateAsync(PaperKind kind) => templates.Create(new ReportTemplateDto
+            {
+                Name = prefix + " " + kind,
+                ReportDataType = ReportDataType.Reference,
+                PaperKind = kind,
+                SinglePageTemplate = "<html><body><p>REF @Model.Reference</p></body></html>",
+            });
+            var a4 = await CreateAsync(PaperKind.A4);
+            var a5 = await CreateAsync(PaperKind.A5);
+            var json = JsonConvert.SerializeObject(Enumerable.Range(1, 30).Select(i => new MaterialReferenceDto { Reference = prefix + "-R" + i, Name = "n" }));
+
+            var pdfs = await Task.WhenAll(templates.PrepareGenerateJson(a4, json, 1), templates.PrepareGenerateJson(a5, json, 1));
+
+            Assert.Equal(Enumerable.Repeat(595, 30), PdfText.PageWidths(pdfs[0]));
+            Assert.Equal(Enumerable.Repeat(420, 30), PdfText.PageWidths(pdfs[1]));
+        }
+
+        [Fact]
         public async Task A_puppeteer_template_leaves_the_browser_writable_by_its_owner_alone()
         {
             // The stand-in gives the API a configuration folder of its own; its ChromeExe becomes a copy kept there.
