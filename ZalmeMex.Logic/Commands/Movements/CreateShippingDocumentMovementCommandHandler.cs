@@ -33,8 +33,8 @@ namespace ZalmeMex.Logic.Commands.Movements
 
         public async Task<ICollection<long>> Handle(CreateShippingDocumentMovementCommand request, CancellationToken cancellationToken)
         {
-            // Existing movements are left out of the preview, so documents that already exist are
-            // not proposed a second time.
+            // Without force the preview returns the stored movement documents when there are any,
+            // so documents that already exist are not proposed a second time.
             var movementDocumentDtoList = await _mediator.Send(
                 new PreviewShippingDocumentMovement(request.ShippingDocumentId, force: false),
                     cancellationToken);
