@@ -376,7 +376,7 @@ public class MaterialsPartial : ComponentBase
         }
 
         var orderBy = options.Sort?.Where(x => x.Selector == "Id" || SelectableFields.Contains(x.Selector)).Take(1)
-            .Select(x => "ORDER BY _" + x.Selector + " " + (x.Desc ? "DESC" : null)).FirstOrDefault() ??
+            .Select(x => "ORDER BY _" + x.Selector.Replace(".", "") + " " + (x.Desc ? "DESC" : null)).FirstOrDefault() ??
                       "ORDER BY m.Id";
 
         var countJson = await _clientProvider.SqlQuery(
