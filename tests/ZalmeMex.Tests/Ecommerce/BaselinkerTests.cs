@@ -5,6 +5,7 @@ using Xunit;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Exceptions;
 using ZalmeMex.ServiceInterfaces.Ecommerce;
+using ZalmeMex.ServiceInterfaces.RecipientService;
 using ZalmeMex.ServiceInterfaces.Worker;
 
 namespace ZalmeMex.Tests.Ecommerce
@@ -67,6 +68,33 @@ namespace ZalmeMex.Tests.Ecommerce
             await _fixture.RunWorkerUntilAsync(config, async () => (await _fixture.OrdersFromAsync(name)).Count == 2);
 
             Assert.Equal(new[] { "9301", "9302" }, (await _fixture.OrdersFromAsync(name)).Select(x => x.ExternalOrder));
+        }
+
+        /// <summary>A waiting order in status (folder) <paramref name="status"/> with its invoice fields as given.</summary>
+        private Task OrderAsync(long id, int status, string sku, string wantInvoice = "0", string invoiceCountry = "", string invoiceCode = "") =>
+            _fixture.Shops.PutAsync("baselinker", "orders", $"{{\"order_id\":{id},\"order_status_id\":{status},\"date_confirmed\":{DateTimeOffset.Now.ToUnixTimeSeconds()},\"currency\":\"PLN\",\"payment_method\":\"Transfer\",\"payment_method_cod\":\"0\",\"payment_done\":0," +
+                $"\"delivery_method\":\"Courier\",\"delivery_price\":10,\"delivery_fullname\":\"Ewa Buyer{id}\",\"delivery_company\":\"\",\"delivery_address\":\"Prosta {id}\",\"delivery_postcode\":\"00-001\",\"delivery_city\":\"Warszawa\",\"delivery_country\":\"Polska\",\"delivery_country_code\":\"PL\"," +
+                $"\"email\":\"buyer{id}@example.test\",\"phone\":\"500100200\",\"want_invoice\":\"{wantInvoice}\",\"invoice_fullname\":\"Ewa Buyer{id}\",\"invoice_company\":\"\",\"invoice_nip\":\"\",\"invoice_address\":\"Prosta {id}\",\"invoice_postcode\":\"00-001\",\"invoice_city\":\"Warszawa\",\"invoice_country\":\"{invoiceCountry}\",\"invoice_country_code\":\"{invoiceCode}\"," +
+                $"\"products\":[{{\"sku\":\"{sku}\",\"ean\":\"\",\"price_brutto\":12.3,\"tax_rate\":23,\"quantity\":1}}]}}");
+
+        [Fact]
+        public async Task A_downloaded_baselinker_recipient_gets_the_country_of_the_address_it_is_built_from()
+        {
+            var stock = await _fixture.ShopStockAsync();
+            var name = "eco15-" + stock.Prefix;
+            await OrderAsync(9321, 9005, stock.Prefix + "-M1");
+            var config = Config(name);
+            config.FolderId = 9005;
+            await _fixture.Client.ApiClientFactory.Create<IEcommerceClient>().UpdateBaselinkerConfig(new[] { config });
+
+            var worker = new WorkerConfigDto();
+            worker.BaselinkerWorkerConfigList.Add(new WorkerConfigBaselinkerDto { Name = name, DownloadOrders = true });
+            await _fixture.RunWorkerUntilAsync(worker, async () => (await _fixture.OrdersFromAsync(name)).Count == 1);
+
+            // Without an invoice the recipient is built from the delivery address, in Poland; the
+            // empty invoice country code is not its country.
+            var recipients = _fixture.Client.ApiClientFactory.Create<IRecipientClient>();
+            Assert.Equal("PL", (await recipients.List(new RecipientFilterDto { ReferenceFilter = "9321" })).Items.Single().Country?.IsoAlfaReference);
         }
     }
 }

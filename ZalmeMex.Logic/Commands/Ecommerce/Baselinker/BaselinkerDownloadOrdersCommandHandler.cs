@@ -351,7 +351,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Baselinker
                         Phone = order.phone
                     },
                     Currency = await _currencyRepository.FindBySymbolAsync(order.currency),
-                    Country = await _countryRepository.FindByIsoAlfaReferenceAsync(order.invoice_country_code),
+                    Country = await _countryRepository.FindByIsoAlfaReferenceAsync(order.delivery_country_code),
                     Mail = order.email,
                     NotificationSetting = new RecipientNotificationSetting()
                 };
