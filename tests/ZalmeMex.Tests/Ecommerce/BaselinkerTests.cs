@@ -96,5 +96,36 @@ namespace ZalmeMex.Tests.Ecommerce
             var recipients = _fixture.Client.ApiClientFactory.Create<IRecipientClient>();
             Assert.Equal("PL", (await recipients.List(new RecipientFilterDto { ReferenceFilter = "9321" })).Items.Single().Country?.IsoAlfaReference);
         }
+
+        [Fact]
+        public async Task Baselinker_statuses_are_sent_only_for_the_orders_of_that_connection()
+        {
+            var stock = await _fixture.ShopStockAsync();
+            var (a, b) = ("eco16a-" + stock.Prefix, "eco16b-" + stock.Prefix);
+            await _fixture.Shops.PutAsync("baselinker", "statuses", "[{\"id\":9003,\"name\":\"Cancelled\",\"name_for_customer\":\"Cancelled\"}]");
+            await OrderAsync(9331, 9006, stock.Prefix + "-M1");
+            await OrderAsync(9332, 9007, stock.Prefix + "-M1");
+            var configA = Config(a);
+            (configA.FolderId, configA.OrderStatusWaitingId, configA.OrderStatusCanceledId) = (9006, 9006, 9003);
+            var configB = Config(b);
+            configB.FolderId = 9007;
+            await _fixture.Client.ApiClientFactory.Create<IEcommerceClient>().UpdateBaselinkerConfig(new[] { configA, configB });
+            var worker = new WorkerConfigDto();
+            worker.BaselinkerWorkerConfigList.Add(new WorkerConfigBaselinkerDto { Name = b, DownloadOrders = true });
+            worker.BaselinkerWorkerConfigList.Add(new WorkerConfigBaselinkerDto { Name = a, DownloadOrders = true });
+            await _fixture.RunWorkerUntilAsync(worker, async () => (await _fixture.OrdersFromAsync(b)).Count == 1 && (await _fixture.OrdersFromAsync(a)).Count == 1);
+
+            // Both orders are cancelled in the warehouse; only connection a sends statuses, so only
+            // its own order goes back as cancelled.
+            var documents = _fixture.Client.ApiClientFactory.Create<IShippingDocumentClient>();
+            await documents.OrderCancel((await _fixture.OrdersFromAsync(b)).Single().Id);
+            await documents.OrderCancel((await _fixture.OrdersFromAsync(a)).Single().Id);
+            worker = new WorkerConfigDto();
+            worker.BaselinkerWorkerConfigList.Add(new WorkerConfigBaselinkerDto { Name = a, SendOrderStatuses = true });
+            await _fixture.RunWorkerUntilAsync(worker, async () => (await _fixture.Shops.UpdatesAsync("baselinker")).Any(x => (string)x["key"] == "9331"));
+
+            var statuses = (await _fixture.Shops.UpdatesAsync("baselinker")).Where(x => (string)x["kind"] == "status");
+            Assert.Equal(new[] { ("9331", "9003") }, statuses.Select(x => ((string)x["key"], (string)x["value"])));
+        }
     }
 }

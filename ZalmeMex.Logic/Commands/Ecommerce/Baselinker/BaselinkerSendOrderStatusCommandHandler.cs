@@ -49,11 +49,10 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Baselinker
 
             using (var worker = _factory.Create(true))
             {
-                // The filter takes recent e-commerce sales documents (created after today minus
-                // OrderStatusUpdateDays) or any document whose SourceDetails equals the store
-                // name, regardless of its age. With 7 days run on the 10th, creation must fall
-                // after midnight of the 3rd.
-                var listShipping = worker.Session.Query<DataModel.Shipment.ShippingDocument>().Where(x => (x.CreateDate > DateTime.Today.AddDays(-request.Config.OrderStatusUpdateDays) && x.Source == DocumentSource.Baselinker && x.DocumentType == ShippingDocumentType.Series) || x.SourceDetails == request.Config.Name);
+                // The filter takes this store's recent e-commerce sales documents (created after
+                // today minus OrderStatusUpdateDays, with SourceDetails equal to the store name).
+                // With 7 days run on the 10th, creation must fall after midnight of the 3rd.
+                var listShipping = worker.Session.Query<DataModel.Shipment.ShippingDocument>().Where(x => x.CreateDate > DateTime.Today.AddDays(-request.Config.OrderStatusUpdateDays) && x.Source == DocumentSource.Baselinker && x.DocumentType == ShippingDocumentType.Series && x.SourceDetails == request.Config.Name);
                 foreach (var shippingOrder in listShipping)
                 {
                     // Documents without an external order id cannot be matched to a store order,
