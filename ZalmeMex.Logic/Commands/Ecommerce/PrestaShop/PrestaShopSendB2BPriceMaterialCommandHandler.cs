@@ -146,10 +146,10 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
 										_seriLogger.Warning($"No retail price for material {recipientEffectiveMaterialPrice.Material.Name} in currency {recipientEffectiveMaterialPrice.Currency.Name}");
 										continue;
 									}
-								// Absolute difference, so a B2B price above retail also turns into
-								// a reduction. Example: net 80, retail 100 gives 20; net 120,
-								// retail 100 also gives 20.
-								discount = Math.Abs(recipientEffectiveMaterialPrice.NetPrice - materialPriceRetail.Value);
+								// Signed difference: net 80, retail 100 gives a reduction of 20; net
+								// 120, retail 100 gives -20, a markup no reduction can express, so
+								// that B2B price is sent as the fixed price instead.
+								discount = materialPriceRetail.Value - recipientEffectiveMaterialPrice.NetPrice;
 							}
 
 							// Only the first matching specific price is used; when the combination
@@ -205,9 +205,9 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
 											new XElement("id_group", "0"),
 											new XElement("id_customer", recipientEffectiveMaterialPrice.Recipient.PrestaB2BId),
 											new XElement("id_specific_price_rule", "0"),
-											new XElement("price", "-1.0"),
+											new XElement("price", discount < 0 ? recipientEffectiveMaterialPrice.NetPrice.ToString("N6", new CultureInfo("en-US", false)).Replace(",", "") : "-1.0"),
 											new XElement("from_quantity", "1"),
-											new XElement("reduction", discount.ToString("N6", new CultureInfo("en-US", false)).Replace(",", "")),
+											new XElement("reduction", Math.Max(discount, 0).ToString("N6", new CultureInfo("en-US", false)).Replace(",", "")),
 											new XElement("reduction_tax", "0"),
 											new XElement("reduction_type", "amount"),
 											new XElement("from", "0000-00-00 00:00:00"),
@@ -234,8 +234,8 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
 										break;
 
 									case B2BSendTypePrice.discount:
-										specificPrice.Element("price").SetValue("-1.0");
-										specificPrice.Element("reduction").SetValue(discount.ToString("N6", new CultureInfo("en-US", false)).Replace(",", ""));
+										specificPrice.Element("price").SetValue(discount < 0 ? recipientEffectiveMaterialPrice.NetPrice.ToString("N6", new CultureInfo("en-US", false)).Replace(",", "") : "-1.0");
+										specificPrice.Element("reduction").SetValue(Math.Max(discount, 0).ToString("N6", new CultureInfo("en-US", false)).Replace(",", ""));
 										break;
 									default:
 										throw new ArgumentOutOfRangeException();
