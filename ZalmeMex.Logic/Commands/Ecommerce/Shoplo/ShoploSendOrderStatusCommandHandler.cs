@@ -39,9 +39,9 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoplo
 
             using (var worker = _factory.Create())
             {
-                // The OR groups so that any document whose SourceDetails equals the config name is
-                // included regardless of its age, source or type.
-                foreach (var shippingOrder in worker.Session.Query<ShippingDocument>().Where(x => (x.CreateDate > DateTime.Today.AddDays(-request.ShoploConfig.OrderStatusUpdateDays) && x.Source == DocumentSource.Api && x.DocumentType == ShippingDocumentType.ProductsToSend) || x.SourceDetails == request.ShoploConfig.Name))
+                // Only this shop's documents (SourceDetails equal to the config name) created within
+                // OrderStatusUpdateDays are compared.
+                foreach (var shippingOrder in worker.Session.Query<ShippingDocument>().Where(x => x.CreateDate > DateTime.Today.AddDays(-request.ShoploConfig.OrderStatusUpdateDays) && x.Source == DocumentSource.Shoplo && x.DocumentType == ShippingDocumentType.ProductsToSend && x.SourceDetails == request.ShoploConfig.Name))
                 {
                     // Documents without an external order id have no shop order to update and are
                     // skipped.
