@@ -83,18 +83,21 @@ namespace ZalmeMex.Tests.Ecommerce
             var stock = await _fixture.ShopStockAsync();
             var name = "eco15-" + stock.Prefix;
             await OrderAsync(9321, 9005, stock.Prefix + "-M1");
+            await OrderAsync(9322, 9005, stock.Prefix + "-M1", "1", "Polska", "PL");
             var config = Config(name);
             config.FolderId = 9005;
             await _fixture.Client.ApiClientFactory.Create<IEcommerceClient>().UpdateBaselinkerConfig(new[] { config });
 
             var worker = new WorkerConfigDto();
             worker.BaselinkerWorkerConfigList.Add(new WorkerConfigBaselinkerDto { Name = name, DownloadOrders = true });
-            await _fixture.RunWorkerUntilAsync(worker, async () => (await _fixture.OrdersFromAsync(name)).Count == 1);
+            await _fixture.RunWorkerUntilAsync(worker, async () => (await _fixture.OrdersFromAsync(name)).Count == 2);
 
             // Without an invoice the recipient is built from the delivery address, in Poland; the
-            // empty invoice country code is not its country.
+            // empty invoice country code is not its country. With one it is built from the invoice
+            // address, whose country is looked up by its code, not by its name.
             var recipients = _fixture.Client.ApiClientFactory.Create<IRecipientClient>();
             Assert.Equal("PL", (await recipients.List(new RecipientFilterDto { ReferenceFilter = "9321" })).Items.Single().Country?.IsoAlfaReference);
+            Assert.Equal("PL", (await recipients.List(new RecipientFilterDto { ReferenceFilter = "9322" })).Items.Single().Country?.IsoAlfaReference);
         }
 
         [Fact]

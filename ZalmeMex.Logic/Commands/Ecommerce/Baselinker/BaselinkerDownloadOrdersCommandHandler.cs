@@ -320,7 +320,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Baselinker
                         Phone = order.phone
                     },
                     Currency = await _currencyRepository.FindBySymbolAsync(order.currency),
-                    Country = await _countryRepository.FindByIsoAlfaReferenceAsync(order.invoice_country),
+                    Country = await _countryRepository.FindByIsoAlfaReferenceAsync(order.invoice_country_code),
                     Mail = order.email,
                     NotificationSetting = new RecipientNotificationSetting()
                 };
