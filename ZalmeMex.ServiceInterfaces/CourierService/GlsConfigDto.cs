@@ -31,7 +31,7 @@ namespace ZalmeMex.ServiceInterfaces.CourierService
         public string LabelType { get; set; } = "roll_160x100_pdf";
 
         [DataMember]
-        public string StatusServiceUrl { get; set; } = "http://www.gls-group.eu:80/276-I-PORTAL-WEBSERVICE/services/Tracking";
+        public string StatusServiceUrl { get; set; } = "https://www.gls-group.eu/276-I-PORTAL-WEBSERVICE/services/Tracking";
 
         /// <summary>
         /// The tracking service uses its own credentials, separate from User and Password.

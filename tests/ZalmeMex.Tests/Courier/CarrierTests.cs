@@ -83,6 +83,8 @@ namespace ZalmeMex.Tests.Courier
         [Fact]
         public async Task Gls_account_shipment_label_and_status()
         {
+            // A fresh config sends the tracking login over https only.
+            Assert.StartsWith("https://", new GlsConfigDto().StatusServiceUrl);
             await CourierData.ConfigureGlsAsync(_fixture);
             Assert.Equal(_fixture.Carriers.Https + "/gls/ade", (await _configs.Gls()).ServiceUrl);
 

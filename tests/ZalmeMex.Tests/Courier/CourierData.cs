@@ -50,7 +50,7 @@ namespace ZalmeMex.Tests.Courier
             config.ServiceUrl = fixture.Carriers.Https + "/gls/ade";
             config.User = "gls-user";
             config.Password = password;
-            config.StatusServiceUrl = fixture.Carriers.Http + "/gls/tracking";
+            config.StatusServiceUrl = fixture.Carriers.Https + "/gls/tracking";
             config.StatusUser = "gls-track";
             config.StatusPassword = "gls-track-pass";
             await configs.UpdateGls(config);

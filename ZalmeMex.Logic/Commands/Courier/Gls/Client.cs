@@ -54,7 +54,7 @@ namespace ZalmeMex.Logic.Commands.Courier.Gls
                     MaxArrayLength = 200000000,
                     MaxStringContentLength = 200000000
                 },
-                Security = { Mode = BasicHttpSecurityMode.None }
+                Security = { Mode = new System.Uri(config.StatusServiceUrl).Scheme == "https" ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None }
             };
             EndpointAddress endpoint = new EndpointAddress(config.StatusServiceUrl);
             return new TrackingClient(httpBinding, endpoint);
