@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Net;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
+using System.Text;
 using System.Threading.Tasks;
 using Xunit;
 using ZalmeMex.Api.Client;
@@ -68,6 +70,39 @@ namespace ZalmeMex.Tests.Courier
             var document = await CarrierTests.ShipAsync(_fixture, CourierTypeEnum.Torritor, parcelNumbers: 1, packageStatuses: false);
 
             Assert.Equal("REGISTERED", document.Statuses);
+        }
+
+        /// <summary>
+        /// The carrier answers a shipment with no status yet, or whose newest status has no
+        /// condition code: the refresh succeeds and the document shows no status.
+        /// </summary>
+        [Theory]
+        [InlineData("")]
+        [InlineData("<transportStatus><transportStatusConditionCode>REGISTERED</transportStatusConditionCode><transportStatusDateTime>2024-01-01T10:00:00</transportStatusDateTime></transportStatus><transportStatus><transportStatusDateTime>2024-01-02T10:00:00</transportStatusDateTime></transportStatus>")]
+        public async Task Torritor_status_without_a_condition_code_leaves_the_document_without_status(string statuses)
+        {
+            await ConfigureAsync();
+            var port = PostgresCluster.FreePort();
+            using var listener = new HttpListener();
+            listener.Prefixes.Add($"http://127.0.0.1:{port}/");
+            listener.Start();
+            _ = Task.Run(async () =>
+            {
+                var context = await listener.GetContextAsync();
+                var answer = Encoding.UTF8.GetBytes("<soapenv:Envelope xmlns:soapenv=\"http://schemas.xmlsoap.org/soap/envelope/\"><soapenv:Body><transportStatusNotification><transportStatusNotificationShipment>" + statuses + "</transportStatusNotificationShipment></transportStatusNotification></soapenv:Body></soapenv:Envelope>");
+                context.Response.ContentType = "text/xml; charset=utf-8";
+                await context.Response.OutputStream.WriteAsync(answer);
+                context.Response.Close();
+            });
+            var config = await _configs.Torritor();
+            config.AddressApi = $"http://127.0.0.1:{port}/torritor/CDM/tmsIntegrationService";
+            await _configs.UpdateTorritor(config);
+            var courier = _client.ApiClientFactory.Create<ICourierClient>();
+            var id = await CourierData.CreateAsync(_client, CourierData.Prefix(), CourierTypeEnum.Torritor);
+
+            await courier.Status(id);
+
+            Assert.True(string.IsNullOrEmpty((await courier.Get(id)).Statuses));
         }
 
         [Fact]

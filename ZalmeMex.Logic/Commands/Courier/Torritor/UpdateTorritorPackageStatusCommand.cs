@@ -162,9 +162,9 @@ namespace ZalmeMex.Logic.Commands.Courier.Torritor
                 var courierDocument = await _courierDocumentRepository.FindByIdAsync(request.CourierDocument.Id);
                 // Only the first shipment in the notification is read.
                 var statuses = data.transportStatusNotificationShipment[0].transportStatus;
-                // Takes the status with the latest timestamp and its first condition code; an
-                // empty status or code list makes FirstOrDefault return null and this line throws.
-                courierDocument.Statuses = statuses.OrderByDescending(x=> x.transportStatusDateTime).FirstOrDefault().transportStatusConditionCode.FirstOrDefault().Value;                                
+                // Takes the status with the latest timestamp and its first condition code; with no
+                // status or no code the document is left without a status.
+                courierDocument.Statuses = statuses?.OrderByDescending(x=> x.transportStatusDateTime).FirstOrDefault()?.transportStatusConditionCode?.FirstOrDefault()?.Value;                                
                 
                 await _courierDocumentRepository.UpdateAsync(courierDocument, cancellationToken);
 
