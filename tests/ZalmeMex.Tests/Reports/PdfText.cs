@@ -12,32 +12,27 @@ namespace ZalmeMex.Tests.Reports
     {
         public static string Of(byte[] pdf)
         {
-            var file = Path.Combine(Path.GetTempPath(), $"zalmemex-{Guid.NewGuid():N}.pdf");
-            File.WriteAllBytes(file, pdf);
-            try
-            {
-                using var process = Process.Start(new ProcessStartInfo("pdftotext", $"-layout \"{file}\" -") { RedirectStandardOutput = true });
-                var text = process.StandardOutput.ReadToEnd();
-                process.WaitForExit();
-                return text;
-            }
-            finally
-            {
-                File.Delete(file);
-            }
+            return Run("pdftotext", "-layout \"{0}\" -", pdf);
         }
 
         /// <summary>The width in whole points of every page, read with poppler's pdfinfo.</summary>
         public static List<int> PageWidths(byte[] pdf)
         {
+            var text = Run("pdfinfo", "-f 1 -l 10000 \"{0}\"", pdf);
+            return Regex.Matches(text, @"Page +\d+ size: +([\d.]+) x").Select(m => (int)Math.Round(double.Parse(m.Groups[1].Value, System.Globalization.CultureInfo.InvariantCulture))).ToList();
+        }
+
+        /// <summary>Runs a poppler tool on the PDF, written to a temporary file whose path fills {0}, and returns its output.</summary>
+        private static string Run(string tool, string arguments, byte[] pdf)
+        {
             var file = Path.Combine(Path.GetTempPath(), $"zalmemex-{Guid.NewGuid():N}.pdf");
             File.WriteAllBytes(file, pdf);
             try
             {
-                using var process = Process.Start(new ProcessStartInfo("pdfinfo", $"-f 1 -l 10000 \"{file}\"") { RedirectStandardOutput = true });
+                using var process = Process.Start(new ProcessStartInfo(tool, string.Format(arguments, file)) { RedirectStandardOutput = true });
                 var text = process.StandardOutput.ReadToEnd();
                 process.WaitForExit();
-                return Regex.Matches(text, @"Page +\d+ size: +([\d.]+) x").Select(m => (int)Math.Round(double.Parse(m.Groups[1].Value, System.Globalization.CultureInfo.InvariantCulture))).ToList();
+                return text;
             }
             finally
             {
