@@ -73,7 +73,7 @@ namespace ZalmeMex.Logic.Commands.MixUnits
 
             foreach (var logisticUnit in mixUnit.LogisticUnits.Where(x => !x.Removed))
             {
-                await _logisticUnitHelper.MoveLogisticUnit(logisticUnit.Reference, mixUnit.Reference, place.Reference);
+                await _logisticUnitHelper.MoveLogisticUnit(logisticUnit.Reference, mixUnit.Reference, place.Reference, request.NestedPlace);
             }
 
             // Nothing is committed unless every logistic unit move has finished without throwing.

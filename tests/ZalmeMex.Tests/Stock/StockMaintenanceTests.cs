@@ -109,6 +109,26 @@ namespace ZalmeMex.Tests.Stock
         }
 
         [Fact]
+        public async Task A_mix_unit_moves_its_units_to_the_nested_position_asked_for()
+        {
+            var server = await ApiServer.Shared;
+            var client = server.AdminClient();
+            var stock = await StockSetup.CreateAsync(client);
+            var mixUnits = client.ApiClientFactory.Create<IMixUnitClient>();
+            var reference = stock.Prefix + "-MIXN";
+            await mixUnits.AssignUnitOrMaterial(new AssignToMixUnitDto
+            {
+                MixUnitReference = reference,
+                PlaceReference = stock.PlaceReferences[0],
+                LogisticUnitId = stock.LogisticUnitIds[0],
+            });
+
+            await mixUnits.Move((await mixUnits.Single(reference)).Id, stock.PlaceReferences[1], 2);
+
+            Assert.Equal(2, (await StockSetup.UnitsOnPlaceAsync(client, stock.PlaceIds[1])).Items.Single().NestedPlace);
+        }
+
+        [Fact]
         public async Task A_mix_unit_is_refused_on_a_place_that_holds_stock_or_another_mix_unit()
         {
             var server = await ApiServer.Shared;
