@@ -19,14 +19,14 @@ namespace ZalmeMex.Logic.DtoMappings.Documents
         }
 
         /// <summary>
-        /// Unlike the other mappers here, this one copies Id from the DTO. Value is stored exactly
-        /// as received.
+        /// Unlike the other mappers here, this one copies Id from the DTO. Value is converted back to
+        /// stored tokens.
         /// </summary>
         public static void MapToDomain(this PatternDto dto, DataModel.Documents.Pattern pattern)
         {
             pattern.Id = dto.Id;
             pattern.Example = dto.Example;
-            pattern.Value = dto.Value;
+            pattern.Value = DocumentNumberPatternMapper.MapDtoToPattern(dto.Value);
         }
     }
 }
