@@ -165,6 +165,7 @@ namespace ZalmeMex.Logic.Repositories.ContainerManagement
             if (!filter.IncludeAllMaterials) criteria.Add(Restrictions.In("material.Id", filter.Materials));
             if (!filter.IncludeAllWarehouses) criteria.Add(Restrictions.In("warehouse.Id", filter.Warehouses));
             if (!filter.IncludeAllPlaces) criteria.Add(Restrictions.In("place.Id", filter.Places));
+            if (!filter.IncludeAllFeatures) criteria.Add(Restrictions.In("feature.Id", filter.Features));
             if (!filter.IncludeAllLogisticUnitIds)
                 criteria.Add(Restrictions.In("LogisticUnitId", filter.LogisticUnitIds));
             return criteria;

@@ -58,6 +58,33 @@ namespace ZalmeMex.Tests.Stock
         }
 
         [Fact]
+        public async Task The_archive_lists_only_units_of_the_wanted_features()
+        {
+            var server = await ApiServer.Shared;
+            var client = server.AdminClient();
+            var stock = await StockSetup.CreateAsync(client);
+            var units = client.ApiClientFactory.Create<ILogisticUnitClient>();
+            var featureId = await client.ApiClientFactory.Create<ILogisticUnitFeatureClient>()
+                .Create(new LogisticUnitFeatureDto { Reference = stock.Prefix + "-F", Name = stock.Prefix + "-F" });
+            await units.Create(new LogisticUnitDto
+            {
+                Reference = stock.Prefix + "-LUF",
+                Material = new MaterialDto { Id = stock.MaterialIds[0] },
+                PlaceReference = stock.PlaceReferences[0],
+                Quantity = 1m,
+                Feature = new LogisticUnitFeatureDto { Id = featureId },
+            });
+
+            var history = await units.ArchiveList(new LogisticUnitFilterDto
+            {
+                IncludeAllPlaces = false, Places = { stock.PlaceIds[0] },
+                IncludeAllFeatures = false, Features = { featureId },
+            });
+
+            Assert.Equal(new[] { stock.Prefix + "-LUF" }, history.Items.Select(h => h.Reference).Distinct());
+        }
+
+        [Fact]
         public async Task Current_stock_is_exported_as_edi_csv_one_line_per_material()
         {
             var server = await ApiServer.Shared;
