@@ -20,8 +20,8 @@ namespace ZalmeMex.Logic.Repositories.Courier
         private DetachedCriteria GetCriteria(CourierDocumentFilterDto filter)
         {
             // Every association is aliased so restrictions can refer to it; each optional one is
-            // an inner join only when its fetch flag is set, so records without it are still
-            // returned otherwise.
+            // a left outer join when its fetch flag is set and not joined otherwise, so records
+            // without it are still returned.
             var criteria = DetachedCriteria.For<CourierDocument>()
                 .CreateAlias("ShippingAddress", "shippingAddress",
                     filter.FetchShippingAddress ? NHibernate.SqlCommand.JoinType.InnerJoin : NHibernate.SqlCommand.JoinType.LeftOuterJoin)
