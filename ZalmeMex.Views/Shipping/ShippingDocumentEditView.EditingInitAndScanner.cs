@@ -139,7 +139,8 @@ namespace ZalmeMex.Views.Shipping
                     Material = materialDto,
                     Unit = materialDto.Unit,
                     TaxRate = materialDto.TaxRate,
-                    NetUnitPriceInCurrency = netUnitPriceInCurrency
+                    NetUnitPriceInCurrency = netUnitPriceInCurrency,
+                    NetUnitPriceBeforeDiscount = netUnitPriceInCurrency
                 });
             }
             // The rebinding is posted to the grid's UI thread. MaterialChanged runs after it, and
