@@ -112,7 +112,7 @@ namespace ZalmeMex.Views.Materials
             {
                 // Interior outcome documents are fetched twice as well, split by correction
                 // direction, with each result kept apart.
-                var result = await ClientProvider.Provide<IReportClient>().ShippingMaterialTransactions(DataSource.Id, _dateFiler, ShippingDocumentType.InteriorOutcomeDocument, CorrectionDocumentType.WeightIncrease);
+                var result = await ClientProvider.Provide<IReportClient>().ShippingMaterialTransactions(DataSource.Id, _dateFiler, ShippingDocumentType.InteriorOutcomeDocument, CorrectionDocumentType.WeightDecrease);
                 correctionDeliveryTransactionsMinus = result;
                 correctionDeliveryFinishedTransactionsMinus =
                     correctionDeliveryTransactionsMinus
@@ -122,7 +122,7 @@ namespace ZalmeMex.Views.Materials
 
             tasks.Add(Task.Run(async () =>
             {
-                var result = await ClientProvider.Provide<IReportClient>().ShippingMaterialTransactions(DataSource.Id, _dateFiler, ShippingDocumentType.InteriorOutcomeDocument, CorrectionDocumentType.WeightDecrease);
+                var result = await ClientProvider.Provide<IReportClient>().ShippingMaterialTransactions(DataSource.Id, _dateFiler, ShippingDocumentType.InteriorOutcomeDocument, CorrectionDocumentType.WeightIncrease);
                 correctionShippingTransactionsMinus = result;
                 correctionShippingFinishedTransactionsMinus =
                     correctionShippingTransactionsMinus
