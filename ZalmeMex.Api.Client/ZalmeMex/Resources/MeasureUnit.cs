@@ -3,8 +3,7 @@ namespace ZalmeMex.Resources
     public static class MeasureUnit
     {
         /// <summary>
-        /// Unit codes stored as strings. Piece and Palette share "PCE", so a value read back cannot
-        /// tell them apart.
+        /// Unit codes stored as strings, one code per unit, so a value read back names its unit.
         /// </summary>
         public const string Kilogram = "KGM";
         public const string Centimeter = "MTR";
@@ -13,7 +12,7 @@ namespace ZalmeMex.Resources
         public const string Piece = "PCE";
         public const string Package = "PKG";
         public const string Unit = "NUM";
-        public const string Palette = "PCE";
+        public const string Palette = "PF";
         public const string Box = "BX";
         public const string Pieces = "PIECE";
     }
