@@ -105,13 +105,17 @@ namespace ZalmeMex.Logic.Events.Shipping
                             }
                         });
 
+                        var quantity = position.Quantity ?? 0;
+
                         foreach (var reservation in reservations)
                         {
                             // A null position quantity counts as 0 and leaves reservations
-                            // unchanged. The full quantity is taken from each reservation of the
-                            // order position, not shared among them. Example: reservations of 10
-                            // and 4 with quantity 6 become 4 and are deleted.
-                            reservation.Quantity -= position.Quantity ?? 0;
+                            // unchanged. The quantity is taken once in total, reservation after
+                            // reservation. Example: reservations of 10 and 4 with quantity 6
+                            // become 4 and 4.
+                            var taken = System.Math.Min(reservation.Quantity, quantity);
+                            reservation.Quantity -= taken;
+                            quantity -= taken;
 
                             // Reservations that reach zero or go negative are deleted rather than
                             // kept with a non-positive quantity.

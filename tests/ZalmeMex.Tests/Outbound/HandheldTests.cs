@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Xunit;
@@ -79,6 +80,36 @@ namespace ZalmeMex.Tests.Outbound
 
             Assert.Equal(DocumentStatus.Closed, (await documents.Get(documentId)).Status);
             Assert.Equal(new[] { 4m, 1m }, await StockAsync(client, stock));
+        }
+
+        [Fact]
+        public async Task A_completed_line_takes_its_quantity_once_from_all_reservations_of_its_order_line()
+        {
+            var server = await ApiServer.Shared;
+            var client = server.AdminClient();
+            var stock = await StockFixture.CreateAsync(client, 10m, 4m);
+            var recipientId = await OutboundData.CreateRecipientAsync(client, stock.Prefix);
+            var documents = client.ApiClientFactory.Create<IShippingDocumentClient>();
+            var orderId = await OutboundData.CreateOrderAsync(client, stock, recipientId, stock.Prefix + "/ZO", 6m, 3m);
+            var orderLine = (await documents.Positions(orderId)).OrderBy(p => p.PositionOrder).First();
+            // The order line's 6 are reserved as 4 on the unit and 2 without one.
+            await documents.ReservationUpdate(orderId, new List<ReservationDto>
+            {
+                new ReservationDto { ShippingDocumentPosition = new ShippingDocumentPositionDto { Id = orderLine.Id }, LogisticUnit = new LogisticUnitDto { Id = stock.LogisticUnitIds[0] }, Quantity = 4m },
+                new ReservationDto { ShippingDocumentPosition = new ShippingDocumentPositionDto { Id = orderLine.Id }, Quantity = 2m },
+            });
+            var documentId = await OutboundData.CreateIssueAsync(client, stock, recipientId, stock.Prefix + "/WZ", orderId, 3m);
+            await documents.ChangeMobileVisibility(documentId, true);
+            var line = (await documents.Positions(documentId)).Single();
+            var handheld = client.ApiClientFactory.Create<IHandheldShippingClient>();
+
+            await handheld.PerformMaterial(line.Id, new PerformPositionMaterialDto { PlaceReference = stock.PlaceReference, Quantity = 3m });
+            await handheld.Confirm(line.Id);
+
+            // 3 of the 6 are picked, so 3 stay reserved.
+            var reserved = new ReservationFilterDto { IncludeAllShippingDocuments = false, ShippingDocuments = { orderId } };
+            await Background.BackgroundTests.EventuallyAsync(async () => (await documents.Reservations(reserved)).Sum(r => r.Quantity) != 6m, server.Log);
+            Assert.Equal(3m, (await documents.Reservations(reserved)).Sum(r => r.Quantity));
         }
 
         [Fact]
