@@ -130,5 +130,35 @@ namespace ZalmeMex.Tests.Ecommerce
             var statuses = (await _fixture.Shops.UpdatesAsync("baselinker")).Where(x => (string)x["kind"] == "status");
             Assert.Equal(new[] { ("9331", "9003") }, statuses.Select(x => ((string)x["key"], (string)x["value"])));
         }
+
+        [Fact]
+        public async Task A_baselinker_error_reply_for_one_connection_does_not_stop_the_status_sync_of_the_next()
+        {
+            var stock = await _fixture.ShopStockAsync();
+            var (a, b) = ("eco17a-" + stock.Prefix, "eco17b-" + stock.Prefix);
+            await _fixture.Shops.PutAsync("baselinker", "statuses", "[{\"id\":9003,\"name\":\"Cancelled\",\"name_for_customer\":\"Cancelled\"}]");
+            await OrderAsync(9341, 9008, stock.Prefix + "-M1");
+            await OrderAsync(9342, 9009, stock.Prefix + "-M1");
+            var configA = Config(a);
+            (configA.FolderId, configA.OrderStatusWaitingId, configA.OrderStatusCanceledId) = (9008, 9008, 9003);
+            var configB = Config(b);
+            (configB.FolderId, configB.OrderStatusWaitingId, configB.OrderStatusCanceledId) = (9009, 9009, 9003);
+            await _fixture.Client.ApiClientFactory.Create<IEcommerceClient>().UpdateBaselinkerConfig(new[] { configA, configB });
+            var worker = new WorkerConfigDto();
+            worker.BaselinkerWorkerConfigList.Add(new WorkerConfigBaselinkerDto { Name = a, DownloadOrders = true });
+            worker.BaselinkerWorkerConfigList.Add(new WorkerConfigBaselinkerDto { Name = b, DownloadOrders = true });
+            await _fixture.RunWorkerUntilAsync(worker, async () => (await _fixture.OrdersFromAsync(a)).Count == 1 && (await _fixture.OrdersFromAsync(b)).Count == 1);
+            var documents = _fixture.Client.ApiClientFactory.Create<IShippingDocumentClient>();
+            await documents.OrderCancel((await _fixture.OrdersFromAsync(a)).Single().Id);
+            await documents.OrderCancel((await _fixture.OrdersFromAsync(b)).Single().Id);
+
+            // The shop answers connection a's requests with an error reply (a bad token) and no orders.
+            configA.Token = "wrong";
+            await _fixture.Client.ApiClientFactory.Create<IEcommerceClient>().UpdateBaselinkerConfig(new[] { configA, configB });
+            worker = new WorkerConfigDto();
+            worker.BaselinkerWorkerConfigList.Add(new WorkerConfigBaselinkerDto { Name = a, SendOrderStatuses = true });
+            worker.BaselinkerWorkerConfigList.Add(new WorkerConfigBaselinkerDto { Name = b, SendOrderStatuses = true });
+            await _fixture.RunWorkerUntilAsync(worker, async () => (await _fixture.Shops.UpdatesAsync("baselinker")).Any(x => (string)x["key"] == "9342"));
+        }
     }
 }

@@ -84,8 +84,8 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Baselinker
         }
 
         /// <summary>
-        /// Returns null when the store returns no matching order; the HTTP status is not checked
-        /// here, unlike GetStatuses.
+        /// Returns null when the store returns no matching order or an error reply without orders;
+        /// the HTTP status is not checked here, unlike GetStatuses.
         /// </summary>
         public async Task<BaselinkerOrder> GetOrder(long id)
         {
@@ -93,7 +93,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Baselinker
             var res = await _client.PostAsync("", body);
             var jsonContent = await res.Content.ReadAsStringAsync();
             var response = JsonConvert.DeserializeObject<BaselinkerResponse>(jsonContent);
-            return response.orders.FirstOrDefault();
+            return response.orders?.FirstOrDefault();
         }
 
 
