@@ -159,8 +159,8 @@ namespace ZalmeMex.Logic.Commands.Invoices
                             NetUnitPriceBeforeInCurrency = pos.NetUnitPriceInCurrency,
                             NetUnitPriceBefore = pos.NetUnitPrice,
                             QuantityBefore = pos.Quantity,
-                            GrossUnitPriceBefore = pos.GrossValue,
-                            GrossUnitPriceInCurrencyBefore = pos.GrossValueInCurrency
+                            GrossUnitPriceBefore = pos.GrossUnitPrice,
+                            GrossUnitPriceInCurrencyBefore = pos.GrossUnitPriceInCurrency
                         };
 
                         await _correctionDocumentPositionRepository.SaveAsync(newPos, cancellationToken);

@@ -2,6 +2,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xunit;
 using ZalmeMex.Api.Client.Interfaces;
+using ZalmeMex.Common.Enums.Correction;
 using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.Common.Enums.Invoice;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
@@ -60,6 +61,29 @@ namespace ZalmeMex.Tests.Finance
             Assert.Equal(2, (await invoices.PreviousPrepaymentInvoices(finalId)).Count);
             // The desk asks before correcting an advance invoice: not once the final invoice is issued.
             Assert.False(await invoices.PrepaymentCanBeCorrected(firstId));
+        }
+
+        [Fact]
+        public async Task A_prepayment_correction_records_each_lines_gross_unit_price_as_before()
+        {
+            var data = await FinanceData.Create();
+            var invoices = data.Api<IInvoiceClient>();
+            var desk = await data.Material(data.Rate23);
+            // 20 x 100.00 at 23%: 123.00 a piece, 2460.00 for the line.
+            var prepayment = data.Invoice(await data.Recipient(), data.Position(desk, data.Rate23, 20, 100m, 1));
+            prepayment.InvoiceType = InvoiceType.Advance;
+            prepayment.DocumentNumber = (await data.Api<IDocumentNumberClient>().List(new DocumentNumberFilterDto { IncludeAllTypes = false, Types = { DocumentType.Prepayment }, OnlyUserVisible = true })).First();
+            prepayment.Number = (await data.Api<IDocumentNumberClient>().Get(prepayment.DocumentNumber.Id)).Next;
+            prepayment.AmountPaid = 1000m;
+            var prepaymentId = await invoices.Create(prepayment);
+            var correction = await data.CorrectionOf(await invoices.FindInvoiceById(prepaymentId));
+            correction.DocumentType = CorrectionDocumentType.Prepayment;
+            correction.AmountPaid = 500m;
+
+            var id = await invoices.CreateCorrection(prepaymentId, correction);
+
+            var line = Assert.Single(await invoices.FindCorrectionPositions(id));
+            Assert.Equal(123.00m, line.GrossUnitPriceInCurrencyBefore);
         }
     }
 }
