@@ -66,24 +66,23 @@ namespace ZalmeMex.Logic.Commands.ReportTemplates
 
                     byteList = new List<byte[]>();
 
-                    // Documents are converted in parallel, so the order of documents in the output
-                    // follows which worker takes the lock first, not their order in the input.
-                    // Pages inside one document keep their order, and each document's copies stay
-                    // together.
+                    // Documents are converted in parallel, each into its own slot, so the output
+                    // keeps their order in the input. Pages inside one document keep their order,
+                    // and each document's copies stay together.
+                    var documentPdfs = new List<byte[]>[htmlDocuments.Count];
                     Parallel.For(0, htmlDocuments.Count, (doc) =>
                     {
                         var listPdf = htmlDocuments[doc].Select(ConvertHtmlFile).ToList();
 
-                        lock (byteList)
+                        documentPdfs[doc] = new List<byte[]>();
+                        // The same page byte arrays are added once per copy, so a copiesCount
+                        // of zero or less leaves the document out entirely.
+                        for (int i = 0; i < copiesCount; i++)
                         {
-                            // The same page byte arrays are added once per copy, so a copiesCount
-                            // of zero or less leaves the document out entirely.
-                            for (int i = 0; i < copiesCount; i++)
-                            {
-                                byteList.AddRange(listPdf);
-                            }
+                            documentPdfs[doc].AddRange(listPdf);
                         }
                     });
+                    byteList.AddRange(documentPdfs.SelectMany(x => x));
 
 
                     var fullDoc = new MemoryStream();

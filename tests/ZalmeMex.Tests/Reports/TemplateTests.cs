@@ -160,6 +160,27 @@ namespace ZalmeMex.Tests.Reports
         }
 
         [Fact]
+        public async Task Documents_printed_at_once_keep_their_order()
+        {
+            var client = await AnalysisData.AdminAsync();
+            await EnsureSiteAsync(client);
+            var prefix = "REP07-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var templates = client.ApiClientFactory.Create<IReportTemplateClient>();
+            var templateId = await templates.Create(new ReportTemplateDto
+            {
+                Name = prefix,
+                ReportDataType = ReportDataType.Reference,
+                SinglePageTemplate = "<html><body><p>REF @Model.Reference</p></body></html>",
+            });
+            var references = Enumerable.Range(1, 20).Select(i => prefix + "-R" + i.ToString("00")).ToList();
+            var json = JsonConvert.SerializeObject(references.Select(r => new MaterialReferenceDto { Reference = r, Name = "n" }));
+
+            var text = PdfText.Of(await templates.PrepareGenerateJson(templateId, json, 1));
+
+            Assert.Equal(references, references.OrderBy(r => text.IndexOf(r)));
+        }
+
+        [Fact]
         public async Task A_logistic_unit_label_printed_as_the_desk_prints_it_shows_the_units_reference()
         {
             var client = await AnalysisData.AdminAsync();
