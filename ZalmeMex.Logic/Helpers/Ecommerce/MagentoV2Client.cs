@@ -48,25 +48,22 @@ namespace ZalmeMex.Logic.Helpers.Ecommerce
         }
 
         /// <summary>
-        /// A failed sign-in still sets the expiry, so a null token is reused for the next 3h55m and
-        /// every call sends "Bearer " with no value.
+        /// A failed sign-in leaves the expiry lapsed, so the next call signs in again.
         /// </summary>
         private async Task ValidateToken()
         {
             if (_tokenExpiration < DateTime.Now)
             {
                 _token = await Authenticate();
-                _tokenExpiration = DateTime.Now.AddHours(3).AddMinutes(55);
             }
         }
 
         /// <summary>
-        /// Sets the expiry before the request, so ValidateToken will not retry for the next 3h55m
-        /// even when this sign-in fails. Returns null on any status other than 200.
+        /// Sets the expiry only when the sign-in succeeds, so ValidateToken retries after a failed
+        /// one. Returns null on any status other than 200.
         /// </summary>
         public async Task<string> Authenticate()
         {
-            _tokenExpiration = DateTime.Now.AddHours(3).AddMinutes(55);
             var request = new RestRequest("/rest/V1/integration/admin/token", Method.POST) { RequestFormat = DataFormat.Json };
             var passmodel = new JObject(new JProperty("username", _user), new JProperty("password", _password)).ToString();
             request.AddParameter("application/json", passmodel, ParameterType.RequestBody);
@@ -78,6 +75,7 @@ namespace ZalmeMex.Logic.Helpers.Ecommerce
                 // The token comes back as a bare JSON string, so the text between the first two
                 // quotes is taken as the token.
                 _token = response.Content.Split('"')[1];
+                _tokenExpiration = DateTime.Now.AddHours(3).AddMinutes(55);
 
                 return _token;
             }
