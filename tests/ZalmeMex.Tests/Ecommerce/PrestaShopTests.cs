@@ -3,12 +3,18 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
+using System.Text.Json.Nodes;
 using Newtonsoft.Json;
 using Xunit;
+using ZalmeMex.Tests.Catalogs;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Enums.Courier;
 using ZalmeMex.Common.Enums.Scheduler;
+using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.Ecommerce;
+using ZalmeMex.ServiceInterfaces.InvoiceService;
+using ZalmeMex.ServiceInterfaces.MaterialService;
+using ZalmeMex.ServiceInterfaces.RecipientService;
 using ZalmeMex.ServiceInterfaces.Scheduler;
 using ZalmeMex.ServiceInterfaces.Worker;
 
@@ -101,6 +107,65 @@ namespace ZalmeMex.Tests.Ecommerce
             Assert.Equal(new[] { "PS5201", "PS5202" }, orders.Select(x => x.ExternalOrder));
             Assert.Equal(new[] { "M1x2@10.00 M2x1@6.10 delivery@10.00", "M1x3@10.00 delivery@10.00" }, await Task.WhenAll(orders.Select(x => _fixture.LinesAsync(x, stock.Prefix))));
             Assert.Equal(10m, decimal.Parse((string)(await _fixture.Shops.UpdatesAsync("prestashop")).Last(x => (string)x["key"] == m1)["value"], CultureInfo.InvariantCulture));
+        }
+
+        [Fact]
+        public async Task A_removed_b2b_price_is_deleted_from_the_shop_also_without_a_retail_price()
+        {
+            var stock = await _fixture.ShopStockAsync();
+            var m1 = stock.Prefix + "-M1";
+            var name = "eco11-" + stock.Prefix;
+            await ListsAsync();
+            await _fixture.Shops.PutAsync("prestashop", "products", $"{{\"id\":5301,\"reference\":\"{m1}\",\"id_default_combination\":\"\"}}");
+            var currency = await _fixture.Client.ApiClientFactory.Create<ICurrencyClient>().GetDefault();
+            var routes = _fixture.Client.ApiClientFactory.Create<ICatalogRoutesClient>();
+            var group = await routes.CreatePriceGroup(new PriceGroupDto { Reference = name + "-G", Name = "B2B", DefaultCurrency = currency, DefaultTaxRate = stock.TaxRate });
+            var retail = await routes.CreatePriceGroup(new PriceGroupDto { Reference = name + "-D", Name = "Detal", DefaultCurrency = currency, DefaultTaxRate = stock.TaxRate });
+            var prices = _fixture.Client.ApiClientFactory.Create<IMaterialPriceClient>();
+            var price = await prices.Create(new MaterialPriceDto { Material = new MaterialDto { Id = stock.MaterialIds[0] }, Currency = currency, TaxRate = stock.TaxRate, PriceGroup = new PriceGroupDto { Id = group }, PriceNetto = 8, PriceBrutto = 9.84m });
+            await _fixture.Client.ApiClientFactory.Create<IRecipientClient>().Create(new RecipientDto
+            {
+                Reference = name, Name = name, Address = new AddressDto(), CompanyDetail = new CompanyDetailDto(), NotificationSetting = new RecipientNotificationSettingDto(),
+                PrestaB2BId = 5401, PriceGroup = new PriceGroupDto { Id = group },
+            });
+            var config = Config(name);
+            (config.UseB2B, config.B2BSendPrice, config.PriceGroupPriceDetailId, config.LastTimeSendB2BPrice) = (true, B2BSendTypePrice.price, retail, DateTime.Now.AddHours(-1));
+            await _fixture.Client.ApiClientFactory.Create<IEcommerceClient>().UpdatePrestaShopConfig(new[] { config });
+            var scheduler = _fixture.Client.ApiClientFactory.Create<ISchedulerClient>();
+            await scheduler.Update(new List<SchedulerItemDto>
+            {
+                new SchedulerItemDto
+                {
+                    Name = name, Type = SchedulerType.Prestashop, Cron = "* * * * *",
+                    Parameters = JsonConvert.SerializeObject(new WorkerConfigPrestashopDto { Name = name, SendPriceForB2B = true }),
+                },
+            });
+            async Task UntilAsync(Func<JsonNode, bool> update)
+            {
+                var deadline = DateTime.UtcNow.AddMinutes(4);
+                while (!(await _fixture.Shops.UpdatesAsync("prestashop")).Any(update))
+                {
+                    if (DateTime.UtcNow > deadline)
+                        throw new TimeoutException("The scheduled PrestaShop job did not finish:\n" + _fixture.Server.Log());
+                    await Task.Delay(1000);
+                }
+            }
+            try
+            {
+                // The recipient's group price goes to the shop as its B2B price.
+                await UntilAsync(x => (string)x["kind"] == "price" && (string)x["key"] == "5301");
+
+                // Deleting the group price removes the B2B price; the retail group has no price of
+                // the material to measure a discount against, which a removal needs none of.
+                await prices.Delete(price);
+                (config.B2BSendPrice, config.LastTimeSendB2BPrice) = (B2BSendTypePrice.discount, DateTime.Now.AddHours(-1));
+                await _fixture.Client.ApiClientFactory.Create<IEcommerceClient>().UpdatePrestaShopConfig(new[] { config });
+                await UntilAsync(x => (string)x["kind"] == "specific_prices" && (string)x["value"] == "deleted");
+            }
+            finally
+            {
+                await scheduler.Update(new List<SchedulerItemDto>());
+            }
         }
     }
 }

@@ -140,8 +140,8 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
 									_materialPriceDetails.Add(new Tuple<long, long>(recipientEffectiveMaterialPrice.Material.Id, recipientEffectiveMaterialPrice.Currency.Id), materialPriceRetail);
 								}
                              // Skips the row without sending anything when the retail group has no
-                             // price in this currency.
-                             if (!materialPriceRetail.HasValue)
+                             // price in this currency, unless the price is removed and needs no discount.
+                             if (!materialPriceRetail.HasValue && !recipientEffectiveMaterialPrice.Removed)
 									{
 										_seriLogger.Warning($"No retail price for material {recipientEffectiveMaterialPrice.Material.Name} in currency {recipientEffectiveMaterialPrice.Currency.Name}");
 										continue;
@@ -149,7 +149,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
 								// Signed difference: net 80, retail 100 gives a reduction of 20; net
 								// 120, retail 100 gives -20, a markup no reduction can express, so
 								// that B2B price is sent as the fixed price instead.
-								discount = materialPriceRetail.Value - recipientEffectiveMaterialPrice.NetPrice;
+								discount = materialPriceRetail.GetValueOrDefault() - recipientEffectiveMaterialPrice.NetPrice;
 							}
 
 							// Only the first matching specific price is used; when the combination
