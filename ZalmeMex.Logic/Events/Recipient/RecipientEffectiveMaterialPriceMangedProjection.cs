@@ -194,14 +194,15 @@
 
          /// <summary>
          /// Propagates one material's price-group prices to recipient rows that came from a price
-         /// group. Rows holding individual prices are excluded by the PriceGroup filter.
+         /// group. Rows holding individual prices are excluded by the PriceGroup filter, and rows of
+         /// recipients no longer in that group stay as they are.
          /// </summary>
          private async Task UpdateOnMaterial(List<MaterialPrice> list, Material material,
              CancellationToken cancellationToken)
          {
              using var worker = _factory.Create(false);
              var existing = worker.Session.Query<RecipientEffectiveMaterialPrice>()
-                 .Where(x => x.Material.Id == material.Id && x.PriceGroup != null).ToList();
+                 .Where(x => x.Material.Id == material.Id && x.PriceGroup != null && x.PriceGroup.Id == x.Recipient.PriceGroup.Id).ToList();
              foreach (var price in existing)
              {
                  // The match ignores the recipient. Any group price with the same currency and

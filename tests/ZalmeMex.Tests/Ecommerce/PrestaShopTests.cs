@@ -167,5 +167,69 @@ namespace ZalmeMex.Tests.Ecommerce
                 await scheduler.Update(new List<SchedulerItemDto>());
             }
         }
+
+        [Fact]
+        public async Task A_recipient_that_left_the_price_group_gets_no_later_group_price()
+        {
+            var stock = await _fixture.ShopStockAsync();
+            var m1 = stock.Prefix + "-M1";
+            var name = "eco12-" + stock.Prefix;
+            await ListsAsync();
+            await _fixture.Shops.PutAsync("prestashop", "products", $"{{\"id\":5302,\"reference\":\"{m1}\",\"id_default_combination\":\"\"}}");
+            var currency = await _fixture.Client.ApiClientFactory.Create<ICurrencyClient>().GetDefault();
+            var routes = _fixture.Client.ApiClientFactory.Create<ICatalogRoutesClient>();
+            var group = await routes.CreatePriceGroup(new PriceGroupDto { Reference = name + "-G", Name = "B2B", DefaultCurrency = currency, DefaultTaxRate = stock.TaxRate });
+            var retail = await routes.CreatePriceGroup(new PriceGroupDto { Reference = name + "-D", Name = "Detal", DefaultCurrency = currency, DefaultTaxRate = stock.TaxRate });
+            var prices = _fixture.Client.ApiClientFactory.Create<IMaterialPriceClient>();
+            var price = await prices.Create(new MaterialPriceDto { Material = new MaterialDto { Id = stock.MaterialIds[0] }, Currency = currency, TaxRate = stock.TaxRate, PriceGroup = new PriceGroupDto { Id = group }, PriceNetto = 8, PriceBrutto = 9.84m });
+            var recipients = _fixture.Client.ApiClientFactory.Create<IRecipientClient>();
+            var ids = new List<long>();
+            foreach (var b2bId in new[] { 5402, 5403 })
+                ids.Add(await recipients.Create(new RecipientDto
+                {
+                    Reference = name + b2bId, Name = name, Address = new AddressDto(), CompanyDetail = new CompanyDetailDto(), NotificationSetting = new RecipientNotificationSettingDto(),
+                    PrestaB2BId = b2bId, PriceGroup = new PriceGroupDto { Id = group },
+                }));
+            var config = Config(name);
+            (config.UseB2B, config.B2BSendPrice, config.PriceGroupPriceDetailId, config.LastTimeSendB2BPrice) = (true, B2BSendTypePrice.price, retail, DateTime.Now.AddHours(-1));
+            await _fixture.Client.ApiClientFactory.Create<IEcommerceClient>().UpdatePrestaShopConfig(new[] { config });
+            var scheduler = _fixture.Client.ApiClientFactory.Create<ISchedulerClient>();
+            await scheduler.Update(new List<SchedulerItemDto>
+            {
+                new SchedulerItemDto
+                {
+                    Name = name, Type = SchedulerType.Prestashop, Cron = "* * * * *",
+                    Parameters = JsonConvert.SerializeObject(new WorkerConfigPrestashopDto { Name = name, SendPriceForB2B = true }),
+                },
+            });
+            async Task UntilAsync(Func<JsonNode, bool> update)
+            {
+                var deadline = DateTime.UtcNow.AddMinutes(4);
+                while (!(await _fixture.Shops.UpdatesAsync("prestashop")).Any(update))
+                {
+                    if (DateTime.UtcNow > deadline)
+                        throw new TimeoutException("The scheduled PrestaShop job did not finish:\n" + _fixture.Server.Log());
+                    await Task.Delay(1000);
+                }
+            }
+            try
+            {
+                await UntilAsync(x => (string)x["kind"] == "price" && (string)x["key"] == "5302");
+
+                // The first recipient leaves the group, then the group price changes: only the
+                // second recipient, still in the group, gets the new price.
+                var dto = await recipients.Get(ids[0]);
+                dto.PriceGroup = null;
+                await recipients.Update(ids[0], dto);
+                await prices.Update(price, new MaterialPriceDto { Id = price, Material = new MaterialDto { Id = stock.MaterialIds[0] }, Currency = currency, TaxRate = stock.TaxRate, PriceGroup = new PriceGroupDto { Id = group }, PriceNetto = 9, PriceBrutto = 11.07m });
+                string Sent(JsonNode x) => (string)x["kind"] == "price" ? (string)JsonNode.Parse((string)x["value"])["id_customer"] + "@" + (string)JsonNode.Parse((string)x["value"])["price"] : null;
+                await UntilAsync(x => Sent(x) == "5403@9.000000");
+                Assert.DoesNotContain("5402@9.000000", (await _fixture.Shops.UpdatesAsync("prestashop")).Select(Sent));
+            }
+            finally
+            {
+                await scheduler.Update(new List<SchedulerItemDto>());
+            }
+        }
     }
 }
