@@ -155,6 +155,13 @@ namespace ZalmeMex.Tests.Ecommerce
                 // The recipient's group price goes to the shop as its B2B price.
                 await UntilAsync(x => (string)x["kind"] == "price" && (string)x["key"] == "5301");
 
+                // The run time is saved with the connection, so the next run sends only what changed since.
+                var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
+                var saved = DateTime.UtcNow.AddMinutes(1);
+                while ((await ecommerce.PrestaShopConfigs()).Single(x => x.Name == name).LastTimeSendB2BPrice < DateTime.Now.AddMinutes(-30) && DateTime.UtcNow < saved)
+                    await Task.Delay(1000);
+                Assert.True((await ecommerce.PrestaShopConfigs()).Single(x => x.Name == name).LastTimeSendB2BPrice > DateTime.Now.AddMinutes(-30));
+
                 // Deleting the group price removes the B2B price; the retail group has no price of
                 // the material to measure a discount against, which a removal needs none of.
                 await prices.Delete(price);

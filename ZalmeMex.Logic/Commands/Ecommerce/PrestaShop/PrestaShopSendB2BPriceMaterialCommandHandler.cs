@@ -255,7 +255,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
 				// this, and the same rows are sent again next run.
 				using (var worker = _factory.Create(false, true))
 				{
-					var jsonSettings = worker.Session.Query<JsonSetting>().Where(x => x.SettingType == JsonSettingType.Ecommerce);
+					var jsonSettings = worker.Session.Query<JsonSetting>().Where(x => x.SettingType == JsonSettingType.PrestaShop);
 					foreach (var jsonSetting in jsonSettings)
 					{
 						var target = JsonConvert.DeserializeObject<PrestaShopConfigDto>(jsonSetting.Value);
