@@ -7,6 +7,7 @@ using System.Text.Json.Nodes;
 using Newtonsoft.Json;
 using Xunit;
 using ZalmeMex.Tests.Catalogs;
+using ZalmeMex.Tests.Inbound;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Enums.Courier;
 using ZalmeMex.Common.Enums.Scheduler;
@@ -109,30 +110,32 @@ namespace ZalmeMex.Tests.Ecommerce
             Assert.Equal(10m, decimal.Parse((string)(await _fixture.Shops.UpdatesAsync("prestashop")).Last(x => (string)x["key"] == m1)["value"], CultureInfo.InvariantCulture));
         }
 
-        [Fact]
-        public async Task A_removed_b2b_price_is_deleted_from_the_shop_also_without_a_retail_price()
+        /// <summary>
+        /// A material priced in a B2B group, recipients of that group with the given shop customer ids,
+        /// a retail group without prices, and the connection's B2B price job scheduled every minute.
+        /// </summary>
+        private async Task<(StockFixtureResult Stock, CurrencyDto Currency, long Group, long Price, List<long> Recipients, PrestaShopConfigDto Config)> B2BAsync(string task, int product, params int[] customers)
         {
             var stock = await _fixture.ShopStockAsync();
-            var m1 = stock.Prefix + "-M1";
-            var name = "eco11-" + stock.Prefix;
+            var name = task + "-" + stock.Prefix;
             await ListsAsync();
-            await _fixture.Shops.PutAsync("prestashop", "products", $"{{\"id\":5301,\"reference\":\"{m1}\",\"id_default_combination\":\"\"}}");
+            await _fixture.Shops.PutAsync("prestashop", "products", $"{{\"id\":{product},\"reference\":\"{stock.Prefix}-M1\",\"id_default_combination\":\"\"}}");
             var currency = await _fixture.Client.ApiClientFactory.Create<ICurrencyClient>().GetDefault();
             var routes = _fixture.Client.ApiClientFactory.Create<ICatalogRoutesClient>();
             var group = await routes.CreatePriceGroup(new PriceGroupDto { Reference = name + "-G", Name = "B2B", DefaultCurrency = currency, DefaultTaxRate = stock.TaxRate });
             var retail = await routes.CreatePriceGroup(new PriceGroupDto { Reference = name + "-D", Name = "Detal", DefaultCurrency = currency, DefaultTaxRate = stock.TaxRate });
-            var prices = _fixture.Client.ApiClientFactory.Create<IMaterialPriceClient>();
-            var price = await prices.Create(new MaterialPriceDto { Material = new MaterialDto { Id = stock.MaterialIds[0] }, Currency = currency, TaxRate = stock.TaxRate, PriceGroup = new PriceGroupDto { Id = group }, PriceNetto = 8, PriceBrutto = 9.84m });
-            await _fixture.Client.ApiClientFactory.Create<IRecipientClient>().Create(new RecipientDto
-            {
-                Reference = name, Name = name, Address = new AddressDto(), CompanyDetail = new CompanyDetailDto(), NotificationSetting = new RecipientNotificationSettingDto(),
-                PrestaB2BId = 5401, PriceGroup = new PriceGroupDto { Id = group },
-            });
+            var price = await _fixture.Client.ApiClientFactory.Create<IMaterialPriceClient>().Create(new MaterialPriceDto { Material = new MaterialDto { Id = stock.MaterialIds[0] }, Currency = currency, TaxRate = stock.TaxRate, PriceGroup = new PriceGroupDto { Id = group }, PriceNetto = 8, PriceBrutto = 9.84m });
+            var recipients = new List<long>();
+            foreach (var customer in customers)
+                recipients.Add(await _fixture.Client.ApiClientFactory.Create<IRecipientClient>().Create(new RecipientDto
+                {
+                    Reference = name + customer, Name = name, Address = new AddressDto(), CompanyDetail = new CompanyDetailDto(), NotificationSetting = new RecipientNotificationSettingDto(),
+                    PrestaB2BId = customer, PriceGroup = new PriceGroupDto { Id = group },
+                }));
             var config = Config(name);
             (config.UseB2B, config.B2BSendPrice, config.PriceGroupPriceDetailId, config.LastTimeSendB2BPrice) = (true, B2BSendTypePrice.price, retail, DateTime.Now.AddHours(-1));
             await _fixture.Client.ApiClientFactory.Create<IEcommerceClient>().UpdatePrestaShopConfig(new[] { config });
-            var scheduler = _fixture.Client.ApiClientFactory.Create<ISchedulerClient>();
-            await scheduler.Update(new List<SchedulerItemDto>
+            await _fixture.Client.ApiClientFactory.Create<ISchedulerClient>().Update(new List<SchedulerItemDto>
             {
                 new SchedulerItemDto
                 {
@@ -140,102 +143,68 @@ namespace ZalmeMex.Tests.Ecommerce
                     Parameters = JsonConvert.SerializeObject(new WorkerConfigPrestashopDto { Name = name, SendPriceForB2B = true }),
                 },
             });
-            async Task UntilAsync(Func<JsonNode, bool> update)
+            return (stock, currency, group, price, recipients, config);
+        }
+
+        private async Task UntilSentAsync(Func<JsonNode, bool> update)
+        {
+            var deadline = DateTime.UtcNow.AddMinutes(4);
+            while (!(await _fixture.Shops.UpdatesAsync("prestashop")).Any(update))
             {
-                var deadline = DateTime.UtcNow.AddMinutes(4);
-                while (!(await _fixture.Shops.UpdatesAsync("prestashop")).Any(update))
-                {
-                    if (DateTime.UtcNow > deadline)
-                        throw new TimeoutException("The scheduled PrestaShop job did not finish:\n" + _fixture.Server.Log());
-                    await Task.Delay(1000);
-                }
+                if (DateTime.UtcNow > deadline)
+                    throw new TimeoutException("The scheduled PrestaShop job did not finish:\n" + _fixture.Server.Log());
+                await Task.Delay(1000);
             }
+        }
+
+        [Fact]
+        public async Task A_removed_b2b_price_is_deleted_from_the_shop_also_without_a_retail_price()
+        {
+            var b2b = await B2BAsync("eco11", 5301, 5401);
+            var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
             try
             {
                 // The recipient's group price goes to the shop as its B2B price.
-                await UntilAsync(x => (string)x["kind"] == "price" && (string)x["key"] == "5301");
+                await UntilSentAsync(x => (string)x["kind"] == "price" && (string)x["key"] == "5301");
 
                 // The run time is saved with the connection, so the next run sends only what changed since.
-                var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
-                var saved = DateTime.UtcNow.AddMinutes(1);
-                while ((await ecommerce.PrestaShopConfigs()).Single(x => x.Name == name).LastTimeSendB2BPrice < DateTime.Now.AddMinutes(-30) && DateTime.UtcNow < saved)
-                    await Task.Delay(1000);
-                Assert.True((await ecommerce.PrestaShopConfigs()).Single(x => x.Name == name).LastTimeSendB2BPrice > DateTime.Now.AddMinutes(-30));
+                await Background.BackgroundTests.EventuallyAsync(async () => (await ecommerce.PrestaShopConfigs()).Single(x => x.Name == b2b.Config.Name).LastTimeSendB2BPrice > DateTime.Now.AddMinutes(-30), _fixture.Server.Log);
 
                 // Deleting the group price removes the B2B price; the retail group has no price of
                 // the material to measure a discount against, which a removal needs none of.
-                await prices.Delete(price);
-                (config.B2BSendPrice, config.LastTimeSendB2BPrice) = (B2BSendTypePrice.discount, DateTime.Now.AddHours(-1));
-                await _fixture.Client.ApiClientFactory.Create<IEcommerceClient>().UpdatePrestaShopConfig(new[] { config });
-                await UntilAsync(x => (string)x["kind"] == "specific_prices" && (string)x["value"] == "deleted");
+                await _fixture.Client.ApiClientFactory.Create<IMaterialPriceClient>().Delete(b2b.Price);
+                (b2b.Config.B2BSendPrice, b2b.Config.LastTimeSendB2BPrice) = (B2BSendTypePrice.discount, DateTime.Now.AddHours(-1));
+                await ecommerce.UpdatePrestaShopConfig(new[] { b2b.Config });
+                await UntilSentAsync(x => (string)x["kind"] == "specific_prices" && (string)x["value"] == "deleted");
             }
             finally
             {
-                await scheduler.Update(new List<SchedulerItemDto>());
+                await _fixture.Client.ApiClientFactory.Create<ISchedulerClient>().Update(new List<SchedulerItemDto>());
             }
         }
 
         [Fact]
         public async Task A_recipient_that_left_the_price_group_gets_no_later_group_price()
         {
-            var stock = await _fixture.ShopStockAsync();
-            var m1 = stock.Prefix + "-M1";
-            var name = "eco12-" + stock.Prefix;
-            await ListsAsync();
-            await _fixture.Shops.PutAsync("prestashop", "products", $"{{\"id\":5302,\"reference\":\"{m1}\",\"id_default_combination\":\"\"}}");
-            var currency = await _fixture.Client.ApiClientFactory.Create<ICurrencyClient>().GetDefault();
-            var routes = _fixture.Client.ApiClientFactory.Create<ICatalogRoutesClient>();
-            var group = await routes.CreatePriceGroup(new PriceGroupDto { Reference = name + "-G", Name = "B2B", DefaultCurrency = currency, DefaultTaxRate = stock.TaxRate });
-            var retail = await routes.CreatePriceGroup(new PriceGroupDto { Reference = name + "-D", Name = "Detal", DefaultCurrency = currency, DefaultTaxRate = stock.TaxRate });
-            var prices = _fixture.Client.ApiClientFactory.Create<IMaterialPriceClient>();
-            var price = await prices.Create(new MaterialPriceDto { Material = new MaterialDto { Id = stock.MaterialIds[0] }, Currency = currency, TaxRate = stock.TaxRate, PriceGroup = new PriceGroupDto { Id = group }, PriceNetto = 8, PriceBrutto = 9.84m });
+            var b2b = await B2BAsync("eco12", 5302, 5402, 5403);
             var recipients = _fixture.Client.ApiClientFactory.Create<IRecipientClient>();
-            var ids = new List<long>();
-            foreach (var b2bId in new[] { 5402, 5403 })
-                ids.Add(await recipients.Create(new RecipientDto
-                {
-                    Reference = name + b2bId, Name = name, Address = new AddressDto(), CompanyDetail = new CompanyDetailDto(), NotificationSetting = new RecipientNotificationSettingDto(),
-                    PrestaB2BId = b2bId, PriceGroup = new PriceGroupDto { Id = group },
-                }));
-            var config = Config(name);
-            (config.UseB2B, config.B2BSendPrice, config.PriceGroupPriceDetailId, config.LastTimeSendB2BPrice) = (true, B2BSendTypePrice.price, retail, DateTime.Now.AddHours(-1));
-            await _fixture.Client.ApiClientFactory.Create<IEcommerceClient>().UpdatePrestaShopConfig(new[] { config });
-            var scheduler = _fixture.Client.ApiClientFactory.Create<ISchedulerClient>();
-            await scheduler.Update(new List<SchedulerItemDto>
-            {
-                new SchedulerItemDto
-                {
-                    Name = name, Type = SchedulerType.Prestashop, Cron = "* * * * *",
-                    Parameters = JsonConvert.SerializeObject(new WorkerConfigPrestashopDto { Name = name, SendPriceForB2B = true }),
-                },
-            });
-            async Task UntilAsync(Func<JsonNode, bool> update)
-            {
-                var deadline = DateTime.UtcNow.AddMinutes(4);
-                while (!(await _fixture.Shops.UpdatesAsync("prestashop")).Any(update))
-                {
-                    if (DateTime.UtcNow > deadline)
-                        throw new TimeoutException("The scheduled PrestaShop job did not finish:\n" + _fixture.Server.Log());
-                    await Task.Delay(1000);
-                }
-            }
             try
             {
-                await UntilAsync(x => (string)x["kind"] == "price" && (string)x["key"] == "5302");
+                await UntilSentAsync(x => (string)x["kind"] == "price" && (string)x["key"] == "5302");
 
                 // The first recipient leaves the group, then the group price changes: only the
                 // second recipient, still in the group, gets the new price.
-                var dto = await recipients.Get(ids[0]);
+                var dto = await recipients.Get(b2b.Recipients[0]);
                 dto.PriceGroup = null;
-                await recipients.Update(ids[0], dto);
-                await prices.Update(price, new MaterialPriceDto { Id = price, Material = new MaterialDto { Id = stock.MaterialIds[0] }, Currency = currency, TaxRate = stock.TaxRate, PriceGroup = new PriceGroupDto { Id = group }, PriceNetto = 9, PriceBrutto = 11.07m });
+                await recipients.Update(b2b.Recipients[0], dto);
+                await _fixture.Client.ApiClientFactory.Create<IMaterialPriceClient>().Update(b2b.Price, new MaterialPriceDto { Id = b2b.Price, Material = new MaterialDto { Id = b2b.Stock.MaterialIds[0] }, Currency = b2b.Currency, TaxRate = b2b.Stock.TaxRate, PriceGroup = new PriceGroupDto { Id = b2b.Group }, PriceNetto = 9, PriceBrutto = 11.07m });
                 string Sent(JsonNode x) => (string)x["kind"] == "price" ? (string)JsonNode.Parse((string)x["value"])["id_customer"] + "@" + (string)JsonNode.Parse((string)x["value"])["price"] : null;
-                await UntilAsync(x => Sent(x) == "5403@9.000000");
+                await UntilSentAsync(x => Sent(x) == "5403@9.000000");
                 Assert.DoesNotContain("5402@9.000000", (await _fixture.Shops.UpdatesAsync("prestashop")).Select(Sent));
             }
             finally
             {
-                await scheduler.Update(new List<SchedulerItemDto>());
+                await _fixture.Client.ApiClientFactory.Create<ISchedulerClient>().Update(new List<SchedulerItemDto>());
             }
         }
     }
