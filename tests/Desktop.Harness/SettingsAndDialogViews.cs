@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraWizard;
 using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Settings;
+using ZalmeMex.ServiceInterfaces.AnalysisService;
 using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.CorrectionService;
 using ZalmeMex.ServiceInterfaces.CourierService;
@@ -28,11 +29,13 @@ using ZalmeMex.ServiceInterfaces.ShipmentService;
 using ZalmeMex.ServiceInterfaces.SupplierService;
 using ZalmeMex.ServiceInterfaces.TopologyService;
 using ZalmeMex.Views;
+using ZalmeMex.Views.Analysis;
 using ZalmeMex.Views.BaseViews;
 using ZalmeMex.Views.Cache;
 using ZalmeMex.Views.Correction;
 using ZalmeMex.Views.Courier;
 using ZalmeMex.Views.Delivery;
+using ZalmeMex.Views.Helpers.DataHelpers;
 using ZalmeMex.Views.Ecommerce;
 using ZalmeMex.Views.Invoice;
 using ZalmeMex.Views.Materials;
@@ -123,6 +126,8 @@ namespace Desktop.Harness
             yield return Filter<ShippingDocumentFilterDto>(typeof(ShippingDocumentFilterEditView));
             yield return Filter<ShippingDocumentPositionFilterDto>(typeof(ShippingDocumentPositionFilterEditView));
             yield return Filter<ShippingPositionItemFilterDto>(typeof(ShippingPositionItemFilterEditView));
+            // AnalysisDataHelper.ShowCustomizationForm: the analysis filter, typed in and confirmed; the filter action gets it.
+            yield return AnalysisFilter();
 
             // BaseView (save layout) and LogisticUnitReportView: the text entered.
             yield return ViewProbe.Dialog(() => new SingleParamDialogView("Nazwa widoku"), "textEditParam", "Widok A", form => form.Result);
@@ -326,6 +331,40 @@ namespace Desktop.Harness
         private static ViewProbe Filter<T>(Type view) where T : class, new()
         {
             return ViewProbe.Edit(view, () => Task.FromResult(new T()), "RefreshOnViewChange", true);
+        }
+
+        private static ViewProbe AnalysisFilter()
+        {
+            AnalysisFilterDto passed = null;
+            var helper = new AnalysisDataHelper(filter => passed = filter, () => Task.CompletedTask);
+            var probe = Built(() => new Form(), _ => null, nameof(AnalysisFilterEditView));
+            probe.Member = "NameDocument";
+            probe.Value = "Analiza A";
+            probe.Read = async _ =>
+            {
+                var confirmed = Confirm();
+                await helper.ShowCustomizationForm();
+                await confirmed;
+                return passed?.NameDocument;
+            };
+            return probe;
+
+            async Task Confirm()
+            {
+                var open = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
+                Form dialog = null;
+                for (var i = 0; i < 100 && dialog == null; i++)
+                {
+                    await Task.Delay(100);
+                    dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && !open.Contains(f));
+                }
+                if (ViewProbe.FindEditor(dialog, probe.Member) is BaseEdit editor)
+                {
+                    editor.EditValue = probe.Value;
+                    ViewProbe.Validate(editor);
+                }
+                ViewProbe.Press(dialog);
+            }
         }
 
         private static ViewProbe ConfigList<TConfig>(Type view, string name, Func<IEcommerceClient, Task<IList<TConfig>>> list)

@@ -1,9 +1,8 @@
 using System;
 using System.Threading.Tasks;
 using ZalmeMex.ServiceInterfaces.AnalysisService;
-using ZalmeMex.ServiceInterfaces.CourierService;
+using ZalmeMex.Views.Analysis;
 using ZalmeMex.Views.BaseViews;
-using ZalmeMex.Views.Courier;
 
 namespace ZalmeMex.Views.Helpers.DataHelpers
 {
@@ -16,8 +15,8 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
         private event Action<AnalysisFilterDto> FilterActionEvent;
         private readonly Func<Task> _loadDataAsync;
         /// <summary>
-        /// This filter is created once and is the object handed to the filter action. The dialog
-        /// result does not change it.
+        /// This filter is created once, edited in place by the dialog and handed to the filter
+        /// action.
         /// </summary>
         private AnalysisFilterDto _filter { get; set; } = new AnalysisFilterDto();
 
@@ -33,8 +32,9 @@ namespace ZalmeMex.Views.Helpers.DataHelpers
         /// </summary>
         public async Task ShowCustomizationForm()
         {
-            var result = await EditViewProvider<CourierDocumentFilterDto>.Provide(typeof(CourierDocumentFilterEditView))
-                .ShowDialogAsync();
+            var editView = EditViewProvider<AnalysisFilterDto>.Provide(typeof(AnalysisFilterEditView));
+            editView.DataSource = _filter;
+            var result = await editView.ShowDialogAsync();
             if (result == System.Windows.Forms.DialogResult.OK)
             {
                 FilterActionEvent?.Invoke(_filter);
