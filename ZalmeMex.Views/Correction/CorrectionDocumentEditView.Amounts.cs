@@ -162,13 +162,13 @@ namespace ZalmeMex.Views.Correction
                         // which becomes 33.33.
                         var calculatedBruttoUnitPrice = valueBrutto / position.PlannedQuantity;
                         position.GrossUnitPriceInCurrency = Math.Round(calculatedBruttoUnitPrice.Value, 2, MidpointRounding.AwayFromZero);
-                        position.GrossValueInCurrency = position.NetUnitPriceInCurrency.Value * position.PlannedQuantity ?? position.QuantityBefore;
+                        position.GrossValueInCurrency = position.GrossUnitPriceInCurrency * (position.PlannedQuantity ?? position.QuantityBefore);
                     }
                     else
                     {
                         position.NetUnitPriceInCurrency = DocumentCountHelper.CountSingleUnitPriceNetFromBrutto(
                         Math.Round(position.GrossUnitPriceInCurrency, 2, MidpointRounding.AwayFromZero), position.TaxRate.Value);
-                        position.GrossValueInCurrency = position.NetUnitPriceInCurrency.Value * position.PlannedQuantity ?? position.QuantityBefore;
+                        position.GrossValueInCurrency = position.GrossUnitPriceInCurrency * (position.PlannedQuantity ?? position.QuantityBefore);
                     }
                 }
                 else

@@ -417,6 +417,7 @@ namespace Desktop.Harness
             // Columns worked out from their UnboundExpression, read as the desk shows them (the block on grid columns below).
             yield return ToPayLeft();
             yield return CorrectionLine();
+            yield return GrossCorrectionLine();
             yield return Discounts();
 
             // Production.
@@ -1177,6 +1178,49 @@ namespace Desktop.Harness
                 while (host.Visible)
                     await Task.Delay(100);
                 return before + " -> " + after;
+            }
+        }
+
+        /// <summary>
+        /// The FV's correction worked out from gross, its line's quantity cleared: the line's gross value is its gross unit
+        /// price times the quantity before (61.50 x 2); left with Cancel.
+        /// </summary>
+        private static ViewProbe GrossCorrectionLine()
+        {
+            var view = new InvoiceCorrectionCollectionView();
+            var probe = ShowOnly(new ViewProbe
+            {
+                View = nameof(CorrectionDocumentEditView) + ".GrossWithoutPlannedQuantity",
+                Member = "colValueBrutto",
+                Value = $"{123m:n2}",
+                Open = () => Task.FromResult(Hosted(view)),
+                Read = async f =>
+                {
+                    var editing = ReadGross();
+                    await view.AddCorrectionFromInvoice(await Fv());
+                    return await editing;
+                },
+            });
+            probe.Fill = f => Task.CompletedTask;
+            return probe;
+
+            async Task<string> ReadGross()
+            {
+                EditViewHost<CorrectionDocumentDto> host = null;
+                for (var i = 0; i < 300 && string.IsNullOrEmpty(host == null ? null : ViewProbe.FindEditor(host, "documentNumberTextEdit").Text); i++)
+                {
+                    await Task.Delay(100);
+                    host = Application.OpenForms.OfType<EditViewHost<CorrectionDocumentDto>>().FirstOrDefault(h => h.Visible);
+                }
+                var grid = GridOf(host);
+                host.DataSource.PositionAmountCalculationType = PositionAmountCalculationType.Gross;
+                grid.SetRowCellValue(0, "PlannedQuantity", null);
+                var gross = CellText(grid, 0, "colValueBrutto");
+                host.EditView.CloseCheck = false;
+                host.DialogResult = DialogResult.Cancel;
+                while (host.Visible)
+                    await Task.Delay(100);
+                return gross;
             }
         }
 

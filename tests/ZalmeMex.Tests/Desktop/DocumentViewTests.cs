@@ -102,11 +102,13 @@ namespace ZalmeMex.Tests.Desktop
         /// <summary>
         /// Grid columns worked out from their UnboundExpression show their values: the sales documents' "To pay
         /// left" of an FV of 2 x 50.00 at 23 % (123.00 unpaid, 0.00 once paid in full through Set payment, the footer the sum
-        /// of the rows), and an invoice correction's line values before and after in its editor.
+        /// of the rows), an invoice correction's line values before and after in its editor, and its gross value worked out
+        /// from gross with no planned quantity.
         /// </summary>
         [Theory]
         [InlineData("InvoiceCollectionView")]
         [InlineData("CorrectionDocumentEditView")]
+        [InlineData("CorrectionDocumentEditView.GrossWithoutPlannedQuantity")]
         public async Task Computed_grid_columns_show_their_values(string view)
         {
             var lines = await Lines.Value;
