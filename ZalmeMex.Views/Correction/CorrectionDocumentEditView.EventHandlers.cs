@@ -299,8 +299,11 @@ public partial class CorrectionDocumentEditView : BaseEditView<CorrectionDocumen
                 _documentNumberSetting =
                     await ClientProvider.Provide<IDocumentNumberClient>()
                         .GetSetting(documentNumberDto.First().Id);
-                DataSource.PositionAmountCalculationType = _documentNumberSetting.PositionAmountCalculationType;
-                DataSource.DocumentSumCalculationType = _documentNumberSetting.DocumentSumCalculationType;
+                if (!EditingMode)
+                {
+                    DataSource.PositionAmountCalculationType = _documentNumberSetting.PositionAmountCalculationType;
+                    DataSource.DocumentSumCalculationType = _documentNumberSetting.DocumentSumCalculationType;
+                }
 
                 // Rectification invoices and duplicates can only show the source lines. All
                 // columns are read-only, and adding or removing lines is disabled.
