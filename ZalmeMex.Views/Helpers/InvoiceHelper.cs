@@ -31,8 +31,8 @@ namespace ZalmeMex.Views.Helpers
     {
         /// <summary>
         /// Opens the port, starts a receipt, sends one sale line per position and closes the
-        /// receipt; on a rejected line or a failed transaction the receipt is cancelled and the
-        /// port closed before throwing.
+        /// receipt; on a printer status error, a rejected line or a failed transaction the receipt
+        /// is cancelled and the port closed before throwing.
         /// </summary>
         public static void PrintFiscalReceipt(InvoiceDto dto)
         {
@@ -76,22 +76,28 @@ namespace ZalmeMex.Views.Helpers
                         settings.ReceiptPrinterComPortNumber));
             }
 
-            // The status flags below are checked only after the receipt has been started; these
-            // checks throw without cancelling the receipt or closing the port.
+            // The status flags below are checked only after the receipt has been started, so these
+            // checks cancel the receipt and close the port before throwing.
             posnetThermal.rozpocznijParagon(PosnetThermal.TrybDzialania.onLine, 0, dto.Number);
 
             if (!posnetThermal.dle_OnLine)
             {
+                posnetThermal.anulujParagon();
+                posnetThermal.zamknijPort();
                 throw new WmsException(Resources.ErrorMessages.PrinterNotAvailable);
             }
 
             if (posnetThermal.dle_BrakPapieru)
             {
+                posnetThermal.anulujParagon();
+                posnetThermal.zamknijPort();
                 throw new WmsException(Resources.ErrorMessages.ThereIsNoPaperInThePrinter);
             }
 
             if (posnetThermal.dle_BladMechanizmuSterownika)
             {
+                posnetThermal.anulujParagon();
+                posnetThermal.zamknijPort();
                 throw new WmsException(Resources.ErrorMessages.DriverError);
             }
 
