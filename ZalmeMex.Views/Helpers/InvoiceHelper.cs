@@ -31,8 +31,8 @@ namespace ZalmeMex.Views.Helpers
     {
         /// <summary>
         /// Opens the port, starts a receipt, sends one sale line per position and closes the
-        /// receipt; on a printer status error, a rejected line or a failed transaction the receipt
-        /// is cancelled and the port closed before throwing.
+        /// receipt; on a printer status error, an unmatched tax rate, a rejected line or a failed
+        /// transaction the receipt is cancelled and the port closed before throwing.
         /// </summary>
         public static void PrintFiscalReceipt(InvoiceDto dto)
         {
@@ -133,6 +133,8 @@ namespace ZalmeMex.Views.Helpers
                 }
                 else
                 {
+                    posnetThermal.anulujParagon();
+                    posnetThermal.zamknijPort();
                     throw new WmsException(
                         string.Format(
                             Resources.ErrorMessages.ThereIsNoTaxRateAssignedFor0CheckTheSettingsInApplicationStorageFiscalPrinter,

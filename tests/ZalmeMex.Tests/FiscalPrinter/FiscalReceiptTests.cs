@@ -14,6 +14,7 @@ using ZalmeMex.Common.Enums.Document;
 using ZalmeMex.Common.Enums.Invoice;
 using ZalmeMex.Common.Settings;
 using ZalmeMex.Common.Settings.Enums;
+using ZalmeMex.ServiceInterfaces.Common;
 using ZalmeMex.ServiceInterfaces.InvoiceService;
 using ZalmeMex.ServiceInterfaces.SequenceService;
 using ZalmeMex.Tests.Finance;
@@ -59,6 +60,21 @@ namespace ZalmeMex.Tests.FiscalPrinter
             Assert.True(exitCode == 1, output + printer.Log());
             Assert.Contains("WmsException: There is no paper in the printer", output);
             Assert.Empty(printer.Record()["receipts"]);
+        }
+
+        [Fact]
+        public void Fiscal_receipt_with_an_unconfigured_tax_rate_cancels_the_started_receipt()
+        {
+            using var printer = new PosnetStandIn(ReceiptPrinterEncoding.CP1250, "--encoding", "cp1250");
+            var position = new InvoicePositionDto { TaxRate = new TaxRateDto { Value = 0.12m, Name = "12%" } };
+
+            var (exitCode, output) = printer.RunHarness(new InvoiceDto { Number = "PAR/1/2024", Positions = new List<InvoicePositionDto> { position } });
+
+            Assert.True(exitCode == 1, output + printer.Log());
+            Assert.Contains("WmsException", output);
+            // The cancel gets no reply, so the stand-in may record it after the harness has ended.
+            SpinWait.SpinUntil(() => printer.Record()["receipts"].Any(), 5000);
+            Assert.Equal("cancelled", (string)Assert.Single(printer.Record()["receipts"])["status"]);
         }
 
         /// <summary>
