@@ -220,6 +220,37 @@ namespace ZalmeMex.Tests.Web
         }
 
         [Fact]
+        public async Task Web_a_cancelled_edit_of_a_shipping_address_is_not_saved_with_the_recipient()
+        {
+            var tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            using var browser = await SignIn();
+            await browser.Navigate(_fixture.Web.Url + "/recipients/new");
+            // The page has loaded its countries and its numbering's next reference.
+            await browser.WaitFor(True($"zmInput('{Captions.Name}') && document.querySelector('form select option[value]:not([value=\"-1\"])') && zmInput('{Captions.Reference}').value"));
+            await AddOnPage(browser, tag);
+            var recipients = _fixture.Api.AdminClient().ApiClientFactory.Create<IRecipientClient>();
+            var id = (await recipients.List(new RecipientFilterDto { ReferenceFilter = "WR-" + tag })).Items.Single().Id;
+
+            // The address's street is changed in its edit form, the edit cancelled, the recipient updated.
+            await browser.Navigate(_fixture.Web.Url + "/recipients/edit?id=" + id);
+            await browser.WaitFor(True($"zmInput('{Captions.Name}') && zmInput('{Captions.Name}').value === 'Web recipient {tag}'"));
+            await browser.Evaluate(Js($"zmClick('a', '{Captions.ShippingAddresses}')"));
+            await browser.WaitFor(True($"zmHas('Morska {tag}')"));
+            await browser.Evaluate(Js($"[...document.querySelectorAll('tr')].filter(r => r.innerText.includes('Morska {tag}')).pop().click()"));
+            await browser.Evaluate(Js($"zmClick('button', '{Captions.Edit}')"));
+            await browser.WaitFor(True($"zmInput('{Captions.Street}') && zmInput('{Captions.Street}').value === 'Morska {tag}'"));
+            await browser.Evaluate(Js($"zmSet('{Captions.Street}', 'Cancelled {tag}')"));
+            await browser.Evaluate(Js($"zmClick('tr.dx-datagrid-edit-form button', '{Captions.Cancel}')"));
+            await browser.WaitFor(True("!document.querySelector('tr.dx-datagrid-edit-form')"));
+            await browser.Evaluate(Js($"zmClick('a', '{Captions.Basic_informations}')"));
+            await browser.WaitFor(True($"zmInput('{Captions.Name}')"));
+            await browser.Evaluate(Js($"zmClick('button', '{Captions.Update_recipient}')"));
+            await browser.WaitFor(True("location.pathname === '/recipients'"));
+
+            Assert.Equal(new[] { "Morska " + tag }, (await recipients.ShippingAddresses(id)).Select(x => x.Street));
+        }
+
+        [Fact]
         public async Task Web_a_delivery_order_pdf_asked_for_with_no_delivery_template_answers_with_a_message()
         {
             var tag = Guid.NewGuid().ToString("N").Substring(0, 6);

@@ -300,8 +300,10 @@ public class ShippingAddressPartial : ComponentBase
         }
 
         // The id being edited is remembered so the submit handler can remove the original row
-        // before adding the edited one.
+        // before adding the edited one; the form edits a copy, so a cancelled edit leaves the
+        // listed row as it was.
         _edited = _selectedRow.Id;
+        _selectedRow = _selectedRow.Clone();
         await _grid.StartRowEdit(_selectedRow);
     }
     private async Task OnAddFromMasterDataClick()
@@ -379,6 +381,8 @@ public class ShippingAddressPartial : ComponentBase
     }
     private async Task OnCancelButtonClick()
     {
+        // The selection goes back to the listed row the cancelled copy was made from.
+        _selectedRow = _addresses.FirstOrDefault(x => x.Equals(_selectedRow)) ?? _selectedRow;
         _edited = 0;
         await _grid.CancelRowEdit();
     }
