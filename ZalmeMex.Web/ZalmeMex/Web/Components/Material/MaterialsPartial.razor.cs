@@ -380,7 +380,7 @@ public class MaterialsPartial : ComponentBase
                       "ORDER BY m.Id";
 
         var countJson = await _clientProvider.SqlQuery(
-            $"SELECT COUNT(*) as Count FROM Materials as m WHERE {string.Join(" AND ", where)}");
+            $"SELECT COUNT(*) as Count FROM Materials as m {string.Join(" ", join)} WHERE {string.Join(" AND ", where)}");
         _count = Convert.ToInt32(countJson.FirstOrDefault().GetValueOrDefault("Count", "0"));
 
         StateHasChanged();
