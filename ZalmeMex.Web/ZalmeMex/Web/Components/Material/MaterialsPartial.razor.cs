@@ -353,7 +353,7 @@ public class MaterialsPartial : ComponentBase
 
                 if (field == "QuantityInWarehouse")
                 {
-                    fieldName = "u.Name";
+                    fieldName = "ISNULL(q.Sum,0)";
                 }
 
                 @where.Add($"{fieldName} LIKE '%{value}%'");
