@@ -558,8 +558,7 @@ namespace ZalmeMex.Web.Pages
 
         private async Task HandleValidSubmit()
         {
-            // Only a new correction (Id 0) is sent to the server. For an existing one, submitting
-            // just returns to the list.
+            // A new correction (Id 0) is created on the server; an existing one is updated.
             if (_correctionDocument.Id == 0)
             {
                 _loadingComponent.ShowLoadingPanel(string.Format(Captions.Adding_document_0, _correctionDocument.Number));
@@ -580,6 +579,20 @@ namespace ZalmeMex.Web.Pages
                 }
                 
                 _toastService.ShowToast(string.Format(Captions.Document_0_added_correctly, _correctionDocument.Number), ToastLevel.Success);
+                _loadingComponent.HideLoadingPanel();
+            }
+            else
+            {
+                _loadingComponent.ShowLoadingPanel(string.Format(Captions.Updating_document_0, _correctionDocument.Number));
+                // As on create, a failed request keeps the page open with the entered data.
+                if (!await _requestHandler.GetVoidResult(_clientProvider.Provide<ICorrectionDocumentClient>()
+                        .UpdateCorrectionDocument(_correctionDocument.Id, _correctionDocument)))
+                {
+                    _loadingComponent.HideLoadingPanel();
+                    return;
+                }
+
+                _toastService.ShowToast(string.Format(Captions.Document_0_updated_correctly, _correctionDocument.Number), ToastLevel.Success);
                 _loadingComponent.HideLoadingPanel();
             }
             
