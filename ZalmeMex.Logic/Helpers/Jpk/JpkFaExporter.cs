@@ -300,7 +300,7 @@ namespace ZalmeMex.Logic.Helpers.Jpk
             // When no earlier rate is recorded, the current rate is used for the before side as
             // well.
             element.Add(new XElement(tns + "P_9B", (((position.NetUnitPriceInCurrency * position.TaxRate.Value) + (position.NetUnitPriceInCurrency)) - (position.NetUnitPriceBeforeInCurrency * (position.TaxRateBefore?.Value ?? position.TaxRate.Value) + position.NetUnitPriceBeforeInCurrency)).Value.ToString("F2", CultureInfo.InvariantCulture.NumberFormat)));
-            if (position.NetUnitPriceBeforeDiscount != position.NetUnitPriceBeforeInCurrency)
+            if (position.NetUnitPriceBeforeDiscount != position.NetUnitPriceInCurrency)
             {
                 element.Add(new XElement(tns + "P_10", ((position.NetUnitPriceBeforeDiscount - position.NetUnitPriceInCurrency) * (position.Quantity - position.QuantityBefore)).Value.ToString("F2", CultureInfo.InvariantCulture.NumberFormat)));
             }

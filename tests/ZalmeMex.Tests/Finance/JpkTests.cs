@@ -83,6 +83,34 @@ namespace ZalmeMex.Tests.Finance
         }
 
         [Fact]
+        public async Task Jpk_fa_correction_row_carries_the_discount_of_a_price_lowered_below_the_list_price()
+        {
+            var data = await Company();
+            var invoice = await data.IssueTwoRateInvoice();
+            var correction = await data.CorrectionOf(invoice);
+            // The bolt, listed and sold at 10.00, goes down to 8.00 and from 3 to 2 pieces.
+            var bolt = correction.Positions.First(p => p.QuantityBefore == 3);
+            bolt.NetUnitPriceBeforeDiscount = 10.00m;
+            bolt.NetUnitPriceInCurrency = 8.00m;
+            bolt.PlannedQuantity = 2;
+            correction.UserComment = "discount given";
+            await data.Api<IInvoiceClient>().CreateCorrection(invoice.Id, correction);
+
+            var file = await data.Api<IInvoiceClient>().GenerateJpkFile(new JpkCriteriaDto
+            {
+                JpkType = JpkType.InvoiceJpk,
+                DateFrom = DateTime.Today.AddDays(-1),
+                DateTo = DateTime.Today.AddDays(1),
+                TaxOfficeReference = 1471,
+                FirstTime = true,
+                DocumentsNumber = new List<string> { correction.Number },
+            });
+
+            var row = Read(file).Root.Elements(Tns + "FakturaWiersz").Single(r => (string)r.Element(Tns + "P_8B") == "-1.000000");
+            Assert.Equal("-2.00", (string)row.Element(Tns + "P_10"));
+        }
+
+        [Fact]
         public async Task Warehouse_jpk_mag_carries_the_receipt_and_the_goods_issue_values()
         {
             var data = await Company();
