@@ -436,10 +436,10 @@ namespace ZalmeMex.Logic.Helpers.Ecommerce
             await FillAttributeCache(new List<string>(productAttributes.Keys));
             foreach (var item in productAttributes)
             {
-                // Attr is null when the cache fill skipped this code, and the next line then
-                // throws.
+                // Attr is null when the cache fill skipped this code, and the attribute is then
+                // left out.
                 var attr = _attributeInfoCache.FirstOrDefault(x => x.Key == item.Key).Value;
-                if (attr["is_visible_on_front"] != null && attr["is_visible_on_front"].ToString() != "0")
+                if (attr != null && attr["is_visible_on_front"] != null && attr["is_visible_on_front"].ToString() != "0")
                 {
                     if (attr["frontend_input"].ToString() == "select")
                     {

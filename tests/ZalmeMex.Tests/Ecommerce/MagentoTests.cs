@@ -84,6 +84,36 @@ namespace ZalmeMex.Tests.Ecommerce
             Assert.Equal(10m, decimal.Parse((string)(await _fixture.Shops.UpdatesAsync("magento2")).Last(x => (string)x["key"] == m1)["value"], CultureInfo.InvariantCulture));
         }
 
+        /// <summary>
+        /// A Magento 2 product changed lately with a described attribute and one the shop's attribute
+        /// list lacks, downloaded as a new material by the worker; the material of that reference.
+        /// </summary>
+        private async Task<MaterialDto> DownloadedMagento2ProductAsync(string task, int id, Action<MagentoV2ConfigDto> configure = null)
+        {
+            var prefix = "MA" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
+            var name = task + "-" + prefix;
+            await _fixture.Shops.PutAsync("magento2", "attributes", $"{{\"attribute_code\":\"{prefix}_color\",\"frontend_input\":\"text\",\"is_visible_on_front\":\"1\",\"default_frontend_label\":\"Kolor\"}}");
+            await _fixture.Shops.PutAsync("magento2", "products", $"{{\"id\":{id},\"sku\":\"{prefix}-V\",\"name\":\"Shop product\",\"weight\":\"1.5\",\"updated_at\":\"{DateTime.Now:yyyy-MM-dd HH:mm:ss}\"," +
+                $"\"custom_attributes\":[{{\"attribute_code\":\"{prefix}_color\",\"value\":\"Red\"}},{{\"attribute_code\":\"{prefix}_gone\",\"value\":\"1\"}}]}}");
+            var shop = ConfigV2(name);
+            shop.MaterialAddNew = true;
+            configure?.Invoke(shop);
+            await _fixture.Client.ApiClientFactory.Create<IEcommerceClient>().UpdateMagentoV2Config(new[] { shop });
+
+            var materials = _fixture.Client.ApiClientFactory.Create<IMaterialClient>();
+            var config = new WorkerConfigDto();
+            config.MagentoWorkerConfigList.Add(new WorkerConfigMagentoDto { Name = name, DownloadMaterials = true });
+            await _fixture.RunWorkerUntilAsync(config, async () => (await materials.List(new MaterialFilterDto { ReferenceFilter = prefix + "-V" })).Items.Any());
+            return Assert.Single((await materials.List(new MaterialFilterDto { ReferenceFilter = prefix + "-V", FetchMaterialTradeInfo = true })).Items);
+        }
+
+        [Fact]
+        public async Task A_magento2_product_with_an_attribute_the_shop_does_not_list_is_downloaded()
+        {
+            var material = await DownloadedMagento2ProductAsync("eco13", 8301);
+            Assert.Equal("Kolor:Red", material.MaterialTradeInfo.DescriptionLong);
+        }
+
         [Fact]
         public async Task Magento1_connections_are_saved_and_tested()
         {
