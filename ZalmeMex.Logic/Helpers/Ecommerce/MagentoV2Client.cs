@@ -475,8 +475,9 @@ namespace ZalmeMex.Logic.Helpers.Ecommerce
         }
 
         /// <summary>
-        /// Returns null when the product lacks the attribute. Returns an empty string for input
-        /// types other than select, multiselect, text and boolean.
+        /// Returns null when the product lacks the attribute or the shop's attribute list does not
+        /// return it. Returns an empty string for input types other than select, multiselect, text
+        /// and boolean.
         /// </summary>
         public async Task<string> ProductAttributeValues(JToken product, string attributeCode)
         {
@@ -488,6 +489,10 @@ namespace ZalmeMex.Logic.Helpers.Ecommerce
             string productAttributeValue = productAttribute["value"].ToString();
             await FillAttributeCache(new List<string> { attributeCode });
             var attr = _attributeInfoCache.FirstOrDefault(x => x.Key == attributeCode).Value;
+            if (attr == null)
+            {
+                return null;
+            }
             var tekst = string.Empty;
             if (attr["frontend_input"].ToString() == "select")
             {

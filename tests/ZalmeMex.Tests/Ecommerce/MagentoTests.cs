@@ -115,6 +115,13 @@ namespace ZalmeMex.Tests.Ecommerce
         }
 
         [Fact]
+        public async Task A_magento2_group_attribute_the_shop_does_not_list_leaves_the_material_without_a_group()
+        {
+            var material = await DownloadedMagento2ProductAsync("eco14", 8302, shop => shop.MaterialAssignGroupByAttributeCode = shop.Name.Substring(6) + "_gone");
+            Assert.Null(material.MaterialGroup);
+        }
+
+        [Fact]
         public async Task Magento1_connections_are_saved_and_tested()
         {
             var ecommerce = _fixture.Client.ApiClientFactory.Create<IEcommerceClient>();
