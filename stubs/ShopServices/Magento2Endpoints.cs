@@ -28,8 +28,9 @@ namespace ShopServices
         private static async Task<IResult> Handle(HttpContext context, string path, ShopStore store, IConfiguration configuration)
         {
             // "rest/V1/..." and "rest/<store>/V1/..." (also "rest//V1/..." for an empty store) name
-            // the same calls: everything before "V1" is the store code.
-            var parts = (path ?? "").Split('/', StringSplitOptions.RemoveEmptyEntries).ToList();
+            // the same calls: everything before "V1" is the store code. A segment is unescaped
+            // after the split, so a SKU holding an escaped slash stays one segment.
+            var parts = (path ?? "").Split('/', StringSplitOptions.RemoveEmptyEntries).Select(Uri.UnescapeDataString).ToList();
             var v1 = parts.IndexOf("V1");
             if (v1 < 0)
             {

@@ -122,7 +122,7 @@ namespace ZalmeMex.Logic.Helpers.Ecommerce
         public async Task<JObject> Product(string sku)
         {
             await ValidateToken();
-            var request = CreateRequest("/rest/" + _store + "/V1/products/" + sku, Method.GET);
+            var request = CreateRequest("/rest/" + _store + "/V1/products/" + Uri.EscapeDataString(sku), Method.GET);
             var response = await _client.ExecuteAsync(request);
             if (response.StatusDescription == "Unauthorized")
             {
@@ -133,12 +133,12 @@ namespace ZalmeMex.Logic.Helpers.Ecommerce
 
         /// <summary>
         /// Only the fields that are given are sent, so a null price or quantity leaves that value
-        /// unchanged in the shop. The sku is inserted into the path without escaping.
+        /// unchanged in the shop. The sku is escaped into the path.
         /// </summary>
         public async Task<JObject> UpdateProduct(string sku, decimal? price = null, decimal? quantity = null)
         {
             await ValidateToken();
-            var request = CreateRequest("/rest/" + _store + "/V1/products/" + sku, Method.PUT);
+            var request = CreateRequest("/rest/" + _store + "/V1/products/" + Uri.EscapeDataString(sku), Method.PUT);
             var productModel = new JObject(new JProperty("sku", sku));
             if (price != null)
             {

@@ -84,6 +84,26 @@ namespace ZalmeMex.Tests.Ecommerce
             Assert.Equal(10m, decimal.Parse((string)(await _fixture.Shops.UpdatesAsync("magento2")).Last(x => (string)x["key"] == m1)["value"], CultureInfo.InvariantCulture));
         }
 
+        [Fact]
+        public async Task The_worker_sends_magento2_stock_of_a_sku_with_a_slash_and_a_space()
+        {
+            var stock = await _fixture.ShopStockAsync();
+            var sku = stock.Prefix + "/M 1";
+            var name = "eco15-" + stock.Prefix;
+            var materials = _fixture.Client.ApiClientFactory.Create<IMaterialClient>();
+            var material = Assert.Single((await materials.List(new MaterialFilterDto { ReferenceFilter = stock.Prefix + "-M1", FetchMaterialTradeInfo = true })).Items);
+            material.Reference = sku;
+            await materials.Update(material.Id, material);
+            await _fixture.Shops.PutAsync("magento2", "products", $"{{\"id\":8102,\"sku\":\"{sku}\",\"name\":\"{sku}\",\"price\":10}}");
+            await _fixture.Client.ApiClientFactory.Create<IEcommerceClient>().UpdateMagentoV2Config(new[] { ConfigV2(name) });
+
+            var config = new WorkerConfigDto();
+            config.MagentoWorkerConfigList.Add(new WorkerConfigMagentoDto { Name = name, SendStock = true });
+            await _fixture.RunWorkerUntilAsync(config, async () => (await _fixture.Shops.UpdatesAsync("magento2")).Any(x => (string)x["key"] == sku));
+
+            Assert.Equal(10m, decimal.Parse((string)(await _fixture.Shops.UpdatesAsync("magento2")).Last(x => (string)x["key"] == sku)["value"], CultureInfo.InvariantCulture));
+        }
+
         /// <summary>
         /// A Magento 2 product changed lately with a described attribute and one the shop's attribute
         /// list lacks, downloaded as a new material by the worker; the material of that reference.
