@@ -54,6 +54,32 @@ namespace ZalmeMex.Tests.Ecommerce
         }
 
         [Fact]
+        public async Task A_shoper_order_in_a_currency_missing_from_the_shop_list_keeps_its_lines_with_a_courier_document()
+        {
+            var stock = await _fixture.ShopStockAsync();
+            var name = "eco16-" + stock.Prefix;
+            await _fixture.Shops.PutAsync("shoper", "shippings", "[{\"shipping_id\":1,\"name\":\"Courier\"}]");
+            await _fixture.Shops.PutAsync("shoper", "currencies", "[{\"currency_id\":1,\"name\":\"PLN\"}]");
+            await _fixture.Shops.PutAsync("shoper", "payments", "[{\"payment_id\":1,\"name\":\"Transfer\"},{\"payment_id\":2,\"name\":\"Cash on delivery\"}]");
+            var address = "{\"firstname\":\"Anna\",\"lastname\":\"Buyer7301\",\"company\":\"\",\"city\":\"Warszawa\",\"country_code\":\"PL\",\"phone\":\"500100200\",\"postcode\":\"00-001\",\"street1\":\"Prosta 7301\",\"street2\":\"\"}";
+            await _fixture.Shops.PutAsync("shoper", "orders", $"{{\"order_id\":7301,\"date\":\"{DateTime.Now:yyyy-MM-dd HH:mm:ss}\",\"email\":\"buyer7301@example.test\",\"payment_id\":1,\"shipping_id\":1,\"status_id\":5,\"sum\":15,\"paid\":0,\"currency_id\":2,\"currency_rate\":1,\"shipping_cost\":10,\"notes\":\"\",\"deliveryAddress\":{address},\"billingAddress\":{address}}}");
+            await _fixture.Shops.PutAsync("shoper", "order-products", $"{{\"id\":73011,\"order_id\":7301,\"code\":\"{stock.Prefix}-M1\",\"quantity\":1,\"price\":5}}");
+            await _fixture.CourierMappingAsync(stock, 8, "Courier");
+            await Courier.CourierData.DocumentNumberAsync(_fixture.Client);
+            var shop = Config(name);
+            shop.CreateCourierDocument = true;
+            (shop.OrderStatusWaitingId, shop.OrderStatusInProgressId, shop.OrderStatusCanceledId, shop.OrderStatusFinishedId) = (5, 2, 3, 4);
+            await _fixture.Client.ApiClientFactory.Create<IEcommerceClient>().UpdateShoperConfig(new[] { shop });
+
+            var config = new WorkerConfigDto();
+            config.ShoperWorkerConfigList.Add(new WorkerConfigShoperDto { Name = name, DownloadOrders = true });
+            async Task<string> Lines() => (await _fixture.OrdersFromAsync(name)).FirstOrDefault(x => x.ExternalOrder == "7301") is { } order ? await _fixture.LinesAsync(order, stock.Prefix) : "";
+            await _fixture.RunWorkerUntilAsync(config, async () => (await Lines()).Length > 0);
+
+            Assert.Equal("M1x1@5.00 delivery@10.00", await Lines());
+        }
+
+        [Fact]
         public async Task The_worker_downloads_shoper_orders_and_sends_stock_and_statuses()
         {
             var stock = await _fixture.ShopStockAsync();

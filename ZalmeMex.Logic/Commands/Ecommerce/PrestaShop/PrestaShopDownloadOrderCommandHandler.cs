@@ -243,7 +243,7 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
                             CodValue = request.ShippingDocument.CodValue,
                             ShippingAddress = request.ShippingDocument.ShippingAddress,
                             Recipient = request.ShippingDocument.Recipient,
-                            CodCurrency = _currency.FindBySymbol(currencies.Where(x => x.Item1 == order.Value<int>("id_currency")).FirstOrDefault().Item2).MapToDto(),
+                            CodCurrency = _currency.FindBySymbol(currencies.Where(x => x.Item1 == order.Value<int>("id_currency")).FirstOrDefault()?.Item2)?.MapToDto(),
                             Packages = new List<CourierPackageDto>()
                         };
                         await _mediator.Send(new Commands.Courier.CreateCourierDocumentCommand(courierDto), cancellationToken);

@@ -288,9 +288,8 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
                             CodValue = request.ShippingDocument.CodValue,
                             ShippingAddress = request.ShippingDocument.ShippingAddress,
                             Recipient = request.ShippingDocument.Recipient,
-                            CodCurrency = CurrencyMapper.MapToDto(
-                                _currency.FindBySymbol(currencies.Where(x => x.Item1 == item.OrderInfo.Value<int>("currency_id"))
-                                .FirstOrDefault()!.Item2)),
+                            CodCurrency = _currency.FindBySymbol(currencies.Where(x => x.Item1 == item.OrderInfo.Value<int>("currency_id"))
+                                .FirstOrDefault()?.Item2)?.MapToDto(),
                             Packages = new List<CourierPackageDto>()
                         };
                         if (courier.CourierType == CourierTypeEnum.Inpost)
