@@ -62,12 +62,13 @@ namespace ZalmeMex.Tests.Ecommerce
             await _fixture.Shops.PutAsync("shoper", "currencies", "[{\"currency_id\":1,\"name\":\"PLN\"}]");
             await _fixture.Shops.PutAsync("shoper", "payments", "[{\"payment_id\":1,\"name\":\"Transfer\"},{\"payment_id\":2,\"name\":\"Cash on delivery\"}]");
             var address = "{\"firstname\":\"Anna\",\"lastname\":\"Buyer7301\",\"company\":\"\",\"city\":\"Warszawa\",\"country_code\":\"PL\",\"phone\":\"500100200\",\"postcode\":\"00-001\",\"street1\":\"Prosta 7301\",\"street2\":\"\"}";
-            await _fixture.Shops.PutAsync("shoper", "orders", $"{{\"order_id\":7301,\"date\":\"{DateTime.Now:yyyy-MM-dd HH:mm:ss}\",\"email\":\"buyer7301@example.test\",\"payment_id\":1,\"shipping_id\":1,\"status_id\":5,\"sum\":15,\"paid\":0,\"currency_id\":2,\"currency_rate\":1,\"shipping_cost\":10,\"notes\":\"\",\"deliveryAddress\":{address},\"billingAddress\":{address}}}");
+            // Older than the other Shoper test's download window, so only this connection takes it.
+            await _fixture.Shops.PutAsync("shoper", "orders", $"{{\"order_id\":7301,\"date\":\"{DateTime.Now.AddDays(-10):yyyy-MM-dd HH:mm:ss}\",\"email\":\"buyer7301@example.test\",\"payment_id\":1,\"shipping_id\":1,\"status_id\":5,\"sum\":15,\"paid\":0,\"currency_id\":2,\"currency_rate\":1,\"shipping_cost\":10,\"notes\":\"\",\"deliveryAddress\":{address},\"billingAddress\":{address}}}");
             await _fixture.Shops.PutAsync("shoper", "order-products", $"{{\"id\":73011,\"order_id\":7301,\"code\":\"{stock.Prefix}-M1\",\"quantity\":1,\"price\":5}}");
             await _fixture.CourierMappingAsync(stock, 8, "Courier");
             await Courier.CourierData.DocumentNumberAsync(_fixture.Client);
             var shop = Config(name);
-            shop.CreateCourierDocument = true;
+            (shop.CreateCourierDocument, shop.OrderDownloadDays) = (true, 20);
             (shop.OrderStatusWaitingId, shop.OrderStatusInProgressId, shop.OrderStatusCanceledId, shop.OrderStatusFinishedId) = (5, 2, 3, 4);
             await _fixture.Client.ApiClientFactory.Create<IEcommerceClient>().UpdateShoperConfig(new[] { shop });
 
