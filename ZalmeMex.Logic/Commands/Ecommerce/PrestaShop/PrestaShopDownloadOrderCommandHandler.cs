@@ -142,8 +142,10 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
 
             // An empty ErrorMessageDetails means the lines were imported before, so they are not
             // added twice; null or a product reference triggers a new import.
+            var linesImported = false;
             if (request.ShippingDocument.ErrorMessageDetails != "COURIER" && request.ShippingDocument.ErrorMessageDetails != string.Empty)
             {
+                linesImported = true;
                 request.ShippingDocument.ErrorMessageDetails = string.Empty;
                 request.ShippingDocument.ErrorMessage = string.Empty;
 
@@ -216,10 +218,10 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.PrestaShop
 
                 await _mediator.Send(new Commands.Shipping.UpdateShippingDocumentCommand(request.ShippingDocument.Id, request.ShippingDocument), cancellationToken);
 
-                // Reservations and a courier document are created only when no product is
-                // unmatched; the error message is empty only after the line import or the courier
-                // step has cleared it.
-                if (request.ShippingDocument.ErrorMessage == string.Empty)
+                // Reservations and a courier document are created only on the pass that imports
+                // the lines and only when no product is unmatched, so downloading the order again
+                // does not repeat them.
+                if (linesImported && request.ShippingDocument.ErrorMessage == string.Empty)
                 {
                     // Id must be positive, i.e. the document is already stored.
                     if (request.Config.OrderDownloadCreateReservation && request.ShippingDocument.Id > 0)

@@ -193,8 +193,10 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
             // Positions are rebuilt unless the document is still waiting on a courier or has an
             // empty detail marker. A null marker passes this test, so the run straight after a
             // courier is found rebuilds positions too.
+            var linesImported = false;
             if (request.ShippingDocument.ErrorMessageDetails != "COURIER" && request.ShippingDocument.ErrorMessageDetails != string.Empty)
             {
+                linesImported = true;
                 request.ShippingDocument.ErrorMessageDetails = string.Empty;
                 request.ShippingDocument.ErrorMessage = string.Empty;
                 
@@ -262,9 +264,9 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Shoper
                 await _mediator.Send(
                     new UpdateShippingDocumentCommand(request.ShippingDocument.Id, request.ShippingDocument),
                     cancellationToken);
-                // Follow-up steps run only when no error message was set. This includes the
-                // earlier courier-pending state, which leaves ErrorMessage untouched.
-                if (request.ShippingDocument.ErrorMessage == string.Empty)
+                // Follow-up steps run only on the pass that rebuilt the positions and only when no
+                // error message was set, so downloading the order again does not repeat them.
+                if (linesImported && request.ShippingDocument.ErrorMessage == string.Empty)
                 {
                     if (request.Config.OrderDownloadCreateReservation && request.ShippingDocument.Id > 0)
                     {
