@@ -135,8 +135,10 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Allegro
             // Line items are rebuilt unless the courier is still unresolved or a previous run
             // already cleared the details to empty; empty therefore acts as a marker that
             // positions were filled.
+            var linesImported = false;
             if (request.ShippingDocument.ErrorMessageDetails != "COURIER" && request.ShippingDocument.ErrorMessageDetails != string.Empty)
             {
+                linesImported = true;
                 request.ShippingDocument.ErrorMessageDetails = string.Empty;
                 request.ShippingDocument.ErrorMessage = string.Empty;
 
@@ -185,7 +187,9 @@ namespace ZalmeMex.Logic.Commands.Ecommerce.Allegro
             {
                 await _mediator.Send(new UpdateShippingDocumentCommand(request.ShippingDocument.Id, request.ShippingDocument), cancellationToken);
                 //rezerwacja dokumentu jeżeli są zaznaczone auto rezerwacjie, w tym momencie rezerwujemy tylko produkty
-                if (request.ShippingDocument.ErrorMessage == string.Empty)
+                // Only on the pass that rebuilt the line items, so downloading the order again
+                // does not repeat the reservations and the courier document.
+                if (linesImported && request.ShippingDocument.ErrorMessage == string.Empty)
                 {
                     // Id > 0 restricts reservations and shipments to documents that already exist
                     // in the database.
