@@ -93,6 +93,9 @@ namespace ZalmeMex.Tests.Web
         // Types a recipient with one shipping address into the open new-recipient page and adds it.
         private static async Task AddOnPage(Browser browser, string tag)
         {
+            // The reference is typed only after the page has filled in its numbering's next one,
+            // which would otherwise overwrite it.
+            await browser.WaitFor(True($"zmInput('{Captions.Reference}') && zmInput('{Captions.Reference}').value"));
             await browser.Evaluate(Js($@"zmSet('{Captions.Reference}', 'WR-{tag}'); zmSet('{Captions.Name}', 'Web recipient {tag}');
                 zmSet('{Captions.Street}', 'Długa'); zmSet('{Captions.City}', 'Gdańsk'); zmSet('{Captions.PostalCode}', '80-001');
                 zmSet('{Captions.Home_number}', '5');"));
@@ -225,8 +228,7 @@ namespace ZalmeMex.Tests.Web
             var tag = Guid.NewGuid().ToString("N").Substring(0, 6);
             using var browser = await SignIn();
             await browser.Navigate(_fixture.Web.Url + "/recipients/new");
-            // The page has loaded its countries and its numbering's next reference.
-            await browser.WaitFor(True($"zmInput('{Captions.Name}') && document.querySelector('form select option[value]:not([value=\"-1\"])') && zmInput('{Captions.Reference}').value"));
+            await browser.WaitFor(True($"zmInput('{Captions.Name}') && document.querySelector('form select option[value]:not([value=\"-1\"])')"));
             await AddOnPage(browser, tag);
             var recipients = _fixture.Api.AdminClient().ApiClientFactory.Create<IRecipientClient>();
             var id = (await recipients.List(new RecipientFilterDto { ReferenceFilter = "WR-" + tag })).Items.Single().Id;
