@@ -642,8 +642,8 @@ namespace Desktop.Harness
             return probe;
         }
 
-        /// <summary>The correction editor that opens, once it has its number: the reason (and the first position's member) given and saved; the correction's id.</summary>
-        private static async Task<long> SaveCorrection(string reason, string member = null, object value = null)
+        /// <summary>The correction editor that opens, once it has its number.</summary>
+        private static async Task<EditViewHost<CorrectionDocumentDto>> CorrectionEditor()
         {
             EditViewHost<CorrectionDocumentDto> host = null;
             for (var i = 0; i < 300 && string.IsNullOrEmpty(host == null ? null : ViewProbe.FindEditor(host, "documentNumberTextEdit").Text); i++)
@@ -651,6 +651,13 @@ namespace Desktop.Harness
                 await Task.Delay(100);
                 host = Application.OpenForms.OfType<EditViewHost<CorrectionDocumentDto>>().FirstOrDefault(f => f.Visible);
             }
+            return host;
+        }
+
+        /// <summary>The correction editor that opens, once it has its number: the reason (and the first position's member) given and saved; the correction's id.</summary>
+        private static async Task<long> SaveCorrection(string reason, string member = null, object value = null)
+        {
+            var host = await CorrectionEditor();
             await Set(host, "textEditCorrectionReason", reason);
             if (member != null)
                 GridOf(host).SetRowCellValue(0, member, value);
@@ -1162,12 +1169,7 @@ namespace Desktop.Harness
 
             async Task<string> ReadLine()
             {
-                EditViewHost<CorrectionDocumentDto> host = null;
-                for (var i = 0; i < 300 && string.IsNullOrEmpty(host == null ? null : ViewProbe.FindEditor(host, "documentNumberTextEdit").Text); i++)
-                {
-                    await Task.Delay(100);
-                    host = Application.OpenForms.OfType<EditViewHost<CorrectionDocumentDto>>().FirstOrDefault(h => h.Visible);
-                }
+                var host = await CorrectionEditor();
                 var grid = GridOf(host);
                 var columns = new[] { "colValueNettoBefore", "colTaxValueBefore", "colValueBruttoBefore", "colValueNetto", "colTaxValue", "colValueBrutto" };
                 var before = string.Join(" ", columns.Select(c => CellText(grid, 0, c)));
@@ -1206,12 +1208,7 @@ namespace Desktop.Harness
 
             async Task<string> ReadGross()
             {
-                EditViewHost<CorrectionDocumentDto> host = null;
-                for (var i = 0; i < 300 && string.IsNullOrEmpty(host == null ? null : ViewProbe.FindEditor(host, "documentNumberTextEdit").Text); i++)
-                {
-                    await Task.Delay(100);
-                    host = Application.OpenForms.OfType<EditViewHost<CorrectionDocumentDto>>().FirstOrDefault(h => h.Visible);
-                }
+                var host = await CorrectionEditor();
                 var grid = GridOf(host);
                 host.DataSource.PositionAmountCalculationType = PositionAmountCalculationType.Gross;
                 grid.SetRowCellValue(0, "PlannedQuantity", null);

@@ -146,16 +146,9 @@ namespace ZalmeMex.Tests.Ecommerce
             return (stock, currency, group, price, recipients, config);
         }
 
-        private async Task UntilSentAsync(Func<JsonNode, bool> update)
-        {
-            var deadline = DateTime.UtcNow.AddMinutes(4);
-            while (!(await _fixture.Shops.UpdatesAsync("prestashop")).Any(update))
-            {
-                if (DateTime.UtcNow > deadline)
-                    throw new TimeoutException("The scheduled PrestaShop job did not finish:\n" + _fixture.Server.Log());
-                await Task.Delay(1000);
-            }
-        }
+        // The scheduled job runs once a minute, so the shop is given four minutes to receive the update.
+        private Task UntilSentAsync(Func<JsonNode, bool> update) =>
+            Background.BackgroundTests.EventuallyAsync(async () => (await _fixture.Shops.UpdatesAsync("prestashop")).Any(update), _fixture.Server.Log, 240);
 
         [Fact]
         public async Task A_removed_b2b_price_is_deleted_from_the_shop_also_without_a_retail_price()
