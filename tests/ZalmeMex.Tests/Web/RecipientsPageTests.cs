@@ -6,6 +6,7 @@ using ZalmeMex.Api.Client.Interfaces;
 using ZalmeMex.Common.Enums.Delivery;
 using ZalmeMex.Resources;
 using ZalmeMex.ServiceInterfaces.Common;
+using ZalmeMex.ServiceInterfaces.MaterialService;
 using ZalmeMex.ServiceInterfaces.RecipientService;
 using ZalmeMex.ServiceInterfaces.SupplierService;
 using ZalmeMex.ServiceInterfaces.UserService;
@@ -250,6 +251,42 @@ namespace ZalmeMex.Tests.Web
             await browser.WaitFor(True("location.pathname === '/recipients'"));
 
             Assert.Equal(new[] { "Morska " + tag }, (await recipients.ShippingAddresses(id)).Select(x => x.Street));
+        }
+
+        // Opens the materials import popup, chooses one file after another in it (each with one
+        // material of the default unit and tax rate, WF-<name>-<tag>) and adds the materials.
+        private async Task ImportMaterials(string tag, params string[] names)
+        {
+            var admin = _fixture.Api.AdminClient().ApiClientFactory;
+            var unit = (await admin.Create<IMeasurementUnitClient>().GetDefault()).Description;
+            var taxRate = (await admin.Create<ITaxRateClient>().GetDefault()).Name;
+            using var browser = await SignIn();
+            await browser.Navigate(_fixture.Web.Url + "/materials");
+            await browser.WaitFor(True($"[...document.querySelectorAll('button')].some(b => b.innerText.trim() === '{Captions.ImportFromCsv}')"));
+            await browser.Evaluate(Js($"zmClick('button', '{Captions.ImportFromCsv}')"));
+            await browser.WaitFor(True("document.querySelector('input[type=file]')"));
+            foreach (var name in names)
+            {
+                await browser.Evaluate($@"{{ const i = document.querySelector('input[type=file]'), d = new DataTransfer();
+                    d.items.add(new File(['Reference;Ean;Name;Unit;TaxRate;Remarks\nWF-{name}-{tag};;Imported {name};{unit};{taxRate};\n'], '{name}.csv'));
+                    i.files = d.files; i.dispatchEvent(new Event('change', {{bubbles: true}})); }}");
+                // The popup shows no sign of a read file; its reading is given time.
+                await Task.Delay(1500);
+            }
+            await browser.Evaluate(Js($"zmClick('button', '{Captions.Add_materials}')"));
+            await Background.BackgroundTests.EventuallyAsync(async () => (await Imported(tag)).Contains($"WF-{names[^1]}-{tag}"), _fixture.Web.Log, 30);
+        }
+
+        private async Task<string[]> Imported(string tag) =>
+            (await _fixture.Api.AdminClient().ApiClientFactory.Create<IMaterialClient>().List(new MaterialFilterDto { ReferenceFilter = "WF-%-" + tag }))
+            .Items.Select(x => x.Reference).ToArray();
+
+        [Fact]
+        public async Task Web_a_material_of_a_file_chosen_in_the_materials_import_popup_is_added()
+        {
+            var tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            await ImportMaterials(tag, "one");
+            Assert.Equal(new[] { "WF-one-" + tag }, await Imported(tag));
         }
 
         [Fact]

@@ -567,6 +567,7 @@ public class MaterialsPartial : ComponentBase
                             Name = mat.Name,
                             Comment = mat.Remarks,
                             Unit = mat.Unit,
+                            TaxRate = mat.TaxRate,
                             Owner = _user.Supplier.Reference
                         })))
             {
