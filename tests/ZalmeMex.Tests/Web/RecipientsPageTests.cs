@@ -290,6 +290,14 @@ namespace ZalmeMex.Tests.Web
         }
 
         [Fact]
+        public async Task Web_a_second_file_chosen_in_the_materials_import_popup_is_added_in_place_of_the_first()
+        {
+            var tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            await ImportMaterials(tag, "first", "second");
+            Assert.Equal(new[] { "WF-second-" + tag }, await Imported(tag));
+        }
+
+        [Fact]
         public async Task Web_a_delivery_order_pdf_asked_for_with_no_delivery_template_answers_with_a_message()
         {
             var tag = Guid.NewGuid().ToString("N").Substring(0, 6);

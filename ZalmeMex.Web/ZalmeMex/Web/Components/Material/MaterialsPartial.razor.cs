@@ -516,6 +516,7 @@ public class MaterialsPartial : ComponentBase
         await _jsRuntime.InvokeVoidAsync("setProgress", 0);
         isLoading = true;
         loadedFiles.Clear();
+        _materialsFromFile = new List<MaterialCsv>();
         foreach (var file in e.GetMultipleFiles(_maxAllowedFiles))
         {
             if (!file.Name.EndsWith(".csv"))
