@@ -63,7 +63,7 @@ namespace ZalmeMex.Logic.Commands.Deliveries
                 ValidateLogisticUnitExist(logisticUnit);
 
                 var deliveryDocument = deliveryPositionItem.DeliveryDocumentPosition.DeliveryDocument;
-                if (deliveryDocument.DocumentStatus == Common.Enums.Document.DocumentStatus.Closed)
+                if (deliveryDocument.DocumentStatus is Common.Enums.Document.DocumentStatus.Closed or Common.Enums.Document.DocumentStatus.Close)
                 {
                     throw new WmsException(ErrorMessages.YouCannotCorrectThePositionFoRaClosedDocument);
                 }

@@ -188,6 +188,22 @@ namespace ZalmeMex.Tests.Inbound
         }
 
         [Fact]
+        public async Task A_line_of_a_delivery_closed_on_a_handheld_is_not_cancelled()
+        {
+            var (client, prefix, placeReference, placeId, materialIds, documentId) = await NewDeliveryAsync();
+            var deliveries = client.ApiClientFactory.Create<IDeliveryDocumentClient>();
+            var mobile = client.ApiClientFactory.Create<IMobileDeliveryDocumentClient>();
+            var position = (await deliveries.DocumentPositions(documentId)).OrderBy(p => p.PositionOrder).First();
+            var item = await mobile.CreatePositionItem(position.Id, new LogisticUnitDto { Reference = prefix + "-H0", Material = new MaterialDto { Id = materialIds[0] }, PlaceReference = placeReference, Quantity = 5m });
+            await mobile.Close(documentId);
+
+            await Assert.ThrowsAsync<WmsException>(() => mobile.CancelPositionItem(item));
+            Assert.Equal(5m, (await deliveries.Position(position.Id)).Quantity);
+            var units = await client.ApiClientFactory.Create<ILogisticUnitClient>().List(new LogisticUnitFilterDto { IncludeAllPlaces = false, Places = { placeId } });
+            Assert.Equal(5m, units.Items.Single().Quantity);
+        }
+
+        [Fact]
         public async Task A_handheld_checking_place_weights_counts_only_the_units_on_the_scanned_place()
         {
             var (client, prefix, placeReference, placeId, materialIds, documentId) = await NewDeliveryAsync();
