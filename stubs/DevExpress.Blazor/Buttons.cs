@@ -263,7 +263,7 @@ namespace DevExpress.Blazor
             builder.AddAttribute(6, "id", Id);
             builder.AddAttribute(7, "class", ("dx-popup card m-3 " + CssClass).Trim());
             builder.AddAttribute(8, "style", "width:" + (Width ?? "auto") + ";min-width:" + (MinWidth ?? "300px") + ";min-height:" + (MinHeight ?? "auto"));
-            builder.AddAttribute(9, "onclick:stopPropagation", true);
+            builder.AddEventStopPropagationAttribute(9, "onclick", true);
             if (CloseOnEscape)
             {
                 builder.AddAttribute(10, "tabindex", "-1");

@@ -275,6 +275,7 @@ namespace ZalmeMex.Tests.Web
             }
             await browser.Evaluate(Js($"zmClick('button', '{Captions.Add_materials}')"));
             await Background.BackgroundTests.EventuallyAsync(async () => (await Imported(tag)).Contains($"WF-{names[^1]}-{tag}"), _fixture.Web.Log, 30);
+            await browser.WaitFor(True($"zmHas('{string.Format(Messages._0_materials_have_been_added_correctly_1_failed, 1, 0)}')"));
         }
 
         private async Task<string[]> Imported(string tag) =>
