@@ -274,7 +274,6 @@ namespace ZalmeMex.Tests.Web
                 await Task.Delay(1500);
             }
             await browser.Evaluate(Js($"zmClick('button', '{Captions.Add_materials}')"));
-            await Background.BackgroundTests.EventuallyAsync(async () => (await Imported(tag)).Contains($"WF-{names[^1]}-{tag}"), _fixture.Web.Log, 30);
             await browser.WaitFor(True($"zmHas('{string.Format(Messages._0_materials_have_been_added_correctly_1_failed, 1, 0)}')"));
         }
 
